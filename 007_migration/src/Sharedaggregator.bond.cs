@@ -138,13 +138,13 @@ namespace migration
 			virtual public void Read(Bond.IProtocolReader reader)
 			{
 				bool isPartialStruct;
-				if (!reader.HasCapability(Bond.Protocol.StandardBinaryProtocol))
+				if (!reader.HasCapability(Bond.Protocol.TAGGED))
 				{
 					ReadUntagged(reader);
 				}
 				else
 				{
-					if (reader.HasCapability(Bond.Protocol.FieldIdSupport))
+					if (reader.HasCapability(Bond.Protocol.CLONEABLE))
 					{
 						reader = reader.Clone();
 					}
@@ -166,7 +166,7 @@ namespace migration
 
 			protected void ReadUntagged(Bond.IProtocolReader reader)
 			{
-				bool hasOmittedFields = reader.HasCapability(Bond.Protocol.MayOmitFields);
+				bool hasOmittedFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
 				Reset();
 

@@ -173,12 +173,12 @@ namespace PortableRanker.Contract
 
 		public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
 		{
-			if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TaggedCapability))
+			if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
 			{
 				ReadUntagged(reader);
 				return;
 			}
-			if (reader.HasCapability(global::Microsoft.Bond.Protocol.CloneableCapability))
+			if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
 				reader = reader.Clone();
 			bool isPartialStruct;
 			Read(reader, out isPartialStruct);
@@ -305,7 +305,7 @@ namespace PortableRanker.Contract
 
 		protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
 		{
-			bool tagsOmitted = reader.HasCapability(global::Microsoft.Bond.Protocol.OmitTagsCapability);
+			bool tagsOmitted = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
 			if (!tagsOmitted || !reader.ReadFieldOmitted())

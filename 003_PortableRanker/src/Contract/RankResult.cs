@@ -131,13 +131,13 @@ namespace PortableRanker.Contract
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StrictType))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.AllowPayloadWriteback))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -157,7 +157,7 @@ namespace PortableRanker.Contract
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var omitCheck = reader.HasCapability(Microsoft.Bond.Protocol.CanOmitFields);
+            var omitCheck = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 

@@ -89,13 +89,13 @@ namespace PortableRanker.Contract
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.DoublePass))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     // If the protocol reader is a double-pass protocol reader, clone it so
                     // it becomes a single-pass protocol reader from now on.
@@ -120,7 +120,7 @@ namespace PortableRanker.Contract
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittableFields = reader.HasCapability(Microsoft.Bond.Protocol.OmittableFields);
+            bool omittableFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

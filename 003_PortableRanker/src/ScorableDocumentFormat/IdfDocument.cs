@@ -148,13 +148,13 @@ namespace PortableRanker.ScorableDocumentFormat
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.FieldStopDirectly)) reader = reader.Clone();
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE)) reader = reader.Clone();
 
                 bool isPartialStruct;
                 Read(reader, out isPartialStruct);
@@ -169,7 +169,7 @@ namespace PortableRanker.ScorableDocumentFormat
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            var isOptimized = reader.HasCapability(Bond.Protocol.Optimized);
+            var isOptimized = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();

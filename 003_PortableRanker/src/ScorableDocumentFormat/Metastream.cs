@@ -84,14 +84,14 @@ namespace PortableRanker.ScorableDocumentFormat
 
         virtual public void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StandardProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
             // With deferred evaluation the reader is cloned, so reading this struct does not move
             // the caller's reader position.
-            if (reader.HasCapability(Protocol.DeferredValueEvaluation))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -113,7 +113,7 @@ namespace PortableRanker.ScorableDocumentFormat
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool requireOptimizedSet = reader.HasCapability(Protocol.OptimizedSet);
+            bool requireOptimizedSet = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             // In untagged form fields come in schema order with no ids, so the read order here

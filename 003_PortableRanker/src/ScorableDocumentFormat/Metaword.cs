@@ -96,14 +96,14 @@ namespace PortableRanker.ScorableDocumentFormat
         public virtual void Read(Bond.IProtocolReader reader)
         {
             // Capability of preserving unknown fields depends on Marshal protocol
-            if (!reader.HasCapability(Bond.Protocol.StrictMarshal))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
             // Clone the reader if it depends on clearing unknown fields
-            if (reader.HasCapability(Bond.Protocol.NonDestructiveReads))
+            if (reader.HasCapability(Bond.Protocol.CLONEABLE))
             {
                 var clonedReader = reader.Clone();
                 bool isPartialStruct;
@@ -142,7 +142,7 @@ namespace PortableRanker.ScorableDocumentFormat
         /// </summary>
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool hasOmittableFields = reader.HasCapability(Bond.Protocol.OmittableFields);
+            bool hasOmittableFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

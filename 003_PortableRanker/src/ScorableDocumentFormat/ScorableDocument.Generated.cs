@@ -251,7 +251,7 @@ namespace PortableRanker.ScorableDocumentFormat
 		/// </summary>
 		public virtual void Read(IProtocolReader reader)
 		{
-			if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+			if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
 			{
 				ReadUntagged(reader);
 			}
@@ -259,7 +259,7 @@ namespace PortableRanker.ScorableDocumentFormat
 			{
 				// A cloned reader is read in one pass here, so reading does not disturb the
 				// position of the reader passed in.
-				if (reader.HasCapability(Microsoft.Bond.Protocol.MultipleStreams))
+				if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
 				{
 					// pin the reader because the code below assumes all fields are read in one pass
 					reader = reader.Clone();
@@ -298,7 +298,7 @@ namespace PortableRanker.ScorableDocumentFormat
 		{
 			// Untagged payloads carry fields in ordinal order with no ids, so the three reads
 			// below must stay in the order 10, 20, 30.
-			var hasOmittableFields = reader.HasCapability(Microsoft.Bond.Protocol.CanOmitFields);
+			var hasOmittableFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
 			this.Reset();
 			reader.ReadStructBegin();

@@ -184,7 +184,7 @@ namespace PortableRanker.ScorableDocumentFormat
                 return;
             }
 
-            if (reader.HasCapability(Protocol.HAS_STREAMING))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // Clone the reader so we don't modify the original one.
                 reader = reader.Clone();
@@ -206,7 +206,7 @@ namespace PortableRanker.ScorableDocumentFormat
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool has_omit_support =  reader.HasCapability(Protocol.OMIT_FIELDS);
+            bool has_omit_support =  reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!has_omit_support || !reader.ReadFieldOmitted())
@@ -735,7 +735,7 @@ namespace PortableRanker.Contract
                 return;
             }
 
-            if (reader.HasCapability(Protocol.HAS_STREAMING))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // Clone the reader so we don't modify the original one.
                 reader = reader.Clone();
@@ -757,7 +757,7 @@ namespace PortableRanker.Contract
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool has_omit_support =  reader.HasCapability(Protocol.OMIT_FIELDS);
+            bool has_omit_support =  reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!has_omit_support || !reader.ReadFieldOmitted())

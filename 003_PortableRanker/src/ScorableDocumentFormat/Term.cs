@@ -122,14 +122,14 @@ namespace PortableRanker.ScorableDocumentFormat
         public virtual void Read(Bond.IProtocolReader reader)
         {
             // Capability of preserving unknown fields depends on Marshal protocol
-            if (!reader.HasCapability(Bond.Protocol.StrictMarshal))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
             // Clone the reader if it depends on clearing unknown fields
-            if (reader.HasCapability(Bond.Protocol.NonDestructiveReads))
+            if (reader.HasCapability(Bond.Protocol.CLONEABLE))
             {
                 // When the protocol can read without consuming, parsing runs on a clone so the
                 // caller's reader keeps its position.
@@ -171,7 +171,7 @@ namespace PortableRanker.ScorableDocumentFormat
         /// </summary>
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool hasOmittableFields = reader.HasCapability(Bond.Protocol.OmittableFields);
+            bool hasOmittableFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

@@ -176,13 +176,13 @@ namespace migration.BarramundiAbstractDocument
         /// </summary>
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.StructBeginEndBuffering))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -204,7 +204,7 @@ namespace migration.BarramundiAbstractDocument
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitsFields = reader.HasCapability(Microsoft.Bond.Protocol.Omit);
+            bool omitsFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (omitsFields && reader.ReadFieldOmitted()) { throw new Microsoft.Bond.BondException("Missing required field \"m_name\", id=10"); }
@@ -723,13 +723,13 @@ namespace migration.BarramundiAbstractDocument
         /// </summary>
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.StructBeginEndBuffering))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -751,7 +751,7 @@ namespace migration.BarramundiAbstractDocument
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitsFields = reader.HasCapability(Microsoft.Bond.Protocol.Omit);
+            bool omitsFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (omitsFields && reader.ReadFieldOmitted()) { throw new Microsoft.Bond.BondException("Missing required field \"m_name\", id=10"); }

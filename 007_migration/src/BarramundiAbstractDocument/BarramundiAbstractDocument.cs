@@ -103,13 +103,13 @@ namespace migration.BarramundiAbstractDocument
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.IntrospectableClone))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -129,7 +129,7 @@ namespace migration.BarramundiAbstractDocument
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omitFields = reader.HasCapability(Microsoft.Bond.Protocol.Untagged_AllowOmittedFields);
+            var omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();
@@ -586,13 +586,13 @@ public string ToString(bool valuesOnly, char separator)
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.IntrospectableClone))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -612,7 +612,7 @@ public string ToString(bool valuesOnly, char separator)
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omitFields = reader.HasCapability(Microsoft.Bond.Protocol.Untagged_AllowOmittedFields);
+            var omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

@@ -198,7 +198,7 @@ namespace migration.BarramundiAbstractDocument
         {
             // Untagged protocols carry no field ids, so fields are read positionally in ordinal
             // order; tagged protocols are read by id in any order.
-            if (!reader.HasCapability(ProtocolCapability.TAGGED)) // This is an untagged protocol
+            if (!reader.HasCapability(Protocol.TAGGED)) // This is an untagged protocol
             {
                 this.ReadUntagged(reader);
             }
@@ -206,7 +206,7 @@ namespace migration.BarramundiAbstractDocument
             {
                 // Reading works on a clone where the protocol allows it, so the caller's reader
                 // position is left where it was.
-                if (reader.HasCapability(ProtocolCapability.CLONE))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -239,7 +239,7 @@ namespace migration.BarramundiAbstractDocument
         {
             // When the protocol can mark a field as omitted, an omitted field is an error here
             // because both fields are required; otherwise each field is read unconditionally.
-            bool fieldOmissionAllowed = reader.HasCapability(ProtocolCapability.OMITS_FIELD_TYPE);
+            bool fieldOmissionAllowed = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             // Reset first so no value from an earlier read survives, since this path assigns
             // fields one by one.
             this.Reset();

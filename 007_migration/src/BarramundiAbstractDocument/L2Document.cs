@@ -124,7 +124,7 @@ namespace migration.BarramundiAbstractDocument
                 this.ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Protocol.REQUIRES_STRUCT_END_FLUSH))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -143,7 +143,7 @@ namespace migration.BarramundiAbstractDocument
         
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool hasOmittedFields = reader.HasCapability(Protocol.OMITTED_FIELDS);
+            bool hasOmittedFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!hasOmittedFields || !reader.ReadFieldOmitted())

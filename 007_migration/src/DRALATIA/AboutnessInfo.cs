@@ -110,14 +110,14 @@ namespace migration.DRALATIA {
         /// </summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
                 // Clone the reader if the protocol requires forking
-                if (reader.HasCapability(Protocol.CanFork))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -144,7 +144,7 @@ namespace migration.DRALATIA {
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool isOmittable = reader.HasCapability(Protocol.CanOmitFields);
+            bool isOmittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

@@ -128,13 +128,13 @@ namespace migration.DRALATIA
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
             // If protocol does not support tagged serialization, read untagged.
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.UnknownDataSkipperProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -156,7 +156,7 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitDefaultFields = reader.HasCapability(Microsoft.Bond.Protocol.OmittedFieldsProtocol);
+            bool omitDefaultFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

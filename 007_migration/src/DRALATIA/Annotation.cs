@@ -154,12 +154,12 @@ namespace migration.DRALATIA
         
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if ((reader.HasCapability(Microsoft.Bond.Protocol.SchemalessProtocol) == false))
+            if ((reader.HasCapability(Microsoft.Bond.Protocol.TAGGED) == false))
             {
                 this.ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Microsoft.Bond.Protocol.SimpleProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -178,7 +178,7 @@ namespace migration.DRALATIA
         
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool compactBinaryProtocol = reader.HasCapability(Microsoft.Bond.Protocol.BondCompactBinaryV1);
+            bool compactBinaryProtocol = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (((compactBinaryProtocol == false) 

@@ -125,13 +125,13 @@ namespace migration.DRALATIA {
         #region IBond Read methods
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.BuildBonded))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 // Make a shallow copy of reader so that Unmarshaler and Input
                 // are shared but position is not.
@@ -154,7 +154,7 @@ namespace migration.DRALATIA {
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool mayReadFieldOmitted = reader.HasCapability(Microsoft.Bond.Protocol.Inferrable);
+            bool mayReadFieldOmitted = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!mayReadFieldOmitted || !reader.ReadFieldOmitted())

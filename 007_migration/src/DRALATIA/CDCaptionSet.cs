@@ -309,7 +309,7 @@ namespace migration.DRALATIA {
     public virtual void Read(Microsoft.Bond.IProtocolReader reader)
     {
       if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED)) { ReadUntagged(reader); return; }
-      if (reader.HasCapability(Microsoft.Bond.Protocol.BASE_TYPE_DETECTION))
+      if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
       {
         reader = reader.Clone();
       }
@@ -328,7 +328,7 @@ namespace migration.DRALATIA {
 
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
     {
-      bool nonOptionalFieldsOnly = reader.HasCapability(Microsoft.Bond.Protocol.FIELD_CONTENT_ONLY);
+      bool nonOptionalFieldsOnly = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
       Reset();
 
       reader.ReadStructBegin();

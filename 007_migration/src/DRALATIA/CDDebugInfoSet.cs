@@ -145,13 +145,13 @@ namespace migration.DRALATIA
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.StrictInterface))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -173,7 +173,7 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool hasFieldOmitted = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmittable);
+            bool hasFieldOmitted = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

@@ -126,13 +126,13 @@ public class DralatiaULONG10 : Microsoft.Bond.IBondSerializable, Microsoft.Bond.
 
     public virtual void Read(Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(Microsoft.Bond.Protocol.SupportsOrdinals))
+        if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
         
-        if (reader.HasCapability(Microsoft.Bond.Protocol.CachesString))
+        if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
         {
             reader = reader.Clone();
         }
@@ -153,7 +153,7 @@ public class DralatiaULONG10 : Microsoft.Bond.IBondSerializable, Microsoft.Bond.
 
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
     {
-        var omitFields = reader.HasCapability(Microsoft.Bond.Protocol.SupportsOptionalFields);
+        var omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         this.Reset();
         reader.ReadStructBegin();
     
@@ -555,13 +555,13 @@ public class DocURL : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericS
 
     public virtual void Read(Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(Microsoft.Bond.Protocol.SupportsOrdinals))
+        if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
         
-        if (reader.HasCapability(Microsoft.Bond.Protocol.CachesString))
+        if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
         {
             reader = reader.Clone();
         }
@@ -582,7 +582,7 @@ public class DocURL : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericS
 
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
     {
-        var omitFields = reader.HasCapability(Microsoft.Bond.Protocol.SupportsOptionalFields);
+        var omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         this.Reset();
         reader.ReadStructBegin();
     

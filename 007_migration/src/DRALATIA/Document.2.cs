@@ -21,7 +21,7 @@ namespace migration.DRALATIA
         {
             // This is checked once, before any field is read. Protocols without this capability
             // carry no per-field omission marker, so every field is then read unconditionally.
-            bool readingViaFieldOmittableProtocol = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmittable);
+            bool readingViaFieldOmittableProtocol = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             // Reset runs before any read, so a field the stream marks as omitted ends up with its
             // reset default rather than a value left from an earlier use of this instance. Without

@@ -228,13 +228,13 @@ namespace migration.DRALATIA
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.StreamingProtocol))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -255,7 +255,7 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omitFieldSupported = reader.HasCapability(Microsoft.Bond.Protocol.OmitFieldTag);
+            var omitFieldSupported = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!omitFieldSupported || !reader.ReadFieldOmitted())

@@ -107,13 +107,13 @@ public class LargeShinglePrint : Microsoft.Bond.IBondSerializable, Microsoft.Bon
 
     public virtual void Read(Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(Protocols.StructTypeInfo))
+        if (!reader.HasCapability(Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
 
-        if (reader.HasCapability(Protocols.PassThrough))
+        if (reader.HasCapability(Protocol.CLONEABLE))
             reader = reader.Clone();
 
         bool isPartialStruct;
@@ -130,7 +130,7 @@ public class LargeShinglePrint : Microsoft.Bond.IBondSerializable, Microsoft.Bon
 
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
     {
-        bool hasDefaultValues = reader.HasCapability(Protocols.CustomStructDefaults);
+        bool hasDefaultValues = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         Reset();
 
         reader.ReadStructBegin();

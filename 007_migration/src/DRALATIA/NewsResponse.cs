@@ -345,12 +345,12 @@ namespace migration.DRALATIA
         
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Microsoft.Bond.Protocol.Cloneable))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -369,7 +369,7 @@ namespace migration.DRALATIA
         
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omitOptional = reader.HasCapability(Microsoft.Bond.Protocol.CanOmitFields);
+            var omitOptional = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             
             this.Reset();
             reader.ReadStructBegin();

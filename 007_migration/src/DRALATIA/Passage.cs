@@ -182,12 +182,12 @@ namespace migration.DRALATIA
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.RequiresTagging))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Microsoft.Bond.Protocol.StreamAfterSchemaPasses))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -209,7 +209,7 @@ namespace migration.DRALATIA
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
             bool allowExtraFields =
-                reader.HasCapability(Microsoft.Bond.Protocol.AllowUntaggedOmitExtraFields);
+                reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

@@ -296,13 +296,13 @@ namespace migration.DRALATIA
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.SkipPartialFieldOnOmittedField))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.SkipPartialFieldOnFieldError))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -324,7 +324,7 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool should_read = reader.HasCapability(Microsoft.Bond.Protocol.ImplicitOptionalFields);
+            bool should_read = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 

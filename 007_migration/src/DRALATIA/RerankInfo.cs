@@ -286,7 +286,7 @@ namespace migration.DRALATIA
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool untagged = reader.HasCapability(Protocol.UNTAGGED_BASE_CLASSES);
+            bool untagged = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             // Reset runs before reading so fields absent from the payload keep their defaults and
             // the list readers append to empty lists instead of to old contents.
             this.Reset();

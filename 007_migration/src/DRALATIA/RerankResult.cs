@@ -219,13 +219,13 @@ namespace migration.DRALATIA
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.ComponentProtocol))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -245,7 +245,7 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool fieldOutput = reader.HasCapability(Bond.Protocol.FieldOutputCapability);
+            bool fieldOutput = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!fieldOutput || !reader.ReadFieldOmitted())

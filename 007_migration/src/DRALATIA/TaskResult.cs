@@ -194,13 +194,13 @@ namespace migration.DRALATIA
         /// <summary>Read from protocol reader overwriting any existing data.</summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StructsAsContainer))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.Untagged))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -224,7 +224,7 @@ namespace migration.DRALATIA
         /// <summary>Reads an untagged struct from protocol reader</summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool compat1 = reader.HasCapability(Protocol.OmitFields);
+            bool compat1 = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!compat1 || !reader.ReadFieldOmitted())

@@ -81,13 +81,13 @@ namespace migration.DRALATIA
         public virtual void Read(Bond.IProtocolReader reader)
         {
             //Check for tagged protocol
-            if (!reader.HasCapability(Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
             
-            if (reader.HasCapability(Bond.Protocol.StreamingProtocol))
+            if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 reader = reader.Clone();
 
             bool isPartialStruct; 
@@ -102,7 +102,7 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool tagOmitted = reader.HasCapability(Bond.Protocol.FieldOmittingProtocol);
+            bool tagOmitted = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 

@@ -78,13 +78,13 @@ namespace migration.DRALATIA
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.SO))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.CloningWriter))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -103,7 +103,7 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var isOpt = reader.HasCapability(Protocol.Optional);
+            var isOpt = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!isOpt || !reader.ReadFieldOmitted()) this.m_xiniIndex = reader.ReadUInt16();

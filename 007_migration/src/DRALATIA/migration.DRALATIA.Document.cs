@@ -1040,7 +1040,7 @@ namespace migration.DRALATIA
         /// </summary>
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!(reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol)))
+            if (!(reader.HasCapability(Microsoft.Bond.Protocol.TAGGED)))
             {
                 ReadUntagged(reader);
             }
@@ -1048,7 +1048,7 @@ namespace migration.DRALATIA
             {
                 // Some tagged readers must not be consumed directly and require a clone first.
                 // Reading without cloning would move the caller's reader position.
-                if (reader.HasCapability(Microsoft.Bond.Protocol.RequiresReclone))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     // The clone replaces only the local reader variable, and every read below uses
                     // the clone.

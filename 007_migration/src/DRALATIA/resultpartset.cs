@@ -113,13 +113,13 @@ namespace migration.DRALATIA
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.SimpleProtocol))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -141,7 +141,7 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omitable = reader.HasCapability(Microsoft.Bond.Protocol.OmittableProtocol);
+            var omitable = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

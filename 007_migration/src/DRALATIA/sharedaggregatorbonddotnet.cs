@@ -130,7 +130,7 @@ namespace migration.DRALATIA
                 return;
             }
 
-            if (reader.HasCapability(Protocol.UNORDERED_FIELDS))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // Protocol doesn't have a canonical ordering so we need to buffer it
                 reader = reader.Clone();
@@ -152,7 +152,7 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omittedFieldsSupported = reader.HasCapability(Protocol.OMITTED_FIELDS);
+            bool omittedFieldsSupported = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 
@@ -621,7 +621,7 @@ namespace migration.DRALATIA
                 return;
             }
 
-            if (reader.HasCapability(Protocol.UNORDERED_FIELDS))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // Protocol doesn't have a canonical ordering so we need to buffer it
                 reader = reader.Clone();
@@ -643,7 +643,7 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omittedFieldsSupported = reader.HasCapability(Protocol.OMITTED_FIELDS);
+            bool omittedFieldsSupported = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 

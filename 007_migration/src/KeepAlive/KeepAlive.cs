@@ -75,13 +75,13 @@ namespace migration.KeepAlive
 
 		virtual public void Read(Microsoft.Bond.IProtocolReader reader)
 		{
-			if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+			if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
 			{
 				ReadUntagged(reader);
 				return;
 			}
 
-			if (reader.HasCapability(Microsoft.Bond.Protocol.CloningDestructively))
+			if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
 			{
 				reader = reader.Clone();
 			}
@@ -101,7 +101,7 @@ namespace migration.KeepAlive
 
 		protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
 		{
-			bool mayOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.MayOmitFields);
+			bool mayOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
 

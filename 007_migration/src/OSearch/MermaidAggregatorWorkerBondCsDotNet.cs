@@ -103,13 +103,13 @@ namespace migration.OSearch
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.StructLessProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -129,7 +129,7 @@ namespace migration.OSearch
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.DisableFieldOmission);
+            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();
@@ -606,13 +606,13 @@ namespace migration.OSearch
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.StructLessProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -632,7 +632,7 @@ namespace migration.OSearch
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.DisableFieldOmission);
+            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();

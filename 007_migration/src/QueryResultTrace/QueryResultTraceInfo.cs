@@ -158,13 +158,13 @@ namespace migration.QueryResultTrace
         
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.SimpleProtocol))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -181,7 +181,7 @@ namespace migration.QueryResultTrace
         
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CanOmitFields);
+            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             
             reader.ReadStructBegin();

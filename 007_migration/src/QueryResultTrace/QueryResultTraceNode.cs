@@ -407,13 +407,13 @@ namespace migration.QueryResultTrace
         {
             // Protocols without strict metadata carry no field ids, so the positional ReadUntagged
             // is used. All others go through the id-driven read.
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.StrictMetadata))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(global::Microsoft.Bond.Protocol.DelayStructEnd))
+                if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     // With DelayStructEnd the struct is read through a cloned reader rather than
                     // the one passed in.
@@ -448,7 +448,7 @@ namespace migration.QueryResultTrace
         /// </summary>
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittedFields = reader.HasCapability(Protocol.StrictMetadataForOmittableFields);
+            bool omittedFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 

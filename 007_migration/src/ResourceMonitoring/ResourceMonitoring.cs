@@ -125,13 +125,13 @@ namespace migration.ResourceMonitoring
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.FullFieldList))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.SeekableInput))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -153,7 +153,7 @@ namespace migration.ResourceMonitoring
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool omittedFields = reader.HasCapability(Bond.Protocol.OmittedFields);
+            bool omittedFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
@@ -528,13 +528,13 @@ namespace migration.ResourceMonitoring
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.FullFieldList))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.SeekableInput))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }

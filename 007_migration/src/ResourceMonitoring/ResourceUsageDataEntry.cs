@@ -274,7 +274,7 @@ namespace migration.ResourceMonitoring
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
@@ -282,7 +282,7 @@ namespace migration.ResourceMonitoring
 
             // A clonable reader is cloned so that this struct reads from its own cursor; the
             // caller's reader is not advanced by this call.
-            if (reader.HasCapability(Protocol.ClonableProtocol))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -306,7 +306,7 @@ namespace migration.ResourceMonitoring
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Protocol.OmitFieldsProtocol);
+            bool omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             // Reset runs before any field is read so that fields absent from the stream end up at
             // their defaults rather than at stale values from an earlier read.

@@ -180,13 +180,13 @@ namespace migration.ResourceMonitoring
 
         public virtual void Read(IProtocolReader reader)
         {   
-            if (!reader.HasCapability(ProtocolCapability.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(ProtocolCapability.Cloneable))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -207,7 +207,7 @@ namespace migration.ResourceMonitoring
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var omitFields = reader.HasCapability(ProtocolCapability.CanOmitFields);
+            var omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             // m_year

@@ -154,13 +154,13 @@ namespace migration.TLAOnlineMemoryStream
     
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StrictMarshaling))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.CanRescan))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -179,7 +179,7 @@ namespace migration.TLAOnlineMemoryStream
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool allowOmittedFields = reader.HasCapability(Microsoft.Bond.Protocol.UntaggedUsingSchema);
+            bool allowOmittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!allowOmittedFields || !reader.ReadFieldOmitted())

@@ -167,7 +167,7 @@ namespace migration.TLAOnlineMemoryStream
         /// </summary>
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.StandardDataLayout))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
@@ -175,7 +175,7 @@ namespace migration.TLAOnlineMemoryStream
             {
                 // Cloning keeps the caller's reader unchanged when the protocol rebinds the schema
                 // while reading.
-                if (reader.HasCapability(Bond.Protocol.ApplyRebind))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 bool isPartialStruct;
@@ -201,7 +201,7 @@ namespace migration.TLAOnlineMemoryStream
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
             bool omittedFields =
-                reader.HasCapability(Bond.Protocol.OmittedFields);
+                reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

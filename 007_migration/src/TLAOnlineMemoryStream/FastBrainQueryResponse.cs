@@ -119,13 +119,13 @@ namespace migration.TLAOnlineMemoryStream
 
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.LinearBuffer))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -145,7 +145,7 @@ namespace migration.TLAOnlineMemoryStream
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittable = reader.HasCapability(global::Microsoft.Bond.Protocol.FieldOmissionProtocol);
+            bool omittable = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

@@ -120,7 +120,7 @@ namespace migration.TLAOnlineMemoryStream
         {
             // If reader doesn't have tag capability it can only be used for untagged structs
             // No partial struct is allowed
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardTag))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
@@ -128,7 +128,7 @@ namespace migration.TLAOnlineMemoryStream
 
             // A non-resettable reader cannot rewind, so a clone is read instead and the caller's
             // reader keeps its position.
-            if (reader.HasCapability(Microsoft.Bond.Protocol.NonResettableReader))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -152,7 +152,7 @@ namespace migration.TLAOnlineMemoryStream
         {
             // Despite the name, this is true when the reader supports optional fields, and only
             // then is an omitted-field marker read before the map.
-            var disableOptionalFields = reader.HasCapability(Microsoft.Bond.Protocol.OptionalField);
+            var disableOptionalFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             // Reset first so a reused instance never mixes old entries with the payload; an absent
             // field leaves the map empty.

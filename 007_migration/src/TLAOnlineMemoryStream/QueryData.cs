@@ -337,7 +337,7 @@ public class QueryData
     /// </summary>
     public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(global::Microsoft.Bond.Protocol.StandardSchema))
+        if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
         }
@@ -345,7 +345,7 @@ public class QueryData
         {
             // With schema merging disabled the reader is cloned, so the tagged read below moves a
             // separate cursor and the caller's reader keeps its position.
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.DisableSchemaMerge))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -373,7 +373,7 @@ public class QueryData
     /// </summary>
     protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
     {
-        bool isCompact = reader.HasCapability(global::Microsoft.Bond.Protocol.CompactBinaryV1);
+        bool isCompact = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
         // Reset first so fields absent or omitted from the payload end up at their defaults and
         // the lists start empty before elements are appended.

@@ -175,13 +175,13 @@ namespace migration.TLAOnlineMemoryStream
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-			if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+			if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
 			{
 				ReadUntagged(reader);
 				return;
 			}
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.FullReader))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 // RB keeps a reference to the reader so it must clone it
                 reader = reader.Clone();
@@ -203,7 +203,7 @@ namespace migration.TLAOnlineMemoryStream
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool requireOptional = reader.HasCapability(Microsoft.Bond.Protocol.OptionalFields);
+            bool requireOptional = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             

@@ -95,14 +95,14 @@ namespace migration.TLAOnlineMemoryStream
         {
             // If reader doesn't have tag capability it can only be used for untagged structs
             // No partial struct is allowed
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardTag))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
             // Reading through a clone keeps the caller's non-resettable reader at its position.
-            if (reader.HasCapability(Microsoft.Bond.Protocol.NonResettableReader))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -124,7 +124,7 @@ namespace migration.TLAOnlineMemoryStream
         {
             // True when the reader supports optional fields; each string is then preceded by an
             // omitted-field marker. Fields are read in ordinal order, 1 then 2.
-            var disableOptionalFields = reader.HasCapability(Microsoft.Bond.Protocol.OptionalField);
+            var disableOptionalFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             // Reset first, so omitted fields read as empty strings and not as leftover values.
             Reset();

@@ -243,13 +243,13 @@ namespace migration.TLAOnlineMemoryStream
 
         virtual public void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.SchemaDef))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -271,7 +271,7 @@ namespace migration.TLAOnlineMemoryStream
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omittable = reader.HasCapability(Microsoft.Bond.Protocol.Unsorted);
+            var omittable = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();

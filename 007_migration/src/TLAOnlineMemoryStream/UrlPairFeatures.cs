@@ -238,13 +238,13 @@ namespace migration.TLAOnlineMemoryStream
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.StaticSchema))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.OutOfOrderFields))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -266,7 +266,7 @@ namespace migration.TLAOnlineMemoryStream
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool isCompact = reader.HasCapability(Bond.Protocol.OmitFieldsSupport);
+            bool isCompact = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

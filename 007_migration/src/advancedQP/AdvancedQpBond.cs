@@ -103,7 +103,7 @@ namespace migration.advancedQP
                 return;
             }
 
-            if (reader.HasCapability(Protocol.CAN_READ_FIELD_NAMES))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -574,7 +574,7 @@ namespace migration.advancedQP
                 return;
             }
 
-            if (reader.HasCapability(Protocol.CAN_READ_FIELD_NAMES))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }

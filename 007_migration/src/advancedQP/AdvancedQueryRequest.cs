@@ -294,13 +294,13 @@ namespace migration.advancedQP
 
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.MultiStreamProtocol))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -321,7 +321,7 @@ namespace migration.advancedQP
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool omit_fields = reader.HasCapability(global::Microsoft.Bond.Protocol.OmitFields);
+            bool omit_fields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

@@ -109,13 +109,13 @@ public class AdvancedQueryResponse
     // Method for deserializing struct AdvancedQueryResponse
     public virtual void Read(Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+        if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
         }
         else
         {
-            if (reader.HasCapability(Microsoft.Bond.Protocol.DoublePassProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -137,7 +137,7 @@ public class AdvancedQueryResponse
     // Method for untagged deserialization of struct AdvancedQueryResponse
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
     {
-        bool omitFieldsSupported = reader.HasCapability(Microsoft.Bond.Protocol.OmitFieldsProtocol);
+        bool omitFieldsSupported = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
         this.Reset();
 

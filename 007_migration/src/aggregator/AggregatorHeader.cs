@@ -187,13 +187,13 @@ namespace migration.aggregator
         }
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Untagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.SkipPartialStructCapability))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -212,7 +212,7 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittedFieldsCapability = reader.HasCapability(Microsoft.Bond.Protocol.OmittedFieldsCapability);
+            bool omittedFieldsCapability = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!(omittedFieldsCapability && reader.ReadFieldOmitted()))

@@ -150,12 +150,12 @@ namespace migration.aggregator {
 
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader) {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StructSchema)) {
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED)) {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.StructTransform)) {
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE)) {
                 reader = reader.Clone();
             }
 
@@ -172,7 +172,7 @@ namespace migration.aggregator {
         }
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader) {
-            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.OmittedFields);
+            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

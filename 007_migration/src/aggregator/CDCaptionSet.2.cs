@@ -557,7 +557,7 @@ public partial class CDCaptionSet : Microsoft.Bond.IBondSerializable, Microsoft.
     /// </summary>
     public virtual void Read(Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+        if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
         }
@@ -565,7 +565,7 @@ public partial class CDCaptionSet : Microsoft.Bond.IBondSerializable, Microsoft.
         {
             // A tagged reader is cloned before use, so the caller's reader is not the one advanced
             // by this read.
-            if (reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }

@@ -201,7 +201,7 @@ namespace migration.aggregator
             }
             else
             {
-                if (reader.HasCapability(Protocol.CLONE))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -224,7 +224,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFieldsEnabled = reader.HasCapability(Protocol.OMIT_FIELDS);
+            bool omitFieldsEnabled = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             reader.ReadStructBegin();

@@ -77,13 +77,13 @@ namespace migration.aggregator
 
         virtual public void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.NotReentrant))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     // Clone the reader to allow re-entrant fields and base type previews
                     reader = reader.Clone();
@@ -108,7 +108,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittableFields = reader.HasCapability(Microsoft.Bond.Protocol.OmittableFields);
+            bool omittableFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

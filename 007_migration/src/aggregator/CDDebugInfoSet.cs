@@ -162,12 +162,12 @@ namespace migration.aggregator
 
         virtual public void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if(!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if(!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if(reader.HasCapability(Microsoft.Bond.Protocol.PartialMarshaling))
+            if(reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -186,7 +186,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool CanOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CanOmitFields);
+            bool CanOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if(!CanOmitFields || !reader.ReadFieldOmitted())

@@ -414,13 +414,13 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.SimpleProtocol))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 bool isPartialStruct = false;
@@ -437,7 +437,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool hasCaps = reader.HasCapability(Microsoft.Bond.Protocol.SchemaEvolvableProtocol);
+            bool hasCaps = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();

@@ -282,13 +282,13 @@ namespace migration.aggregator {
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.StreamCapability))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Bond.Protocol.OwnsAllStreams))
+            if (reader.HasCapability(Bond.Protocol.CLONEABLE))
             {
                 // Clone the protocol reader so that we don't mutate the protocol reader passed to us by our caller.
                 reader = reader.Clone();
@@ -311,7 +311,7 @@ namespace migration.aggregator {
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool isSchemaOmittable = reader.HasCapability(Bond.Protocol.SchemaEvolutionCapability);
+            bool isSchemaOmittable = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

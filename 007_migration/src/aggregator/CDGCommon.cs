@@ -156,7 +156,7 @@ namespace migration.aggregator
                 return;
             }
 
-            if (reader.HasCapability(Protocol.DOUBLE_PASS))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -177,7 +177,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omittable = reader.HasCapability(Protocol.OMITTABLE);
+            bool omittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
         
             Reset();

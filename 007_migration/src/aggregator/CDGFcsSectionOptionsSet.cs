@@ -132,7 +132,7 @@ namespace migration.aggregator
                 return;
             }
 
-            if (reader.HasCapability(Protocol.DOUBLE_PASS))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -153,7 +153,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omittable = reader.HasCapability(Protocol.OMITTABLE);
+            bool omittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

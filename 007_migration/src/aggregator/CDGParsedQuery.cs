@@ -500,7 +500,7 @@ namespace migration.aggregator
                 return;
             }
 
-            if (reader.HasCapability(Protocol.DELIMITED))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -519,7 +519,7 @@ namespace migration.aggregator
         // as base class may have opted for tagged serialization.
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var compactReader = reader.HasCapability(Protocol.COMPACT_ENCODING);
+            var compactReader = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

@@ -546,7 +546,7 @@ namespace migration.aggregator
             // Untagged protocols carry no field ids or types, so they go through ReadUntagged,
             // which depends on fixed field order. The early return keeps the tagged path from
             // running on the same stream.
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
@@ -554,7 +554,7 @@ namespace migration.aggregator
 
             // Readers that support markers are cloned before reading. The position changes made
             // while reading this struct then stay on the copy, not on the caller's reader.
-            if (reader.HasCapability(Microsoft.Bond.Protocol.SupportsMarkers))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 reader = reader.Clone();
 
             // isBase is set by the inner Read when it stops at a base-struct boundary rather than
@@ -592,7 +592,7 @@ namespace migration.aggregator
         {
             // Whether the protocol marks omitted fields is checked once, up front. If it does not,
             // every field below is read unconditionally, and the payload must contain all of them.
-            var omittable = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmitted);
+            var omittable = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             // Reset runs before any read, so a field the payload omits holds its default rather
             // than a value from an earlier use of this instance.
             Reset();

@@ -245,13 +245,13 @@ namespace migration.aggregator
         /// <param name="reader">The reader to read the serialized instance from.</param>
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StandardProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.FastProtocol))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -282,7 +282,7 @@ namespace migration.aggregator
         /// <param name="reader">The reader to read the serialized instance from.</param>
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool mayOmitFields = reader.HasCapability(Protocol.CanOmitFields);
+            bool mayOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!mayOmitFields || !reader.ReadFieldOmitted())

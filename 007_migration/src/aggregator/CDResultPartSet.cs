@@ -310,14 +310,14 @@ namespace migration.aggregator
 
     public virtual void Read(Bond.IProtocolReader reader)
     {
-      if (!reader.HasCapability(Bond.Protocol.StructFields))
+      if (!reader.HasCapability(Bond.Protocol.TAGGED))
       {
         ReadUntagged(reader);
         return;
       }
 
       // Clone the reader in case we have to embed L1-only encoded structs
-      if (reader.HasCapability(Bond.Protocol.Layer1StructEmbedding))
+      if (reader.HasCapability(Bond.Protocol.CLONEABLE))
       {
         reader = reader.Clone();
       }
@@ -338,7 +338,7 @@ namespace migration.aggregator
     // Untagged deserializer, used when the protocol does not carry field tags.
     protected void ReadUntagged(Bond.IProtocolReader reader)
     {
-      var omitFields = reader.HasCapability(Bond.Protocol.FieldOmission);
+      var omitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
       this.Reset();
       reader.ReadStructBegin();
       if (!omitFields || !reader.ReadFieldOmitted())

@@ -82,7 +82,7 @@ namespace migration.aggregator
 
         public virtual void Read(Bond.IProtocolReader reader)
         {// This is the top-level entry point for deserialization.
-            if (!reader.HasCapability(Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {// Untagged protocols don't support type reflection, so they're serialized in declaration order.
                 ReadUntagged(reader);
             }
@@ -90,7 +90,7 @@ namespace migration.aggregator
             {
                 // Create a clone of the original reader in order to enable double-pass
                 // deserialization on the merged struct fields (only for buffered protocols).
-                if (reader.HasCapability(Bond.Protocol.CloningRequired)) { reader = reader.Clone(); }
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE)) { reader = reader.Clone(); }
                 bool isPartialStruct;
                 Read(reader, out isPartialStruct);
                 if (isPartialStruct) { Bond.ReadHelper.SkipPartialStruct(reader); }
@@ -104,7 +104,7 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Bond.Protocol.OmitFields);
+            bool omitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!omitFields || !reader.ReadFieldOmitted()) { m_senderMachineName = reader.ReadString(); }

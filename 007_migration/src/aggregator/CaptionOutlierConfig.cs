@@ -120,7 +120,7 @@ namespace migration.aggregator
 
         virtual public void Read(Bond.IProtocolReader reader)
         {
-            if ((reader.HasCapability(Bond.Protocol.MetaDataCapability) == false))
+            if ((reader.HasCapability(Bond.Protocol.TAGGED) == false))
             {
                 ReadUntagged(reader);
                 return;
@@ -128,7 +128,7 @@ namespace migration.aggregator
 
             // When the reader passes ownership, a clone is read so the caller's reader position is
             // not consumed.
-            if (reader.HasCapability(Bond.Protocol.PassOwnershipCapability))
+            if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 reader = reader.Clone();
 
             bool isPartialStruct;
@@ -149,7 +149,7 @@ namespace migration.aggregator
         {
             // Without this capability every field is read unconditionally, so the stream must hold
             // all four values.
-            bool fieldOmmittedCapability = reader.HasCapability(Bond.Protocol.FieldOmmittedCapability);
+            bool fieldOmmittedCapability = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

@@ -95,13 +95,13 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.DelayedStructLoading))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -121,7 +121,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.OmitFields);
+            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!omitFields || !reader.ReadFieldOmitted())

@@ -216,7 +216,7 @@ namespace migration.aggregator
                 return;
             }
 
-            if (reader.HasCapability(Protocol.FORKABLE))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -236,7 +236,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omitted = reader.HasCapability(Protocol.OMITS_FIELD_NAMES);
+            var omitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
 

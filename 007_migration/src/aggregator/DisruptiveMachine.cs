@@ -93,12 +93,12 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Microsoft.Bond.Protocol.CloneReaderCapability))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -114,7 +114,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var fieldOutputCapability = reader.HasCapability(Microsoft.Bond.Protocol.FieldOutput);
+            var fieldOutputCapability = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!fieldOutputCapability || !reader.ReadFieldOmitted())

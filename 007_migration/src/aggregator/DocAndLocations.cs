@@ -354,7 +354,7 @@ namespace migration.aggregator {
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StructRead))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
@@ -362,7 +362,7 @@ namespace migration.aggregator {
             {
                 // Some readers must be cloned before a struct is consumed. Reading then moves the
                 // clone, not the caller's reader.
-                if (reader.HasCapability(Microsoft.Bond.Protocol.CloneRequired))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -396,7 +396,7 @@ namespace migration.aggregator {
         /// </summary>
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitted = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmission);
+            bool omitted = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

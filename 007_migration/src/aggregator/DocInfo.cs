@@ -457,13 +457,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StandardProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.OptimizedStreamingCapability))
+            if (reader.HasCapability(Protocol.CLONEABLE))
                 reader = reader.Clone();
 
             bool isPartialStruct;
@@ -480,7 +480,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool schemaOmitsFields = reader.HasCapability(Protocol.SchemaEvolution);
+            bool schemaOmitsFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

@@ -154,13 +154,13 @@ namespace migration.aggregator
 
         public virtual new void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StructTerminator))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.DynamicValidation))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -180,7 +180,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var omitFields = reader.HasCapability(Protocol.HasOmittedFields);
+            var omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             // Reset this instance to its default value
             Reset();

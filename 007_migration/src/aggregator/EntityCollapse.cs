@@ -84,13 +84,13 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.HasImplicitFieldOmittedSupport))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -111,7 +111,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool fieldOmittedSupport = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmittedSupport);
+            bool fieldOmittedSupport = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

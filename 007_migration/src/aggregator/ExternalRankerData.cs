@@ -139,7 +139,7 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 // Read with implicit _field numbering
                 this.ReadUntagged(reader);
@@ -148,7 +148,7 @@ namespace migration.aggregator
             // Protocol reader should be treated as a stateful resource.
             // If custom deserialization protocol allows types to run away while still reading we need to start reading from cloned reader.
             // This will force reflection-based protocol to continue reading from newly created reader, rather than from main one.
-            if (reader.HasCapability(Protocol.SkipUpdatesReaderPosition))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -169,7 +169,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool isBase = reader.HasCapability(Protocol.StructDefMatchesSchema);
+            bool isBase = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
              reader.ReadStructBegin();
             if (!isBase || !reader.ReadFieldOmitted())

@@ -212,13 +212,13 @@ namespace migration.aggregator
         /// </summary>
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.TwoPassSerialization))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -236,7 +236,7 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool obj = reader.HasCapability(Microsoft.Bond.Protocol.FieldsUntagged);
+            bool obj = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

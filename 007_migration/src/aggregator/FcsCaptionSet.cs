@@ -175,13 +175,13 @@ namespace migration.aggregator
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.IntermediateBuffers))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 {
                     // Protocol reading operation indicates deserialization of intermediate protocol
                     // data. Therefore we need to clone Bond type readers to avoid side-effects.
@@ -208,7 +208,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool omittedFields = reader.HasCapability(Bond.Protocol.OmittedFields);
+            bool omittedFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

@@ -101,14 +101,14 @@ namespace migration.aggregator
         /// </summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(ProtocolCapability.TAGGED))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
                 // Cloning keeps the caller's reader where it was while this struct reads.
-                if (reader.HasCapability(ProtocolCapability.STANDALONE_BASE_READER))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -134,7 +134,7 @@ namespace migration.aggregator
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool hasOmittableFields = reader.HasCapability(ProtocolCapability.OMITTABLE);
+            bool hasOmittableFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

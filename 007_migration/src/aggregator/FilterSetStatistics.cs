@@ -284,13 +284,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StructuredData))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.MultiplePasses))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // Clone reader to avoid consuming it needlessly
                 reader = reader.Clone();
@@ -312,7 +312,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool canOmitFields = reader.HasCapability(Protocol.CanOmitFields);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

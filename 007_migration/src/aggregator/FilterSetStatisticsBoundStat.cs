@@ -236,13 +236,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StrictDataType))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.FastBinaryProtocol))
+            if (reader.HasCapability(Protocol.CLONEABLE))
                 reader = reader.Clone();
 
             bool isPartialStruct;
@@ -258,7 +258,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Protocol.OmitFieldsCapability);
+            bool omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             reader.ReadStructBegin();

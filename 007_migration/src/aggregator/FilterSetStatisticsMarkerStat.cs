@@ -274,13 +274,13 @@ namespace migration.aggregator
         
         public virtual void Read(IProtocolReader reader) 
         {
-            if (!reader.HasCapability(Protocol.StandardProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.CloneableProtocol))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -300,7 +300,7 @@ namespace migration.aggregator
         
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool isMinimalProtocol = reader.HasCapability(Protocol.MinimalProtocol);
+            bool isMinimalProtocol = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

@@ -138,13 +138,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.IntrinsicTaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
                 ReadUntagged(reader);
             else
             {
                 // Maintain identical transform semantics, clone if transform is present and retain transform
                 // only for top-level reads
-                if (reader.HasCapability(Protocol.Transform))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 bool isPartialStruct;
@@ -163,7 +163,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var hasFieldOmitted = reader.HasCapability(Protocol.UntaggedOmitField);
+            var hasFieldOmitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if(!hasFieldOmitted || !reader.ReadFieldOmitted())

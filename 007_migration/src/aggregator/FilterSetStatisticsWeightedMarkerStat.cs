@@ -234,13 +234,13 @@ namespace migration.aggregator
 		/// <summary>Read method for <see cref="FilterSetStatisticsWeightedMarkerStat"/>.</summary>
 		public virtual void Read(IProtocolReader reader)
 		{
-			if (!reader.HasCapability(Protocol.TaggedProtocol)) {
+			if (!reader.HasCapability(Protocol.TAGGED)) {
 				ReadUntagged(reader);
 				return;
 			}
 			// With this capability the reader is cloned before the struct is read, so the tagged
 			// read below runs on its own reader instance rather than the one passed in.
-			if (reader.HasCapability(Protocol.SuppressNoDataExceptions))
+			if (reader.HasCapability(Protocol.CLONEABLE))
 				reader = reader.Clone();
 			bool isPartialStruct;
 			Read(reader, out isPartialStruct);
@@ -259,7 +259,7 @@ namespace migration.aggregator
 		/// <summary>Read untagged method for <see cref="FilterSetStatisticsWeightedMarkerStat"/>.</summary>
 		protected void ReadUntagged(IProtocolReader reader)
 		{
-			var omit_fields = reader.HasCapability(Protocol.CanOmitFields);
+			var omit_fields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
 			// Each field is read unless the reader supports omission and reports that field as

@@ -149,11 +149,11 @@ namespace migration.aggregator {
     }
 
     public virtual void Read(Microsoft.Bond.IProtocolReader reader) {
-      if (!reader.HasCapability(Microsoft.Bond.Protocol.StaticSchema)) {
+      if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED)) {
         this.ReadUntagged(reader);
       }
       else {
-        if (reader.HasCapability(Microsoft.Bond.Protocol.LimitedWriteOrderDependence)) {
+        if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE)) {
           reader = reader.Clone();
         }
 
@@ -171,7 +171,7 @@ namespace migration.aggregator {
     }
 
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader) {
-      var untagged = reader.HasCapability(Microsoft.Bond.Protocol.UntaggedCoreProtocol);
+      var untagged = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
       this.Reset();
 
       reader.ReadStructBegin();

@@ -282,13 +282,13 @@ namespace migration.aggregator
         /// <returns><c>void</c></returns>
         public virtual void Read(IProtocolReader reader)
         {            
-            if (!reader.HasCapability(Protocol.StandardProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.StrictCapabilities))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();                    
                 }
@@ -320,7 +320,7 @@ namespace migration.aggregator
         /// <returns><c>void</c></returns>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omittedFields = reader.HasCapability(Protocol.SupportsOmittedFields);
+            bool omittedFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!omittedFields || !reader.ReadFieldOmitted())

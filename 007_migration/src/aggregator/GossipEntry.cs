@@ -136,14 +136,14 @@ public class GossipEntry<T> : IBondSerializable, IGenericSerializer
     /// <param name="reader">Implementation of IProtocolReader</param>
     public virtual void Read(IProtocolReader reader)
     {
-        if (!reader.HasCapability(Protocol.Tagged))
+        if (!reader.HasCapability(Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
 
         // Need to clone if we re-deserialize the payload
-        if (reader.HasCapability(Protocol.CanReread))
+        if (reader.HasCapability(Protocol.CLONEABLE))
             reader = reader.Clone();
 
         bool isPartialStruct;
@@ -168,7 +168,7 @@ public class GossipEntry<T> : IBondSerializable, IGenericSerializer
     /// <param name="reader">Implementation of IProtocolReader</param>
     protected void ReadUntagged(IProtocolReader reader)
     {
-        bool isCompact = reader.HasCapability(Protocol.CompactProtocol);
+        bool isCompact = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         Reset();
         reader.ReadStructBegin();
         if (!isCompact || !reader.ReadFieldOmitted())

@@ -173,12 +173,12 @@ namespace migration.aggregator {
     // Read serialized object.
     public virtual void Read(IProtocolReader reader)
     {
-    if (!reader.HasCapability(Protocol.TaggedProtocol))
+    if (!reader.HasCapability(Protocol.TAGGED))
     {
       ReadUntagged(reader);
       return;
     }
-    if (reader.HasCapability(Protocol.DerivedProtocol))
+    if (reader.HasCapability(Protocol.CLONEABLE))
       reader = reader.Clone();
 
     bool isPartialStruct;
@@ -195,7 +195,7 @@ namespace migration.aggregator {
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-      bool omitFields = reader.HasCapability(Protocol.OmittableFields);
+      bool omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
       this.Reset();
       reader.ReadStructBegin();
       if (!omitFields || !reader.ReadFieldOmitted())

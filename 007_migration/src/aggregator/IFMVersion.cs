@@ -177,13 +177,13 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
 
     public virtual void Read(Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(Bond.Protocol.TaggedProtocolCapability))
+        if (!reader.HasCapability(Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
 
-        if (reader.HasCapability(Bond.Protocol.PartialStructsCapability))
+        if (reader.HasCapability(Bond.Protocol.CLONEABLE))
         {
             reader = reader.Clone();
         }
@@ -204,7 +204,7 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
 
     protected void ReadUntagged(Bond.IProtocolReader reader)
     {
-        var omittableFields = reader.HasCapability(Bond.Protocol.OmittedFieldsCapability);
+        var omittableFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
         
         
         Reset();

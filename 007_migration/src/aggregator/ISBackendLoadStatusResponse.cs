@@ -157,13 +157,13 @@ namespace migration.aggregator
         // IBondSerializable
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.UnorderedCapable))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -184,7 +184,7 @@ namespace migration.aggregator
         /// <exclude/>
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool readConditionalFields = reader.HasCapability(Protocol.ConditionalFieldsRead);
+            bool readConditionalFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

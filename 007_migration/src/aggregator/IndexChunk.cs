@@ -127,13 +127,13 @@ public class IndexChunk : global::Microsoft.Bond.IBondSerializable, global::Micr
     
     public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(global::Microsoft.Bond.Protocol.SchemaSupport))
+        if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
 
-        if (reader.HasCapability(global::Microsoft.Bond.Protocol.StreamingSupport))
+        if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
         {
             reader = reader.Clone();
         }
@@ -153,7 +153,7 @@ public class IndexChunk : global::Microsoft.Bond.IBondSerializable, global::Micr
 
     protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
     {
-        var omitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.OmittableFields);
+        var omitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         Reset();
 
         reader.ReadStructBegin();

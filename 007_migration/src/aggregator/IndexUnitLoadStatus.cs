@@ -89,7 +89,7 @@ namespace migration.aggregator
                 return;
             }
 
-            if (reader.HasCapability(Protocol.MIRRORS_RECEIVER))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }

@@ -168,13 +168,13 @@ namespace migration.aggregator
         /// <summary>Reads using specified protocol reader.</summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StructFields))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.BondedData))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -198,7 +198,7 @@ namespace migration.aggregator
         /// <summary>Reads untagged using specified protocol reader.</summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool containerElision = reader.HasCapability(Protocol.ContainerElision);
+            bool containerElision = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!containerElision || !reader.ReadFieldOmitted())

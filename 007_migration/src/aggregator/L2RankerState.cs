@@ -93,7 +93,7 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 // non-tagged protocol
                 ReadUntagged(reader);
@@ -101,7 +101,7 @@ namespace migration.aggregator
             else
             {
                 // Clone reader to allow re-reading buffered input
-                if (reader.HasCapability(Microsoft.Bond.Protocol.CloneableProtocol))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 // tagged protocol
@@ -120,7 +120,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool writeTypes = reader.HasCapability(Microsoft.Bond.Protocol.TypedProtocol);
+            bool writeTypes = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

@@ -61,10 +61,10 @@ namespace migration.aggregator
 
         public virtual void Read (IProtocolReader reader)
         {
-            if (!reader.HasCapability (ProtocolCapability.TAGGED)) {
+            if (!reader.HasCapability (Protocol.TAGGED)) {
                 ReadUntagged (reader);
                 return;
-            } else if (reader.HasCapability (ProtocolCapability.FIELD_PRESENCE)) {
+            } else if (reader.HasCapability (Protocol.CLONEABLE)) {
                 reader = reader.Clone ();
             }
 

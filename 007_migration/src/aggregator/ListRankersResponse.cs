@@ -90,10 +90,10 @@ namespace migration.aggregator
 
         public virtual void Read (IProtocolReader reader)
         {
-            if (!reader.HasCapability (ProtocolCapability.TAGGED)) {
+            if (!reader.HasCapability (Protocol.TAGGED)) {
                 ReadUntagged (reader);
                 return;
-            } else if (reader.HasCapability (ProtocolCapability.FIELD_PRESENCE)) {
+            } else if (reader.HasCapability (Protocol.CLONEABLE)) {
                 reader = reader.Clone ();
             }
 
@@ -112,7 +112,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged (IProtocolReader reader)
         {
-            bool canOmitFields = reader.HasCapability (ProtocolCapability.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability (Protocol.CAN_OMIT_FIELDS);
             Reset ();
 
             reader.ReadStructBegin ();

@@ -170,13 +170,13 @@ namespace migration.aggregator
         /// <summary>For completeness, copy elision</summary>
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
             
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.Reusable))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -197,7 +197,7 @@ namespace migration.aggregator
         /// <summary>De-serialization of an untagged protocol</summary>
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool isSimpleProtocol = reader.HasCapability(global::Microsoft.Bond.Protocol.SimpleProtocol);
+            bool isSimpleProtocol = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         
             Reset();
         

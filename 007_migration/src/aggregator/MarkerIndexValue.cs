@@ -94,14 +94,14 @@ namespace migration.aggregator
         {
             // Protocols without strict field order are read positionally, in declaration order,
             // rather than by field id.
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.StrictFieldOrder))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
 
             // A self-described reader is cloned so this read does not advance the caller's reader.
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.SelfDescribed))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone(); // don't mutate argument
             }
@@ -126,7 +126,7 @@ namespace migration.aggregator
         {
             // When the protocol can omit fields, each slot is preceded by an omitted flag. An
             // omitted field keeps the 0 set by Reset.
-            bool omitFieldsSupported = reader.HasCapability(global::Microsoft.Bond.Protocol.OmitFields);
+            bool omitFieldsSupported = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             // The order here (index as UInt16, then value as UInt32) must match the field order in

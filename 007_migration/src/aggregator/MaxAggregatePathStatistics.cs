@@ -494,13 +494,13 @@ namespace migration.aggregator
 
 		public virtual void Read(Microsoft.Bond.IProtocolReader reader)
 		{
-			if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+			if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
 			{
 				ReadUntagged(reader);
 			}
 			else 
 			{
-				if (reader.HasCapability(Microsoft.Bond.Protocol.CloneReader))
+				if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
 				{
 					// Clone the reader so that any modifications to it are applied only within this call.
 					reader = reader.Clone();
@@ -522,7 +522,7 @@ namespace migration.aggregator
 
 		protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
 		{
-			var compactProtocol = reader.HasCapability(Microsoft.Bond.Protocol.CompactProtocol);
+			var compactProtocol = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
 			if (!compactProtocol || !reader.ReadFieldOmitted())

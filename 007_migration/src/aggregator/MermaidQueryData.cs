@@ -85,12 +85,12 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedSerialization))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Protocol.FastBinaryWritesInTaggedSerialization))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -109,7 +109,7 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool fieldsOmittable = reader.HasCapability(Protocol.FieldsOmittable);
+            bool fieldsOmittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if ((!fieldsOmittable || !reader.ReadFieldOmitted()))
@@ -533,12 +533,12 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedSerialization))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Protocol.FastBinaryWritesInTaggedSerialization))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -557,7 +557,7 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool fieldsOmittable = reader.HasCapability(Protocol.FieldsOmittable);
+            bool fieldsOmittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if ((!fieldsOmittable || !reader.ReadFieldOmitted()))

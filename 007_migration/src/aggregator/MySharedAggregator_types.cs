@@ -119,13 +119,13 @@ namespace migration.aggregator {
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.DoublePass))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -148,7 +148,7 @@ namespace migration.aggregator {
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Bond.Protocol.OptionalFields);
+            bool omitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 
@@ -598,13 +598,13 @@ namespace migration.aggregator {
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.DoublePass))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -627,7 +627,7 @@ namespace migration.aggregator {
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Bond.Protocol.OptionalFields);
+            bool omitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

@@ -171,12 +171,12 @@ namespace migration.aggregator
         
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.ReadUntaggedRequired))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Protocol.StructToStreamMayBlock))
+            if (reader.HasCapability(Protocol.CLONEABLE))
                 reader = reader.Clone();
             bool isPartialStruct;
             Read(reader, out isPartialStruct);
@@ -193,7 +193,7 @@ namespace migration.aggregator
         
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool isMandatoryFieldsOptimization = reader.HasCapability(Protocol.MandatoryFieldsOptimization);
+            bool isMandatoryFieldsOptimization = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             
             reader.ReadStructBegin();

@@ -148,13 +148,13 @@ namespace migration.aggregator
         /// <param name="reader">The protocol reader to read this object from.</param>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.SupportsReadOnlySequences))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     // Clone the reader, because our struct might not read the full payload
                     reader = reader.Clone();
@@ -183,7 +183,7 @@ namespace migration.aggregator
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool supportsOmitted = reader.HasCapability(Protocol.SupportsFieldOmitted);
+            bool supportsOmitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!supportsOmitted || !reader.ReadFieldOmitted())

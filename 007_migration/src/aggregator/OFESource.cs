@@ -120,7 +120,7 @@ namespace migration.aggregator
         /// </summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(ProtocolCapability.TAGGED))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
@@ -128,7 +128,7 @@ namespace migration.aggregator
             {
                 // With this capability the reader is cloned, so the caller's reader position is
                 // not advanced by reading into a local copy.
-                if (reader.HasCapability(ProtocolCapability.STANDALONE_BASE_READER))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -155,7 +155,7 @@ namespace migration.aggregator
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool hasOmittableFields = reader.HasCapability(ProtocolCapability.OMITTABLE);
+            bool hasOmittableFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

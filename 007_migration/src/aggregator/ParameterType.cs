@@ -147,13 +147,13 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.Delimited))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -179,7 +179,7 @@ namespace migration.aggregator
         #region Code to read all fields in this schema
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {            
-            var readStructOmittedFields = reader.HasCapability(Microsoft.Bond.Protocol.StructOmittedFields);
+            var readStructOmittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

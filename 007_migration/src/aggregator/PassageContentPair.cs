@@ -82,13 +82,13 @@ public class PassageContentPair : Microsoft.Bond.IBondSerializable, Microsoft.Bo
 
     public virtual void Read(Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+        if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
 
-        if (reader.HasCapability(Microsoft.Bond.Protocol.CloneRequired))
+        if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
         {
             reader = reader.Clone();
         }
@@ -106,7 +106,7 @@ public class PassageContentPair : Microsoft.Bond.IBondSerializable, Microsoft.Bo
 
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
     {
-        bool omittable = reader.HasCapability(Microsoft.Bond.Protocol.OmittableFieldsProtocol);
+        bool omittable = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         this.Reset();
         reader.ReadStructBegin();
         if (!omittable || !reader.ReadFieldOmitted())

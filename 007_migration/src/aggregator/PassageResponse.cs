@@ -140,7 +140,7 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (reader.HasCapability(Protocol.CAN_TAG) == false)
+            if (reader.HasCapability(Protocol.TAGGED) == false)
             {
                 ReadUntagged(reader);
                 return;
@@ -148,7 +148,7 @@ namespace migration.aggregator
 
             // This can only happen if we are being called from Clone or CopyTo.
             // We need to make a clone of the original reader for the call to Read.
-            if (reader.HasCapability(Protocol.STRUCT_ROUNDTRIP))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -166,7 +166,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFieldTags = reader.HasCapability(Protocol.OMIT_FIELD_TAGS);
+            bool omitFieldTags = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

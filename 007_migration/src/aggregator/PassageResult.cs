@@ -459,7 +459,7 @@ namespace migration.aggregator
                 return;
             }
 
-            if (reader.HasCapability(Protocol.FAST_STRUCT))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // plain protocol needs to be cloned because we do two passes for top-most structs
                 reader = reader.Clone();
@@ -483,7 +483,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool hasOmittedFieldCapability = reader.HasCapability(Protocol.OMITTED_FIELDS);
+            bool hasOmittedFieldCapability = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

@@ -156,9 +156,9 @@ namespace migration.aggregator
         }
         public virtual void Read(IProtocolReader reader)
         {
-            if (reader.HasCapability(Protocol.Laxed))
+            if (reader.HasCapability(Protocol.TAGGED))
             {
-                if (reader.HasCapability(Protocol.Cloneable))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                     reader = reader.Clone();
                 bool isPartialStruct;
                 Read(reader, out isPartialStruct);
@@ -178,7 +178,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var is_base = reader.HasCapability(Protocol.TaggedProtocol);
+            var is_base = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

@@ -236,13 +236,13 @@ namespace migration.aggregator
         #region DeserializeMethod
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                reader = reader.HasCapability(Bond.Protocol.SuppressPrimaryTaggedStop) ? reader.Clone() : reader;
+                reader = reader.HasCapability(Bond.Protocol.CLONEABLE) ? reader.Clone() : reader;
                 bool isPartialStruct;
                 Read(reader, out isPartialStruct);
                 if (isPartialStruct)
@@ -261,7 +261,7 @@ namespace migration.aggregator
         #region NonStreamingDeserializeMethod
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool omitted_fields = reader.HasCapability(Bond.Protocol.OmittedFields);
+            bool omitted_fields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

@@ -596,7 +596,7 @@ namespace migration.aggregator
         /// </summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StrictTypes))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
@@ -604,7 +604,7 @@ namespace migration.aggregator
 
             // When the reader can be duplicated, reading continues on a clone rather than on the
             // caller's reader instance.
-            if (reader.HasCapability(Protocol.DuplicatableReader))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -639,7 +639,7 @@ namespace migration.aggregator
         {
             // With OmitFields, each field is preceded by a marker saying whether it was written.
             // The capability is queried once, and the marker is read before every field.
-            bool omitFields = reader.HasCapability(Protocol.OmitFields);
+            bool omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             // The record is reset before reading, so an omitted field keeps its default value
             // instead of a value left over from an earlier read into this same instance.

@@ -163,7 +163,7 @@ namespace migration.aggregator
             }
             else
             {
-                if (reader.HasCapability(Protocol.SUPPORT_RUNTIME_SCHEMA))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }

@@ -519,7 +519,7 @@ namespace migration.aggregator {
         public virtual void Read(Microsoft.Bond.IProtocolReader reader) {
             // Readers without the standard protocol capability take the untagged path and return
             // at once. None of the tagged-field handling below runs for them.
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol)) {
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED)) {
                 ReadUntagged(reader);
                 return;
             }
@@ -527,7 +527,7 @@ namespace migration.aggregator {
             // A reader with the NoFieldValueSubType capability is cloned before reading, so the
             // field-by-field read works on its own reader. The one passed in is not advanced
             // through it.
-            if (reader.HasCapability(Microsoft.Bond.Protocol.NoFieldValueSubType)) {
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE)) {
                 reader = reader.Clone();
             }
             

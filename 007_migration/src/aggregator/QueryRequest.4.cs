@@ -14,7 +14,7 @@ namespace migration.aggregator
         {
             // Checked once up front. When the protocol cannot omit fields, every field is present
             // on the wire and each guard below reduces to an unconditional read.
-            bool omit_fields = reader.HasCapability(ProtocolCapability.OMITTABLE);
+            bool omit_fields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             // Runs before any read so that a field the sender omitted keeps its default rather
             // than a value left from an earlier use of this instance. Moving it below the reads
             // would wipe what was just read.

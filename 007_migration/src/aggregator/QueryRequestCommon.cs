@@ -737,13 +737,13 @@ namespace migration.aggregator
         /// <param name="reader">The protocol reader</param>
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.StrictUtf8))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -774,7 +774,7 @@ namespace migration.aggregator
         /// </summary>
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omitDefault = reader.HasCapability(Microsoft.Bond.Protocol.CompactProtocol);
+            var omitDefault = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 

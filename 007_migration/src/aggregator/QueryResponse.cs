@@ -156,13 +156,13 @@ namespace migration.aggregator
         /// </summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.StructDefaultInitializationSupport))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -180,7 +180,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            Boolean __firstField__ = reader.HasCapability(Protocol.OmitBaseFields);
+            Boolean __firstField__ = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!__firstField__ || !reader.ReadFieldOmitted())

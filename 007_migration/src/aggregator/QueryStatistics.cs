@@ -275,14 +275,14 @@ public partial class QueryStatistics : IBondSerializable, IGenericSerializer
     public virtual void Read(IProtocolReader reader)
     {
         // A non-strict reader carries no field tags, so fields are read purely in declared order.
-        if (!reader.HasCapability(Protocol.StrictMode))
+        if (!reader.HasCapability(Protocol.TAGGED))
         {
             this.ReadUntagged(reader);
             return;
         }
         // When the protocol can hold several structs, reading goes through a clone of the reader
         // instead of the caller's reader.
-        var reader_alias = (reader.HasCapability(Protocol.MultipleStructs) ? reader.Clone() : reader);
+        var reader_alias = (reader.HasCapability(Protocol.CLONEABLE) ? reader.Clone() : reader);
         bool isBaseInitialized;
         // isBaseInitialized is set by the two-argument overload, whose code is not part of this
         // file.
@@ -312,7 +312,7 @@ public partial class QueryStatistics : IBondSerializable, IGenericSerializer
     {
         // With schema evolution, each field is preceded by an omitted flag. Without it, every
         // field is present and is read unconditionally.
-        bool readOnlyRequiredFields = reader.HasCapability(Protocol.SchemaEvolution);
+        bool readOnlyRequiredFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         // Reset runs first so that fields skipped as omitted keep their reset values rather than
         // data from an earlier read.
         this.Reset();

@@ -97,13 +97,13 @@ namespace migration.aggregator                                                  
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedCapability))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.BaseDefinitionsCapability))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -120,7 +120,7 @@ namespace migration.aggregator                                                  
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omit_fields = reader.HasCapability(Protocol.FieldOmitCapability);
+            bool omit_fields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
 

@@ -446,13 +446,13 @@ namespace migration.aggregator
         #region Read
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(global::Microsoft.Bond.Protocol.Versioning))
+                if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -473,7 +473,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.OmitFields);
+            bool omitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

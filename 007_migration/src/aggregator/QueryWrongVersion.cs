@@ -293,10 +293,10 @@ namespace migration.aggregator {
             // Untagged protocols carry no field ids, so fields are read positionally in
             // declaration order. Tagged protocols are read by id and tolerate unknown or missing
             // fields.
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StrictStructs)) {
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED)) {
                 ReadUntagged(reader);
             } else {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.XMLBinding))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -322,7 +322,7 @@ namespace migration.aggregator {
             // The order of these blocks must match the field order in WriteInternal exactly. An
             // untagged payload has no ids to realign on, so reordering, inserting or removing a
             // field here or there shifts every later field.
-            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.OmitNonRequiredFields);
+            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             // Reset runs first so that fields absent from the payload keep their defaults instead
             // of values left from an earlier read. It also gives the set and map empty instances
             // for the readers to add into.

@@ -176,13 +176,13 @@ namespace migration.aggregator {
             virtual public void Read(Microsoft.Bond.IProtocolReader reader)
             {
                 bool trueStruct;
-                if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+                if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
                 {
                     this.ReadUntagged(reader);
                     return;
                 }
 
-                if (reader.HasCapability(Microsoft.Bond.Protocol.CloneCapability))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -210,7 +210,7 @@ namespace migration.aggregator {
             /// </summary>
             protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
             {
-                bool ignoreOmitted = reader.HasCapability(Microsoft.Bond.Protocol.OmitFieldCapability);
+                bool ignoreOmitted = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
                 this.Reset();
 

@@ -206,13 +206,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StandardLayout))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.StrictParsingCapability))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -233,7 +233,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool fieldOmission = reader.HasCapability(Protocol.Compact);
+            bool fieldOmission = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             reader.ReadStructBegin();

@@ -126,13 +126,13 @@ namespace migration.aggregator
         /// </summary>
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.CanOmitFields))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -159,7 +159,7 @@ namespace migration.aggregator
         
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool unknown = reader.HasCapability(Microsoft.Bond.Protocol.SkipUnknownFields);
+            bool unknown = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

@@ -315,9 +315,9 @@ public class RankerLoadInfo : global::Microsoft.Bond.IBondSerializable , global:
 
     public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
     {
-        if (reader.HasCapability(global::Microsoft.Bond.Protocol.StructuredStreaming))
+        if (reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
         {
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.BidirectionalReader))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -343,7 +343,7 @@ public class RankerLoadInfo : global::Microsoft.Bond.IBondSerializable , global:
 
     protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
     {
-        var omitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.OmittableFields);
+        var omitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         Reset();
         reader.ReadStructBegin();
         if (!omitFields || !reader.ReadFieldOmitted())

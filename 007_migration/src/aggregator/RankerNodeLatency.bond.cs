@@ -96,13 +96,13 @@ namespace migration.aggregator {
 
 		public virtual void Read(Microsoft.Bond.IProtocolReader reader)
 		{
-			if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+			if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
 			{
 				ReadUntagged(reader);
 			}
 			else
 			{
-				if (reader.HasCapability(Microsoft.Bond.Protocol.MultiPass))
+				if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
 				{
 					reader = reader.Clone();
 				}
@@ -122,7 +122,7 @@ namespace migration.aggregator {
 
 		protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
 		{
-			bool setDefaults = reader.HasCapability(Microsoft.Bond.Protocol.Unique);
+			bool setDefaults = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
 			if (!setDefaults || !reader.ReadFieldOmitted())

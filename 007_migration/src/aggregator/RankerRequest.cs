@@ -839,13 +839,13 @@ namespace migration.aggregator
         /// <param name="reader">stream that is read from.</param> Reader.
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardCompliant))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.SchemaEvolutionCapability))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 bool isPartialStruct;
@@ -867,7 +867,7 @@ namespace migration.aggregator
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
 
-            var hasSchemaChangeOmittedOptionals = reader.HasCapability(Microsoft.Bond.Protocol.OmittedOptionalSchemaChangeCapability);
+            var hasSchemaChangeOmittedOptionals = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

@@ -313,13 +313,13 @@ namespace migration.aggregator
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
             
-            if (reader.HasCapability(Bond.Protocol.SuppressResetCalls))
+            if (reader.HasCapability(Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -338,7 +338,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            var mayOmitFields = reader.HasCapability(Bond.Protocol.MayOmitFields);
+            var mayOmitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             
             reader.ReadStructBegin();

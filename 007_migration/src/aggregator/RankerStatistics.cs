@@ -131,13 +131,13 @@ using Microsoft.Bond;
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StrictTags))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.LargeStringsRequireClone))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 bool isPartialStruct;
@@ -158,7 +158,7 @@ using Microsoft.Bond;
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool readOptional = reader.HasCapability(Protocol.OmittedValues);
+            bool readOptional = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

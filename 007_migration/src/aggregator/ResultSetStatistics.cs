@@ -204,7 +204,7 @@ namespace migration.aggregator
         {
             // Untagged protocols carry no field headers. Fields are then read purely by position,
             // so ReadUntagged must follow the same order, ids 1 to 6, that WriteInternal writes.
-            if (!reader.HasCapability(Protocol.CanReadStructFieldBegin))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
@@ -212,7 +212,7 @@ namespace migration.aggregator
 
             // On readers that support persistent access, the rest of the read works on a clone of
             // the reader.
-            if (reader.HasCapability(Protocol.CanReadPersistent))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -237,7 +237,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var omitFields = reader.HasCapability(Protocol.CanOmitFields);
+            var omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

@@ -294,7 +294,7 @@ namespace migration.aggregator
             }
             else
             {
-                if (reader.HasCapability(Protocol.PASS_THROUGH))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }

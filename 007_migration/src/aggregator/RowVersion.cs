@@ -243,7 +243,7 @@ namespace migration.aggregator
         /// <param name="reader">The reader to read from</param>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
@@ -251,7 +251,7 @@ namespace migration.aggregator
             {
                 // With full read-ahead the reader is cloned first, so the fields of this struct
                 // are parsed from a separate reader instance.
-                if (reader.HasCapability(Protocol.FullReadAheadExtension))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -287,7 +287,7 @@ namespace migration.aggregator
             // WriteInternal writes them: 1, 2, 3, 4. When the reader marks omitted fields, each
             // field is preceded by an omitted flag, and an omitted field keeps the value set by
             // Reset.
-            bool omit0 = reader.HasCapability(Protocol.FieldsNested);
+            bool omit0 = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             // Reset runs before reading, so fields missing from the payload hold their defaults
             // and are not left over from an earlier value.
             Reset();

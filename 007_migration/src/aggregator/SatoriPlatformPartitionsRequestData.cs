@@ -84,14 +84,14 @@ namespace migration.aggregator
         ///
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
                 // Cloning here leaves the caller's reader position untouched by this read.
-                if (reader.HasCapability(global::Microsoft.Bond.Protocol.DoubleNotationStruct))
+                if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -116,7 +116,7 @@ namespace migration.aggregator
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
             // If field presence is known statically, we can skip reading field headers
-            bool skipHeaders = reader.HasCapability(global::Microsoft.Bond.Protocol.StaticFieldsOnly);
+            bool skipHeaders = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

@@ -135,13 +135,13 @@ namespace migration.aggregator
         {
             // Untagged protocols carry no field ids and must be read in declaration order; tagged
             // ones go through the id-driven loop below.
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(global::Microsoft.Bond.Protocol.DoubleNotationStruct))
+                if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     // With double-notation structs the reader is cloned, so the caller's reader
                     // position is not moved by this read.
@@ -168,7 +168,7 @@ namespace migration.aggregator
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
             // If field presence is known statically, we can skip reading field headers
-            bool skipHeaders = reader.HasCapability(global::Microsoft.Bond.Protocol.StaticFieldsOnly);
+            bool skipHeaders = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             // Fields absent from the payload keep their reset defaults, so nothing from a previous
             // read survives.

@@ -452,7 +452,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
     {
         // Untagged protocols carry no field ids, so fields must be read by position, in the same
         // order they are written.
-        if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TaggedProtocol))
+        if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
@@ -460,7 +460,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
 
         // On multi-pass protocols the read advances a clone, so the caller's reader instance keeps
         // its own position.
-        if (reader.HasCapability(global::Microsoft.Bond.Protocol.MultiplePassProtocol))
+        if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
         {
             reader = reader.Clone();
         }
@@ -496,7 +496,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
     {
         // With this capability each field is preceded by an omitted flag. An omitted field keeps
         // the value set by Reset.
-        bool omit_fields = reader.HasCapability(global::Microsoft.Bond.Protocol.OmitFieldsCapability);
+        bool omit_fields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
         // Reset first, so that fields omitted from the payload hold defaults and the list readers
         // append to empty lists.

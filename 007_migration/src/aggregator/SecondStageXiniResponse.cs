@@ -172,14 +172,14 @@ namespace migration.aggregator
         /// </summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StructsDelimited))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
                 // Reading from a clone leaves the caller's reader position where it was.
-                if (reader.HasCapability(Protocol.SupportsReadStructCopy))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -205,7 +205,7 @@ namespace migration.aggregator
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool allFieldsOmittable = reader.HasCapability(Protocol.CanOmitsFieldsWithoutTypeInfo);
+            bool allFieldsOmittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

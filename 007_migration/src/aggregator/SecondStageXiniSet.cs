@@ -224,7 +224,7 @@ namespace migration.aggregator
         /// </summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StructsDelimited))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
@@ -232,7 +232,7 @@ namespace migration.aggregator
             {
                 // Reads from a clone when the protocol supports it, which leaves the caller's
                 // reader position untouched.
-                if (reader.HasCapability(Protocol.SupportsReadStructCopy))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -260,7 +260,7 @@ namespace migration.aggregator
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool allFieldsOmittable = reader.HasCapability(Protocol.CanOmitsFieldsWithoutTypeInfo);
+            bool allFieldsOmittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

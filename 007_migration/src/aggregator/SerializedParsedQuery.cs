@@ -197,12 +197,12 @@ namespace migration.aggregator
             // Untagged
             // singleton, we know the type and don't have to read it
             // struct
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Microsoft.Bond.Protocol.FastBinaryProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -222,7 +222,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool untaggedReadOmitFieldsSupported = reader.HasCapability(Microsoft.Bond.Protocol.UntaggedReadOmitFieldsSupported);
+            bool untaggedReadOmitFieldsSupported = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

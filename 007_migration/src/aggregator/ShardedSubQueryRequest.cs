@@ -217,13 +217,13 @@ namespace migration.aggregator
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.StructValue))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Bond.Protocol.PassThrough))
+            if (reader.HasCapability(Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -245,7 +245,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool _omittedFieldsSupported_ = reader.HasCapability(Bond.Protocol.OmittedFields);
+            bool _omittedFieldsSupported_ = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

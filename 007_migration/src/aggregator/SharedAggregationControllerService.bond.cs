@@ -98,13 +98,13 @@ namespace migration.aggregator
         
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StandardProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
             
-            if (reader.HasCapability(Protocol.BreakingChangesProtocol))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // Later reads advance the clone instead of the caller's reader.
                 reader = reader.Clone(); // Clone the reader to detect protocol breaking changes
@@ -128,7 +128,7 @@ namespace migration.aggregator
         
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omittable = reader.HasCapability(Protocol.OmitsFieldsCapability);
+            bool omittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             
             // Fields the stream omits keep the reset defaults, not values left from an earlier
             // read.

@@ -88,13 +88,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.PartialSchemasAware))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -115,7 +115,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFieldsAllowed = reader.HasCapability(Protocol.OmitFields);
+            bool omitFieldsAllowed = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
@@ -488,13 +488,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.PartialSchemasAware))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -515,7 +515,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFieldsAllowed = reader.HasCapability(Protocol.OmitFields);
+            bool omitFieldsAllowed = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

@@ -143,12 +143,12 @@ namespace migration.aggregator
         /// <param name="reader">protocol reader</param>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Protocol.DelimitedProtocol))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // A delimited reader is replaced by its clone before the field loop, so the rest
                 // of this method reads through the clone rather than the instance the caller
@@ -177,7 +177,7 @@ namespace migration.aggregator
         {
             // Untagged protocols carry no field ids, so fields are read purely by position: 1, 2,
             // then 3. Reordering these reads would assign values to the wrong fields.
-            bool omittable = reader.HasCapability(Protocol.OmitFields);
+            bool omittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             // Reset runs first so any field absent from the input ends up as empty string, 0 or
             // false instead of a value left over from earlier use.
             Reset();
@@ -691,12 +691,12 @@ namespace migration.aggregator
         /// <param name="reader">protocol reader</param>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Protocol.DelimitedProtocol))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }

@@ -125,13 +125,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.FullInterface))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.SingleStruct))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // protocol supports only a single struct per transmitted object
                 // need to create clone reader to not to lose position in original reader
@@ -154,7 +154,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Protocol.OmitFields);
+            bool omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!omitFields || !reader.ReadFieldOmitted())
@@ -593,13 +593,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.FullInterface))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.SingleStruct))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // protocol supports only a single struct per transmitted object
                 // need to create clone reader to not to lose position in original reader
@@ -622,7 +622,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Protocol.OmitFields);
+            bool omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!omitFields || !reader.ReadFieldOmitted())

@@ -219,14 +219,14 @@ namespace migration.aggregator
         {
             // Readers without the MemoryStreamReader capability take the untagged path, which
             // depends on field order instead of field ids.
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.MemoryStreamReader))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
             // When the reader supports it, reading is done on a clone rather than on the reader
             // that was passed in.
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.SupportsClone))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
                 reader = reader.Clone();
 
             bool isPartialStruct;
@@ -244,7 +244,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            var hasFieldIds = reader.HasCapability(global::Microsoft.Bond.Protocol.FieldIds);
+            var hasFieldIds = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

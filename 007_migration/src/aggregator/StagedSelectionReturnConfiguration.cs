@@ -176,13 +176,13 @@ namespace migration.aggregator
         /// <param name="reader">The input</param>
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StrictWriteCapabilities))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.DoublePassCapability))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -212,7 +212,7 @@ namespace migration.aggregator
         /// <param name="reader">The input</param>
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittable = reader.HasCapability(Microsoft.Bond.Protocol.OmittableCapability);
+            bool omittable = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!omittable || !reader.ReadFieldOmitted())

@@ -234,7 +234,7 @@ namespace migration.aggregator
 
             // A double-pass reader is replaced by its clone before reading, and all further reads
             // below go through that clone.
-            if (reader.HasCapability(Protocol.DOUBLE_PASS))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }

@@ -98,13 +98,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.Cloneable))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -125,7 +125,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool _fieldOmissionCapability = reader.HasCapability(Protocol.FieldOmissions);
+            bool _fieldOmissionCapability = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

@@ -81,13 +81,13 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.DoublePassProtocol))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -110,7 +110,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFieldTags = reader.HasCapability(Microsoft.Bond.Protocol.OmitFieldTagsProtocol);
+            bool omitFieldTags = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             
             Reset();
             reader.ReadStructBegin();
@@ -465,13 +465,13 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.DoublePassProtocol))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -494,7 +494,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFieldTags = reader.HasCapability(Microsoft.Bond.Protocol.OmitFieldTagsProtocol);
+            bool omitFieldTags = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             
             Reset();
             reader.ReadStructBegin();

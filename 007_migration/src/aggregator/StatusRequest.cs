@@ -127,13 +127,13 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.PullParser))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
                 bool isPartialStruct;
                 Read(reader, out isPartialStruct);
@@ -151,7 +151,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool hasFieldOmitted = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmittedProtocol);
+            bool hasFieldOmitted = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

@@ -436,7 +436,7 @@ namespace migration.aggregator
             }
             else
             {
-                if (reader.HasCapability(Protocol.FAST_STRUCT))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -458,7 +458,7 @@ namespace migration.aggregator
         // ReadUntagged
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var hasFields = reader.HasCapability(Protocol.OMITTED_FIELDS);
+            var hasFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

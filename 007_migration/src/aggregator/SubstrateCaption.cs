@@ -311,13 +311,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StructPresence))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.FastBinary))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     // A fast-binary reader is cloned before reading, so reading advances the copy
                     // rather than the reader the caller passed in.
@@ -346,7 +346,7 @@ namespace migration.aggregator
         {
             // In untagged mode fields carry no ids, so they must be read in exactly the order
             // WriteInternal writes them: ordinals 1 to 8. Reordering either side breaks the other.
-            bool sparse = reader.HasCapability(Protocol.Sparse);
+            bool sparse = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             
             Reset();
 

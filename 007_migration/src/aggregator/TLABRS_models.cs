@@ -128,13 +128,13 @@ public partial class TLABRS
 
     public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+        if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
         {
             this.ReadUntagged(reader);
         }
         else
         {
-            if (reader.HasCapability(Microsoft.Bond.Protocol.DoublePassProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 // A double-pass reader is cloned before reading, so the reads below run on a
                 // separate reader instance.
@@ -164,7 +164,7 @@ public partial class TLABRS
     /// </summary>
     protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
     {
-        var omittingFields = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmission);
+        var omittingFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         // Reset runs first, so an omitted field keeps its default. It also allocates the three
         // BRSParameters instances that the Read calls below write into.
         this.Reset();

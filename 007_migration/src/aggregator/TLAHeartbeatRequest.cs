@@ -147,9 +147,9 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol)) { this.ReadUntagged(reader); return; }
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED)) { this.ReadUntagged(reader); return; }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.DelayedStructFixupProtocol)) { reader = reader.Clone(); }
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE)) { reader = reader.Clone(); }
             bool isPartialStruct;
             Read(reader, out isPartialStruct);
             if (isPartialStruct) { Microsoft.Bond.ReadHelper.SkipPartialStruct(reader); }
@@ -161,7 +161,7 @@ namespace migration.aggregator
         }
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader) {
-            bool oo = reader.HasCapability(Microsoft.Bond.Protocol.CanOmitFields);
+            bool oo = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!oo || !reader.ReadFieldOmitted()) { this.m_queryString = reader.ReadString(); }

@@ -116,13 +116,13 @@ namespace migration.aggregator
 
 		public virtual void Read(Microsoft.Bond.IProtocolReader reader)
 		{
-			if (!reader.HasCapability(Microsoft.Bond.Protocols.StrictMarshalling))
+			if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
 			{
 				this.ReadUntagged(reader);
 				return;
 			}
 
-			if (reader.HasCapability(Microsoft.Bond.Protocols.PartialStructMarshalling))
+			if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
 			{
 				reader = reader.Clone();
 			}
@@ -144,7 +144,7 @@ namespace migration.aggregator
 
 		protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
 		{
-			bool omitFields = reader.HasCapability(Microsoft.Bond.Protocols.FieldOmitted);
+			bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
 

@@ -228,14 +228,14 @@ public class TLAQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond
     /// </summary>
     public virtual void Read(Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+        if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
         // The reader is cloned so that reading this struct does not move the caller's reader. This
         // applies when the protocol can serialize the schema more than once.
-        if (reader.HasCapability(Microsoft.Bond.Protocol.MultipleSerializationForSchema))
+        if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
         {
             reader = reader.Clone();
         }
@@ -266,7 +266,7 @@ public class TLAQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond
     {
         // Only when the schema is always present does each field carry an omitted flag. Otherwise
         // every field is read unconditionally.
-        bool schemaAlwaysPresent = reader.HasCapability(Microsoft.Bond.Protocol.SchemaAlwaysPresent);
+        bool schemaAlwaysPresent = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         // Reset first, so any field the payload omits keeps its default value and not data from an
         // earlier read.
         Reset();

@@ -146,13 +146,13 @@ namespace migration.aggregator
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.StandardLayout))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.MutableStream))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -172,7 +172,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            var readFieldOmittedSupported = reader.HasCapability(Bond.Protocol.FieldOmitted);
+            var readFieldOmittedSupported = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             // set defaults
             Reset();

@@ -190,13 +190,13 @@ namespace migration.aggregator
         /// </summary>
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if(reader.HasCapability(Microsoft.Bond.Protocol.CloneRequired))
+                if(reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -214,7 +214,7 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitted = reader.HasCapability(Microsoft.Bond.Protocol.Default);
+            bool omitted = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             // Call Reset() rather than ResetImpl() here because no constructor is being called
             Reset();

@@ -267,13 +267,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StructUsesUntaggedFieldFraming))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.RandomAccess))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -293,7 +293,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFieldsCapable = reader.HasCapability(Protocol.OmitsFieldsIndividually);
+            bool omitFieldsCapable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

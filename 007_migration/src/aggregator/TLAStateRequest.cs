@@ -150,13 +150,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.DoublePassProtocol))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                     reader = reader.Clone();
                 
                 bool isPartialStruct;
@@ -174,7 +174,7 @@ namespace migration.aggregator
          // reader is guaranteed non-null
         protected void ReadUntagged(IProtocolReader reader)
         {            
-            bool fieldOmissionAllowed = reader.HasCapability(Protocol.FieldOmission);
+            bool fieldOmissionAllowed = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

@@ -76,7 +76,7 @@ namespace migration.aggregator
 
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
@@ -84,7 +84,7 @@ namespace migration.aggregator
             {
                 // A double-pass reader is cloned before reading, which leaves the caller's reader
                 // where it was.
-                if (reader.HasCapability(global::Microsoft.Bond.Protocol.DoublePassRequiredCapability))
+                if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -110,7 +110,7 @@ namespace migration.aggregator
         {
             // Double-pass readers prefix each field with an omitted flag; other untagged readers
             // have every field present.
-            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.DoublePassCapability);
+            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             // Reset first so that any field absent from the input keeps its default: packet id 0
             // and an empty aggregator.
             this.Reset();

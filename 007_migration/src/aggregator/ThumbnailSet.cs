@@ -147,12 +147,12 @@ namespace migration.aggregator
         }
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StructBegin))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if ((reader.HasCapability(Protocol.PartialMarshal)))
+            if ((reader.HasCapability(Protocol.CLONEABLE)))
             {
                 reader = reader.Clone();
             }
@@ -166,7 +166,7 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool nested = reader.HasCapability(Protocol.SchemaEvolution);
+            bool nested = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!(nested && reader.ReadFieldOmitted()))

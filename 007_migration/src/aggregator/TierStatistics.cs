@@ -135,13 +135,13 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.PassthroughWriter))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
                 bool isPartialStruct;
                 this.Read(reader, out isPartialStruct);
@@ -157,7 +157,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omittable = reader.HasCapability(Microsoft.Bond.Protocol.OmitFields);
+            var omittable = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!omittable || !reader.ReadFieldOmitted())

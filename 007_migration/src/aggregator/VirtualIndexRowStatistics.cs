@@ -157,13 +157,13 @@ namespace migration.aggregator
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.MultiPass))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 reader = reader.Clone();
 
 
@@ -186,7 +186,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool supportsOmittedFields = reader.HasCapability(Microsoft.Bond.Protocol.OmittedFields);
+            bool supportsOmittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

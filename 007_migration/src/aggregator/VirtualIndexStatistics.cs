@@ -255,13 +255,13 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
 
     public virtual void Read(Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(Microsoft.Bond.Protocol.StructBegin))
+        if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
 
-        if (reader.HasCapability(Microsoft.Bond.Protocol.Cloning))
+        if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
         {
             reader = reader.Clone();
         }
@@ -281,7 +281,7 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
 
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
     {
-        bool omittable = reader.HasCapability(Microsoft.Bond.Protocol.OmittableFields);
+        bool omittable = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         this.Reset();
         reader.ReadStructBegin();
         if (!omittable || !reader.ReadFieldOmitted())

@@ -500,7 +500,7 @@ namespace migration.aggregator
                 this.ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Protocol.CAN_REREAD))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }

@@ -122,13 +122,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StandardProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.NoHeaderProtocol))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -149,7 +149,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var requireOptionalFields = reader.HasCapability(Protocol.CompactProtocol);
+            var requireOptionalFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

@@ -147,13 +147,13 @@ namespace migration.aggregator
         /// </summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StandardField))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.Tentative))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -180,7 +180,7 @@ namespace migration.aggregator
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool mayOmitFields = reader.HasCapability(Protocol.Omittable);
+            bool mayOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

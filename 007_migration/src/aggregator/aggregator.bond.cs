@@ -113,13 +113,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocols.CanReadVersions))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocols.CanSkipData))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 // TaggedProtocolReader needs to buffer state in order to allow the caller 
                 // to not consume whole struct. We clone the reader to force buffer allocation
@@ -147,7 +147,7 @@ namespace migration.aggregator
      
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Protocols.DeclarationBasedFieldOmission);
+            bool omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
            Reset();
 

@@ -103,11 +103,11 @@ namespace migration.aggregator
         /// Otherwise the struct fields must appear in the order they are declared.
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.MarshaledBondedStream))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
                 this.ReadUntagged(reader);
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.StreamBondedStream))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
                 bool isPartialStruct;
                 this.Read(reader, out isPartialStruct);
@@ -125,7 +125,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CanOmitFields);
+            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();
@@ -519,11 +519,11 @@ namespace migration.aggregator
         /// Otherwise the struct fields must appear in the order they are declared.
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.MarshaledBondedStream))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
                 this.ReadUntagged(reader);
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.StreamBondedStream))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
                 bool isPartialStruct;
                 this.Read(reader, out isPartialStruct);
@@ -541,7 +541,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CanOmitFields);
+            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();

@@ -136,13 +136,13 @@ namespace migration.aggregator
         // Deserialize object from tagged protocol
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.SyncReaderFallback))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -164,7 +164,7 @@ namespace migration.aggregator
         // Deserialize object from untagged protocol
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmitted);
+            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin ();
             if (!omitFields || !reader.ReadFieldOmitted())
@@ -663,13 +663,13 @@ namespace migration.aggregator
         // Deserialize object from tagged protocol
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.SyncReaderFallback))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -691,7 +691,7 @@ namespace migration.aggregator
         // Deserialize object from untagged protocol
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmitted);
+            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin ();
             if (!omitFields || !reader.ReadFieldOmitted())

@@ -95,13 +95,13 @@ namespace migration.aggregator
         }
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if ((reader.HasCapability(Microsoft.Bond.Protocol.MultipleDocumentsPerStream)))
+                if ((reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE)))
                 {
                     // Clone protocol reader to make sure we don't affect caller's reader (if we do partial skip)
                     reader = reader.Clone();
@@ -120,7 +120,7 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var isSchemaExplicit = reader.HasCapability(Microsoft.Bond.Protocol.Schemaful);
+            var isSchemaExplicit = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!isSchemaExplicit || !reader.ReadFieldOmitted())
@@ -478,13 +478,13 @@ namespace migration.aggregator
         }
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if ((reader.HasCapability(Microsoft.Bond.Protocol.MultipleDocumentsPerStream)))
+                if ((reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE)))
                 {
                     // Clone protocol reader to make sure we don't affect caller's reader (if we do partial skip)
                     reader = reader.Clone();
@@ -503,7 +503,7 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var isSchemaExplicit = reader.HasCapability(Microsoft.Bond.Protocol.Schemaful);
+            var isSchemaExplicit = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!isSchemaExplicit || !reader.ReadFieldOmitted())

@@ -108,13 +108,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.DelayReadOps))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     // A reader that can delay operations is cloned first, so the field loop below
                     // works on a separate instance rather than the one the caller passed in.
@@ -137,7 +137,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool mayOmitFields = reader.HasCapability(Protocol.MaySuppressFields);
+            bool mayOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             // Reset comes first for the same reason: omitted fields end up at their defaults, and
             // the list read appends to an empty list.
@@ -570,13 +570,13 @@ namespace migration.aggregator
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.DelayReadOps))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -597,7 +597,7 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool mayOmitFields = reader.HasCapability(Protocol.MaySuppressFields);
+            bool mayOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

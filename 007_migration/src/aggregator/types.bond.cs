@@ -381,13 +381,13 @@ namespace migration.aggregator {
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
     public virtual void Read(Microsoft.Bond.IProtocolReader reader)
     {
-      if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+      if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
       {
         ReadUntagged(reader);
         return;
       }
 
-      if (reader.HasCapability(Microsoft.Bond.Protocol.MultipleSequenceProtocol))
+      if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
       {
         reader = reader.Clone();
       }
@@ -411,7 +411,7 @@ namespace migration.aggregator {
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
     {
-      bool __hasOmittableFields = reader.HasCapability(Microsoft.Bond.Protocol.OmittableFieldsProtocol);
+      bool __hasOmittableFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
       Reset();
       reader.ReadStructBegin();
       if (!__hasOmittableFields || !reader.ReadFieldOmitted())

@@ -448,13 +448,13 @@ namespace migration.cacheservice
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.SchemaWhenKnown))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.ArbitraryInheritance))
+            if (reader.HasCapability(Protocol.CLONEABLE))
                 reader = reader.Clone();
 
             {
@@ -472,7 +472,7 @@ namespace migration.cacheservice
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool optionalFields = reader.HasCapability(Protocol.OptionalFieldsForUntaggedData);
+            bool optionalFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             

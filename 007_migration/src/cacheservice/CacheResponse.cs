@@ -370,13 +370,13 @@ namespace migration.cacheservice
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            var fieldReader = reader.HasCapability(Protocol.FastStruct) ? reader.Clone() : reader;
+            var fieldReader = reader.HasCapability(Protocol.CLONEABLE) ? reader.Clone() : reader;
             bool isPartialStruct;
 
             Read(fieldReader, out isPartialStruct);
@@ -395,7 +395,7 @@ namespace migration.cacheservice
         [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var omittable = reader.HasCapability(Protocol.Omittable);
+            var omittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!omittable || !reader.ReadFieldOmitted()) { this.m_responseStatus = reader.ReadUInt64(); }

@@ -122,13 +122,13 @@ namespace migration.fcslib
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.RequiresTagging))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.ReadingDisallowed))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -150,7 +150,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittable = reader.HasCapability(Microsoft.Bond.Protocol.FieldsMayBeOmitted);
+            bool omittable = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

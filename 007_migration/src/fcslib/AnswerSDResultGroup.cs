@@ -227,12 +227,12 @@ namespace migration.fcslib
         /// <param name="reader">The reader.</param>
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Microsoft.Bond.Protocol.Xml))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -260,7 +260,7 @@ namespace migration.fcslib
         /// <param name="reader">The reader.</param>
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omit_fields = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmission);
+            bool omit_fields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

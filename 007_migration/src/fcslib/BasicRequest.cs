@@ -248,7 +248,7 @@ namespace migration.fcslib
         {
             // Readers without StructSchemaWriter capability take the positional untagged path and
             // return early. The tagged loop below is used only when field ids are present.
-            if (!reader.HasCapability(Protocol.StructSchemaWriter))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 // Fast path
                 this.ReadUntagged(reader);
@@ -256,7 +256,7 @@ namespace migration.fcslib
             }
 
             // Local copy to avoid the caller seeing side-effects
-            if (reader.HasCapability(Protocol.ViewCapable))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -285,7 +285,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Protocol.OmitOptionalCapable);
+            bool omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             // Reset first so that fields marked omitted keep their defaults instead of values left
             // from an earlier read.

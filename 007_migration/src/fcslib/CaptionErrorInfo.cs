@@ -113,7 +113,7 @@ namespace migration.fcslib
         /// </summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.SchemalessProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
@@ -121,7 +121,7 @@ namespace migration.fcslib
             {
                 // Such readers get a clone so skipping containers doesn't move the caller's
                 // reader.
-                if (reader.HasCapability(Protocol.NeedsSkipContainerSize))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 bool isPartialStruct;
@@ -144,7 +144,7 @@ namespace migration.fcslib
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool schemaless = reader.HasCapability(Protocol.UntaggedOnly);
+            bool schemaless = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             
             Reset();
             reader.ReadStructBegin();

@@ -101,13 +101,13 @@ namespace migration.fcslib
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StructsAsBlob))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.UnionAwareEncoding))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -129,7 +129,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool ignore_bonded_base = reader.HasCapability(Microsoft.Bond.Protocol.BondedEncoding);
+            bool ignore_bonded_base = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

@@ -392,13 +392,13 @@ namespace migration.fcslib
         
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StaticSchema))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.DynamicSchema))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 bool isPartialStruct;
@@ -418,7 +418,7 @@ namespace migration.fcslib
         
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var omittable = reader.HasCapability(Protocol.OmittableFields);
+            var omittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
             if (!omittable || !reader.ReadFieldOmitted())

@@ -153,7 +153,7 @@ namespace migration.fcslib
         /// </summary>
         virtual public void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
@@ -161,7 +161,7 @@ namespace migration.fcslib
 
             // Reads from a clone when the reader supports it, so the caller's reader position is
             // not moved by this read.
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.Cloning))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -187,7 +187,7 @@ namespace migration.fcslib
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
             // will be false when reading over an OutputBuffer
-            bool mayBeOmitted = reader.HasCapability(Protocol.OmitFieldsProtocol);
+            bool mayBeOmitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             // Can be called from base when modeling FT from Object
             Reset();

@@ -248,7 +248,7 @@ public class DocumentArrayBag  : global::Microsoft.Bond.IBondSerializable, globa
     public virtual void Read(IProtocolReader reader)
     {
         // A reader without CanRead is treated as untagged, and the positional path is taken.
-        if (!reader.HasCapability(Protocol.CanRead))
+        if (!reader.HasCapability(Protocol.TAGGED))
         {
             this.ReadUntagged(reader);
         }
@@ -256,7 +256,7 @@ public class DocumentArrayBag  : global::Microsoft.Bond.IBondSerializable, globa
         {
             // When the reader can fork, reading goes through a clone of it rather than the reader
             // passed in.
-            if (reader.HasCapability(Protocol.CanFork))
+            if (reader.HasCapability(Protocol.CLONEABLE))
                 reader = reader.Clone();
     
             bool isPartialStruct;
@@ -278,7 +278,7 @@ public class DocumentArrayBag  : global::Microsoft.Bond.IBondSerializable, globa
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-        bool hasOptionalFields = reader.HasCapability(Protocol.OptionalFields);
+        bool hasOptionalFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         // Reset runs first because the list readers Add to the existing lists. Without it, reading
         // into a reused instance would append to the previous contents. Fields absent from the
         // payload also keep their reset defaults this way.

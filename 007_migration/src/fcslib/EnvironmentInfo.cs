@@ -113,13 +113,13 @@ namespace migration.fcslib
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.READ))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.MULTIPLE_PROTO_READER))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     // A nested struct (i.e. non top-level struct) has its own protocol reader instance created
                     reader = reader.Clone();
@@ -144,7 +144,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool hasBondFieldsOmitted = reader.HasCapability(Protocol.BOND_FIELDS_OMITTED);
+            bool hasBondFieldsOmitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();

@@ -650,13 +650,13 @@ namespace migration.fcslib
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (false == reader.HasCapability(Microsoft.Bond.Protocol.StreamingCapable))
+            if (false == reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.FastBinaryCapable))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -674,7 +674,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var fieldOmissionAllowed = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmissionCapable);
+            var fieldOmissionAllowed = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

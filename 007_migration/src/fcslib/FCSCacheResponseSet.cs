@@ -251,13 +251,13 @@ namespace migration.fcslib
         /// </summary>
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StandardProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.Cloning))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -285,7 +285,7 @@ namespace migration.fcslib
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var schemaOmitsFields = reader.HasCapability(Protocol.OmitsFieldsProtocol);
+            var schemaOmitsFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();

@@ -138,7 +138,7 @@ namespace migration.fcslib
                         }
             else
             {
-                if (reader.HasCapability(Protocol.CLONE))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -159,7 +159,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader )
         {
-            var omitFieldTags = reader.HasCapability(Protocol.OMIT_FIELD_TAGS);
+            var omitFieldTags = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             reader.ReadStructBegin();

@@ -88,12 +88,12 @@ namespace migration.fcslib
 
         public virtual void Read (Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Microsoft.Bond.Protocol.NoMetadataProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 // Must apply schema evolution rules in case of schema mismatch 
                 reader = reader.Clone();
@@ -114,7 +114,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged (Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.MayOmitFields);
+            bool omittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if ((!omittedFields || !reader.ReadFieldOmitted()))

@@ -1172,7 +1172,7 @@ namespace migration.fcslib
         public virtual void Read(Microsoft.Bond.IProtocolReader reader){
             // Tagged readers carry field ids and go through the id-switch loop below. Readers
             // without that capability go through ReadUntagged, which depends only on field order.
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StructUntaggedCapability))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
@@ -1180,7 +1180,7 @@ namespace migration.fcslib
             {
                 // A lazy-struct reader is cloned before reading, so the caller's reader position
                 // is left as it was.
-                if (reader.HasCapability(Microsoft.Bond.Protocol.LazyStructCapability))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -1211,7 +1211,7 @@ namespace migration.fcslib
         {
             // With omittable fields, each field is preceded by an omitted flag. An omitted field
             // keeps the default that Reset just set.
-            var omittable = reader.HasCapability(Protocol.OmittableFieldsCapability);
+            var omittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             // Reset runs first so fields missing from the payload take their defaults rather than
             // values from an earlier read. It also ensures the collections exist before the

@@ -192,13 +192,13 @@ namespace migration.fcslib
 
     public virtual void Read(IProtocolReader reader)
     {
-      if (!reader.HasCapability(Protocol.StructTagged))
+      if (!reader.HasCapability(Protocol.TAGGED))
       {
         ReadUntagged(reader);
       }
       else
       {
-        if (reader.HasCapability(Protocol.StructHeader))
+        if (reader.HasCapability(Protocol.CLONEABLE))
         {
           reader = reader.Clone();
         }
@@ -219,7 +219,7 @@ namespace migration.fcslib
 
     protected void ReadUntagged(IProtocolReader reader) 
     {
-      bool omitFieldsEnabled = reader.HasCapability(Protocol.OmitFieldsOnSerialization);
+      bool omitFieldsEnabled = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
       Reset();
       reader.ReadStructBegin();
       if (!omitFieldsEnabled || !reader.ReadFieldOmitted())

@@ -122,13 +122,13 @@ public class ImageSimCaptionSet : Microsoft.Bond.IBondSerializable, Microsoft.Bo
     public virtual void Read(IProtocolReader reader)
     {
         bool isPartialStruct;
-        if (!reader.HasCapability(Protocol.OmitsFieldTypes))
+        if (!reader.HasCapability(Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
 
-        if (reader.HasCapability(Protocol.SchemaAware))
+        if (reader.HasCapability(Protocol.CLONEABLE))
             reader = reader.Clone();
         Read(reader, out isPartialStruct);
         if (isPartialStruct)
@@ -143,7 +143,7 @@ public class ImageSimCaptionSet : Microsoft.Bond.IBondSerializable, Microsoft.Bo
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-        bool isPartialStruct = reader.HasCapability(Protocol.PartialStructs);
+        bool isPartialStruct = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         Reset();
         reader.ReadStructBegin();
 
@@ -466,13 +466,13 @@ public class FcsImageSimResponse : Microsoft.Bond.IBondSerializable, Microsoft.B
     public virtual void Read(IProtocolReader reader)
     {
         bool isPartialStruct;
-        if (!reader.HasCapability(Protocol.OmitsFieldTypes))
+        if (!reader.HasCapability(Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
 
-        if (reader.HasCapability(Protocol.SchemaAware))
+        if (reader.HasCapability(Protocol.CLONEABLE))
             reader = reader.Clone();
         Read(reader, out isPartialStruct);
         if (isPartialStruct)
@@ -487,7 +487,7 @@ public class FcsImageSimResponse : Microsoft.Bond.IBondSerializable, Microsoft.B
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-        bool isPartialStruct = reader.HasCapability(Protocol.PartialStructs);
+        bool isPartialStruct = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         Reset();
         reader.ReadStructBegin();
 

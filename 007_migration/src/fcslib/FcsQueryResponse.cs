@@ -121,7 +121,7 @@ public class FcsQueryResponse : global::Microsoft.Bond.IBondSerializable, global
     public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
     {
         // Tagged readers go through the field-id loop; untagged ones read fields by position.
-        if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TaggedProtocol))
+        if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
         {
             ReadUntagged(reader);
         }
@@ -129,7 +129,7 @@ public class FcsQueryResponse : global::Microsoft.Bond.IBondSerializable, global
         {
             // A two-pass reader is cloned so that reading this struct does not move the caller's
             // reader.
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.TwoPassProtocol))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -151,7 +151,7 @@ public class FcsQueryResponse : global::Microsoft.Bond.IBondSerializable, global
 
     protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
     {
-        bool omitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.OptionalFieldsProtocol);
+        bool omitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         Reset();
         reader.ReadStructBegin();
         // Untagged payloads carry no field ids, so fields must be read in ordinal order, 1 then

@@ -216,13 +216,13 @@ namespace migration.fcslib
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.FieldIds))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
         
-            if (reader.HasCapability(Microsoft.Bond.Protocol.NoStructDelimiters))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 // because we might need to skip the type and we're reading from a forward only stream we clone the reader to preserve the type
                 reader = reader.Clone();
@@ -242,7 +242,7 @@ namespace migration.fcslib
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool requireOptionalSet = reader.HasCapability(Microsoft.Bond.Protocol.OmittedFields);
+            bool requireOptionalSet = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!(requireOptionalSet && reader.ReadFieldOmitted()))

@@ -213,13 +213,13 @@ namespace migration.fcslib
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.ReReadableProtocol))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -240,7 +240,7 @@ namespace migration.fcslib
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
             // Untagged protocol might omit fields and this feature has to be enabled in protocol
-            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.OmitFields);
+            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 

@@ -152,13 +152,13 @@ public class GetUnqualifiedServiceMachineListRequest : global::Microsoft.Bond.IB
 
     public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
     {
-        if (!reader.HasCapability(global::Microsoft.Bond.Protocol.Tagged))
+        if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
         {
             this.ReadUntagged(reader);
             return;
         }
 
-        if (reader.HasCapability(global::Microsoft.Bond.Protocol.StreamContinuation))
+        if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
         {
             // With stream continuation, the struct is read through a clone of the reader rather
             // than the caller's instance.
@@ -182,7 +182,7 @@ public class GetUnqualifiedServiceMachineListRequest : global::Microsoft.Bond.IB
     
     protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
     {
-        bool omittable = reader.HasCapability(global::Microsoft.Bond.Protocol.OmitFields);
+        bool omittable = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         // Resetting first means any field missing from the payload keeps its default rather than a
         // value left from an earlier read.
         this.Reset();

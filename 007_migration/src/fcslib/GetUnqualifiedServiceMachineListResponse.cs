@@ -137,13 +137,13 @@ public class GetUnqualifiedServiceMachineListResponse
 
     public virtual void Read(IProtocolReader reader)
     {
-        if (!reader.HasCapability(Protocol.TaggedProtocol))
+        if (!reader.HasCapability(Protocol.TAGGED))
         {
             ReadUntagged(reader);
             return;
         }
 
-        if (reader.HasCapability(Protocol.Can_Skip_Past_Base))
+        if (reader.HasCapability(Protocol.CLONEABLE))
         {
             reader = reader.Clone();
         }
@@ -164,7 +164,7 @@ public class GetUnqualifiedServiceMachineListResponse
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-        bool isMutable = reader.HasCapability(Protocol.Can_OmitFields);
+        bool isMutable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
         this.Reset();
 

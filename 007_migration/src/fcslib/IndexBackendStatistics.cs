@@ -186,13 +186,13 @@ namespace migration.fcslib
         // IGenericSerializer
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StandardProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
             
-            if (reader.HasCapability(Protocol.Pass0WriteVisitor))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -211,7 +211,7 @@ namespace migration.fcslib
         // Untagged serialization of self
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool hasNoOmittedFields = reader.HasCapability(Protocol.HandlesMissingFields);
+            bool hasNoOmittedFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

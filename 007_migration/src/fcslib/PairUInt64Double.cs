@@ -92,14 +92,14 @@ namespace migration.fcslib
 
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
             // Reading from a clone keeps the caller's reader where it was.
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.Cloning))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -122,7 +122,7 @@ namespace migration.fcslib
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
             // will be false when reading over an OutputBuffer
-            bool mayBeOmitted = reader.HasCapability(Protocol.OmitFieldsProtocol);
+            bool mayBeOmitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             // Can be called from base when modeling FT from Object
             Reset();

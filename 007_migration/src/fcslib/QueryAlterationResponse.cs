@@ -154,12 +154,12 @@ namespace migration.fcslib
         #region Reading
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Microsoft.Bond.Protocol.CanReadLazily))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 // reader may read data lazily or may store references, clone before reading
                 reader = reader.Clone();
@@ -180,7 +180,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool payloadHasOmittedFields = reader.HasCapability(Microsoft.Bond.Protocol.MayOmitFields);
+            bool payloadHasOmittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!payloadHasOmittedFields || !reader.ReadFieldOmitted())

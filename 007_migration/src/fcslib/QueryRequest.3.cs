@@ -494,13 +494,13 @@ namespace migration.fcslib {
     public virtual void Read(Microsoft.Bond.IProtocolReader reader) {
       // Untagged protocols carry no field ids, so fields must be read in declaration order by
       // ReadUntagged. The tagged path below cannot be used for them.
-      if (!reader.HasCapability(Microsoft.Bond.Protocol.FullSchema)) {
+      if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED)) {
         ReadUntagged(reader);
         return;
       }
       // When the reader supports it, reading goes through a clone. The tagged read, and any skip
       // of leftover fields, then advance the clone's position rather than the caller's reader.
-      if (reader.HasCapability(Microsoft.Bond.Protocol.CanClone)) {
+      if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE)) {
         reader = reader.Clone();
       }
       bool partial;

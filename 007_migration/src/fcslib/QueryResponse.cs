@@ -572,12 +572,12 @@ namespace migration.fcslib {
         }
         
         public virtual void Read(Microsoft.Bond.IProtocolReader reader) {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged)) {
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED)) {
                 this.ReadUntagged(reader);
                 return;
             }
             
-            if (reader.HasCapability(Microsoft.Bond.Protocol.StreamingResettable))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -596,7 +596,7 @@ namespace migration.fcslib {
         }
         
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader) {
-            bool useFieldOmitted = reader.HasCapability(Microsoft.Bond.Protocol.OmitFields);
+            bool useFieldOmitted = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             
             this.Reset();
             reader.ReadStructBegin();

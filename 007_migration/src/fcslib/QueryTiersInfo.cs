@@ -260,12 +260,12 @@ namespace migration.fcslib
 
     public virtual void Read(IProtocolReader reader)
     {
-      if (!reader.HasCapability(Protocol.StandardProtocol))
+      if (!reader.HasCapability(Protocol.TAGGED))
       {
         ReadUntagged(reader);
         return;
       }
-      if (reader.HasCapability(Protocol.KeepTypeCapability))
+      if (reader.HasCapability(Protocol.CLONEABLE))
       {
         reader = reader.Clone();
       }
@@ -284,7 +284,7 @@ namespace migration.fcslib
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-      bool isNonTrivialDefaultOmitted = reader.HasCapability(Protocol.DefaultFieldsOmitted);
+      bool isNonTrivialDefaultOmitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
       Reset();
       reader.ReadStructBegin();
       if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))

@@ -176,7 +176,7 @@ namespace migration.fcslib
 			else
 			{
 				bool isPartialStruct;
-				if (reader.HasCapability(Protocol.CAN_OMIT_FIELDS))
+				if (reader.HasCapability(Protocol.CLONEABLE))
 				{
 					// A reader that can omit fields is cloned before the tagged read; the clone,
 					// not the caller's reader, is then used to skip the rest of a partial struct.
@@ -196,7 +196,7 @@ namespace migration.fcslib
 
 		protected void ReadUntagged(IProtocolReader reader)
 		{
-			bool wasBasePreviouslyDeclared = reader.HasCapability(Protocol.SUPPORTS_REFLECTION);
+			bool wasBasePreviouslyDeclared = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
 			// With reflection support, each field is preceded by an omitted flag and is read only

@@ -145,10 +145,10 @@ namespace migration.fcslib {
         }
         
         public virtual void Read(scm::IProtocolReader reader) {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
                 this.ReadUntagged(reader);
             else {
-                if (reader.HasCapability(global::Microsoft.Bond.Protocol.StreamingProtocol))
+                if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
                 bool isTypelessStruct;
                 Read(reader, out isTypelessStruct);
@@ -161,7 +161,7 @@ namespace migration.fcslib {
         }
         
         protected void ReadUntagged(scm::IProtocolReader reader) {
-            System.Boolean useBase = reader.HasCapability(global::Microsoft.Bond.Protocol.OptionalFields);
+            System.Boolean useBase = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             
             Reset();
             reader.ReadStructBegin();

@@ -79,12 +79,12 @@ namespace migration.fcslib
         public virtual void Read(IProtocolReader reader)
         {
             // If this serializable has no base, reader can't be a transcoder that needs to accumulate
-            if (!reader.HasCapability(Protocol.CanTransfer))
+            if (!reader.HasCapability(Protocol.TAGGED))
                 ReadUntagged(reader);
             else
             {
                 // If reader is a transcoder, it can't skip a partial struct, so clone the reader
-                if (reader.HasCapability(Protocol.CloningRequired))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 bool isPartialStruct;
@@ -105,7 +105,7 @@ namespace migration.fcslib
         protected
         void ReadUntagged(IProtocolReader reader)
         {
-            bool omittableFields = reader.HasCapability(Protocol.OmittableFields);
+            bool omittableFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

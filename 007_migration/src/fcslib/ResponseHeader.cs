@@ -810,13 +810,13 @@ namespace migration.fcslib {
         {
             // Untagged protocols carry no field ids. They are read positionally in declaration
             // order by ReadUntagged. Tagged protocols go through the id-driven loop below.
-            if (!reader.HasCapability(Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.ApplyRuntimeSchemaCapability))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -844,7 +844,7 @@ namespace migration.fcslib {
             // With a struct-fielded protocol, each field is preceded by an omitted flag. Without
             // one, every field is assumed present and is read in this exact order. Reordering
             // these blocks would misalign the stream.
-            var structFielded = reader.HasCapability(Bond.Protocol.StructFieldedProtocol);
+            var structFielded = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             // Omitted fields are never assigned below, so Reset supplies their defaults.
             this.Reset();
             reader.ReadStructBegin();

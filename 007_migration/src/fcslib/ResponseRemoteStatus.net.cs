@@ -64,12 +64,12 @@ namespace migration.fcslib
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Protocol.CloningProtocol))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -88,7 +88,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool readOmittedFields = reader.HasCapability(Protocol.OmittedFields);
+            bool readOmittedFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!readOmittedFields || !reader.ReadFieldOmitted())

@@ -148,12 +148,12 @@ using System.Collections.Generic;
 
         virtual public void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.MultipassRequired))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Microsoft.Bond.Protocol.StreamingCapability))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 { reader = reader.Clone(); }
             bool isPartialStruct;
             this.Read(reader, out isPartialStruct);
@@ -168,7 +168,7 @@ using System.Collections.Generic;
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omitting = reader.HasCapability(Microsoft.Bond.Protocol.FieldOmission);
+            var omitting = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
 

@@ -203,7 +203,7 @@ namespace migration.fcslib
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.UntaggedProtocol))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
@@ -212,7 +212,7 @@ namespace migration.fcslib
             // For transcoding, struct becomes equivalent to a stream.
             // For protocols that support deferred deserialization make a clone since this call may be stored and continue
             // reading after the passed in reader is advanced.
-            if (reader.HasCapability(Microsoft.Bond.Protocol.DeferredDeserializationProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -232,7 +232,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.SchemaEvolutionProtocol);
+            bool omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             reader.ReadStructBegin();

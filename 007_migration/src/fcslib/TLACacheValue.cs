@@ -274,7 +274,7 @@ namespace migration.fcslib
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (reader.HasCapability(Protocol.RequiresSequentialAccess))
+            if (reader.HasCapability(Protocol.TAGGED))
             {
                 if (reader.HasCapability(CloneableReaderCapability))
                 {
@@ -301,7 +301,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool hasNoOmittableFields = reader.HasCapability(Protocol.NoOmittableFields);
+            bool hasNoOmittableFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

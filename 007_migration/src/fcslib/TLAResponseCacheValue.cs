@@ -82,9 +82,9 @@ namespace migration.fcslib
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (reader.HasCapability(Microsoft.Bond.Protocol.TaggedProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
-                if (reader.HasCapability(Microsoft.Bond.Protocol.MultiStream))
+                if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -110,7 +110,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omitFields = reader.HasCapability(Microsoft.Bond.Protocol.ImplicitOmittableFields);
+            var omitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!omitFields || !reader.ReadFieldOmitted())

@@ -88,7 +88,7 @@ namespace migration.fcslib
             }
             else
             {
-                if (reader.HasCapability(Protocol.HIERARCHICAL_INPUT))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -108,7 +108,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omittable = reader.HasCapability(Protocol.OMITTABLE);
+            bool omittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!omittable || !reader.ReadFieldOmitted())

@@ -279,7 +279,7 @@ namespace migration.fcslib
                 return;
             }
 
-            if (reader.HasCapability(Protocol.CLONE_WHEN_TAGGED))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -301,7 +301,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var omitFieldsHelper = reader.HasCapability(Protocol.OMIT_FIELDS);
+            var omitFieldsHelper = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

@@ -131,7 +131,7 @@ namespace migration.fcslib
 
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
@@ -140,7 +140,7 @@ namespace migration.fcslib
             // Cloning is needed for reading certain formats such as simple protocol or XML. They don't
             // allow capturing the position at the beginning of a struct that could be rolled back to in
             // case of base type present.
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.RequiresClone))
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -162,7 +162,7 @@ namespace migration.fcslib
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            var omitFieldsCapability = reader.HasCapability(global::Microsoft.Bond.Protocol.OmitFields);
+            var omitFieldsCapability = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

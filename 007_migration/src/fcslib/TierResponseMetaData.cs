@@ -128,13 +128,13 @@ public virtual void Unmarshal(System.IO.Stream input, IBondSerializable schema)
 /// <param name="reader">Source stream.</param>
 public virtual void Read(IProtocolReader reader)
 {
-    if (!reader.HasCapability(Protocol.Simple))
+    if (!reader.HasCapability(Protocol.TAGGED))
     {
         ReadUntagged(reader);
     }
     else
     {
-        if (reader.HasCapability(Protocol.CompactBinaryProtocol_v2))
+        if (reader.HasCapability(Protocol.CLONEABLE))
         {
             reader = reader.Clone();
         }
@@ -159,7 +159,7 @@ public virtual void Read(IProtocolReader reader, IBondSerializable schema)
 
 protected void ReadUntagged(IProtocolReader reader)
 {
-    bool omit_fields = reader.HasCapability(Protocol.StrictlyTyped);
+    bool omit_fields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
     Reset();
     reader.ReadStructBegin();
         if (!omit_fields || !reader.ReadFieldOmitted())

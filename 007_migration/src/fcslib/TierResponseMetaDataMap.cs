@@ -75,11 +75,11 @@ namespace migration.fcslib
         }
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
                 ReadUntagged(reader);
             else
             {
-                if (reader.HasCapability(Bond.Protocol.SimpleBinaryProtocolV2))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
                 
                 bool isPartialStruct;
@@ -94,7 +94,7 @@ namespace migration.fcslib
         }
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            var fieldsOmitted = reader.HasCapability(Bond.Protocol.FieldsOmittedProtocol);
+            var fieldsOmitted = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             
             Reset();
 

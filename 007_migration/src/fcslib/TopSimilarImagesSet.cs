@@ -125,13 +125,13 @@ namespace migration.fcslib
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.FastCloneCapability))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -153,7 +153,7 @@ namespace migration.fcslib
         protected void ReadUntagged(
             IProtocolReader reader)
         {
-            bool disableOmittedFields = reader.HasCapability(Protocol.FieldsCanAlwaysBeOmitted);
+            bool disableOmittedFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

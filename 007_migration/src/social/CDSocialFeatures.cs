@@ -161,7 +161,7 @@ namespace migration.social
         {
             // Untagged readers carry no field ids, so only the positional ReadUntagged can decode
             // them.
-            if (!reader.HasCapability(Protocol.TaggedProtocol))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
             }
@@ -171,7 +171,7 @@ namespace migration.social
                 // If we do not copy the reader, the referenced bytes are going to be overwritten,
                 // or the memory will be freed while we still have the reference.
                 // Therefore, we need to make a copy of the reader and read the value again.
-                if (reader.HasCapability(Protocol.UnsafeProtocol))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -202,7 +202,7 @@ namespace migration.social
         {
             // !foMode || !reader.ReadFieldOmitted() <-- this code checks field omitted only in fast path (when !foMode).
             // it is coded this way to enable schema root fields to be omitted and take advantage of faster deserialization path.
-            bool foMode = reader.HasCapability(Protocol.FieldOmittableProtocol);
+            bool foMode = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             // The untagged path relies on position alone. All six fields must be read in id order,
             // 1 to 6, which is the same order WriteInternal emits them. Reordering either side
             // shifts every field that follows.

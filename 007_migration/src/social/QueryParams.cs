@@ -160,13 +160,13 @@ namespace migration.social
 
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StrictMarshal))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {       
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.Cloning))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                     reader = reader.Clone();
             
                 bool isPartialStruct;
@@ -184,7 +184,7 @@ namespace migration.social
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFields = reader.HasCapability(Protocol.FieldsOmittability);
+            bool omitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

@@ -160,13 +160,13 @@ namespace migration.social
         #region Deserialize
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(ProtocolCapability.TAGGED))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(ProtocolCapability.UNSTRUCT_NOSTREAM))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -188,7 +188,7 @@ namespace migration.social
         /// <summary> Untagged deserialization </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool can_omit_fields = reader.HasCapability(ProtocolCapability.CAN_OMIT_FIELDS);
+            bool can_omit_fields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             {

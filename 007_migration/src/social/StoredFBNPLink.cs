@@ -308,13 +308,13 @@ namespace migration.social {
 
         public virtual void Read(bond_ns.IProtocolReader reader)
         {
-            if (!reader.HasCapability(bond_ns.Protocol.StructFieldIds))
+            if (!reader.HasCapability(bond_ns.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(bond_ns.Protocol.PartialSchema))
+            if (reader.HasCapability(bond_ns.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -331,7 +331,7 @@ namespace migration.social {
         
         protected void ReadUntagged(bond_ns.IProtocolReader reader)
         {
-            var struct_omittable = reader.HasCapability(bond_ns.Protocol.OmittableFields);
+            var struct_omittable = reader.HasCapability(bond_ns.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();

@@ -325,12 +325,12 @@ this.m_CommentsCount;
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StrictMarshalling))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
-            if (reader.HasCapability(Protocol.DoublePassRead))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -349,7 +349,7 @@ this.m_CommentsCount;
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omittedFields = reader.HasCapability(Protocol.FieldOmission);
+            bool omittedFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!omittedFields || !reader.ReadFieldOmitted())

@@ -309,13 +309,13 @@ namespace migration.social
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.StreamingProtocol))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -334,7 +334,7 @@ namespace migration.social
         
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var _base = reader.HasCapability(Microsoft.Bond.Protocol.Base);
+            var _base = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!_base || !reader.ReadFieldOmitted())

@@ -213,13 +213,13 @@ namespace migration.social
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Microsoft.Bond.Protocol.StrictMode))
+            if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Microsoft.Bond.Protocol.BondDataSerializationMode))
+            if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 reader = reader.Clone();
 
             bool isPartialStruct;
@@ -235,7 +235,7 @@ namespace migration.social
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittable = reader.HasCapability(Microsoft.Bond.Protocol.OmitDefaultsMode);
+            bool omittable = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

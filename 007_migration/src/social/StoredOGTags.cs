@@ -282,7 +282,7 @@ namespace migration.social
             }
             else 
             {
-                if (reader.HasCapability(Protocol.FIELD_LEVEL_LAZY_READER))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     // We need to clone the protocol reader to avoid deserializing the struct pointed
                     // to the passed protocol reader
@@ -312,7 +312,7 @@ namespace migration.social
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omit_fields = reader.HasCapability(Protocol.OMIT_FIELDS);
+            bool omit_fields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();

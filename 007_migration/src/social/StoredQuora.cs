@@ -456,13 +456,13 @@ namespace migration.social
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.IncreasedMemoryConsumption))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -483,7 +483,7 @@ namespace migration.social
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool type_untagged = reader.HasCapability(Protocol.CanOmitFields);
+            bool type_untagged = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

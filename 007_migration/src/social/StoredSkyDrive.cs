@@ -233,13 +233,13 @@ namespace migration.social {
 
 		public virtual void Read(Microsoft.Bond.IProtocolReader reader)
 		{
-			if (!reader.HasCapability(Microsoft.Bond.Protocol.Tagged))
+			if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
 			{
 				ReadUntagged(reader);
 				return;
 			}
 
-			if (reader.HasCapability(Microsoft.Bond.Protocol.MultiPass))
+			if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
 				reader = reader.Clone();
 
 			bool isPartialStruct;
@@ -256,7 +256,7 @@ namespace migration.social {
 
 		protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
 		{
-			bool mayOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.OmitDefaults);
+			bool mayOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 			var __s = this;
 			__s.Reset();
 

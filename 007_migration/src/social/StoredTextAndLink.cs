@@ -109,13 +109,13 @@ namespace migration.social
 
         virtual public void Read(IProtocolReader reader)
         {
-            if (reader.HasCapability(Protocol.TaggedProtocol) == false)
+            if (reader.HasCapability(Protocol.TAGGED) == false)
             {
                 ReadUntagged(reader);
                 return;
             }
 
-            if (reader.HasCapability(Protocol.AllowsCloning))
+            if (reader.HasCapability(Protocol.CLONEABLE))
             {
                 reader = reader.Clone();
             }
@@ -135,7 +135,7 @@ namespace migration.social
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var omittable = reader.HasCapability(Protocol.OmittableProtocol);
+            var omittable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 

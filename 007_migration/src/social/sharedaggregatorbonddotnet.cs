@@ -129,7 +129,7 @@ namespace migration.social
 
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
@@ -137,7 +137,7 @@ namespace migration.social
             {
                 // With a non-tagged protocol the reads go through a clone of the reader, not the
                 // instance the caller passed in.
-                if (reader.HasCapability(global::Microsoft.Bond.Protocol.NonTaggedProtocol))
+                if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 bool isPartialStruct;
@@ -163,7 +163,7 @@ namespace migration.social
         /// </summary>
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittable = reader.HasCapability(global::Microsoft.Bond.Protocol.OmittableProtocol);
+            bool omittable = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
@@ -691,7 +691,7 @@ namespace migration.social
 
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.StandardProtocol))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
@@ -699,7 +699,7 @@ namespace migration.social
             {
                 // With a non-tagged protocol the reads go through a clone of the reader, not the
                 // caller's instance.
-                if (reader.HasCapability(global::Microsoft.Bond.Protocol.NonTaggedProtocol))
+                if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
                     reader = reader.Clone();
 
                 bool isPartialStruct;
@@ -723,7 +723,7 @@ namespace migration.social
         /// </summary>
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool omittable = reader.HasCapability(global::Microsoft.Bond.Protocol.OmittableProtocol);
+            bool omittable = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();

@@ -168,14 +168,14 @@ namespace PortableRanker.Shared.Query
 
         public virtual void Read(global::Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TaggedProtocol))
+            if (!reader.HasCapability(global::Microsoft.Bond.Protocol.TAGGED))
             {
                 this.ReadUntagged(reader);
                 return;
             }
             // Readers that compact field ids are cloned first, so this read works on its own copy
             // of the reader state rather than on the caller's.
-            if (reader.HasCapability(global::Microsoft.Bond.Protocol.FieldIdCompactionProtocol)) { reader = reader.Clone(); }
+            if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE)) { reader = reader.Clone(); }
             bool isPartialStruct;
             this.Read(reader, out isPartialStruct);
             // A struct that ends with BT_STOP_BASE was written as part of a larger struct, so the
@@ -199,7 +199,7 @@ namespace PortableRanker.Shared.Query
         /// </summary>
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool omit_fields = reader.HasCapability(global::Microsoft.Bond.Protocol.UntaggedCompactProtocol);
+            bool omit_fields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             
             reader.ReadStructBegin();

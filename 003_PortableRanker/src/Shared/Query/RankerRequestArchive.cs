@@ -181,7 +181,7 @@ public class RankerRequestArchive
     {
         // Protocols without field tags carry fields in declaration order, so they are read
         // positionally by ReadUntagged.
-        if (!reader.HasCapability(Microsoft.Bond.Protocol.StructsCompactedAndUntagged))
+        if (!reader.HasCapability(Microsoft.Bond.Protocol.TAGGED))
         {
             this.ReadUntagged(reader);
             return;
@@ -189,7 +189,7 @@ public class RankerRequestArchive
 
         // Reading goes through a clone when the reader offers one, so that a partial-struct skip
         // afterwards works on this reader's own position.
-        if (reader.HasCapability(Microsoft.Bond.Protocol.CloneableInterface))
+        if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             reader = reader.Clone();
 
         bool isPartialStruct;
@@ -207,7 +207,7 @@ public class RankerRequestArchive
 
     protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
     {
-        bool compactCoded = reader.HasCapability(Microsoft.Bond.Protocol.CompactProtocolSerialization);
+        bool compactCoded = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         // Reset first so that omitted optional fields end up at their schema defaults instead of
         // keeping values from an earlier read.
         this.Reset();

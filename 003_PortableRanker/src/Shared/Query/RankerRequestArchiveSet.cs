@@ -134,13 +134,13 @@ namespace PortableRanker.Shared.Query
 
         public virtual void Read(IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.Tagged))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.Grouped))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -162,7 +162,7 @@ namespace PortableRanker.Shared.Query
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool __isCompact = reader.HasCapability(Protocol.Compact);
+            bool __isCompact = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 

@@ -582,13 +582,13 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
 
         public virtual void Read(Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Bond.Protocol.StaticSchema))
+            if (!reader.HasCapability(Bond.Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Bond.Protocol.DelimitedCollections))
+                if (reader.HasCapability(Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -610,7 +610,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            var omit_needed = reader.HasCapability(Bond.Protocol.CompactProtocol);
+            var omit_needed = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             if (!omit_needed || !reader.ReadFieldOmitted())

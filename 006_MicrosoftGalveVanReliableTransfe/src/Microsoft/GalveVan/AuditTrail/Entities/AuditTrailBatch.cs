@@ -671,13 +671,13 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
 
         public virtual void Read(Microsoft.Bond.IProtocolReader reader)
         {
-            if (!reader.HasCapability(Protocol.StaticSchema))
+            if (!reader.HasCapability(Protocol.TAGGED))
             {
                 ReadUntagged(reader);
             }
             else
             {
-                if (reader.HasCapability(Protocol.CloneInstancesForParallelRead))
+                if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();
                 }
@@ -697,7 +697,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool readFieldOmitted = reader.HasCapability(Protocol.FieldOmittable);
+            bool readFieldOmitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 

@@ -382,13 +382,13 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
     public virtual void Read(IProtocolReader reader)
     {
-      if (!reader.HasCapability(Protocol.Tagged))
+      if (!reader.HasCapability(Protocol.TAGGED))
       {
         ReadUntagged(reader);
         return;
       }
 
-      if (reader.HasCapability(Protocol.UntaggedCompatible))
+      if (reader.HasCapability(Protocol.CLONEABLE))
       {
         reader = reader.Clone();
       }
@@ -405,7 +405,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-      bool validateBonded = reader.HasCapability(Protocol.BondEncoded);
+      bool validateBonded = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
       Reset();
       reader.ReadStructBegin();
