@@ -173,13 +173,13 @@ namespace migration.BarramundiAbstractDocument
         /// This method uses Fast binary protocol encoding for reading from input stream.
         /// </remarks>
         /// <param name="input">Input stream</param>
-        public virtual void Unmarshal(Stream input)
+        public virtual void Unmarshal(System.IO.Stream input)
         {
             Marshaler.Unmarshal(input, this);
         }
 
 
-        public virtual void Unmarshal(Stream input, IBondSerializable schema)
+        public virtual void Unmarshal(System.IO.Stream input, IBondSerializable schema)
         {
             Marshaler.Unmarshal(input, schema as SchemaDef, this);
         }
@@ -283,7 +283,7 @@ namespace migration.BarramundiAbstractDocument
             // higher ordinal means growing this size or BitArray.Set throws.
             BitArray requiredFields = new BitArray(21);
 
-            reader.ReadStructBegin(declared: true);
+            reader.ReadStructBegin(true);
 
             while(true)
             {
@@ -443,7 +443,7 @@ namespace migration.BarramundiAbstractDocument
             bool omittingFields = writer.MayOmitFields;
             // The struct is marked as a base part only when not top level; WriteStructEnd below
             // must get the same flag so begin and end match.
-            writer.WriteStructBegin(CustomDictionaryEntry.Schema.meta, !isTopLevel, declared: true);
+            writer.WriteStructBegin(CustomDictionaryEntry.Schema.meta, !isTopLevel, true);
 
             #region m_id
             writer.WriteFieldBegin(BondDataType.BT_UINT32, 10, CustomDictionaryEntry.Schema.m_id_meta);

@@ -7,7 +7,6 @@ namespace migration.BarramundiAbstractDocument
     using System.Linq;
     using System.Text;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]
     public class L2Document : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
