@@ -85,9 +85,9 @@ namespace PersonalDataPlatform.Common
                         switch (facetDomain)
                         {
                             case FacetDomain.RestaurantReviewShortFlow:
-                                // Create is granted with NoPermission as the flag value, so no
+                                // Create is granted with None as the flag value, so no
                                 // app-only, consent or test-only flag comes back with it.
-                                return new Tuple<Permission, PermissionFlags>(Permission.Create, PermissionFlags.NoPermission); 
+                                return new Tuple<Permission, PermissionFlags>(Permission.Create, PermissionFlags.None); 
                             default:
                                 {
                                     return new Tuple<Permission, PermissionFlags>(Permission.None,

@@ -94,6 +94,9 @@ namespace PersonalDataPlatform.Common
 		/// </summary>
 		GeoSearchHistory,
 		CortanaDeviceStates,
-        CortanaConvCxt
+        CortanaConvCxt,
+        RestaurantPublicProfile,
+        RestaurantPrivateProfile,
+        RestaurantReviewShortFlow
     }
 }

@@ -3,8 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace PersonalDataPlatform.Common
 {
-    [ExcludeFromCodeCoverage]
-    public static class FacetHelpers
+    public static partial class FacetHelpers
     {
         /// <summary>
         /// Determines if a particular type name is part of the given facet

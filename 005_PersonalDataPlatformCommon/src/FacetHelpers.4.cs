@@ -1,10 +1,8 @@
 using System;
-using Microsoft.Bing.Platform.DataModel.Bond;
 
 namespace PersonalDataPlatform.Common
 {
     using System.Collections.Generic;
-    using PDPTypes;
 
     /// <summary>
     /// Facet Helpers

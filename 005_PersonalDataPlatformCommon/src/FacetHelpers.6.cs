@@ -3,8 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace PersonalDataPlatform.Common
 {
-    [ExcludeFromCodeCoverage]
-    public static class FacetHelpers
+    public static partial class FacetHelpers
     {
         /// <summary>
         /// Should the facet be published to New PDP. 

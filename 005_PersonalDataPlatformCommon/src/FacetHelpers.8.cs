@@ -8,8 +8,7 @@ namespace PersonalDataPlatform.Common
     /// Each domain method below casts its Enum argument to FacetDomain. A boxed value of any other
     /// enum type fails that cast with InvalidCastException.
     /// </summary>
-    [ExcludeFromCodeCoverage]
-    public static class FacetHelpers
+    public static partial class FacetHelpers
     {
         private static readonly string[] EmptyStringArray = new string[0];
 

@@ -513,6 +513,7 @@ namespace PersonalDataPlatform.Common
         /// 400 is already taken by SharedFacets, so this member uses 401.
         /// </summary>
         CortanaConvCxt = 401,
-        GeoFences = 402
+        GeoFences = 402,
+        PublicFundamental = 403
     };
 }

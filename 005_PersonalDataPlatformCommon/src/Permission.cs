@@ -15,7 +15,8 @@ namespace PersonalDataPlatform.Common
         Create = 0x08,
         Read = 0x04,
         Update = 0x02,
-        Delete = 0x01
+        Delete = 0x01,
+        None = 0
     }
 
     /// <summary>
@@ -108,6 +109,9 @@ namespace PersonalDataPlatform.Common
         /// <summary>
         /// Highest bit defined; adding a new flag needs a value above 0x8000 to avoid overlap.
         /// </summary>
-        ByUserPermissions = 0x8000
+        ByUserPermissions = 0x8000,
+        AllowAppOnly = 0x10000,
+        NeedsUserConsent = 0x20000,
+        AllowAppOnlyTestOnly = AllowAppOnly | TestOnly
     }
 }

@@ -72,7 +72,7 @@ namespace PersonalDataPlatform.Common.Reactor
                 throw new ArgumentException("AccountId cannot be null or empty.");
             }
 
-            if (AccountType == AccountTypes.None)
+            if (AccountType == AccountTypes.Invalid)
             {
                 throw new ArgumentException("AccountType is not set.");
             }
@@ -83,7 +83,7 @@ namespace PersonalDataPlatform.Common.Reactor
                 throw new ArgumentException("TenantId is not set for AAD account.");
             }
 
-            if (AccountAffected == AccountAffected.None)
+            if (AccountAffected == AccountAffected.Invalid)
             {
                 throw new ArgumentException("AccountAffected is not set.");
             }
@@ -105,7 +105,7 @@ namespace PersonalDataPlatform.Common.Reactor
                 throw new ArgumentException("FacetNames contains an empty entry");
             }
 
-            if (Operation == Operations.None)
+            if (Operation == Operations.Invalid)
             {
                 throw new ArgumentException("Operation is not set.");
             }

@@ -1,0 +1,18 @@
+// Stand-in for the outside data-model library's MappingAttribute, which no package serves.
+// PersonalDataPlatform.Common's Reactor types tag enum fields and properties with it to give each
+// one its name in the shared data model; only the one-string constructor is used.
+using System;
+
+namespace Microsoft.Bing.Platform.DataModel
+{
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
+    public sealed class MappingAttribute : Attribute
+    {
+        public MappingAttribute(string uri)
+        {
+            Uri = uri;
+        }
+
+        public string Uri { get; private set; }
+    }
+}
