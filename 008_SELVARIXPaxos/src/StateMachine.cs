@@ -61,7 +61,8 @@ public abstract class StateMachine<Node,Command> : IDisposable {
 							policy,
 							scheduler,
 							counters,
-							round_initial);
+							round_initial,
+							_random);
 		// Synchronized on the Paxos scheduler so OnNext calls from task continuations are
 		// serialized.
 		_when_executed	= Subject.Synchronize(
@@ -70,6 +71,7 @@ public abstract class StateMachine<Node,Command> : IDisposable {
 		// Completes WhenExecuted subscribers on dispose.
 		_disposables.Add(Disposable.Create(()=>_when_executed.OnCompleted()));
 		_disposables.Add(_task_by_event);
+		_disposables.Add(_paxos);
 	}
 
 	public virtual void			Dispose() {
@@ -145,6 +147,10 @@ public abstract class StateMachine<Node,Command> : IDisposable {
 				_disposables.Add(_paxos.Storage.WhenConsensus
 					.Subscribe(instance_proposal=>_UpdateLagExecution(),
 								e=>e.Swallow(), ()=>{}));
+
+				// Hands what the engine sends to Outgoing, then starts it now that consensus is watched.
+				_disposables.Add(_paxos.WhenOutgoing.Subscribe(Outgoing));
+				_paxos.Start();
 			}});
 	}
 
