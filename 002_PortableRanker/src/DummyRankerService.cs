@@ -27,6 +27,7 @@ namespace PortableRanker
         public static readonly ushort DefaultPort = 10280;
         private static DummyRankerService _instance = null;
         public static ScoringType SimulationType { get; set; }
+        public static IPAddress BindAddress { get; set; } = IPAddress.Any;
 
         public DummyRankerService(ushort port, int singleObjectProcessTime) : this(port, singleObjectProcessTime, ScoringType.ScoreByObjectIndex)
         {
@@ -35,7 +36,7 @@ namespace PortableRanker
         public DummyRankerService(ushort port, int singleObjectProcessTime, ScoringType simulationType)
         {
             _transport = new BondNetlibTransport.NetlibTransport(new BinaryProtocolFactory());
-            _server = _transport.Bind(IPAddress.Any, port, this);
+            _server = _transport.Bind(BindAddress, port, this);
             _singleObjectProcessTime = singleObjectProcessTime;
             SimulationType = simulationType;
         }

@@ -5,7 +5,6 @@ using System.Net.Sockets;
 using System.Threading;
 
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using migration;
 using Netlib;
 
@@ -385,22 +384,21 @@ namespace PortableRanker
                 switch (response.m_serviceStatus)
                 {
                     /// no error
-                    case ServiceStatus.Success:
+                    case ServiceStatus.Service_Success:
                         break;
 
                     /// client errors
-                    case ServiceStatus.FailedBadRequest:
+                    case ServiceStatus.Service_BadInput:
                         return new BadUserInputException(debugInformation);
 
                     /// service throttled the request
-                    case ServiceStatus.FailedQuotaExceeded:
+                    case ServiceStatus.Service_Throttled:
                         return new ThrottledException();
 
                     /// internal error
-                    case ServiceStatus.FailedTimeout:
-                    case ServiceStatus.FailedInternal:
-                    case ServiceStatus.FailedSchemaMetadataFormatInvalid:
-                    case ServiceStatus.FailedScoreCountMismatch:
+                    case ServiceStatus.Service_Timeout:
+                    case ServiceStatus.Service_InternalError:
+                    case ServiceStatus.Service_UnrecognizedSchema:
                         return new InternalErrorException(debugInformation);
 
                     /// an unknown status, should never hit here once all error codes are recoganized correctly
@@ -578,8 +576,18 @@ namespace PortableRanker
             var pendingTimeout = new DelayedExecutor(ScoringTimeout, () => onComplete(DataObjectCreationHelper.CreateScoringOutput(new ClientTimeoutException((int)ScoringTimeout.TotalMilliseconds, "Request timeout"))));
             // The cache decides which schemas are attached, so unchanged schemas within the
             // retention time are not resent.
-            var requests = DataObjectCreationHelper.CreateRequests(context, objects, _cache.IsSchemaOutdated, QuerySplitThreshold);
-            ScoreAsync(requests, pendingTimeout, onComplete);
+            try
+            {
+                var requests = DataObjectCreationHelper.CreateRequests(context, objects, _cache.IsSchemaOutdated, QuerySplitThreshold);
+                ScoreAsync(requests, pendingTimeout, onComplete);
+            }
+            catch
+            {
+                // A request that fails while it is built stops the timeout, which would otherwise fire
+                // after the caller has returned.
+                pendingTimeout.Stop();
+                throw;
+            }
         }
 
         /// <summary>
@@ -654,8 +662,18 @@ namespace PortableRanker
             string serializedMsdl;
             // The MSDL is sent only when the cache reports it outdated; its serialized form from
             // the cache check is passed either way.
-            var requests = DataObjectCreationHelper.CreateRequests(context, documents, _cache.IsMsdlOutdated(msdl, out serializedMsdl) ? msdl : null, serializedMsdl, QuerySplitThreshold);
-            ScoreAsync(requests, pendingTimeout, onComplete);
+            try
+            {
+                var requests = DataObjectCreationHelper.CreateRequests(context, documents, _cache.IsMsdlOutdated(msdl, out serializedMsdl) ? msdl : null, serializedMsdl, QuerySplitThreshold);
+                ScoreAsync(requests, pendingTimeout, onComplete);
+            }
+            catch
+            {
+                // A request that fails while it is built stops the timeout, which would otherwise fire
+                // after the caller has returned.
+                pendingTimeout.Stop();
+                throw;
+            }
         }
 
         /// <summary>
@@ -671,7 +689,7 @@ namespace PortableRanker
         /// <exception cref="ClientTimeoutException">``ClientTimeoutException`` is thrown when there is time out while waiting for response from the service, within the time out values as specified through ScoringTimeout property.</exception>
         /// <exception cref="InternalErrorException">``InternalErrorException`` is thrown when there is an internal processing error incurred by the service.</exception>
         /// <exception cref="NotReadyException">``NotReadyException`` is thrown when the service is not ready for scoring</exception>
-        public IScoringOutput Score(ScoringContext context, IEnumerable<BarramundiAbstractDocument.L2Document> documents, MetastreamDefinitionList msdl)
+        public IScoringOutput Score(ScoringContext context, IEnumerable<migration.BarramundiAbstractDocument.L2Document> documents, MetastreamDefinitionList msdl)
         {
             ThrowIfDisposed();
             IScoringOutput output = null;
@@ -698,7 +716,7 @@ namespace PortableRanker
         /// <param name="msdl">Metastream definitions to be used.</param>
         /// <param name="onComplete">The callback to execute when the asynchronous scoring is completed. The output parameter contains a collection of query ranking results or an exception in case of a failure.
         /// <exception cref="ClientTimeoutException">``ClientTimeoutException`` is thrown when there is time out while waiting for response from the service, within the time out values as specified through ScoringTimeout property.</exception>
-        public void ScoreAsync(ScoringContext context, IEnumerable<BarramundiAbstractDocument.L2Document> documents, MetastreamDefinitionList msdl, Action<IScoringOutput> onComplete)
+        public void ScoreAsync(ScoringContext context, IEnumerable<migration.BarramundiAbstractDocument.L2Document> documents, MetastreamDefinitionList msdl, Action<IScoringOutput> onComplete)
         {
             ThrowIfDisposed();
             if (null == context)
@@ -728,8 +746,18 @@ namespace PortableRanker
             string serializedMsdl = null;
             // A null MSDL is allowed here, unlike the IdfDocument overload; it skips the cache
             // check and leaves serializedMsdl null.
-            var requests = DataObjectCreationHelper.CreateRequests(context, documents, (msdl != null) && _cache.IsMsdlOutdated(msdl, out serializedMsdl) ? msdl : null, serializedMsdl, QuerySplitThreshold);
-            ScoreAsync(requests, pendingTimeout, onComplete);
+            try
+            {
+                var requests = DataObjectCreationHelper.CreateRequests(context, documents, (msdl != null) && _cache.IsMsdlOutdated(msdl, out serializedMsdl) ? msdl : null, serializedMsdl, QuerySplitThreshold);
+                ScoreAsync(requests, pendingTimeout, onComplete);
+            }
+            catch
+            {
+                // A request that fails while it is built stops the timeout, which would otherwise fire
+                // after the caller has returned.
+                pendingTimeout.Stop();
+                throw;
+            }
         }
         #endregion
     }

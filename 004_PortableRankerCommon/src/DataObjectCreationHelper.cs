@@ -169,10 +169,10 @@ namespace PortableRanker.Common
         {
             switch (type)
             {
-                case MetastreamType.Terms:
-                    return ScorableDocumentFormat.MetastreamType.Terms;
-                case MetastreamType.Metawords:
-                    return ScorableDocumentFormat.MetastreamType.Metawords;
+                case MetastreamType.SingleInstance:
+                    return ScorableDocumentFormat.MetastreamType.MetastreamType_SingleInstance;
+                case MetastreamType.MultiInstance:
+                    return ScorableDocumentFormat.MetastreamType.MetastreamType_MultiInstance;
                 default:
                     // Any new MetastreamType value has to be mapped here, or request building
                     // throws.
@@ -231,7 +231,7 @@ namespace PortableRanker.Common
             // Request objects, and all requests share one bondMsdl instance.
             return requests.Select(request =>
                                     {
-                                        request.m_docType = msdl != null ? DocumentType.Idf : DocumentType.LightIdf;
+                                        request.m_docType = msdl != null ? DocumentType.DocumentType_ScorableIdfDocumentWithMetastreamDefinitions : DocumentType.DocumentType_ScorableIdfDocument;
                                         request.m_metastreamDefinitionList = bondMsdl;
                                         return request;
                                     });
@@ -269,12 +269,12 @@ namespace PortableRanker.Common
             {
                 if (msdl != null)
                 {
-                    request.m_docType = DocumentType.L2Document;
+                    request.m_docType = DocumentType.DocumentType_BarramundiL2DocumentWithMetastreamDefinitions;
                     request.m_metastreamDefinitionList = bondMsdl;
                 }
                 else
                 {
-                    request.m_docType = DocumentType.Barramundi;
+                    request.m_docType = DocumentType.DocumentType_BarramundiL2Document;
                 }
                 return request;
             });

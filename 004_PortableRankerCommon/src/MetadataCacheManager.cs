@@ -137,7 +137,7 @@ namespace PortableRanker.Common
             // loop; later responses, including successful ones, are not applied.
             foreach (var response in responses)
             {
-                if (response.m_serviceStatus == ServiceStatus.SchemaIncompatible)
+                if (response.m_serviceStatus == ServiceStatus.Service_UnrecognizedSchema)
                 {
                     // clear the schema cache
                     this._schemaNameToHashcodeCache.Clear();
@@ -145,7 +145,7 @@ namespace PortableRanker.Common
                     // returning as the svc will eventually fix all the schemas (whether bond/idf)
                     return;
                 }
-                else if (response.m_serviceStatus == ServiceStatus.MetastreamDefinitionListModified)
+                else if (response.m_serviceStatus == ServiceStatus.Service_MissingMetastreamDefinitions)
                 {
                     // clear the msdl cache
                     this._msdlHashCache.Clear();
@@ -153,7 +153,7 @@ namespace PortableRanker.Common
                     // returning as the svc will eventually fix all the metastreamdefinition list (components)
                     return;
                 }
-                else if (response.m_serviceStatus == ServiceStatus.Success)
+                else if (response.m_serviceStatus == ServiceStatus.Service_Success)
                 {
                     // add all registered schemas
                     foreach (var schemaMetadata in response.m_registeredSchemaMetadata)

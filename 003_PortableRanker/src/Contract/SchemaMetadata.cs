@@ -162,7 +162,7 @@ namespace PortableRanker.Contract
 
             var seenFields = new System.Collections.BitArray(31);
 
-            reader.ReadStructBegin(checkTrailingStop: true);
+            reader.ReadStructBegin(true);
 
             while (true)
             {

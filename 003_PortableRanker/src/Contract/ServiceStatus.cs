@@ -2,7 +2,6 @@
 
 namespace PortableRanker.Contract
 {
-    using Bond;
     [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
     public enum ServiceStatus
     {

@@ -2,7 +2,6 @@
 
 namespace PortableRanker.ScorableDocumentFormat
 {
-    using Bond;
     [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
     public enum MetastreamType
     {

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 #pragma warning disable 612, 618
 #pragma warning disable 414
 #pragma warning disable 162

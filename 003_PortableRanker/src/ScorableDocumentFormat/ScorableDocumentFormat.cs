@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Protocols;
 using System.CodeDom.Compiler;
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 namespace PortableRanker.Shared.Query
 {
