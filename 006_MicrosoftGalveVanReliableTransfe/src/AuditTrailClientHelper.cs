@@ -31,8 +31,7 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
                 return BondDataTransferClient.GetInstance(instanceName);
             }
 
-            // With no certificate the endpoint must be built with a caller-supplied binding, so
-            // this path depends on a constructor taking only a URI.
+            // With no certificate the endpoint uses a plain-HTTP binding.
             AuditTrailServiceEndpoint httpClient = certificate2 == null
                 ? new AuditTrailServiceEndpoint(new Uri(serviceUri))
                 : new AuditTrailServiceEndpoint(new Uri(serviceUri), certificate2);

@@ -33,6 +33,16 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
                 new EndpointAddress(serviceUri));
         }
 
+        public AuditTrailServiceEndpoint(Uri serviceUri)
+            : this(serviceUri, new WSHttpBinding(SecurityMode.None)
+            {
+                MaxReceivedMessageSize = MaxSize,
+                MaxBufferPoolSize      = MaxSize,
+                SendTimeout            = TimeSpan.FromMinutes(2)
+            })
+        {
+        }
+
         public AuditTrailServiceEndpoint(Uri serviceUri, X509Certificate2 certificate)
         {
             ParameterChecker.AssertNotNull(serviceUri, "serviceUri");

@@ -34,8 +34,8 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
                 _cacheFolder.Create();
             }
 
-            // Files are enqueued in the order GetFiles returns them, which is not guaranteed to be
-            // time order. The size cap is not applied while loading.
+            // Files are enqueued in name order, which is time order. The size cap is not applied
+            // while loading.
             LoadFromCache();
         }
 
@@ -75,7 +75,7 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
             var newLinkedList = new LinkedList<IQueueEntry<T>>();
             // Every file in the folder is treated as cache, and any name that does not parse is
             // deleted.
-            foreach (var filePath in Directory.GetFiles(_cacheFolder.FullName))
+            foreach (var filePath in Directory.GetFiles(_cacheFolder.FullName).OrderBy(f => f, StringComparer.Ordinal))
             {
                 var fileName = Path.GetFileName(filePath);
                 var time = ParseTime(fileName);

@@ -85,6 +85,18 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary.AuditTrailService
         }
     }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContractAttribute(Name = "WebServiceResponseCode", Namespace = "http://schemas.datacontract.org/2004/07/Microsoft.AdCenter.LogStoreWebService")]
+    public enum WebServiceResponseCode : int
+    {
+
+        [EnumMemberAttribute()]
+        Success = 0,
+
+        [EnumMemberAttribute()]
+        Failure = 1,
+    }
+
     /// <summary>
     /// Auto generated service client object 
     /// </summary>
@@ -94,21 +106,6 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary.AuditTrailService
     {
 
         public AuditTrailServiceClient()
-        {
-        }
-
-        public AuditTrailServiceClient(string endpointConfigurationName) 
-            : base(endpointConfigurationName)
-        {
-        }
-
-        public AuditTrailServiceClient(string endpointConfigurationName, string remoteAddress) 
-            : base(endpointConfigurationName, remoteAddress)
-        {
-        }
-
-        public AuditTrailServiceClient(string endpointConfigurationName, EndpointAddress remoteAddress) 
-            : base(endpointConfigurationName, remoteAddress)
         {
         }
 
