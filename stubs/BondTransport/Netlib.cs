@@ -65,7 +65,7 @@ namespace Netlib
         private readonly NetlibConnectionConfig _config;
         private readonly ConcurrentDictionary<uint, TransportAsyncResult> _pending = new ConcurrentDictionary<uint, TransportAsyncResult>();
         private readonly object _writeLock = new object();
-        private TcpClient _client;
+        private volatile TcpClient _client;
         private string _host;
         private ushort _port;
         private int _nextId;
