@@ -478,7 +478,7 @@ namespace migration.BarramundiAbstractDocument
             fieldDef.type.id = BondDataType.BT_STRING;
             structDef.fields.Add(fieldDef);
             
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
         
         public virtual bool MemberwiseCompare(object obj)

@@ -812,7 +812,7 @@ public class DocURL : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericS
         fieldDef.type = migration.DRALATIA.DralatiaULONG10.GetTypeDef(schema);
         structDef.fields.Add(fieldDef);
 
-        return (ushort) (schema.structs.Count - 1);
+        return (ushort)schema.structs.IndexOf(structDef);
     }
 
     public virtual bool MemberwiseCompare(object obj)

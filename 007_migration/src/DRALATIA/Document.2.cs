@@ -1,8 +1,6 @@
 #pragma warning disable 162, 219, 414
 using System.Collections.Generic;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
-using BondPair_byte_MS_aggregator_ShingleHashInfo = System.Collections.Generic.KeyValuePair<byte, migration.aggregator.ShingleHashInfo>;
 
 namespace migration.DRALATIA
 {

@@ -5,7 +5,6 @@ using Microsoft.Bond;
 
 namespace migration.DRALATIA
 {
-    [GeneratedCode ( "bondc.exe", null )]
     public partial class Document : IBondSerializable, IGenericSerializer
     {
         protected void WriteInternal ( IProtocolWriter writer, Boolean isTopLevel )

@@ -3,7 +3,6 @@ namespace migration.DRALATIA
     using System.Collections.Generic;
     using System.Collections;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
 
     public partial class Document : Microsoft.Bond.IBondSerializable,

@@ -1,6 +1,5 @@
 namespace migration.DRALATIA
 {
-    [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
     public partial class Document : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
     {   
         private static partial class Schema

@@ -2,7 +2,6 @@ namespace migration.DRALATIA
 {
     using System.Collections.Generic;
     using Microsoft.Bond; 
-    using Attributes = Microsoft.Bond.Attributes;
 
     [global::System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
     public partial class Document : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using Attribute = System.Attribute;
 
 #pragma warning disable 169,414

@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using System.Collections.Generic;
 using Microsoft.Bond;
-using Microsoft.Bond.Protocols;
 
 namespace migration.DRALATIA
 {

@@ -1,6 +1,5 @@
 using System.Linq;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using System.CodeDom.Compiler;
 
 namespace migration.DRALATIA

@@ -479,7 +479,7 @@ namespace migration.DRALATIA
             fieldDef.type.element = RerankInfo.GetTypeDef(schema);
             structDef.fields.Add(fieldDef);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         public virtual bool MemberwiseCompare(object obj)

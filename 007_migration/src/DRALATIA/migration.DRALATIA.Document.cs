@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 #pragma warning disable 612, 618
 #pragma warning disable 414

@@ -492,7 +492,7 @@ namespace migration.KeepAlive
 		// Remote caller invokes this
 		public virtual void PingHelper( BondTransport.TransportAsyncResult msg, BondTransport.IBondTransportServer serv )
 		{
-			var req = BondService.GenerateRequest<Microsoft.Bond.Void, KeepAliveResponse>(msg, serv);
+			var req = BondTransport.BondService.GenerateRequest<Microsoft.Bond.Void, KeepAliveResponse>(msg, serv);
 			if (req != null) { Ping(req); }
 		}
 

@@ -882,7 +882,7 @@ namespace migration.OSearch
             fieldDef.type.element.id = Microsoft.Bond.BondDataType.BT_STRING;
             structDef.fields.Add(fieldDef);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         public virtual bool MemberwiseCompare(object obj)

@@ -1,7 +1,6 @@
 namespace migration.QueryResultTrace
 {
     using Microsoft.Bond;
-    using Microsoft.Bond.Internal;
     
     [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
     public class QueryResultTraceInfo : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

@@ -7,7 +7,6 @@ namespace migration.ResourceMonitoring
     using System;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using Bond = Microsoft.Bond;
 
     [GeneratedCodeAttribute("bondc.exe", null)]
@@ -451,7 +450,6 @@ namespace migration.ResourceMonitoring
     using System;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using Bond = Microsoft.Bond;
 
     [GeneratedCodeAttribute("bondc.exe", null)]
@@ -771,7 +769,6 @@ namespace migration.ResourceMonitoring
     using System;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     [GeneratedCodeAttribute("bondc.exe", null)]
     public class ResourceMonitoringService_Proxy : BondTransport.BondProxy
@@ -872,7 +869,6 @@ namespace migration.ResourceMonitoring
     using System;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     [GeneratedCodeAttribute("bondc.exe", null)]
     public abstract class ResourceMonitoringService_Service : BondTransport.BondService

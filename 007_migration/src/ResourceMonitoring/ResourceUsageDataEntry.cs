@@ -6,7 +6,6 @@ using Microsoft.Bond;
 using System.IO;
 using System.Text;
 using migration.ResourceMonitoring;
-using AggregationServices;
 
 namespace migration.ResourceMonitoring
 {

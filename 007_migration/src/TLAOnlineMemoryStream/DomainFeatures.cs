@@ -326,7 +326,7 @@ namespace migration.TLAOnlineMemoryStream
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
             bool writeOmittedFields = !writer.MayOmitFields;
-            writer.WriteStructBegin(Schema.meta, isBase: !isTopLevel, isPartialStruct: true);
+            writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             uint domainHashCount = (uint)(m_domainHash.Count);
             if (writeOmittedFields || domainHashCount != 0)
             {

@@ -6,7 +6,6 @@ namespace migration.advancedQP
     using System.IO;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     [GeneratedCode("bondc.exe", null)]
     public class CachedAdvancedQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
@@ -351,7 +350,7 @@ namespace migration.advancedQP
             fieldDef.type = migration.fcslib.QueryResponse.GetTypeDef(schema);
             structDef.fields.Add(fieldDef);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
     
         /// <summary> Compare to another object for memberwise equality </summary>
@@ -485,7 +484,6 @@ namespace migration.advancedQP
     using System.IO;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     [GeneratedCode("bondc.exe", null)]
     public class AQPCommandRequest : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

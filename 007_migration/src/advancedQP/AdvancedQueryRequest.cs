@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using global::System.CodeDom.Compiler;
 using global::Microsoft.Bond;
-using global::Microsoft.Bond.Rpc;
 namespace migration.advancedQP
 {
     [GeneratedCodeAttribute("bondc.exe", null)]
@@ -726,7 +725,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_rawQuery_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_rawQuery_metadata.modifier,
-                    default_value = new global::Microsoft.Bond.Value { nothing = false }
+                    default_value = new global::Microsoft.Bond.Variant { nothing = false }
                 },
 
                 type = new global::Microsoft.Bond.TypeDef
@@ -744,7 +743,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_augmentedQuery_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_augmentedQuery_metadata.modifier,
-                    default_value = new global::Microsoft.Bond.Value { nothing = false }
+                    default_value = new global::Microsoft.Bond.Variant { nothing = false }
                 },
 
                 type = new global::Microsoft.Bond.TypeDef
@@ -762,7 +761,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_count_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_count_metadata.modifier,
-                    default_value = new Value { nothing = false, uint_value = (System.UInt64)Schema.m_count_metadata.default_value.uint_value }
+                    default_value = new Variant { nothing = false, uint_value = (System.UInt64)Schema.m_count_metadata.default_value.uint_value }
                 },
 
                 type = new global::Microsoft.Bond.TypeDef
@@ -780,7 +779,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_isDebugQuery_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_isDebugQuery_metadata.modifier,
-                    default_value = new Value { nothing = false, uint_value = (System.UInt64)Schema.m_isDebugQuery_metadata.default_value.uint_value }
+                    default_value = new Variant { nothing = false, uint_value = (System.UInt64)Schema.m_isDebugQuery_metadata.default_value.uint_value }
                 },
 
                 type = new global::Microsoft.Bond.TypeDef
@@ -798,7 +797,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_goldenCacheVersion_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_goldenCacheVersion_metadata.modifier,
-                    default_value = new Value { nothing = false, uint_value = (System.UInt64)Schema.m_goldenCacheVersion_metadata.default_value.uint_value }
+                    default_value = new Variant { nothing = false, uint_value = (System.UInt64)Schema.m_goldenCacheVersion_metadata.default_value.uint_value }
                 },
 
                 type = new global::Microsoft.Bond.TypeDef
@@ -816,7 +815,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_advancedAugmentation_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_advancedAugmentation_metadata.modifier,
-                    default_value = new global::Microsoft.Bond.Value { nothing = false }
+                    default_value = new global::Microsoft.Bond.Variant { nothing = false }
                 },
 
                 type = new global::Microsoft.Bond.TypeDef
@@ -834,7 +833,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_requestBase_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_requestBase_metadata.modifier,
-                    default_value = new Value { nothing = false, uint_value = (System.UInt64)Schema.m_requestBase_metadata.default_value.uint_value }
+                    default_value = new Variant { nothing = false, uint_value = (System.UInt64)Schema.m_requestBase_metadata.default_value.uint_value }
                 },
 
                 type = new global::Microsoft.Bond.TypeDef
@@ -852,7 +851,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_requestOptions_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_requestOptions_metadata.modifier,
-                    default_value = new Value { nothing = false, uint_value = (System.UInt64)Schema.m_requestOptions_metadata.default_value.uint_value }
+                    default_value = new Variant { nothing = false, uint_value = (System.UInt64)Schema.m_requestOptions_metadata.default_value.uint_value }
                 },
 
                 type = new global::Microsoft.Bond.TypeDef
@@ -870,7 +869,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_fallbackGoldenCacheVersions_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_fallbackGoldenCacheVersions_metadata.modifier,
-                    default_value = new global::Microsoft.Bond.Value { nothing = false }
+                    default_value = new global::Microsoft.Bond.Variant { nothing = false }
                 },
 
                 type = new global::Microsoft.Bond.TypeDef
@@ -890,7 +889,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_warmUpTraffic_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_warmUpTraffic_metadata.modifier,
-                    default_value = new Value { nothing = false, uint_value = (System.UInt64)Schema.m_warmUpTraffic_metadata.default_value.uint_value }
+                    default_value = new Variant { nothing = false, uint_value = (System.UInt64)Schema.m_warmUpTraffic_metadata.default_value.uint_value }
                 },
 
                 type = new global::Microsoft.Bond.TypeDef
@@ -908,7 +907,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_requestType_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_requestType_metadata.modifier,
-                    default_value = new global::Microsoft.Bond.Value { nothing = false }
+                    default_value = new global::Microsoft.Bond.Variant { nothing = false }
                 },
                 type = new global::Microsoft.Bond.TypeDef
                 {
@@ -925,7 +924,7 @@ namespace migration.advancedQP
                 {
                     name = Schema.m_fcslibQueryRequest_metadata.name,
                     modifier = (global::Microsoft.Bond.Modifier)Schema.m_fcslibQueryRequest_metadata.modifier,
-                    default_value = new global::Microsoft.Bond.Value { nothing = false }
+                    default_value = new global::Microsoft.Bond.Variant { nothing = false }
                 },
 
                 type = migration.fcslib.QueryRequest.GetTypeDef(schema)

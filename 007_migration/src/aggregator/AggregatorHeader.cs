@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Protocols;
 namespace migration.aggregator
 {
     [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]

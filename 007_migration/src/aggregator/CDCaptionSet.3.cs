@@ -1,7 +1,5 @@
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using bondlib = Microsoft.Bond;
-using BondContainer = Microsoft.Bond.Rpc.Container;
 
 namespace migration.aggregator
 {

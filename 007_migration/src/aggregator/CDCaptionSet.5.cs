@@ -10,12 +10,6 @@ namespace migration.aggregator
             return GetRuntimeSchema();
         }
 
-        /// <summary>
-        /// Volatile makes a thread that sees a non-null __schema also see the fully built schema,
-        /// since the field is assigned only after root is set.
-        /// </summary>
-        static volatile Microsoft.Bond.SchemaDef __schema;
-
         public static Microsoft.Bond.SchemaDef GetRuntimeSchema()
         {
             // Unlocked check: concurrent first callers may each build a schema, and the last

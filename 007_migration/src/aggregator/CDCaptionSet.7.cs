@@ -1,5 +1,4 @@
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using System;
 using System.CodeDom.Compiler;
 using System.Linq;

@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text;
 
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using migration.social;
 using migration.DRALATIA;
 
@@ -15,7 +14,7 @@ namespace migration.aggregator
         /// with no validation, so any value of the field's type, including zero, is accepted and
         /// stored as given.
         /// </summary>
-        private ulong _Doc_ID;
+        private ulong m_m_Doc_ID;
         /// <summary>
         /// The "m_" property names are the names callers use. The backing fields and properties are
         /// generated together, so hand edits here would be lost the next time the file is
@@ -23,180 +22,180 @@ namespace migration.aggregator
         /// </summary>
         public ulong m_Doc_ID
         { 
-            get { return _Doc_ID; }
-            set { _Doc_ID = value; }
+            get { return m_m_Doc_ID; }
+            set { m_m_Doc_ID = value; }
         }
 
-        private string _CDSectionName;
+        private string m_m_CDSectionName;
         public string m_CDSectionName
         { 
-            get { return _CDSectionName; }
-            set { _CDSectionName = value; }
+            get { return m_m_CDSectionName; }
+            set { m_m_CDSectionName = value; }
         }
 
-        private ulong _CDRequestOptions;
+        private ulong m_m_CDRequestOptions;
         public ulong m_CDRequestOptions
         { 
-            get { return _CDRequestOptions; }
-            set { _CDRequestOptions = value; }
+            get { return m_m_CDRequestOptions; }
+            set { m_m_CDRequestOptions = value; }
         }
 
         /// <summary>
         /// Nullable, so null can mean "not set", which is different from a status of zero. Code
         /// reading this value has to check HasValue before using it.
         /// </summary>
-        private ulong? _CDCaptionStatus = null;
+        private ulong? m_m_CDCaptionStatus = null;
         public ulong? m_CDCaptionStatus
         { 
-            get { return _CDCaptionStatus; }
-            set { _CDCaptionStatus = value; }
+            get { return m_m_CDCaptionStatus; }
+            set { m_m_CDCaptionStatus = value; }
         }
 
-        private string _CDLanguage;
+        private string m_m_CDLanguage;
         public string m_CDLanguage
         { 
-            get { return _CDLanguage; }
-            set { _CDLanguage = value; }
+            get { return m_m_CDLanguage; }
+            set { m_m_CDLanguage = value; }
         }
 
-        private string _Doc_Title;
+        private string m_m_Doc_Title;
         public string m_Doc_Title
         { 
-            get { return _Doc_Title; }
-            set { _Doc_Title = value; }
+            get { return m_m_Doc_Title; }
+            set { m_m_Doc_Title = value; }
         }
 
-        private string _Doc_NormalizedTitle;
+        private string m_m_Doc_NormalizedTitle;
         public string m_Doc_NormalizedTitle
         { 
-            get { return _Doc_NormalizedTitle; }
-            set { _Doc_NormalizedTitle = value; }
+            get { return m_m_Doc_NormalizedTitle; }
+            set { m_m_Doc_NormalizedTitle = value; }
         }
 
-        private string _Doc_Snippet;
+        private string m_m_Doc_Snippet;
         public string m_Doc_Snippet
         { 
-            get { return _Doc_Snippet; }
-            set { _Doc_Snippet = value; }
+            get { return m_m_Doc_Snippet; }
+            set { m_m_Doc_Snippet = value; }
         }
 
-        private string _Doc_LongSnippet;
+        private string m_m_Doc_LongSnippet;
         public string m_Doc_LongSnippet
         { 
-            get { return _Doc_LongSnippet; }
-            set { _Doc_LongSnippet = value; }
+            get { return m_m_Doc_LongSnippet; }
+            set { m_m_Doc_LongSnippet = value; }
         }
 
-        private uint _Doc_Size;
+        private uint m_m_Doc_Size;
         public uint m_Doc_Size
         { 
-            get { return _Doc_Size; }
-            set { _Doc_Size = value; }
+            get { return m_m_Doc_Size; }
+            set { m_m_Doc_Size = value; }
         }
 
-        private uint _Doc_PreParsedSize;
+        private uint m_m_Doc_PreParsedSize;
         public uint m_Doc_PreParsedSize
         { 
-            get { return _Doc_PreParsedSize; }
-            set { _Doc_PreParsedSize = value; }
+            get { return m_m_Doc_PreParsedSize; }
+            set { m_m_Doc_PreParsedSize = value; }
         }
 
-        private string _Doc_URL;
+        private string m_m_Doc_URL;
         public string m_Doc_URL
         { 
-            get { return _Doc_URL; }
-            set { _Doc_URL = value; }
+            get { return m_m_Doc_URL; }
+            set { m_m_Doc_URL = value; }
         }
 
-        private string _Doc_BrokenUrl;
+        private string m_m_Doc_BrokenUrl;
         public string m_Doc_BrokenUrl
         { 
-            get { return _Doc_BrokenUrl; }
-            set { _Doc_BrokenUrl = value; }
+            get { return m_m_Doc_BrokenUrl; }
+            set { m_m_Doc_BrokenUrl = value; }
         }
 
-        private string _Doc_OriginalDisplayURL;
+        private string m_m_Doc_OriginalDisplayURL;
         public string m_Doc_OriginalDisplayURL
         { 
-            get { return _Doc_OriginalDisplayURL; }
-            set { _Doc_OriginalDisplayURL = value; }
+            get { return m_m_Doc_OriginalDisplayURL; }
+            set { m_m_Doc_OriginalDisplayURL = value; }
         }
 
-        private string _Doc_BrokenUrlExperimental;
+        private string m_m_Doc_BrokenUrlExperimental;
         public string m_Doc_BrokenUrlExperimental
         { 
-            get { return _Doc_BrokenUrlExperimental; }
-            set { _Doc_BrokenUrlExperimental = value; }
+            get { return m_m_Doc_BrokenUrlExperimental; }
+            set { m_m_Doc_BrokenUrlExperimental = value; }
         }
 
-        private string _Doc_MediaURL;
+        private string m_m_Doc_MediaURL;
         public string m_Doc_MediaURL
         { 
-            get { return _Doc_MediaURL; }
-            set { _Doc_MediaURL = value; }
+            get { return m_m_Doc_MediaURL; }
+            set { m_m_Doc_MediaURL = value; }
         }
 
-        private string _VideoPlayUrl;
+        private string m_m_VideoPlayUrl;
         public string m_VideoPlayUrl
         { 
-            get { return _VideoPlayUrl; }
-            set { _VideoPlayUrl = value; }
+            get { return m_m_VideoPlayUrl; }
+            set { m_m_VideoPlayUrl = value; }
         }
 
-        private byte _CDIsCaptionCached;
+        private byte m_m_CDIsCaptionCached;
         public byte m_CDIsCaptionCached
         { 
-            get { return _CDIsCaptionCached; }
-            set { _CDIsCaptionCached = value; }
+            get { return m_m_CDIsCaptionCached; }
+            set { m_m_CDIsCaptionCached = value; }
         }
 
-        private string _CDRichCaptionArray;
+        private string m_m_CDRichCaptionArray;
         public string m_CDRichCaptionArray
         { 
-            get { return _CDRichCaptionArray; }
-            set { _CDRichCaptionArray = value; }
+            get { return m_m_CDRichCaptionArray; }
+            set { m_m_CDRichCaptionArray = value; }
         }
 
-        private string _Doc_CachedContent;
+        private string m_m_Doc_CachedContent;
         public string m_Doc_CachedContent
         { 
-            get { return _Doc_CachedContent; }
-            set { _Doc_CachedContent = value; }
+            get { return m_m_Doc_CachedContent; }
+            set { m_m_Doc_CachedContent = value; }
         }
 
-        private string _Doc_HighlightedCachedContent;
+        private string m_m_Doc_HighlightedCachedContent;
         public string m_Doc_HighlightedCachedContent
         { 
-            get { return _Doc_HighlightedCachedContent; }
-            set { _Doc_HighlightedCachedContent = value; }
+            get { return m_m_Doc_HighlightedCachedContent; }
+            set { m_m_Doc_HighlightedCachedContent = value; }
         }
 
-        private string _Doc_IPAddressesReturned;
+        private string m_m_Doc_IPAddressesReturned;
         public string m_Doc_IPAddressesReturned
         { 
-            get { return _Doc_IPAddressesReturned; }
-            set { _Doc_IPAddressesReturned = value; }
+            get { return m_m_Doc_IPAddressesReturned; }
+            set { m_m_Doc_IPAddressesReturned = value; }
         }
 
-        private bool _Doc_UrlExcluded;
+        private bool m_m_Doc_UrlExcluded;
         public bool m_Doc_UrlExcluded
         { 
-            get { return _Doc_UrlExcluded; }
-            set { _Doc_UrlExcluded = value; }
+            get { return m_m_Doc_UrlExcluded; }
+            set { m_m_Doc_UrlExcluded = value; }
         }
 
-        private bool _Doc_UrlCacheExcluded;
+        private bool m_m_Doc_UrlCacheExcluded;
         public bool m_Doc_UrlCacheExcluded
         { 
-            get { return _Doc_UrlCacheExcluded; }
-            set { _Doc_UrlCacheExcluded = value; }
+            get { return m_m_Doc_UrlCacheExcluded; }
+            set { m_m_Doc_UrlCacheExcluded = value; }
         }
 
-        private uint _Doc_UrlExclusionType;
+        private uint m_m_Doc_UrlExclusionType;
         public uint m_Doc_UrlExclusionType
         { 
-            get { return _Doc_UrlExclusionType; }
-            set { _Doc_UrlExclusionType = value; }
+            get { return m_m_Doc_UrlExclusionType; }
+            set { m_m_Doc_UrlExclusionType = value; }
         }
 
         /// <summary>
@@ -204,574 +203,574 @@ namespace migration.aggregator
         /// caller that adds to the returned list changes this record directly, with no copy in
         /// between.
         /// </summary>
-        private List<string> _Doc_CategoryArray;
+        private List<string> m_m_Doc_CategoryArray;
         public List<string> m_Doc_CategoryArray
         { 
-            get { return _Doc_CategoryArray; }
-            set { _Doc_CategoryArray = value; }
+            get { return m_m_Doc_CategoryArray; }
+            set { m_m_Doc_CategoryArray = value; }
         }
 
-        private string _Doc_LargeShingleHistory;
+        private string m_m_Doc_LargeShingleHistory;
         public string m_Doc_LargeShingleHistory
         { 
-            get { return _Doc_LargeShingleHistory; }
-            set { _Doc_LargeShingleHistory = value; }
+            get { return m_m_Doc_LargeShingleHistory; }
+            set { m_m_Doc_LargeShingleHistory = value; }
         }
 
-        private string _Doc_LastDownloadTimeHistory;
+        private string m_m_Doc_LastDownloadTimeHistory;
         public string m_Doc_LastDownloadTimeHistory
         { 
-            get { return _Doc_LastDownloadTimeHistory; }
-            set { _Doc_LastDownloadTimeHistory = value; }
+            get { return m_m_Doc_LastDownloadTimeHistory; }
+            set { m_m_Doc_LastDownloadTimeHistory = value; }
         }
 
-        private List<string> _Doc_RedirectSourceHashArray;
+        private List<string> m_m_Doc_RedirectSourceHashArray;
         public List<string> m_Doc_RedirectSourceHashArray
         { 
-            get { return _Doc_RedirectSourceHashArray; }
-            set { _Doc_RedirectSourceHashArray = value; }
+            get { return m_m_Doc_RedirectSourceHashArray; }
+            set { m_m_Doc_RedirectSourceHashArray = value; }
         }
 
-        private string _CDMsnBotContentStatusType;
+        private string m_m_CDMsnBotContentStatusType;
         public string m_CDMsnBotContentStatusType
         { 
-            get { return _CDMsnBotContentStatusType; }
-            set { _CDMsnBotContentStatusType = value; }
+            get { return m_m_CDMsnBotContentStatusType; }
+            set { m_m_CDMsnBotContentStatusType = value; }
         }
 
-        private string _URLInfoBackendBlob;
+        private string m_m_URLInfoBackendBlob;
         public string m_URLInfoBackendBlob
         { 
-            get { return _URLInfoBackendBlob; }
-            set { _URLInfoBackendBlob = value; }
+            get { return m_m_URLInfoBackendBlob; }
+            set { m_m_URLInfoBackendBlob = value; }
         }
 
         /// <summary>
         /// The "= null" initializer runs before the constructor body. The constructor then calls
         /// Reset, so anything Reset assigns replaces this initial value.
         /// </summary>
-        private CDDocumentStatisticsSet _CDDocumentStatisticsSet = null;
+        private CDDocumentStatisticsSet m_m_CDDocumentStatisticsSet = null;
         public CDDocumentStatisticsSet m_CDDocumentStatisticsSet
         { 
-            get { return _CDDocumentStatisticsSet; }
-            set { _CDDocumentStatisticsSet = value; }
+            get { return m_m_CDDocumentStatisticsSet; }
+            set { m_m_CDDocumentStatisticsSet = value; }
         }
 
-        private CDDebugInfoSet _CDDebugInfoSet = null;
+        private CDDebugInfoSet m_m_CDDebugInfoSet = null;
         public CDDebugInfoSet m_CDDebugInfoSet
         { 
-            get { return _CDDebugInfoSet; }
-            set { _CDDebugInfoSet = value; }
+            get { return m_m_CDDebugInfoSet; }
+            set { m_m_CDDebugInfoSet = value; }
         }
 
-        private string _Doc_DominantImageURL;
+        private string m_m_Doc_DominantImageURL;
         public string m_Doc_DominantImageURL
         { 
-            get { return _Doc_DominantImageURL; }
-            set { _Doc_DominantImageURL = value; }
+            get { return m_m_Doc_DominantImageURL; }
+            set { m_m_Doc_DominantImageURL = value; }
         }
 
-        private List<CDResultPartSet> _CDResultPartList;
+        private List<CDResultPartSet> m_m_CDResultPartList;
         public List<CDResultPartSet> m_CDResultPartList
         { 
-            get { return _CDResultPartList; }
-            set { _CDResultPartList = value; }
+            get { return m_m_CDResultPartList; }
+            set { m_m_CDResultPartList = value; }
         }
 
-        private string _Doc_DisplayURL;
+        private string m_m_Doc_DisplayURL;
         public string m_Doc_DisplayURL
         { 
-            get { return _Doc_DisplayURL; }
-            set { _Doc_DisplayURL = value; }
+            get { return m_m_Doc_DisplayURL; }
+            set { m_m_Doc_DisplayURL = value; }
         }
 
-        private QosSubCacheKey _qosSubCacheKey = null;
+        private QosSubCacheKey m_m_qosSubCacheKey = null;
         public QosSubCacheKey m_qosSubCacheKey
         { 
-            get { return _qosSubCacheKey; }
-            set { _qosSubCacheKey = value; }
+            get { return m_m_qosSubCacheKey; }
+            set { m_m_qosSubCacheKey = value; }
         }
 
-        private ulong _ResponseTimeStamp;
+        private ulong m_m_ResponseTimeStamp;
         public ulong m_ResponseTimeStamp
         { 
-            get { return _ResponseTimeStamp; }
-            set { _ResponseTimeStamp = value; }
+            get { return m_m_ResponseTimeStamp; }
+            set { m_m_ResponseTimeStamp = value; }
         }
 
         /// <summary>
         /// UrlHash16B is held by reference and can be swapped out through the setter. A caller that
         /// shares one instance across records shares changes to it as well.
         /// </summary>
-        private UrlHash16B _Doc_UrlHash;
+        private UrlHash16B m_m_Doc_UrlHash;
         public UrlHash16B m_Doc_UrlHash
         { 
-            get { return _Doc_UrlHash; }
-            set { _Doc_UrlHash = value; }
+            get { return m_m_Doc_UrlHash; }
+            set { m_m_Doc_UrlHash = value; }
         }
 
-        private ulong _Doc_AgeTimestamp;
+        private ulong m_m_Doc_AgeTimestamp;
         public ulong m_Doc_AgeTimestamp
         { 
-            get { return _Doc_AgeTimestamp; }
-            set { _Doc_AgeTimestamp = value; }
+            get { return m_m_Doc_AgeTimestamp; }
+            set { m_m_Doc_AgeTimestamp = value; }
         }
 
-        private bool _Doc_UrlMalwareExcluded;
+        private bool m_m_Doc_UrlMalwareExcluded;
         public bool m_Doc_UrlMalwareExcluded
         { 
-            get { return _Doc_UrlMalwareExcluded; }
-            set { _Doc_UrlMalwareExcluded = value; }
+            get { return m_m_Doc_UrlMalwareExcluded; }
+            set { m_m_Doc_UrlMalwareExcluded = value; }
         }
 
-        private string _environmentName;
+        private string m_m_environmentName;
         public string m_environmentName
         { 
-            get { return _environmentName; }
-            set { _environmentName = value; }
+            get { return m_m_environmentName; }
+            set { m_m_environmentName = value; }
         }
 
-        private string _Doc_SnippetTierName;
+        private string m_m_Doc_SnippetTierName;
         public string m_Doc_SnippetTierName
         { 
-            get { return _Doc_SnippetTierName; }
-            set { _Doc_SnippetTierName = value; }
+            get { return m_m_Doc_SnippetTierName; }
+            set { m_m_Doc_SnippetTierName = value; }
         }
 
-        private List<string> _Doc_BrokenTitleWords;
+        private List<string> m_m_Doc_BrokenTitleWords;
         public List<string> m_Doc_BrokenTitleWords
         { 
-            get { return _Doc_BrokenTitleWords; }
-            set { _Doc_BrokenTitleWords = value; }
+            get { return m_m_Doc_BrokenTitleWords; }
+            set { m_m_Doc_BrokenTitleWords = value; }
         }
 
-        private List<string> _Doc_BrokenSnippetWords;
+        private List<string> m_m_Doc_BrokenSnippetWords;
         public List<string> m_Doc_BrokenSnippetWords
         { 
-            get { return _Doc_BrokenSnippetWords; }
-            set { _Doc_BrokenSnippetWords = value; }
+            get { return m_m_Doc_BrokenSnippetWords; }
+            set { m_m_Doc_BrokenSnippetWords = value; }
         }
 
         /// <summary>
         /// Nullable like m_CDCaptionStatus, so null keeps "no id" apart from an id of zero.
         /// </summary>
-        private ulong? _ISN_Doc_ID;
+        private ulong? m_m_ISN_Doc_ID;
         public ulong? m_ISN_Doc_ID
         { 
-            get { return _ISN_Doc_ID; }
-            set { _ISN_Doc_ID = value; }
+            get { return m_m_ISN_Doc_ID; }
+            set { m_m_ISN_Doc_ID = value; }
         }
 
-        private GlobalFeatureResponse _globalFeatureResponse;
+        private GlobalFeatureResponse m_m_globalFeatureResponse;
         public GlobalFeatureResponse m_globalFeatureResponse
         { 
-            get { return _globalFeatureResponse; }
-            set { _globalFeatureResponse = value; }
+            get { return m_m_globalFeatureResponse; }
+            set { m_m_globalFeatureResponse = value; }
         }
 
-        private string _CDFeedCaptionDataExt;
+        private string m_m_CDFeedCaptionDataExt;
         public string m_CDFeedCaptionDataExt
         { 
-            get { return _CDFeedCaptionDataExt; }
-            set { _CDFeedCaptionDataExt = value; }
+            get { return m_m_CDFeedCaptionDataExt; }
+            set { m_m_CDFeedCaptionDataExt = value; }
         }
 
-        private string _Doc_RedirectedToUrl;
+        private string m_m_Doc_RedirectedToUrl;
         public string m_Doc_RedirectedToUrl
         { 
-            get { return _Doc_RedirectedToUrl; }
-            set { _Doc_RedirectedToUrl = value; }
+            get { return m_m_Doc_RedirectedToUrl; }
+            set { m_m_Doc_RedirectedToUrl = value; }
         }
 
-        private string _CDCountry;
+        private string m_m_CDCountry;
         public string m_CDCountry
         { 
-            get { return _CDCountry; }
-            set { _CDCountry = value; }
+            get { return m_m_CDCountry; }
+            set { m_m_CDCountry = value; }
         }
 
-        private string _Doc_TbUrlHits;
+        private string m_m_Doc_TbUrlHits;
         public string m_Doc_TbUrlHits
         { 
-            get { return _Doc_TbUrlHits; }
-            set { _Doc_TbUrlHits = value; }
+            get { return m_m_Doc_TbUrlHits; }
+            set { m_m_Doc_TbUrlHits = value; }
         }
 
-        private string _Doc_TbUrlUsers;
+        private string m_m_Doc_TbUrlUsers;
         public string m_Doc_TbUrlUsers
         { 
-            get { return _Doc_TbUrlUsers; }
-            set { _Doc_TbUrlUsers = value; }
+            get { return m_m_Doc_TbUrlUsers; }
+            set { m_m_Doc_TbUrlUsers = value; }
         }
 
-        private string _Doc_TbDomainHits;
+        private string m_m_Doc_TbDomainHits;
         public string m_Doc_TbDomainHits
         { 
-            get { return _Doc_TbDomainHits; }
-            set { _Doc_TbDomainHits = value; }
+            get { return m_m_Doc_TbDomainHits; }
+            set { m_m_Doc_TbDomainHits = value; }
         }
 
-        private string _Doc_TbDomainUsers;
+        private string m_m_Doc_TbDomainUsers;
         public string m_Doc_TbDomainUsers
         { 
-            get { return _Doc_TbDomainUsers; }
-            set { _Doc_TbDomainUsers = value; }
+            get { return m_m_Doc_TbDomainUsers; }
+            set { m_m_Doc_TbDomainUsers = value; }
         }
 
-        private string _Doc_DocumentCRC32;
+        private string m_m_Doc_DocumentCRC32;
         public string m_Doc_DocumentCRC32
         { 
-            get { return _Doc_DocumentCRC32; }
-            set { _Doc_DocumentCRC32 = value; }
+            get { return m_m_Doc_DocumentCRC32; }
+            set { m_m_Doc_DocumentCRC32 = value; }
         }
 
-        private string _Doc_CanonicalRedirectedToUrl;
+        private string m_m_Doc_CanonicalRedirectedToUrl;
         public string m_Doc_CanonicalRedirectedToUrl
         { 
-            get { return _Doc_CanonicalRedirectedToUrl; }
-            set { _Doc_CanonicalRedirectedToUrl = value; }
+            get { return m_m_Doc_CanonicalRedirectedToUrl; }
+            set { m_m_Doc_CanonicalRedirectedToUrl = value; }
         }
 
-        private string _Doc_Scraping;
+        private string m_m_Doc_Scraping;
         public string m_Doc_Scraping
         { 
-            get { return _Doc_Scraping; }
-            set { _Doc_Scraping = value; }
+            get { return m_m_Doc_Scraping; }
+            set { m_m_Doc_Scraping = value; }
         }
 
-        private string _Doc_LastLargeShinglePrint;
+        private string m_m_Doc_LastLargeShinglePrint;
         public string m_Doc_LastLargeShinglePrint
         { 
-            get { return _Doc_LastLargeShinglePrint; }
-            set { _Doc_LastLargeShinglePrint = value; }
+            get { return m_m_Doc_LastLargeShinglePrint; }
+            set { m_m_Doc_LastLargeShinglePrint = value; }
         }
 
-        private string _Doc_MediaSourceTitle;
+        private string m_m_Doc_MediaSourceTitle;
         public string m_Doc_MediaSourceTitle
         { 
-            get { return _Doc_MediaSourceTitle; }
-            set { _Doc_MediaSourceTitle = value; }
+            get { return m_m_Doc_MediaSourceTitle; }
+            set { m_m_Doc_MediaSourceTitle = value; }
         }
 
-        private string _MediaFileFormat;
+        private string m_m_MediaFileFormat;
         public string m_MediaFileFormat
         { 
-            get { return _MediaFileFormat; }
-            set { _MediaFileFormat = value; }
+            get { return m_m_MediaFileFormat; }
+            set { m_m_MediaFileFormat = value; }
         }
 
-        private string _Doc_MediaDAPublicationDate;
+        private string m_m_Doc_MediaDAPublicationDate;
         public string m_Doc_MediaDAPublicationDate
         { 
-            get { return _Doc_MediaDAPublicationDate; }
-            set { _Doc_MediaDAPublicationDate = value; }
+            get { return m_m_Doc_MediaDAPublicationDate; }
+            set { m_m_Doc_MediaDAPublicationDate = value; }
         }
 
-        private uint _Doc_MediaDATimeLength;
+        private uint m_m_Doc_MediaDATimeLength;
         public uint m_Doc_MediaDATimeLength
         { 
-            get { return _Doc_MediaDATimeLength; }
-            set { _Doc_MediaDATimeLength = value; }
+            get { return m_m_Doc_MediaDATimeLength; }
+            set { m_m_Doc_MediaDATimeLength = value; }
         }
 
         /// <summary>
         /// The explicit "= 0" initializer runs before the constructor body. Reset then runs from
         /// the constructor, so it decides the value a new instance actually starts with.
         /// </summary>
-        private uint _Doc_MediaTimeLength = 0;
+        private uint m_m_Doc_MediaTimeLength = 0;
         public uint m_Doc_MediaTimeLength
         { 
-            get { return _Doc_MediaTimeLength; }
-            set { _Doc_MediaTimeLength = value; }
+            get { return m_m_Doc_MediaTimeLength; }
+            set { m_m_Doc_MediaTimeLength = value; }
         }
 
-        private byte _Doc_MediaRealtime = 0;
+        private byte m_m_Doc_MediaRealtime = 0;
         public byte m_Doc_MediaRealtime
         { 
-            get { return _Doc_MediaRealtime; }
-            set { _Doc_MediaRealtime = value; }
+            get { return m_m_Doc_MediaRealtime; }
+            set { m_m_Doc_MediaRealtime = value; }
         }
 
-        private byte _JsFrameBreaker = 0;
+        private byte m_m_JsFrameBreaker = 0;
         public byte m_JsFrameBreaker
         { 
-            get { return _JsFrameBreaker; }
-            set { _JsFrameBreaker = value; }
+            get { return m_m_JsFrameBreaker; }
+            set { m_m_JsFrameBreaker = value; }
         }
 
-        private string _MediaUniqueId;
+        private string m_m_MediaUniqueId;
         public string m_MediaUniqueId
         { 
-            get { return _MediaUniqueId; }
-            set { _MediaUniqueId = value; }
+            get { return m_m_MediaUniqueId; }
+            set { m_m_MediaUniqueId = value; }
         }
 
-        private List<ThumbnailSet> _ThumbnailArray;
+        private List<ThumbnailSet> m_m_ThumbnailArray;
         public List<ThumbnailSet> m_ThumbnailArray
         { 
-            get { return _ThumbnailArray; }
-            set { _ThumbnailArray = value; }
+            get { return m_m_ThumbnailArray; }
+            set { m_m_ThumbnailArray = value; }
         }
 
-        private string _Doc_MediaMD5Hash;
+        private string m_m_Doc_MediaMD5Hash;
         public string m_Doc_MediaMD5Hash
         { 
-            get { return _Doc_MediaMD5Hash; }
-            set { _Doc_MediaMD5Hash = value; }
+            get { return m_m_Doc_MediaMD5Hash; }
+            set { m_m_Doc_MediaMD5Hash = value; }
         }
 
-        private string _Doc_FoundDate;
+        private string m_m_Doc_FoundDate;
         public string m_Doc_FoundDate
         { 
-            get { return _Doc_FoundDate; }
-            set { _Doc_FoundDate = value; }
+            get { return m_m_Doc_FoundDate; }
+            set { m_m_Doc_FoundDate = value; }
         }
 
-        private string _Doc_FoundTime;
+        private string m_m_Doc_FoundTime;
         public string m_Doc_FoundTime
         { 
-            get { return _Doc_FoundTime; }
-            set { _Doc_FoundTime = value; }
+            get { return m_m_Doc_FoundTime; }
+            set { m_m_Doc_FoundTime = value; }
         }
 
-        private string _Doc_MediaColorWaveletLLFingerPrint;
+        private string m_m_Doc_MediaColorWaveletLLFingerPrint;
         public string m_Doc_MediaColorWaveletLLFingerPrint
         { 
-            get { return _Doc_MediaColorWaveletLLFingerPrint; }
-            set { _Doc_MediaColorWaveletLLFingerPrint = value; }
+            get { return m_m_Doc_MediaColorWaveletLLFingerPrint; }
+            set { m_m_Doc_MediaColorWaveletLLFingerPrint = value; }
         }
 
-        private string _Doc_MediaFaceVector;
+        private string m_m_Doc_MediaFaceVector;
         public string m_Doc_MediaFaceVector
         { 
-            get { return _Doc_MediaFaceVector; }
-            set { _Doc_MediaFaceVector = value; }
+            get { return m_m_Doc_MediaFaceVector; }
+            set { m_m_Doc_MediaFaceVector = value; }
         }
 
-        private string _Doc_MediaEOH;
+        private string m_m_Doc_MediaEOH;
         public string m_Doc_MediaEOH
         { 
-            get { return _Doc_MediaEOH; }
-            set { _Doc_MediaEOH = value; }
+            get { return m_m_Doc_MediaEOH; }
+            set { m_m_Doc_MediaEOH = value; }
         }
 
-        private string _Doc_MediaHOG;
+        private string m_m_Doc_MediaHOG;
         public string m_Doc_MediaHOG
         { 
-            get { return _Doc_MediaHOG; }
-            set { _Doc_MediaHOG = value; }
+            get { return m_m_Doc_MediaHOG; }
+            set { m_m_Doc_MediaHOG = value; }
         }
 
-        private string _Doc_MediaColorCell;
+        private string m_m_Doc_MediaColorCell;
         public string m_Doc_MediaColorCell
         { 
-            get { return _Doc_MediaColorCell; }
-            set { _Doc_MediaColorCell = value; }
+            get { return m_m_Doc_MediaColorCell; }
+            set { m_m_Doc_MediaColorCell = value; }
         }
 
-        private string _Doc_MediaColorSignature;
+        private string m_m_Doc_MediaColorSignature;
         public string m_Doc_MediaColorSignature
         { 
-            get { return _Doc_MediaColorSignature; }
-            set { _Doc_MediaColorSignature = value; }
+            get { return m_m_Doc_MediaColorSignature; }
+            set { m_m_Doc_MediaColorSignature = value; }
         }
 
         /// <summary>
         /// Raw bytes are kept in a List&lt;byte&gt; rather than an array, so the length can change
         /// after construction. Nothing here checks the size against the feature name.
         /// </summary>
-        private List<byte> _Doc_MediaFaceRecogGlobalFea;
+        private List<byte> m_m_Doc_MediaFaceRecogGlobalFea;
         public List<byte> m_Doc_MediaFaceRecogGlobalFea
         { 
-            get { return _Doc_MediaFaceRecogGlobalFea; }
-            set { _Doc_MediaFaceRecogGlobalFea = value; }
+            get { return m_m_Doc_MediaFaceRecogGlobalFea; }
+            set { m_m_Doc_MediaFaceRecogGlobalFea = value; }
         }
 
-        private List<byte> _Doc_MediaT2S2;
+        private List<byte> m_m_Doc_MediaT2S2;
         public List<byte> m_Doc_MediaT2S2
         { 
-            get { return _Doc_MediaT2S2; }
-            set { _Doc_MediaT2S2 = value; }
+            get { return m_m_Doc_MediaT2S2; }
+            set { m_m_Doc_MediaT2S2 = value; }
         }
 
-        private string _Doc_MediaSIFTVector;
+        private string m_m_Doc_MediaSIFTVector;
         public string m_Doc_MediaSIFTVector
         { 
-            get { return _Doc_MediaSIFTVector; }
-            set { _Doc_MediaSIFTVector = value; }
+            get { return m_m_Doc_MediaSIFTVector; }
+            set { m_m_Doc_MediaSIFTVector = value; }
         }
 
-        private List<byte> _Doc_MediaColorStructure;
+        private List<byte> m_m_Doc_MediaColorStructure;
         public List<byte> m_Doc_MediaColorStructure
         { 
-            get { return _Doc_MediaColorStructure; }
-            set { _Doc_MediaColorStructure = value; }
+            get { return m_m_Doc_MediaColorStructure; }
+            set { m_m_Doc_MediaColorStructure = value; }
         }
 
-        private string _Doc_MediaBlackWhiteForSimilarity;
+        private string m_m_Doc_MediaBlackWhiteForSimilarity;
         public string m_Doc_MediaBlackWhiteForSimilarity
         { 
-            get { return _Doc_MediaBlackWhiteForSimilarity; }
-            set { _Doc_MediaBlackWhiteForSimilarity = value; }
+            get { return m_m_Doc_MediaBlackWhiteForSimilarity; }
+            set { m_m_Doc_MediaBlackWhiteForSimilarity = value; }
         }
 
-        private string _Doc_MediaIntentionType;
+        private string m_m_Doc_MediaIntentionType;
         public string m_Doc_MediaIntentionType
         { 
-            get { return _Doc_MediaIntentionType; }
-            set { _Doc_MediaIntentionType = value; }
+            get { return m_m_Doc_MediaIntentionType; }
+            set { m_m_Doc_MediaIntentionType = value; }
         }
 
-        private string _MediaColorEntropy;
+        private string m_m_MediaColorEntropy;
         public string m_MediaColorEntropy
         { 
-            get { return _MediaColorEntropy; }
-            set { _MediaColorEntropy = value; }
+            get { return m_m_MediaColorEntropy; }
+            set { m_m_MediaColorEntropy = value; }
         }
 
-        private string _Doc_MediaAudioFingerPrint;
+        private string m_m_Doc_MediaAudioFingerPrint;
         public string m_Doc_MediaAudioFingerPrint
         { 
-            get { return _Doc_MediaAudioFingerPrint; }
-            set { _Doc_MediaAudioFingerPrint = value; }
+            get { return m_m_Doc_MediaAudioFingerPrint; }
+            set { m_m_Doc_MediaAudioFingerPrint = value; }
         }
 
-        private string _Doc_MediaDADescription;
+        private string m_m_Doc_MediaDADescription;
         public string m_Doc_MediaDADescription
         { 
-            get { return _Doc_MediaDADescription; }
-            set { _Doc_MediaDADescription = value; }
+            get { return m_m_Doc_MediaDADescription; }
+            set { m_m_Doc_MediaDADescription = value; }
         }
 
-        private string _Doc_MediaSourceHost;
+        private string m_m_Doc_MediaSourceHost;
         public string m_Doc_MediaSourceHost
         { 
-            get { return _Doc_MediaSourceHost; }
-            set { _Doc_MediaSourceHost = value; }
+            get { return m_m_Doc_MediaSourceHost; }
+            set { m_m_Doc_MediaSourceHost = value; }
         }
 
-        private string _Doc_MediaDescription;
+        private string m_m_Doc_MediaDescription;
         public string m_Doc_MediaDescription
         { 
-            get { return _Doc_MediaDescription; }
-            set { _Doc_MediaDescription = value; }
+            get { return m_m_Doc_MediaDescription; }
+            set { m_m_Doc_MediaDescription = value; }
         }
 
-        private uint _Doc_MediaFileSize;
+        private uint m_m_Doc_MediaFileSize;
         public uint m_Doc_MediaFileSize
         { 
-            get { return _Doc_MediaFileSize; }
-            set { _Doc_MediaFileSize = value; }
+            get { return m_m_Doc_MediaFileSize; }
+            set { m_m_Doc_MediaFileSize = value; }
         }
 
-        private string _VideoPageUrl;
+        private string m_m_VideoPageUrl;
         public string m_VideoPageUrl
         { 
-            get { return _VideoPageUrl; }
-            set { _VideoPageUrl = value; }
+            get { return m_m_VideoPageUrl; }
+            set { m_m_VideoPageUrl = value; }
         }
 
-        private string _Doc_RedirectSpam;
+        private string m_m_Doc_RedirectSpam;
         public string m_Doc_RedirectSpam
         { 
-            get { return _Doc_RedirectSpam; }
-            set { _Doc_RedirectSpam = value; }
+            get { return m_m_Doc_RedirectSpam; }
+            set { m_m_Doc_RedirectSpam = value; }
         }
 
-        private string _Doc_ParkedDomain;
+        private string m_m_Doc_ParkedDomain;
         public string m_Doc_ParkedDomain
         { 
-            get { return _Doc_ParkedDomain; }
-            set { _Doc_ParkedDomain = value; }
+            get { return m_m_Doc_ParkedDomain; }
+            set { m_m_Doc_ParkedDomain = value; }
         }
 
-        private string _Doc_DriveByDownloadURL;
+        private string m_m_Doc_DriveByDownloadURL;
         public string m_Doc_DriveByDownloadURL
         { 
-            get { return _Doc_DriveByDownloadURL; }
-            set { _Doc_DriveByDownloadURL = value; }
+            get { return m_m_Doc_DriveByDownloadURL; }
+            set { m_m_Doc_DriveByDownloadURL = value; }
         }
 
         /// <summary>
         /// Stored as a plain list with no length check, so any byte count is accepted, whatever
         /// number appears in the member name.
         /// </summary>
-        private List<byte> _Doc_MediaPCASimImgFeature600;
+        private List<byte> m_m_Doc_MediaPCASimImgFeature600;
         public List<byte> m_Doc_MediaPCASimImgFeature600
         { 
-            get { return _Doc_MediaPCASimImgFeature600; }
-            set { _Doc_MediaPCASimImgFeature600 = value; }
+            get { return m_m_Doc_MediaPCASimImgFeature600; }
+            set { m_m_Doc_MediaPCASimImgFeature600 = value; }
         }
 
         /// <summary>
         /// BondBlob members are held by reference just like the lists. Reset is what gives them
         /// their starting value.
         /// </summary>
-        private BondBlob _Doc_SearchByImageFeatures;
+        private BondBlob m_m_Doc_SearchByImageFeatures;
         public BondBlob m_Doc_SearchByImageFeatures
         { 
-            get { return _Doc_SearchByImageFeatures; }
-            set { _Doc_SearchByImageFeatures = value; }
+            get { return m_m_Doc_SearchByImageFeatures; }
+            set { m_m_Doc_SearchByImageFeatures = value; }
         }
 
-        private string _CDL3TestProperty1;
+        private string m_m_CDL3TestProperty1;
         public string m_CDL3TestProperty1
         { 
-            get { return _CDL3TestProperty1; }
-            set { _CDL3TestProperty1 = value; }
+            get { return m_m_CDL3TestProperty1; }
+            set { m_m_CDL3TestProperty1 = value; }
         }
 
-        private string _CDL3TestProperty2;
+        private string m_m_CDL3TestProperty2;
         public string m_CDL3TestProperty2
         { 
-            get { return _CDL3TestProperty2; }
-            set { _CDL3TestProperty2 = value; }
+            get { return m_m_CDL3TestProperty2; }
+            set { m_m_CDL3TestProperty2 = value; }
         }
 
-        private BondBlob _Doc_CachedContentBlob;
+        private BondBlob m_m_Doc_CachedContentBlob;
         public BondBlob m_Doc_CachedContentBlob
         { 
-            get { return _Doc_CachedContentBlob; }
-            set { _Doc_CachedContentBlob = value; }
+            get { return m_m_Doc_CachedContentBlob; }
+            set { m_m_Doc_CachedContentBlob = value; }
         }
 
-        private CDSocialFeatures _CDSocialFeatures;
+        private CDSocialFeatures m_m_CDSocialFeatures;
         public CDSocialFeatures m_CDSocialFeatures
         { 
-            get { return _CDSocialFeatures; }
-            set { _CDSocialFeatures = value; }
+            get { return m_m_CDSocialFeatures; }
+            set { m_m_CDSocialFeatures = value; }
         }
 
-        private Document _dralatiaDocument = null;
+        private Document m_m_dralatiaDocument = null;
         public Document m_dralatiaDocument
         { 
-            get { return _dralatiaDocument; }
-            set { _dralatiaDocument = value; }
+            get { return m_m_dralatiaDocument; }
+            set { m_m_dralatiaDocument = value; }
         }
 
-        private NapaResponse _napaResponse = null;
+        private NapaResponse m_m_napaResponse = null;
         public NapaResponse m_napaResponse
         { 
-            get { return _napaResponse; }
-            set { _napaResponse = value; }
+            get { return m_m_napaResponse; }
+            set { m_m_napaResponse = value; }
         }
 
-        private List<DocumentCard> _documentCardList;
+        private List<DocumentCard> m_m_documentCardList;
         public List<DocumentCard> m_documentCardList
         { 
-            get { return _documentCardList; }
-            set { _documentCardList = value; }
+            get { return m_m_documentCardList; }
+            set { m_m_documentCardList = value; }
         }
 
         /// <summary>
         /// Passthrough bytes are stored and returned exactly as given. This class never reads or
         /// interprets them.
         /// </summary>
-        private List<byte> _Passthrough;
+        private List<byte> m_m_Passthrough;
         public List<byte> m_Passthrough
         { 
-            get { return _Passthrough; }
-            set { _Passthrough = value; }
+            get { return m_m_Passthrough; }
+            set { m_m_Passthrough = value; }
         }
 
         /// <summary>

@@ -565,7 +565,7 @@ namespace migration.aggregator
             field.type.element = migration.aggregator.UrlHash16B.GetTypeDef(schema);
             structDef.fields.Add(field);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         #endregion

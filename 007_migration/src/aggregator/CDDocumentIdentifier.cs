@@ -1319,7 +1319,7 @@ namespace migration.aggregator
             field.type.element = PassageResult.GetTypeDef(schema);
             structDef.fields.Add(field);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         public virtual bool MemberwiseCompare(object obj)

@@ -18,7 +18,6 @@ namespace migration.aggregator
     using global::System.Threading;
     using global::System.Threading.Tasks;
     using global::Microsoft.Bond;
-    using global::Microsoft.Bond.Rpc;
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]
     public class CDGCommon : IBondSerializable, IGenericSerializer

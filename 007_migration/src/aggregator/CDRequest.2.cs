@@ -6,7 +6,6 @@ namespace migration.aggregator
     using System.IO;
     using System.Collections.Generic;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using migration.aggregator;
 
     /// <summary>

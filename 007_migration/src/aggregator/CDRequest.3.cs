@@ -12,7 +12,7 @@ namespace migration.aggregator
         protected void Read(Microsoft.Bond.IProtocolReader reader, out bool isPartialStruct)
         {
             Reset();
-            reader.ReadStructBegin(noMoreFields: true);
+            reader.ReadStructBegin(true);
             while (true)
             {
                 BondDataType fieldType = BondDataType.BT_UNAVAILABLE;

@@ -4,7 +4,6 @@ namespace migration.aggregator
 {
     using System;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     /// <summary>
     /// Bond data structure CDRequest.

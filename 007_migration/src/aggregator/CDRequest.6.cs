@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using Microsoft.Bond;
-using Microsoft.Bond.Internal;
 namespace migration.aggregator
 {
     public partial class CDRequest : IBondSerializable, IGenericSerializer

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 
 using Microsoft.Bond;
-using Microsoft.Bond.Protocols;
 
 namespace migration.aggregator
 {

@@ -1310,7 +1310,7 @@ namespace migration.aggregator
         fieldDef.type.element.id = Bond.BondDataType.BT_UINT8;
         typeDef.fields.Add(fieldDef);
       }
-      return (ushort)(schema.structs.Count - 1);
+      return (ushort)schema.structs.IndexOf(typeDef);
     }
     #endregion
 

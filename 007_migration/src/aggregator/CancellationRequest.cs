@@ -322,7 +322,7 @@ namespace migration.aggregator
             fieldDef.type.id = Bond.BondDataType.BT_UINT32;
             structDef.fields.Add(fieldDef);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         public virtual bool MemberwiseCompare(object obj)

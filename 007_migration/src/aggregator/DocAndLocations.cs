@@ -1022,9 +1022,7 @@ namespace migration.aggregator {
             fieldDef.type.element = global::migration.aggregator.UrlHash16B.GetTypeDef(schema);
             structDef.fields.Add(fieldDef);
 
-            // The new struct was appended last, so its index is Count - 1. The ushort return
-            // limits a schema to 65535 structs.
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         /// <summary>

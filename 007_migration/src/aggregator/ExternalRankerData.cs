@@ -9,7 +9,6 @@ namespace migration.aggregator
     using System.CodeDom.Compiler;
 
     using Microsoft.Bond;
-    using Microsoft.Bond.Internal;
 
     [GeneratedCode("bondc.exe", null)]
     public class ExternalRankerData : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
@@ -185,7 +184,7 @@ namespace migration.aggregator
         {
             Reset();
 
-            reader.ReadStructBegin(nested: true);
+            reader.ReadStructBegin(true);
 
             for (;;)
             {
@@ -311,7 +310,7 @@ namespace migration.aggregator
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
             var mayOmitFields = !writer.MayOmitFields;
-            writer.WriteStructBegin(Schema.meta, !isTopLevel, omitBaseFields: true);
+            writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             uint m_bucketsCount = (uint)m_m_buckets.Count;
             if (mayOmitFields || m_bucketsCount != 0)
@@ -408,7 +407,7 @@ namespace migration.aggregator
 
             structDef.fields.Add(m_bucketsFieldDef);
 
-            return (UInt16)(schema.structs.Count - 1);
+            return (UInt16)schema.structs.IndexOf(structDef);
         }
 
         #endregion

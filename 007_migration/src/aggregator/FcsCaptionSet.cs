@@ -490,10 +490,7 @@ namespace migration.aggregator
             fieldDef.type.element  = CDCaptionSet.GetTypeDef(schema);
             structDef.fields.Add(fieldDef);
 
-            // The index is the last position because the struct was appended above; for example
-            // with three structs already present it returns 3, while field types may have appended
-            // more structs after it.
-            return (ushort) (schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
         #endregion
 

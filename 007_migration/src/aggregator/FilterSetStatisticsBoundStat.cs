@@ -8,7 +8,6 @@ namespace migration.aggregator
     using System.Text;
     using System.Collections;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using migration.aggregator;
 
     [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 #pragma warning disable 162
 namespace migration.aggregator

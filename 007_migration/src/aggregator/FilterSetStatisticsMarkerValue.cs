@@ -7,7 +7,6 @@ namespace migration.aggregator
     using System.IO;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]
     public class FilterSetStatisticsMarkerValue : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

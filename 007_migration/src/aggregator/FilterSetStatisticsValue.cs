@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using System.Linq;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 namespace migration.aggregator
 {
 #pragma warning disable 162   // unreachable code
@@ -15,7 +14,6 @@ namespace migration.aggregator
         /// <summary>
         /// MarkerName
         /// </summary>
-        [Microsoft.Bond.Id(1)]
         public ushort m_filterSetStatisticsMarkerName
         {
             get { return this.m_m_filterSetStatisticsMarkerName; }
@@ -24,7 +22,6 @@ namespace migration.aggregator
 
         ushort m_m_filterSetStatisticsMarkerName = (ushort)0;
 
-        [Microsoft.Bond.Id(2)]
         public uint m_filterSetStatisticsValue
         {
             get { return this.m_m_filterSetStatisticsValue; }

@@ -192,7 +192,7 @@ namespace migration.aggregator {
 
       while (true) {
         Microsoft.Bond.BondDataType type = Microsoft.Bond.BondDataType.BT_STOP;
-        ushort id = Microsoft.Bond.Schema.InvalidId;
+        ushort id = Microsoft.Bond.ProtocolHelper.INVALID_FIELD_ID;
 
         reader.ReadFieldBegin(out type, out id);
 

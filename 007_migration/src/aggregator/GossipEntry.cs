@@ -5,7 +5,6 @@ using System.Text;
 using System.IO;
 using System.CodeDom.Compiler;
 using Microsoft.Bond;
-using Microsoft.Bond.Internal;
 
 [GeneratedCode("bondc.exe", null)]
 public class GossipEntry<T> : IBondSerializable, IGenericSerializer

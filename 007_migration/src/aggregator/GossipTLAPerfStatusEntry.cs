@@ -6,7 +6,6 @@ namespace migration.aggregator {
   using System.CodeDom.Compiler;
   
   using Microsoft.Bond;
-  using Microsoft.Bond.Internal;
   
   [GeneratedCode("bondc.exe", null)]
   public class GossipTLAPerfStatusEntry : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

@@ -3,7 +3,6 @@
 using System;
 using System.Linq;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 namespace migration.aggregator
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]

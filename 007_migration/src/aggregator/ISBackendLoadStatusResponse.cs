@@ -372,7 +372,7 @@ namespace migration.aggregator
             structDef.fields.Add(fieldDef);
 
 
-            return (UInt16)(schema.structs.Count - 1);
+            return (UInt16)schema.structs.IndexOf(structDef);
         }
 
         /// <exclude/>
@@ -412,7 +412,7 @@ namespace migration.aggregator
             {
                 foreach (KeyValuePair<System.String, migration.aggregator.BackendLoadStatus> elem in m_backendLoadStatus)
                 {
-                    BackendLoadStatus value;
+                    BackendLoadStatus value = default(BackendLoadStatus);
 
                     result = result && that.m_backendLoadStatus.TryGetValue(elem.Key, out value);
                     if (result)

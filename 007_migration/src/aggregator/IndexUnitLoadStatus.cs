@@ -10,7 +10,6 @@ namespace migration.aggregator
     using System.Linq;
     using System.IO;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
     public class IndexUnitLoadStatus : IBondSerializable, IGenericSerializer
@@ -294,7 +293,7 @@ namespace migration.aggregator
             fieldDef.metadata.default_value.nothing = false;
             fieldDef.type = IndexUnitStatistics.GetTypeDef(schema);
             structDef.fields.Add(fieldDef);
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         public virtual bool MemberwiseCompare(object obj)

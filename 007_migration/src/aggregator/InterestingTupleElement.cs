@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.IO;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 namespace migration.aggregator
 {

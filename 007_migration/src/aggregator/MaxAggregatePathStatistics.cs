@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.IO;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 #pragma warning disable 1591, 0168, 0219
 
 namespace migration.aggregator
@@ -1159,7 +1158,7 @@ namespace migration.aggregator
 			fieldDef.metadata.default_value.double_value = 0;
 			fieldDef.type.id = Microsoft.Bond.BondDataType.BT_FLOAT;
 			structDef.fields.Add(fieldDef);
-			return (ushort)(schema.structs.Count - 1);
+			return (ushort)schema.structs.IndexOf(structDef);
 		}
 
 

@@ -387,7 +387,7 @@ namespace migration.aggregator
                     __this_m_completedPersonalIDList.type.element = new Microsoft.Bond.TypeDef();
                     __this_m_completedPersonalIDList.type.element = PersonalID.GetTypeDef(schema);
                 }
-                return (UInt16)(schema.structs.Count - 1);
+                return (UInt16)schema.structs.IndexOf(this_structDef);
             }
         }
         public virtual bool MemberwiseCompare(object obj)

@@ -424,7 +424,7 @@ namespace migration.aggregator
             fieldDef.type.id	= BondDataType.BT_STRING;
             structDef.fields.Add(fieldDef);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.IO;
 using Microsoft.Bond;
-using Microsoft.Bond.Protocols;
 
 // Definition of OFESource struct
 namespace migration.aggregator

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 #pragma warning disable 162   // unreachable code (may happen in derived classes code)
 #pragma warning disable 219   // variable assigned but never used (codegen artifacts)

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using BondTransport;
 using Void = Microsoft.Bond.Void;
 

@@ -621,7 +621,7 @@ namespace migration.aggregator
             };
             fieldDef.type.element = QueryChild.GetTypeDef(schema);
             structDef.fields.Add(fieldDef);
-            return (UInt16)(schema.structs.Count - 1);
+            return (UInt16)schema.structs.IndexOf(structDef);
         }
 
         #endregion GetTypeDefMethod

@@ -7,7 +7,6 @@ namespace migration.aggregator
     using System.IO;
     using migration.aggregator;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using Bond = Microsoft.Bond;
 
     public partial class QueryBasicResults : Bond.IBondSerializable, Bond.IGenericSerializer

@@ -1,12 +1,10 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using System.CodeDom.Compiler;
 
 namespace migration.aggregator
 {
-    [GeneratedCode("bondc.exe", null)]
     public partial class QueryBasicResults : IBondSerializable, IGenericSerializer
     {
         #pragma warning disable 618
@@ -15,7 +13,7 @@ namespace migration.aggregator
 
         private void ReadField_impl_m_substrateCaption(Microsoft.Bond.IProtocolReader reader, BondDataType typeInPayload)
         {
-            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_SET);
+            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_LIST);
             // Validate that container is indeed a struct
             BondDataType containerType;
             // Bond-serializable: read data from struct's begin to end 
@@ -45,7 +43,7 @@ namespace migration.aggregator
 
         private void ReadField_impl_m_matchedMetastreamNames(Microsoft.Bond.IProtocolReader reader, BondDataType typeInPayload)
         {
-            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_SET);
+            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_LIST);
             // Bond-serializable: read data from list's begin to end 
             BondDataType elementType;
             uint elementsCount;
@@ -71,7 +69,7 @@ namespace migration.aggregator
 
         private void ReadField_impl_m_rankingServingMachineIPAddress(Microsoft.Bond.IProtocolReader reader, BondDataType typeInPayload)
         {
-            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_SET);
+            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_LIST);
             BondDataType containerType;
             // Bond-serializable: read data from struct's begin to end 
             uint elementsCount = 0;
@@ -94,7 +92,7 @@ namespace migration.aggregator
 
         private void ReadField_impl_m_joQueryPaths(Microsoft.Bond.IProtocolReader reader, BondDataType typeInPayload)
         {
-            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_SET);
+            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_LIST);
             // Bond-serializable: read data from list's begin to end 
             BondDataType elementType;
             uint elementsCount;
@@ -120,7 +118,7 @@ namespace migration.aggregator
 
         private void ReadField_impl_m_rerankResultsForModel(Microsoft.Bond.IProtocolReader reader, BondDataType typeInPayload)
         {
-            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_SET);
+            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_LIST);
             // Bond-serializable: read data from list's begin to end 
             BondDataType elementType;
             uint elementsCount;
@@ -149,7 +147,7 @@ namespace migration.aggregator
 
         private void ReadField_impl_m_selectionServingMachineIPAddress(Microsoft.Bond.IProtocolReader reader, BondDataType typeInPayload)
         {
-            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_SET);
+            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_LIST);
             BondDataType containerType;
             // Bond-serializable: read data from struct's begin to end 
             uint elementsCount = 0;
@@ -172,7 +170,7 @@ namespace migration.aggregator
 
         private void ReadField_impl_m_urlTracingHashOverride(Microsoft.Bond.IProtocolReader reader, BondDataType typeInPayload)
         {
-            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_SET);
+            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_LIST);
             // Validate that container is indeed a struct
             BondDataType containerType;
             // Bond-serializable: read data from struct's begin to end 
@@ -202,7 +200,7 @@ namespace migration.aggregator
 
         private void ReadField_impl_m_contentIndexSecondKey(Microsoft.Bond.IProtocolReader reader, BondDataType typeInPayload)
         {
-            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_SET);
+            ReadHelper.ValidateType(typeInPayload, BondDataType.BT_LIST);
             // Validate that container is indeed a struct
             BondDataType containerType;
             // Bond-serializable: read data from struct's begin to end 

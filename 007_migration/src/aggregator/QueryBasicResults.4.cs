@@ -9,7 +9,6 @@ namespace migration.aggregator
     using System;
     using System.Runtime.CompilerServices;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     
     public partial class QueryBasicResults : IBondSerializable, IGenericSerializer
     {

@@ -1,6 +1,5 @@
 namespace migration.aggregator
 {
-    [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
     public partial class QueryBasicResults : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
     {
         public virtual Microsoft.Bond.IBondSerializable GetSchema()

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 namespace migration.aggregator
 {

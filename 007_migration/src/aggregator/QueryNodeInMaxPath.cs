@@ -204,9 +204,9 @@ namespace migration.aggregator
                 ushort id;
                 reader.ReadFieldBegin(out type, out id);
 
-                if (type == BT.STOP || type == BT.STOP_BASE)
+                if (type == BT.BT_STOP || type == BT.BT_STOP_BASE)
                 {
-                    isPartialStruct = (type == BT.STOP_BASE);
+                    isPartialStruct = (type == BT.BT_STOP_BASE);
                     break;
                 }
 
@@ -286,68 +286,68 @@ namespace migration.aggregator
 
             if (didOmitFields || ! Schema.m_name_meta.default_value.Equals(this.m_name))
             {
-                writer.WriteFieldBegin(BT.STRING, 1, Schema.m_name_meta);
+                writer.WriteFieldBegin(BT.BT_STRING, 1, Schema.m_name_meta);
                 writer.WriteString(this.m_name);
                 writer.WriteFieldEnd();
             }
             else
             {
-                writer.WriteFieldOmitted(BT.STRING, 1, Schema.m_name_meta);
+                writer.WriteFieldOmitted(BT.BT_STRING, 1, Schema.m_name_meta);
             }
 
             if (didOmitFields || ! Schema.m_serviceType_meta.default_value.Equals(this.m_serviceType))
             {
-                writer.WriteFieldBegin(BT.UINT32, 2, Schema.m_serviceType_meta);
+                writer.WriteFieldBegin(BT.BT_UINT32, 2, Schema.m_serviceType_meta);
                 writer.WriteUInt32(this.m_serviceType);
                 writer.WriteFieldEnd();
             }
             else
             {
-                writer.WriteFieldOmitted(BT.UINT32, 2, Schema.m_serviceType_meta);
+                writer.WriteFieldOmitted(BT.BT_UINT32, 2, Schema.m_serviceType_meta);
             }
 
             if (didOmitFields || ! Schema.m_isTimeout_meta.default_value.Equals(this.m_isTimeout))
             {
-                writer.WriteFieldBegin(BT.BOOL, 3, Schema.m_isTimeout_meta);
+                writer.WriteFieldBegin(BT.BT_BOOL, 3, Schema.m_isTimeout_meta);
                 writer.WriteBool(this.m_isTimeout);
                 writer.WriteFieldEnd();
             }
             else
             {
-                writer.WriteFieldOmitted(BT.BOOL, 3, Schema.m_isTimeout_meta);
+                writer.WriteFieldOmitted(BT.BT_BOOL, 3, Schema.m_isTimeout_meta);
             }
 
             if (didOmitFields || ! Schema.m_isIncomplete_meta.default_value.Equals(this.m_isIncomplete))
             {
-                writer.WriteFieldBegin(BT.BOOL, 4, Schema.m_isIncomplete_meta);
+                writer.WriteFieldBegin(BT.BT_BOOL, 4, Schema.m_isIncomplete_meta);
                 writer.WriteBool(this.m_isIncomplete);
                 writer.WriteFieldEnd();
             }
             else
             {
-                writer.WriteFieldOmitted(BT.BOOL, 4, Schema.m_isIncomplete_meta);
+                writer.WriteFieldOmitted(BT.BT_BOOL, 4, Schema.m_isIncomplete_meta);
             }
 
             if (didOmitFields || ! Schema.m_latency_meta.default_value.Equals(this.m_latency))
             {
-                writer.WriteFieldBegin(BT.FLOAT, 5, Schema.m_latency_meta);
+                writer.WriteFieldBegin(BT.BT_FLOAT, 5, Schema.m_latency_meta);
                 writer.WriteFloat(this.m_latency);
                 writer.WriteFieldEnd();
             }
             else
             {
-                writer.WriteFieldOmitted(BT.FLOAT, 5, Schema.m_latency_meta);
+                writer.WriteFieldOmitted(BT.BT_FLOAT, 5, Schema.m_latency_meta);
             }
 
             if (didOmitFields || ! Schema.m_networkLatency_meta.default_value.Equals(this.m_networkLatency))
             {
-                writer.WriteFieldBegin(BT.FLOAT, 6, Schema.m_networkLatency_meta);
+                writer.WriteFieldBegin(BT.BT_FLOAT, 6, Schema.m_networkLatency_meta);
                 writer.WriteFloat(this.m_networkLatency);
                 writer.WriteFieldEnd();
             }
             else
             {
-                writer.WriteFieldOmitted(BT.FLOAT, 6, Schema.m_networkLatency_meta);
+                writer.WriteFieldOmitted(BT.BT_FLOAT, 6, Schema.m_networkLatency_meta);
             }
             
             writer.WriteStructEnd(! isTopLevel);
@@ -374,7 +374,7 @@ namespace migration.aggregator
         {
             return new Microsoft.Bond.TypeDef
             {
-                id = BT.STRUCT,
+                id = BT.BT_STRUCT,
                 struct_def = GetStructDef(schema)
             };
         }
@@ -400,7 +400,7 @@ namespace migration.aggregator
             fieldDef.metadata.name = "m_name";
             fieldDef.metadata.modifier = Microsoft.Bond.Modifier.Optional;
             fieldDef.metadata.default_value.nothing = false;
-            fieldDef.type.id = BT.STRING;
+            fieldDef.type.id = BT.BT_STRING;
             structDef.fields.Add(fieldDef);
 
             fieldDef = new Microsoft.Bond.FieldDef();
@@ -409,7 +409,7 @@ namespace migration.aggregator
             fieldDef.metadata.modifier = Microsoft.Bond.Modifier.Optional;
             fieldDef.metadata.default_value.nothing = false;
             fieldDef.metadata.default_value.uint_value = 0;
-            fieldDef.type.id = BT.UINT32;
+            fieldDef.type.id = BT.BT_UINT32;
             structDef.fields.Add(fieldDef);
 
             fieldDef = new Microsoft.Bond.FieldDef();
@@ -418,7 +418,7 @@ namespace migration.aggregator
             fieldDef.metadata.modifier = Microsoft.Bond.Modifier.Optional;
             fieldDef.metadata.default_value.nothing = false;
             fieldDef.metadata.default_value.uint_value = 0;
-            fieldDef.type.id = BT.BOOL;
+            fieldDef.type.id = BT.BT_BOOL;
             structDef.fields.Add(fieldDef);
 
             fieldDef = new Microsoft.Bond.FieldDef();
@@ -427,7 +427,7 @@ namespace migration.aggregator
             fieldDef.metadata.modifier = Microsoft.Bond.Modifier.Optional;
             fieldDef.metadata.default_value.nothing = false;
             fieldDef.metadata.default_value.uint_value = 0;
-            fieldDef.type.id = BT.BOOL;
+            fieldDef.type.id = BT.BT_BOOL;
             structDef.fields.Add(fieldDef);
 
             fieldDef = new Microsoft.Bond.FieldDef();
@@ -436,7 +436,7 @@ namespace migration.aggregator
             fieldDef.metadata.modifier = Microsoft.Bond.Modifier.Optional;
             fieldDef.metadata.default_value.nothing = false;
             fieldDef.metadata.default_value.double_value = 0;
-            fieldDef.type.id = BT.FLOAT;
+            fieldDef.type.id = BT.BT_FLOAT;
             structDef.fields.Add(fieldDef);
 
             fieldDef = new Microsoft.Bond.FieldDef();
@@ -445,7 +445,7 @@ namespace migration.aggregator
             fieldDef.metadata.modifier = Microsoft.Bond.Modifier.Optional;
             fieldDef.metadata.default_value.nothing = false;
             fieldDef.metadata.default_value.double_value = 0;
-            fieldDef.type.id = BT.FLOAT;
+            fieldDef.type.id = BT.BT_FLOAT;
             structDef.fields.Add(fieldDef);
 
             return (ushort)(schema.structs.Count - 1);

@@ -133,7 +133,7 @@ namespace migration.aggregator
             {
                 foreach (var kv in m_querySignalBlobs)
                 {
-                    BondBlob element;
+                    BondBlob element = default(BondBlob);
                     result = result && that.m_querySignalBlobs.TryGetValue(kv.Key, out element);
                     if (result)
                     {
@@ -153,7 +153,7 @@ namespace migration.aggregator
             {
                 foreach (var kv in m_perMarkerMaxTLAMarkerResults)
                 {
-                    ushort element;
+                    ushort element = default(ushort);
                     result = result && that.m_perMarkerMaxTLAMarkerResults.TryGetValue(kv.Key, out element);
                     if (result)
                     {
@@ -289,7 +289,7 @@ namespace migration.aggregator
             {
                 foreach (var kv in m_parallelPeerList)
                 {
-                    ushort element;
+                    ushort element = default(ushort);
                     result = result && that.m_parallelPeerList.TryGetValue(kv.Key, out element);
                     if (result)
                     {
@@ -305,7 +305,7 @@ namespace migration.aggregator
             {
                 foreach (var kv in m_parallelPeerIPList)
                 {
-                    ushort element;
+                    ushort element = default(ushort);
                     result = result && that.m_parallelPeerIPList.TryGetValue(kv.Key, out element);
                     if (result)
                     {
@@ -360,7 +360,7 @@ namespace migration.aggregator
             {
                 foreach (var kv in m_queryTypeBasedWinndowingQuotaHost)
                 {
-                    uint element;
+                    uint element = default(uint);
                     result = result && that.m_queryTypeBasedWinndowingQuotaHost.TryGetValue(kv.Key, out element);
                     if (result)
                     {
@@ -376,7 +376,7 @@ namespace migration.aggregator
             {
                 foreach (var kv in m_queryTypeBasedWinndowingQuotaExtra)
                 {
-                    uint element;
+                    uint element = default(uint);
                     result = result && that.m_queryTypeBasedWinndowingQuotaExtra.TryGetValue(kv.Key, out element);
                     if (result)
                     {

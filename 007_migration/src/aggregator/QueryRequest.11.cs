@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using migration.QueryResultTrace;
 using migration.ResourceMonitoring;
 using migration.OSearch;

@@ -1,6 +1,5 @@
 namespace migration.aggregator {
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using migration.OSearch;
     using migration.QueryResultTrace;
     using migration.ResourceMonitoring;

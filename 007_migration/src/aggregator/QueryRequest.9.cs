@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using Microsoft.Bond;
 namespace migration.aggregator
 {
-    [GeneratedCode("bondc.exe", null)]
     public partial class QueryRequest : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
     {
         #region Auxiliary methods

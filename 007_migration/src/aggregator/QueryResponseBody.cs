@@ -1447,7 +1447,7 @@ namespace migration.aggregator
             {
                 foreach (var thisItem in this.m_documentDropStatistics)
                 {
-                    migration.aggregator.DocumentDroppedReason thatValue;
+                    migration.aggregator.DocumentDroppedReason thatValue = default(migration.aggregator.DocumentDroppedReason);
                     result = result && that.m_documentDropStatistics.TryGetValue(thisItem.Key, out thatValue);
                     if (result)
                     {
@@ -1492,7 +1492,7 @@ namespace migration.aggregator
             {
                 foreach (var thisItem in this.m_resultsTraced)
                 {
-                    migration.QueryResultTrace.QueryResultTraceInfo thatValue;
+                    migration.QueryResultTrace.QueryResultTraceInfo thatValue = default(migration.QueryResultTrace.QueryResultTraceInfo);
                     result = result && that.m_resultsTraced.TryGetValue(thisItem.Key, out thatValue);
                     if (result)
                     {

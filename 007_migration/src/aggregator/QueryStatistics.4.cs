@@ -3,9 +3,7 @@ namespace migration.aggregator
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
-    [GeneratedCode("bondc.exe", null)]
     public partial class QueryStatistics : IBondSerializable, IGenericSerializer
     {
         protected static ushort GetStructDef(SchemaDef schema)

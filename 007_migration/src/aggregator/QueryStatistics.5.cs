@@ -4,7 +4,6 @@ namespace migration.aggregator
 {
     using Microsoft.Bond;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]
     public partial class QueryStatistics : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
     {
         private static class Schema

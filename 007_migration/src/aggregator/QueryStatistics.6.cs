@@ -1,7 +1,6 @@
 namespace migration.aggregator {
 using System.CodeDom.Compiler;
 using Microsoft.Bond;
-using Microsoft.Bond.Internal;
 
 public partial class QueryStatistics : IBondSerializable, IGenericSerializer
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.IO;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using migration.aggregator;
 namespace migration.aggregator {
 public partial class QueryStatistics : IBondSerializable, IGenericSerializer

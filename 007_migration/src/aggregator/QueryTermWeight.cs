@@ -6,8 +6,6 @@ namespace migration.aggregator                                                  
     using System.IO;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Internal;
-    using bonded = Microsoft.Bond.Internal.Wrapped;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]
     public class QueryTermWeight : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

@@ -5,7 +5,6 @@ namespace migration.aggregator
     using System.IO;
     using System.Text;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
     public class RankResult : IBondSerializable, IGenericSerializer

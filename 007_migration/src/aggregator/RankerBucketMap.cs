@@ -2,7 +2,6 @@ namespace migration.aggregator
 {
     using System;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
     using System.Linq;

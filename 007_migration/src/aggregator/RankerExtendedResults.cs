@@ -466,7 +466,7 @@ namespace migration.aggregator
             field.type.element = UrlHash16B.GetTypeDef(schema);
             typeDef.fields.Add(field);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(typeDef);
         }
         
         #endregion // Schema

@@ -398,7 +398,7 @@ namespace migration.aggregator
         {
             Reset();
             
-            reader.ReadStructBegin(useBase: true);
+            reader.ReadStructBegin(true);
             
             while (true)
             {
@@ -752,7 +752,7 @@ namespace migration.aggregator
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
             var mayOmitFields = !writer.MayOmitFields;
-            writer.WriteStructBegin(RankerResponse.Schema.meta, useBase: !isTopLevel, isStruct: true);
+            writer.WriteStructBegin(RankerResponse.Schema.meta, !isTopLevel, true);
             {
                 var count = (uint)this.m_m_docRankResults.Count;
                 if (mayOmitFields || 0 != count)

@@ -152,7 +152,7 @@ namespace migration.aggregator
         {
             // Fields missing from the tagged stream stay at 0.
             Reset();
-            reader.ReadStructBegin(structBeginParseHint: true);
+            reader.ReadStructBegin(true);
             
             while (true)
             {
@@ -248,7 +248,7 @@ namespace migration.aggregator
             // When the writer cannot omit fields, every field is written, whatever its value.
             bool omitFields = !writer.MayOmitFields;
             
-            writer.WriteStructBegin(Schema.meta, isBase: !isTopLevel, asBase: true);
+            writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             
             // An address of 0 equals the schema default and is marked omitted; a reader then
             // resets it to 0, so the value still round-trips.

@@ -6,7 +6,6 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 
 namespace migration.aggregator

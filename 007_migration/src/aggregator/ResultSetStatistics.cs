@@ -232,7 +232,7 @@ namespace migration.aggregator
         {
             // The reader is wrapped with the given schema, and the wrapped reader then goes
             // through the usual capability checks in Read.
-            Read(reader.CreateReader(schema));
+            Read(ProtocolHelper.CreateReader(reader, schema));
         }
 
         protected void ReadUntagged(IProtocolReader reader)
@@ -283,7 +283,7 @@ namespace migration.aggregator
             // Reset runs first so that fields missing from the payload keep their defaults. It
             // also empties the lists, which the field readers only append to.
             Reset();
-            reader.ReadStructBegin(getName: true);
+            reader.ReadStructBegin(true);
 
             for (;;)
             {
@@ -495,7 +495,7 @@ namespace migration.aggregator
             // The name reads backwards here. omitFields is true when the writer may NOT omit
             // fields, and then every field is written in full whatever its value.
             bool omitFields = !writer.MayOmitFields;
-            writer.WriteStructBegin(Schema.meta, isBase: !isTopLevel, hasBase: true);
+            writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // The string is written in full when omitting is not allowed or when it differs from
             // the schema default. Otherwise only an omitted marker goes out, so the reader keeps
@@ -722,7 +722,7 @@ namespace migration.aggregator
             f.type.element = migration.aggregator.StatisticsValue.GetTypeDef(schema);
             structDef.fields.Add(f);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         public virtual bool MemberwiseCompare(object obj)

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.IO;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 namespace migration.aggregator
 {

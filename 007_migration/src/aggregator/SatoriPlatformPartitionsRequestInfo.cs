@@ -203,7 +203,7 @@ namespace migration.aggregator
             this.Reset();
 
             // Begin/EndStruct not called for top-level structs since entire payload must be read
-            reader.ReadStructBegin(isTopLevelStruct: true);
+            reader.ReadStructBegin(true);
 
             while (true)
             {

@@ -7,7 +7,6 @@ namespace migration.aggregator
     using System;
     using System.IO;
     using Microsoft.Bond;
-    using Microsoft.Bond.Internal;
 
     [global::System.CodeDom.Compiler.GeneratedCode ( "bondc.exe", null )]
     public class SecondStageXiniResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
@@ -415,7 +414,7 @@ namespace migration.aggregator
 
             s.fields.Add(f);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(s);
         }
 
 

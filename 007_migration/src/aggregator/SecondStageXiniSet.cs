@@ -7,7 +7,6 @@ namespace migration.aggregator
     using System;
     using System.IO;
     using Microsoft.Bond;
-    using Microsoft.Bond.Internal;
 
     [global::System.CodeDom.Compiler.GeneratedCode ( "bondc.exe", null )]
     public class SecondStageXiniSet : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

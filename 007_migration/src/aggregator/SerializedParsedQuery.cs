@@ -249,7 +249,7 @@ namespace migration.aggregator
         protected void Read(Microsoft.Bond.IProtocolReader reader, out bool isPartialStruct)
         {
             Reset();
-            reader.ReadStructBegin(isBaseStruct: true);
+            reader.ReadStructBegin(true);
             while (true)
             {
                 Microsoft.Bond.BondDataType type = Microsoft.Bond.BondDataType.BT_STOP;
@@ -356,7 +356,7 @@ namespace migration.aggregator
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
             bool omitFields = !writer.MayOmitFields;
-            writer.WriteStructBegin(Schema.meta, !isTopLevel, isBaseStruct: true);
+            writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
     
             

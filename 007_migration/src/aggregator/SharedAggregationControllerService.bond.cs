@@ -155,7 +155,7 @@ namespace migration.aggregator
             // Fields missing from the tagged stream keep the reset defaults of 0 and an empty
             // string.
             Reset();
-            reader.ReadStructBegin(structBeginParseHint: true);
+            reader.ReadStructBegin(true);
             
             while (true)
             {
@@ -250,7 +250,7 @@ namespace migration.aggregator
             // When the writer cannot omit fields, every field is written, whatever its value.
             bool omitFields = !writer.MayOmitFields;
             
-            writer.WriteStructBegin(Schema.meta, isBase: !isTopLevel, asBase: true);
+            writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             
             // A score equal to the schema default of 0 is marked omitted, and a reader falls back
             // to its own default of 0.

@@ -6,7 +6,6 @@ namespace migration.aggregator
     using System.Text;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     
     #pragma warning disable 162    // Disable unreachable code warning
     #pragma warning disable 219    // Disable unused variable warning

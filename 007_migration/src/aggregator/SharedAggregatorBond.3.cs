@@ -284,7 +284,7 @@ namespace migration.aggregator
             fieldDef.type = migration.aggregator.IndexUnitLoadStatus.GetTypeDef(schema);
             structDef.fields.Add(fieldDef);
 
-            return (UInt16)(schema.structs.Count - 1);
+            return (UInt16)schema.structs.IndexOf(structDef);
         }
 
         public virtual bool MemberwiseCompare(object obj)

@@ -4,7 +4,6 @@ namespace migration.aggregator
     using System.IO;
     using System.Text;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     
     #region RequestedRankerInfo
     /// <summary>

@@ -11,7 +11,6 @@ namespace migration.aggregator
     using System.Text;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     [GeneratedCode("bondc.exe", null)]
     public class StatisticsValue : IBondSerializable, IGenericSerializer

@@ -1378,7 +1378,7 @@ namespace migration.aggregator
             fd.metadata.default_value.nothing = false;
             fd.type.id = BondDataType.BT_STRING;
             structDef.fields.Add(fd);
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
 

@@ -1,67 +1,27 @@
 namespace migration.aggregator
 {
-    using ArrayJuggler = global::Microsoft.Bond.ArrayJuggler;
     using BlobExtension = global::Microsoft.Bond.BlobExtension;
     using BondBlob = global::Microsoft.Bond.BondBlob;
     using BondDataType = global::Microsoft.Bond.BondDataType;
-    using BondSerializationException = global::Microsoft.Bond.BondSerializationException;
-    using Bonded = global::Microsoft.Bond.Bonded;
-    using Box = global::Microsoft.Bond.Box;
-    using BufferedReader = global::Microsoft.Bond.BufferedReader;
-    using BufferedStream = global::Microsoft.Bond.BufferedStream;
-    using BufferedStreamReader = global::Microsoft.Bond.BufferedStreamReader;
-    using BufferedStreamWriter = global::Microsoft.Bond.BufferedStreamWriter;
-    using BufferedWriter = global::Microsoft.Bond.BufferedWriter;
-    using ByRef = global::Microsoft.Bond.ByRef;
     using FieldDef = global::Microsoft.Bond.FieldDef;
-    using IBonded = global::Microsoft.Bond.IBonded;
     using IBondSerializable = global::Microsoft.Bond.IBondSerializable;
-    using IGenericBonded = global::Microsoft.Bond.IGenericBonded;
     using IGenericSerializer = global::Microsoft.Bond.IGenericSerializer;
-    using IParser = global::Microsoft.Bond.IParser;
     using IProtocolReader = global::Microsoft.Bond.IProtocolReader;
     using IProtocolWriter = global::Microsoft.Bond.IProtocolWriter;
-    using IReflection = global::Microsoft.Bond.IReflection;
-    using IRuntimeParser = global::Microsoft.Bond.IRuntimeParser;
-    using IRuntimeSchema = global::Microsoft.Bond.IRuntimeSchema;
-    using ITaggedSchema = global::Microsoft.Bond.ITaggedSchema;
-    using ITypedParser = global::Microsoft.Bond.ITypedParser;
-    using ITypedSchema = global::Microsoft.Bond.ITypedSchema;
-    using ITypeTag = global::Microsoft.Bond.ITypeTag;
-    using InterfaceException = global::Microsoft.Bond.InterfaceException;
     using InvalidCastException = global::System.InvalidCastException;
-    using Marshal = global::Microsoft.Bond.Marshal;
     using Marshaler = global::Microsoft.Bond.Marshaler;
     using Metadata = global::Microsoft.Bond.Metadata;
     using Modifier = global::Microsoft.Bond.Modifier;
-    using NonBlittableTypeException = global::Microsoft.Bond.NonBlittableTypeException;
-    using NonSpecializedCSharpTypeException = global::Microsoft.Bond.NonSpecializedCSharpTypeException;
-    using NullInputBufferException = global::Microsoft.Bond.NullInputBufferException;
-    using OutputBuffer = global::Microsoft.Bond.OutputBuffer;
-    using Parser = global::Microsoft.Bond.Parser;
-    using ParserStream = global::Microsoft.Bond.ParserStream;
-    using ParserStreamRegion = global::Microsoft.Bond.ParserStreamRegion;
-    using Unmarshal = global::Microsoft.Bond.Unmarshal;
     using Protocol = global::Microsoft.Bond.Protocol;
     using ProtocolHelper = global::Microsoft.Bond.ProtocolHelper;
     using ReadHelper = global::Microsoft.Bond.ReadHelper;
-    using ResourceException = global::Microsoft.Bond.ResourceException;
-    using RuntimeSchema = global::Microsoft.Bond.RuntimeSchema;
     using SchemaDef = global::Microsoft.Bond.SchemaDef;
-    using SchemaValidationException = global::Microsoft.Bond.SchemaValidationException;
-    using Side = global::Microsoft.Bond.Side;
     using Stream = global::System.IO.Stream;
-    using StreamParser = global::Microsoft.Bond.StreamParser;
     using StringBuilder = global::System.Text.StringBuilder;
     using StructDef = global::Microsoft.Bond.StructDef;
     using System = global::System;
     using TypeDef = global::Microsoft.Bond.TypeDef;
-    using UnclaimedParser = global::Microsoft.Bond.UnclaimedParser;
-    using UnclaimedParserStream = global::Microsoft.Bond.UnclaimedParserStream;
-    using UntaggedProtocolException = global::Microsoft.Bond.UntaggedProtocolException;
-    using UserException = global::Microsoft.Bond.UserException;
     using Variant = global::Microsoft.Bond.Variant;
-    using Vector = global::Microsoft.Bond.Vector;
         
     /// <summary>Caption schema</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]

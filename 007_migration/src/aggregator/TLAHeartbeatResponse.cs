@@ -260,7 +260,7 @@ namespace migration.aggregator
 		{
 			bool omitFields = writer.MayOmitFields;
 #pragma warning disable 162
-			writer.WriteStructBegin(Schema.meta, @base: !isTopLevel, derived: true);
+			writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
 			// field m_backendLoadStatusSet ordinal=1 type=Type { id = Struct, struct_def = BackendLoadStatus }
 			writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRUCT, 1, Schema.m_backendLoadStatusSet_metadata);
@@ -291,7 +291,7 @@ namespace migration.aggregator
 				writer.WriteFieldEnd();
 			}
 
-			writer.WriteStructEnd(@base: !isTopLevel);
+			writer.WriteStructEnd(!isTopLevel);
 #pragma warning restore 162
 		}
 		#endregion
@@ -362,7 +362,7 @@ namespace migration.aggregator
 			fieldDef.type.id = Microsoft.Bond.BondDataType.BT_STRING;
 			structDef.fields.Add(fieldDef);
 
-			return (ushort) (schema.structs.Count - 1);
+			return (ushort)schema.structs.IndexOf(structDef);
 		}
 		#endregion
 		#endregion

@@ -3,7 +3,6 @@ namespace migration.aggregator
     using System;
     using System.CodeDom.Compiler;
     using global::Microsoft.Bond;
-    using global::Microsoft.Bond.Rpc;
     using global::BondTransport;
     #pragma warning disable 1591
     

@@ -6,7 +6,6 @@ using System.IO;
 using System.Text;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using Bond = Microsoft.Bond;
 
 namespace migration.aggregator

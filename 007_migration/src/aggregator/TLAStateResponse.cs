@@ -316,9 +316,7 @@ namespace migration.aggregator
             fieldDef.type = global::migration.aggregator.TLAStatAggregator.GetTypeDef(schema);
             structDef.fields.Add(fieldDef);
 
-            // Count - 1 is not always this struct's index once line 280 has added structs; with
-            // one nested struct added, Count is 2 and this returns 1 rather than 0.
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         public virtual bool MemberwiseCompare(object obj)

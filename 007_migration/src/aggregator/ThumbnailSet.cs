@@ -297,7 +297,7 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool omitFields = writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             if (omitFields == false || !Schema.m_Doc_ThumbnailHeight_meta.default_value.Equals(m_m_Doc_ThumbnailHeight))

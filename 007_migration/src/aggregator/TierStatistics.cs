@@ -626,7 +626,7 @@ namespace migration.aggregator
             field_def.type.id = Microsoft.Bond.BondDataType.BT_FLOAT;
             structDef.fields.Add(field_def);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         public virtual bool MemberwiseCompare(object obj)

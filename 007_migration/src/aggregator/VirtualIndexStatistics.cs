@@ -3,7 +3,6 @@ namespace migration.aggregator {
 using System;
 using System.IO;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
 public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
@@ -692,7 +691,7 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
             structDef.fields.Add(fieldDef);
         }
 
-        return (ushort)(schema.structs.Count - 1);
+        return (ushort)schema.structs.IndexOf(structDef);
     }
 
     public virtual bool MemberwiseCompare(object obj)

@@ -15,7 +15,6 @@ namespace migration.aggregator
     using System.IO;
     using System.Text;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     // Keep this for some compilers.
     #pragma warning disable 109
@@ -400,7 +399,7 @@ namespace migration.aggregator
             fieldDef.type.element = new TypeDef();
             fieldDef.type.element = QueryWrongVersion.GetTypeDef(schema);
             structDef.fields.Add(fieldDef);
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
         #endregion
 

@@ -186,7 +186,7 @@ namespace migration.aggregator
             for (;;)
             {
                 BondDataType fieldType = BondDataType.BT_STOP;
-                UInt16 fieldId = Unknown.UnknownField;
+                UInt16 fieldId = ProtocolHelper.INVALID_FIELD_ID;
 
                 reader.ReadFieldBegin(out fieldType, out fieldId);
                 if (BondDataType.BT_STOP == fieldType || BondDataType.BT_STOP_BASE == fieldType)

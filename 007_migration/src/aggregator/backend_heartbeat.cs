@@ -10,7 +10,6 @@ using System;
 using System.IO;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 namespace migration.aggregator
 {

@@ -231,7 +231,7 @@ namespace migration.aggregator
         protected void Read(Microsoft.Bond.IProtocolReader reader, out bool isPartialStruct)
         {
             Reset();
-            reader.ReadStructBegin(base_struct: true);
+            reader.ReadStructBegin(true);
             while (true)
             {
                 Microsoft.Bond.BondDataType fieldType = new Microsoft.Bond.BondDataType();
@@ -313,7 +313,7 @@ namespace migration.aggregator
         {
             bool shouldWriteOptionalDefaultFields = !writer.MayOmitFields;
             bool basePrototype = !isTopLevel;
-            writer.WriteStructBegin(Schema.meta, basePrototype, itemIsSchema: true);
+            writer.WriteStructBegin(Schema.meta, basePrototype, true);
             {
                 if (shouldWriteOptionalDefaultFields || !Schema.m_filterSetStatisticsMetawordValue_meta.default_value.Equals(m_m_filterSetStatisticsMetawordValue))
                 {
@@ -362,7 +362,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 4, Schema.m_isCountEstimated_meta);
                 }
             }
-            writer.WriteStructEnd(base_class: !isTopLevel);
+            writer.WriteStructEnd(!isTopLevel);
         }
         #endregion // Write
 
@@ -689,7 +689,7 @@ namespace migration.aggregator
         protected void Read(Microsoft.Bond.IProtocolReader reader, out bool isPartialStruct)
         {
             Reset();
-            reader.ReadStructBegin(base_struct: true);
+            reader.ReadStructBegin(true);
             while (true)
             {
                 Microsoft.Bond.BondDataType fieldType = new Microsoft.Bond.BondDataType();
@@ -761,7 +761,7 @@ namespace migration.aggregator
         {
             bool shouldWriteOptionalDefaultFields = !writer.MayOmitFields;
             bool basePrototype = !isTopLevel;
-            writer.WriteStructBegin(Schema.meta, basePrototype, itemIsSchema: true);
+            writer.WriteStructBegin(Schema.meta, basePrototype, true);
             {
                 if (shouldWriteOptionalDefaultFields || !Schema.m_histogramReorderReqd_meta.default_value.Equals(m_m_histogramReorderReqd))
                 {
@@ -786,7 +786,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT16, 2, Schema.m_histogramReorderFunction_meta);
                 }
             }
-            writer.WriteStructEnd(base_class: !isTopLevel);
+            writer.WriteStructEnd(!isTopLevel);
         }
         #endregion // Write
 

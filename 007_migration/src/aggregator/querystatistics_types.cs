@@ -10,7 +10,6 @@ namespace migration.aggregator
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using global::migration.aggregator;
 
     [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]

@@ -4,7 +4,6 @@ namespace migration.aggregator {
   using System.IO;
   using System.Text;
   using Microsoft.Bond;
-  using Microsoft.Bond.Rpc;
 
   [System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]
   public class CDResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

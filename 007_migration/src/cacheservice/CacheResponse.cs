@@ -3,7 +3,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using A = migration.aggregator;
 namespace migration.cacheservice
 {

@@ -610,7 +610,7 @@ namespace migration.fcslib
                 {
                     name = "m_AnswerSDResultGroupPosition",
                     modifier = Microsoft.Bond.Modifier.Optional,
-                    default_value = new Microsoft.Bond.Value { nothing = false }
+                    default_value = new Microsoft.Bond.Variant { nothing = false }
                 },
                          
                 type = new Microsoft.Bond.TypeDef { id = Microsoft.Bond.BondDataType.BT_STRING },
@@ -624,7 +624,7 @@ namespace migration.fcslib
                 {
                     name = "m_AnswerSDTotalResults",
                     modifier = Microsoft.Bond.Modifier.Optional,
-                    default_value = new Microsoft.Bond.Value { nothing = false, uint_value = 0 }
+                    default_value = new Microsoft.Bond.Variant { nothing = false, uint_value = 0 }
                 },
                          
                 type = new Microsoft.Bond.TypeDef { id = Microsoft.Bond.BondDataType.BT_UINT32 },
@@ -638,7 +638,7 @@ namespace migration.fcslib
                 {
                     name = "m_AnswerSDResultGroupCategory",
                     modifier = Microsoft.Bond.Modifier.Optional,
-                    default_value = new Microsoft.Bond.Value { nothing = false, uint_value = 0 }
+                    default_value = new Microsoft.Bond.Variant { nothing = false, uint_value = 0 }
                 },
                          
                 type = new Microsoft.Bond.TypeDef { id = Microsoft.Bond.BondDataType.BT_UINT32 },
@@ -652,7 +652,7 @@ namespace migration.fcslib
                 {
                     name = "m_AnswerSDResultGroupSource",
                     modifier = Microsoft.Bond.Modifier.Optional,
-                    default_value = new Microsoft.Bond.Value { nothing = false }
+                    default_value = new Microsoft.Bond.Variant { nothing = false }
                 },
                          
                 type = new Microsoft.Bond.TypeDef { id = Microsoft.Bond.BondDataType.BT_STRING },
@@ -666,7 +666,7 @@ namespace migration.fcslib
                 {
                     name = "m_AnswerSDResultGroupRawquery",
                     modifier = Microsoft.Bond.Modifier.Optional,
-                    default_value = new Microsoft.Bond.Value { nothing = false }
+                    default_value = new Microsoft.Bond.Variant { nothing = false }
                 },
                          
                 type = new Microsoft.Bond.TypeDef { id = Microsoft.Bond.BondDataType.BT_STRING },
@@ -680,7 +680,7 @@ namespace migration.fcslib
                 {
                     name = "m_AnswerSDResultArray",
                     modifier = Microsoft.Bond.Modifier.Optional,
-                    default_value = new Microsoft.Bond.Value { nothing = false }
+                    default_value = new Microsoft.Bond.Variant { nothing = false }
                 },
                 type = new Microsoft.Bond.TypeDef
                 {

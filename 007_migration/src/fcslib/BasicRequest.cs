@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Internal.Reflection;
 
 #pragma warning disable 1591
 
@@ -711,9 +710,7 @@ namespace migration.fcslib
                 structDef.fields.Add(fieldDef);
             }
 
-            // Nested GetTypeDef calls may append more structs after this one, so Count - 1 is the
-            // nested type's index, not this struct's.
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         /// <summary>

@@ -3,10 +3,8 @@ namespace migration.fcslib
     using System;
     using System.Collections.Generic;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using Bond = Microsoft.Bond;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]
     public partial class DocResponseInfo : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
     {
         public void CopyTo(DocResponseInfo that)

@@ -11,7 +11,6 @@ using System.Collections;
 
 using System.Runtime.CompilerServices;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 namespace migration.fcslib
 {

@@ -8,7 +8,6 @@ namespace migration.fcslib
     using System.IO;
     using System.Text;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     #pragma warning disable 169
     #pragma warning disable 1591
@@ -768,10 +767,7 @@ namespace migration.fcslib
         /// <summary>
         /// Returns the index of this struct in schema.structs. An existing entry is reused by
         /// qualified name, which ends recursion for self-referencing or shared types. The StructDef
-        /// is added before its fields are built, so nested GetTypeDef calls can find it. The final
-        /// index is Count-1 only because this struct is the last one added, at line 711; nested
-        /// types registered during the field loop come after it, which makes the index wrong when
-        /// any of them are new.
+        /// is added before its fields are built, so nested GetTypeDef calls can find it.
         /// </summary>
         protected static ushort GetStructDef(Microsoft.Bond.SchemaDef schema)
         {
@@ -917,7 +913,7 @@ namespace migration.fcslib
 
                 structDef.fields.Add(fieldDef);
             }
-        return (ushort) (schema.structs.Count-1);
+        return (ushort)schema.structs.IndexOf(structDef);
         }
 
 

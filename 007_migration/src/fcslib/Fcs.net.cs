@@ -278,7 +278,7 @@ namespace migration.fcslib
             struct_element.type.element = new TypeDef();
             struct_element.type.element = global::migration.fcslib.FcsPostProcessCacheResponseSet.GetTypeDef(schema);
             structDef.fields.Add(struct_element);
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         public virtual bool MemberwiseCompare(object obj)

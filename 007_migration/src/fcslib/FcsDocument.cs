@@ -7,8 +7,6 @@ namespace migration.fcslib
     using System.IO;
     using System.Collections;
     using Microsoft.Bond;
-    using Microsoft.Bond.Internal.Interop;
-    using Microsoft.Bond.Rpc;
     using migration.fcslib;
     using migration.aggregator;
     
@@ -3502,7 +3500,7 @@ namespace migration.fcslib
             {
                 foreach (var element in this.m_FcsSectionCaptionSetArray)
                 {
-                    migration.aggregator.CDCaptionSet container;
+                    migration.aggregator.CDCaptionSet container = default(migration.aggregator.CDCaptionSet);
                     result = result && that.m_FcsSectionCaptionSetArray.TryGetValue(element.Key, out container);
 
                     if (result)
@@ -3572,7 +3570,7 @@ namespace migration.fcslib
             {
                 foreach (var element in this.m_QueryResultDataBlob)
                 {
-                    Microsoft.Bond.BondBlob container;
+                    Microsoft.Bond.BondBlob container = default(Microsoft.Bond.BondBlob);
                     result = result && that.m_QueryResultDataBlob.TryGetValue(element.Key, out container);
 
                     if (result)

@@ -7,7 +7,6 @@ namespace migration.fcslib
   using System.IO;
 
   using Microsoft.Bond;
-  using Microsoft.Bond.Protocols;
 
   [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
   public class FcsFilterBag

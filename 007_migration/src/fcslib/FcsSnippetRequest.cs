@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 namespace migration.fcslib
 {
@@ -631,7 +630,7 @@ namespace migration.fcslib
                 newStructDef.fields.Add(field);
             }
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(newStructDef);
         }
 
         private static class __ordinals

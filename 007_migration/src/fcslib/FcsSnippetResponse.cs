@@ -5,7 +5,6 @@ namespace migration.fcslib
     using System.Linq;
     using System.Text;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", "")]
     public class FcsSnippetResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 namespace migration.fcslib
 {

@@ -384,8 +384,7 @@ namespace migration.fcslib
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            // Untagged protocol does not support field omission
-            bool omitFields = !writer.MayOmitFields;
+            bool omitFields = writer.MayOmitFields;
 
             writer.WriteStructBegin(GetPDIInfoResponse.Schema.meta, !isTopLevel, true);
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRUCT, 1, GetPDIInfoResponse.Schema.m_TraceID_meta);

@@ -4,7 +4,6 @@ using System.IO;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 namespace migration.fcslib
 {
 #pragma warning disable 168  // unused local variable
@@ -284,7 +283,7 @@ public class GetUnqualifiedServiceMachineListResponse
     {
         bool omitFields = !writer.MayOmitFields;
 
-        writer.WriteStructBegin(Schema.meta, !isTopLevel, isBase: true);
+        writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
         {
         uint m_m_unqualifiedMachineIPAddressList__size = (uint)m_m_unqualifiedMachineIPAddressList.Count;
 

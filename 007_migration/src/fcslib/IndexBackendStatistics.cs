@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Security.Cryptography;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using _ = migration.fcslib;
 
 namespace migration.fcslib

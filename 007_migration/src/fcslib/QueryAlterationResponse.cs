@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 
 namespace migration.fcslib

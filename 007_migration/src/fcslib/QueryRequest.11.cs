@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 #pragma warning disable 1591
 namespace migration.fcslib
 {

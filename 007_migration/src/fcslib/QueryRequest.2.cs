@@ -1,30 +1,11 @@
 namespace migration.fcslib
 {
-using DocumentFragment=migration.aggregator.DocumentFragment;
-using GetUrlByHashRequest=migration.aggregator.GetUrlMapRequest;
-using GetUrlByHashResponse=migration.aggregator.GetUrlMapResponse;
-using HostIdOptions=migration.aggregator.HostIdOptions;
 using OFELoadRequest=migration.aggregator.OFELoadRequest;
-using OFELoadResponse=migration.aggregator.OFELoadResponse;
 using OFESaveRequest=migration.aggregator.OFESaveRequest;
 using OFESaveResponse=migration.aggregator.OFESaveResponse;
 using OSearchRequest=migration.OSearch.OSearchRequest;
-using OSearchResponse=migration.OSearch.OSearchResponse;
-using QueryByTokenRequest=migration.aggregator.AnnotationQueryRequest;
-using QueryByTokenResponse=migration.aggregator.AnnotationQueryResponse;
 using QosSubCacheKey=migration.aggregator.QosSubCacheKey;
-using RankingFeatures=migration.aggregator.RankingFeatures;
-using ServingResult=migration.aggregator.ServingResult;
-using SearchByImageFeaturesMetaData=migration.aggregator.SearchByImageFeaturesMetaData;
 using SearchByImageRequest=migration.aggregator.SearchByImageRequest;
-using SearchByImageResponse=migration.aggregator.SearchByImageResponse;
-using SingleQueryInfo=migration.fcslib.SingleQueryInfo;
-using Spacing=migration.aggregator.Spacing;
-using URLSafeHTMLFormat=migration.aggregator.URLSafeHTMLFormat;
-using XmlServingResult=migration.aggregator.XmlServingResult;
-using XmlSnippetServingResult=migration.aggregator.XmlSnippetServingResult;
-using DisplayCaption=migration.@base.DisplayCaption;
-using TokenIntervals=migration.@base.TokenIntervals;
 
     public partial class QueryRequest : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
     {
@@ -40,39 +21,9 @@ using TokenIntervals=migration.@base.TokenIntervals;
             get { return m_m_EnableTLAQueryWordBreaking; } 
             set { m_m_EnableTLAQueryWordBreaking = value; }
         }
-        /// <summary>
-        /// Null after Reset, so callers must check before reading members of the social parameters.
-        /// </summary>
-        public migration.social.QueryParams m_SocialQueryParams {
-            get { return m_m_SocialQueryParams; } 
-            set { m_m_SocialQueryParams = value; }
-        }
         public bool m_substrateReturnSchema {
             get { return m_m_substrateReturnSchema; } 
             set { m_m_substrateReturnSchema = value; }
-        }
-        public byte m_satoriQueryType {
-            get { return m_m_satoriQueryType; } 
-            set { m_m_satoriQueryType = value; }
-        }
-        /// <summary>
-        /// Null unless a caller attaches a request, because Reset clears it.
-        /// </summary>
-        public OSearchRequest m_oSearchRequest {
-            get { return m_m_oSearchRequest; } 
-            set { m_m_oSearchRequest = value; }
-        }
-        public string m_recallRoundAdditionalAugmentation {
-            get { return m_m_recallRoundAdditionalAugmentation; } 
-            set { m_m_recallRoundAdditionalAugmentation = value; }
-        }
-        public string m_precisionRoundAdditionalAugmentation {
-            get { return m_m_precisionRoundAdditionalAugmentation; } 
-            set { m_m_precisionRoundAdditionalAugmentation = value; }
-        }
-        public bool m_postISNfetcherinDRALATIA {
-            get { return m_m_postISNfetcherinDRALATIA; } 
-            set { m_m_postISNfetcherinDRALATIA = value; }
         }
 
         /// <summary>

@@ -5,31 +5,7 @@ namespace migration.fcslib {
     using System.Collections;
     using System.Diagnostics.CodeAnalysis;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using migration;
-    using migration.AnswerPlat;
-    using migration.ComputationNode;
-    using migration.EntitySuggestion;
-    using migration.FCISConfigFetch;
-    using migration.FinanceValue;
-    using migration.ImmersiveSearch.Searchbyimage.Interface;
-    using migration.MLv4;
-    using migration.multitier;
-    using migration.NLP;
-    using migration.OneProfileEngine;
-    using migration.Quasar;
-    using migration.Recommendation;
-    using migration.RichCaption;
-    using migration.SafeSearch;
-    using migration.SocialQuery;
-    using migration.SpellDefinition;
-    using migration.StoryboardLib.ClusteringEngine;
-    using migration.StoryboardLib.PreQoS.SubCache;
-    using migration.StoryboardTypes.Bond;
-    using migration.StructuredFormula;
-    using migration.Universal;
-    using migration.DralatiaInterface;
-    using migration.WSI;
 
 
 

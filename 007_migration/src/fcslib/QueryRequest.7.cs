@@ -4,7 +4,6 @@ using migration.fcslib;
 
 namespace migration.fcslib
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]
     public partial class QueryRequest : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
     {
         public virtual Microsoft.Bond.IBondSerializable GetSchema()

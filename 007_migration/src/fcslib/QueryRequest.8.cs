@@ -2,7 +2,6 @@ using System;
 
 namespace migration.fcslib
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]
     public partial class QueryRequest : global::Microsoft.Bond.IBondSerializable, global::Microsoft.Bond.IGenericSerializer
     {
         /// <summary>

@@ -1725,7 +1725,7 @@ namespace migration.fcslib {
             field_def.type.key.id                     =   Microsoft.Bond.BondDataType.BT_STRING;
             field_def.type.element                    =   migration.fcslib.TierEnvironmentInfo.GetTypeDef(schema);
             _this.fields.Add(field_def);
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(_this);
         }
         
         public virtual bool MemberwiseCompare(object obj)

@@ -4,7 +4,6 @@ namespace migration.fcslib
   using System.CodeDom.Compiler;
   using System.IO;
   using Microsoft.Bond;
-  using Microsoft.Bond.Protocols;
 
   [GeneratedCode("bondc.exe", null)]
   public class QueryTiersInfo : IBondSerializable, IGenericSerializer

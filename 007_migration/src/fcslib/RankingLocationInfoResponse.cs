@@ -3,7 +3,6 @@ namespace migration.fcslib {
     using System.Collections.Generic;
     using System.IO;
     using scm = global::Microsoft.Bond;
-    using sccp = global::Microsoft.Bond.Rpc;
     using System.CodeDom.Compiler;
     [GeneratedCodeAttribute("bondc.exe", null)]
     public class RankingLocationInfoResponse : scm::IBondSerializable, scm::IGenericSerializer {

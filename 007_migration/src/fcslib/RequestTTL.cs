@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 using System.CodeDom.Compiler;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 using Bond = Microsoft.Bond;
 namespace migration.fcslib
 {

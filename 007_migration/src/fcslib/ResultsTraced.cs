@@ -398,7 +398,7 @@ using System.Collections.Generic;
             fieldDef.type.key.id = Microsoft.Bond.BondDataType.BT_STRING;
             fieldDef.type.element.id = Microsoft.Bond.BondDataType.BT_STRING;
             structDef.fields.Add(fieldDef);
-            return (UInt16)(schema.structs.Count - 1);
+            return (UInt16)schema.structs.IndexOf(structDef);
         }
 
         virtual public bool MemberwiseCompare(object obj)

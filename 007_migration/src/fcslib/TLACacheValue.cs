@@ -7,7 +7,6 @@ namespace migration.fcslib
     using System.Linq;
     using System.Text;
     using Microsoft.Bond;
-    using Microsoft.Bond.Protocols;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("bondc.exe", null)]
     public class TLACacheValue : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

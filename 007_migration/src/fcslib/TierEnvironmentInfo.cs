@@ -248,7 +248,7 @@ namespace migration.fcslib
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
             bool omit_fields = !writer.MayOmitFields;
-            writer.WriteStructBegin(Schema.meta, !isTopLevel, isBase: true);
+            writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             if (omit_fields || !Schema.m_TierName_meta.default_value.Equals(m_m_TierName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, (ushort)1, Schema.m_TierName_meta);

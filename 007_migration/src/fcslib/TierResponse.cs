@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 namespace migration.fcslib
 {

@@ -5,7 +5,6 @@ namespace migration.fcslib
     using System.CodeDom.Compiler;
     using System.IO;
     using Microsoft.Bond;
-    using Microsoft.Bond.Protocols;
 
 
     [GeneratedCode("bondc.exe", null)]

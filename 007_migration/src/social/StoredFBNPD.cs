@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 namespace migration.social
 {
     [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
@@ -181,7 +180,7 @@ namespace migration.social
 
         public virtual void Read(IProtocolReader reader, IBondSerializable schema)
         {
-            Read(reader.CreateReader(schema));
+            Read(ProtocolHelper.CreateReader(reader, schema));
         }
 
         #region __untagged

@@ -7,7 +7,6 @@ namespace migration.social {
     using System.Text;
     using System.CodeDom.Compiler;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
     using bond_ns = global::Microsoft.Bond;
     
     [GeneratedCode("bondc.exe", null)]
@@ -657,7 +656,7 @@ namespace migration.social {
         protected void WriteInternal(bond_ns.IProtocolWriter writer, bool isTopLevel)
         {
             var writeFields = !writer.MayOmitFields;
-            writer.WriteStructBegin(Schema.meta, base_: !isTopLevel, structInfo: true);
+            writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             if (writeFields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
             {
                 writer.WriteFieldBegin(bond_ns.BondDataType.BT_STRING, 1, Schema.m_Id_meta);
@@ -901,7 +900,7 @@ namespace migration.social {
                 writer.WriteFieldOmitted(bond_ns.BondDataType.BT_LIST, 21, Schema.m_annotations_meta);
             }
 
-            writer.WriteStructEnd(base_: !isTopLevel);
+            writer.WriteStructEnd(!isTopLevel);
         }
 
         #endregion

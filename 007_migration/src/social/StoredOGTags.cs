@@ -356,7 +356,7 @@ namespace migration.social
         {
 
             this.Reset();
-            reader.ReadStructBegin(hasFields: true);
+            reader.ReadStructBegin(true);
             while (true)
             {
                 BondDataType type;
@@ -457,7 +457,7 @@ namespace migration.social
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
             var omit_fields = !writer.MayOmitFields;
-            writer.WriteStructBegin(Schema.meta, !isTopLevel, hasFields: true);
+            writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             if (omit_fields ||
                 !Schema.m_Title_meta.default_value.Equals(this.m_m_Title))
             {

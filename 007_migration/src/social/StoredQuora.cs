@@ -3,7 +3,6 @@ namespace migration.social
     using System;
     using System.IO;
     using Microsoft.Bond;
-    using Microsoft.Bond.Rpc;
 
     [System.CodeDom.Compiler.GeneratedCode("bondc.exe", null)]
     public class StoredQuora : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using Microsoft.Bond;
-using Microsoft.Bond.Rpc;
 
 namespace migration.social
 {
@@ -2623,7 +2622,7 @@ namespace migration.social
             fieldDef.type.id = BondDataType.BT_UINT32;
             structDef.fields.Add(fieldDef);
 
-            return (ushort)(schema.structs.Count - 1);
+            return (ushort)schema.structs.IndexOf(structDef);
         }
 
         // MemberwiseCompare 
