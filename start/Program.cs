@@ -13,6 +13,7 @@ static class Program
             case "pdp": return PdpCommand.Run(args);
             case "paxos": return PaxosCommand.Run(args);
             case "galvevan": return GalveVanCommand.Run(args);
+            case "migration": return MigrationCommand.Run(args);
             default:
                 Console.Error.WriteLine("usage: start <command>; see README.md for the commands");
                 return 2;
