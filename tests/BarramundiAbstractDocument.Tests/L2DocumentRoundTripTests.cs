@@ -47,4 +47,13 @@ public class L2DocumentRoundTripTests
         Assert.Equal(300000u, back.m_streams[0].m_phrases[0].m_terms[1].m_loc);
         Assert.Equal("bondé", back.m_customDictionary[0].m_word);
     }
+
+    [Fact]
+    public void RuntimeSchemaRootIsL2Document()
+    {
+        SchemaDef schema = L2Document.GetRuntimeSchema();
+        StructDef root = schema.structs[schema.root.struct_def];
+        Assert.Equal("L2Document", root.metadata.name);
+        Assert.Equal("Stream", schema.structs[root.fields[0].type.element.struct_def].metadata.name);
+    }
 }
