@@ -15,7 +15,6 @@ static class PaxosCommand
 {
     sealed class Replica : StateMachine<string, string>
     {
-        readonly string _self;
         readonly Action<string, string, Message> _send;
         public readonly List<string> Log = new List<string>();
         public readonly ReplaySubject<Tuple<int, Proposal<string>>> Executed = new ReplaySubject<Tuple<int, Proposal<string>>>();
@@ -23,7 +22,6 @@ static class PaxosCommand
         public Replica(string self, IStorage<string, string> storage, Policy policy, Action<string, string, Message> send)
             : base(self, storage, StringComparer.Ordinal, policy, null, null, new Counters(self))
         {
-            _self = self;
             _send = send;
             WhenExecuted.Subscribe(Executed);
         }
@@ -36,7 +34,7 @@ static class PaxosCommand
 
         public override IObserver<Tuple<string, Message>> Outgoing
         {
-            get { return Observer.Create<Tuple<string, Message>>(t => _send(_self, t.Item1, t.Item2)); }
+            get { return Observer.Create<Tuple<string, Message>>(t => _send(Paxos.Self, t.Item1, t.Item2)); }
         }
     }
 

@@ -505,6 +505,24 @@ namespace PortableRanker
 
 
         /// <summary>
+        /// An internal function to build and send scoring requests. A failure while they are built or sent
+        /// stops the timeout, which would otherwise fire after the caller has returned.
+        /// </summary>
+        private void ScoreAsync(Func<IEnumerable<Request>> createRequests, DelayedExecutor pendingTimeout, Action<IScoringOutput> onComplete)
+        {
+            try
+            {
+                ScoreAsync(createRequests(), pendingTimeout, onComplete);
+            }
+            catch
+            {
+                pendingTimeout.Stop();
+                throw;
+            }
+        }
+
+
+        /// <summary>
         /// Synchronously score Bond serializable objects with Ranker using a specific scoring model.
         /// </summary>
         /// <typeparam name="T">The data type of objects being scored.</typeparam>
@@ -576,18 +594,7 @@ namespace PortableRanker
             var pendingTimeout = new DelayedExecutor(ScoringTimeout, () => onComplete(DataObjectCreationHelper.CreateScoringOutput(new ClientTimeoutException((int)ScoringTimeout.TotalMilliseconds, "Request timeout"))));
             // The cache decides which schemas are attached, so unchanged schemas within the
             // retention time are not resent.
-            try
-            {
-                var requests = DataObjectCreationHelper.CreateRequests(context, objects, _cache.IsSchemaOutdated, QuerySplitThreshold);
-                ScoreAsync(requests, pendingTimeout, onComplete);
-            }
-            catch
-            {
-                // A request that fails while it is built stops the timeout, which would otherwise fire
-                // after the caller has returned.
-                pendingTimeout.Stop();
-                throw;
-            }
+            ScoreAsync(() => DataObjectCreationHelper.CreateRequests(context, objects, _cache.IsSchemaOutdated, QuerySplitThreshold), pendingTimeout, onComplete);
         }
 
         /// <summary>
@@ -662,18 +669,7 @@ namespace PortableRanker
             string serializedMsdl;
             // The MSDL is sent only when the cache reports it outdated; its serialized form from
             // the cache check is passed either way.
-            try
-            {
-                var requests = DataObjectCreationHelper.CreateRequests(context, documents, _cache.IsMsdlOutdated(msdl, out serializedMsdl) ? msdl : null, serializedMsdl, QuerySplitThreshold);
-                ScoreAsync(requests, pendingTimeout, onComplete);
-            }
-            catch
-            {
-                // A request that fails while it is built stops the timeout, which would otherwise fire
-                // after the caller has returned.
-                pendingTimeout.Stop();
-                throw;
-            }
+            ScoreAsync(() => DataObjectCreationHelper.CreateRequests(context, documents, _cache.IsMsdlOutdated(msdl, out serializedMsdl) ? msdl : null, serializedMsdl, QuerySplitThreshold), pendingTimeout, onComplete);
         }
 
         /// <summary>
@@ -746,18 +742,7 @@ namespace PortableRanker
             string serializedMsdl = null;
             // A null MSDL is allowed here, unlike the IdfDocument overload; it skips the cache
             // check and leaves serializedMsdl null.
-            try
-            {
-                var requests = DataObjectCreationHelper.CreateRequests(context, documents, (msdl != null) && _cache.IsMsdlOutdated(msdl, out serializedMsdl) ? msdl : null, serializedMsdl, QuerySplitThreshold);
-                ScoreAsync(requests, pendingTimeout, onComplete);
-            }
-            catch
-            {
-                // A request that fails while it is built stops the timeout, which would otherwise fire
-                // after the caller has returned.
-                pendingTimeout.Stop();
-                throw;
-            }
+            ScoreAsync(() => DataObjectCreationHelper.CreateRequests(context, documents, (msdl != null) && _cache.IsMsdlOutdated(msdl, out serializedMsdl) ? msdl : null, serializedMsdl, QuerySplitThreshold), pendingTimeout, onComplete);
         }
         #endregion
     }

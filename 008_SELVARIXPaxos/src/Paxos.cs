@@ -103,8 +103,7 @@ public class Paxos<Node,Value> : IDisposable {
 	/// The leader last announced, while its announcements are fresh; default(Node) otherwise.
 	/// </summary>
 	public Node									LeaderHint			{ get { lock (_lock) {
-		var fresh = _round_leader.count_stopped >= 0 && _scheduler.Now - _leader_seen < _policy.TimeLeaderStale;
-		return fresh ? _round_leader.replica : default(Node); } } }
+		return _scheduler.Now - _leader_seen < _policy.TimeLeaderStale ? _round_leader.replica : default(Node); } } }
 
 	public string								Format(string format, params object[] args) {
 		return _policy.DebugName + ": " + string.Format(format, args);
@@ -146,10 +145,6 @@ public class Paxos<Node,Value> : IDisposable {
 
 	void										_Send(IEnumerable<Node> nodes, Message message) {
 		foreach (var node in nodes) _sends.Add(Tuple.Create(node, message));
-	}
-
-	void										_After(TimeSpan due, Action step) {
-		_scheduler.Schedule(due, ()=>_Run(step));
 	}
 
 	Configuration<Node>							_Configuration() {
@@ -250,12 +245,12 @@ public class Paxos<Node,Value> : IDisposable {
 		_in_flight.Clear();
 		_Send(configuration.Acceptors, new Message.Prepare<Node>(_round, _storage.KnownConstraints));
 		var round		= _round;
-		_After(_policy.TimeoutQuorum, ()=>{
+		_scheduler.Schedule(_policy.TimeoutQuorum, ()=>_Run(()=>{
 			if (_phase == Phase.Phase1 && _rounds.Compare(_round, round) == 0) {
 				_counters.CountTimeouts.TryIncrement();
 				_Retry();
 			}
-		});
+		}));
 	}
 
 	void										_Retry() {

@@ -51,15 +51,10 @@ namespace AuditTrailService
             _loop = Task.Run(Serve);
         }
 
-        public void Stop()
+        public void Dispose()
         {
             _listener.Close();
             _loop?.Wait();
-        }
-
-        public void Dispose()
-        {
-            Stop();
         }
 
         /// <summary>Waits until the records received so far satisfy the condition.</summary>
@@ -84,26 +79,26 @@ namespace AuditTrailService
         {
             while (true)
             {
-                HttpListenerContext context;
+                // A call still in flight when the service stops ends the loop quietly.
                 try
                 {
-                    context = await _listener.GetContextAsync();
+                    HttpListenerContext context = await _listener.GetContextAsync();
+                    try
+                    {
+                        Answer(context);
+                    }
+                    catch (Exception e) when (_listener.IsListening)
+                    {
+                        context.Response.StatusCode = 500;
+                        byte[] text = Encoding.UTF8.GetBytes(e.Message);
+                        context.Response.OutputStream.Write(text, 0, text.Length);
+                    }
+                    context.Response.Close();
                 }
                 catch (Exception) when (!_listener.IsListening)
                 {
                     return;
                 }
-                try
-                {
-                    Answer(context);
-                }
-                catch (Exception e)
-                {
-                    context.Response.StatusCode = 500;
-                    byte[] text = Encoding.UTF8.GetBytes(e.Message);
-                    context.Response.OutputStream.Write(text, 0, text.Length);
-                }
-                context.Response.Close();
             }
         }
 

@@ -17,8 +17,6 @@ namespace Netlib
     public class NetlibConnectionConfig
     {
         public static NetlibConnectionConfig Default { get { return new NetlibConnectionConfig(); } }
-
-        internal TimeSpan RetryInterval = TimeSpan.FromMilliseconds(100);
     }
 
     public static class NetlibTrace
@@ -62,7 +60,7 @@ namespace Netlib
 
     public class NetlibConnection : IDisposable
     {
-        private readonly NetlibConnectionConfig _config;
+        private static readonly TimeSpan RetryInterval = TimeSpan.FromMilliseconds(100);
         private readonly ConcurrentDictionary<uint, TransportAsyncResult> _pending = new ConcurrentDictionary<uint, TransportAsyncResult>();
         private readonly object _writeLock = new object();
         private volatile TcpClient _client;
@@ -73,7 +71,6 @@ namespace Netlib
 
         public NetlibConnection(NetlibConnectionConfig config)
         {
-            _config = config;
             Timeout = System.Threading.Timeout.InfiniteTimeSpan;
         }
 
@@ -123,7 +120,7 @@ namespace Netlib
                         return;
                     }
                 }
-                await Task.Delay(_config.RetryInterval);
+                await Task.Delay(RetryInterval);
             }
         }
 

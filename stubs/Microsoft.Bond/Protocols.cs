@@ -75,11 +75,11 @@ namespace Microsoft.Bond
         readonly bool compact;
         readonly byte[] buffer = new byte[8];
 
-        internal Wire(Stream stream, bool compact) { this.stream = stream ?? throw new ArgumentNullException(nameof(stream)); this.compact = compact; }
+        internal Wire(Stream stream, bool compact) { this.stream = stream; this.compact = compact; }
 
         internal void Byte(byte b) { stream.WriteByte(b); }
         internal void Type(BondDataType t) { stream.WriteByte((byte)t); }
-        internal void Bytes(ArraySegment<byte> data) { stream.Write(data.Array ?? Array.Empty<byte>(), data.Offset, data.Count); }
+        internal void Bytes(ArraySegment<byte> data) { stream.Write(data); }
 
         internal void VarInt(ulong v)
         {

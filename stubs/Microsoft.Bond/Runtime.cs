@@ -15,9 +15,7 @@ namespace Microsoft.Bond
         public static void Marshal(IBondSerializable obj, IProtocolWriter writer)
         {
             var compact = writer as CompactBinaryProtocolWriter;
-            var simple = writer as SimpleProtocolWriter;
-            if (compact == null && simple == null) throw new BondException("Cannot marshal with " + writer);
-            Wire wire = compact != null ? compact.wire : simple.wire;
+            Wire wire = compact != null ? compact.wire : ((SimpleProtocolWriter)writer).wire;
             wire.Byte(Magic);
             wire.Byte(compact != null ? CompactId : SimpleId);
             obj.Write(writer);
@@ -51,7 +49,7 @@ namespace Microsoft.Bond
         readonly ArraySegment<byte> data;
 
         public BondBlob() : this(Array.Empty<byte>()) { }
-        public BondBlob(byte[] data) { this.data = new ArraySegment<byte>(data ?? Array.Empty<byte>()); }
+        public BondBlob(byte[] data) { this.data = new ArraySegment<byte>(data); }
 
         public ArraySegment<byte> Data { get { return data; } }
         public int Count { get { return data.Count; } }
@@ -166,11 +164,7 @@ namespace Microsoft.Bond
         public IBondSerializable GetSchema()
         {
             var schema = new SchemaDef();
-            var sd = new StructDef();
-            sd.metadata.name = "Void";
-            sd.metadata.qualified_name = "Microsoft.Bond.Void";
-            schema.structs.Add(sd);
-            schema.root.struct_def = 0;
+            schema.root = SchemaIO.Def(schema, "Void");
             return schema;
         }
     }

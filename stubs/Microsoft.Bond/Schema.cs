@@ -68,7 +68,6 @@ namespace Microsoft.Bond
                 case uint v: return uint_value == v;
                 case ulong v: return uint_value == v;
                 case sbyte v: return int_value == v;
-                case short v: return int_value == v;
                 case int v: return int_value == v;
                 case long v: return int_value == v;
                 case float v: return double_value == v;
@@ -244,7 +243,7 @@ namespace Microsoft.Bond
         public List<StructDef> structs = new List<StructDef>();
         public TypeDef root = new TypeDef();
 
-        private static readonly BondDataType[] Types = { BondDataType.BT_LIST, BondDataType.BT_STRUCT };
+        internal static readonly BondDataType[] Types = { BondDataType.BT_LIST, BondDataType.BT_STRUCT };
         private static volatile SchemaDef __schema;
 
         public void Reset() { structs = new List<StructDef>(); root = new TypeDef(); }
@@ -310,12 +309,13 @@ namespace Microsoft.Bond
     {
         static readonly Dictionary<string, (string[] names, BondDataType[] types, string[] nested)> defs = new Dictionary<string, (string[], BondDataType[], string[])>
         {
-            { "SchemaDef", (new[] { "structs", "root" }, new[] { BondDataType.BT_LIST, BondDataType.BT_STRUCT }, new[] { "StructDef", "TypeDef" }) },
+            { "SchemaDef", (new[] { "structs", "root" }, SchemaDef.Types, new[] { "StructDef", "TypeDef" }) },
             { "StructDef", (new[] { "metadata", "fields" }, StructDef.Types, new[] { "Metadata", "FieldDef" }) },
             { "FieldDef", (new[] { "id", "metadata", "type" }, FieldDef.Types, new[] { null, "Metadata", "TypeDef" }) },
             { "TypeDef", (new[] { "id", "struct_def", "element", "key" }, TypeDef.Types, new[] { null, null, "TypeDef", "TypeDef" }) },
             { "Metadata", (new[] { "name", "qualified_name", "modifier", "default_value" }, Metadata.Types, new[] { null, null, null, "Variant" }) },
             { "Variant", (new[] { "uint_value", "int_value", "double_value", "nothing" }, Variant.Types, new string[4]) },
+            { "Void", (new string[0], Array.Empty<BondDataType>(), new string[0]) },
         };
 
         internal static TypeDef Def(SchemaDef schema, string name)
@@ -385,7 +385,6 @@ namespace Microsoft.Bond
                 ushort id;
                 r.ReadFieldBegin(out type, out id);
                 if (type == BondDataType.BT_STOP) break;
-                if (type == BondDataType.BT_STOP_BASE) continue;
                 if (id < types.Length) field(id, type); else r.Skip(type);
                 r.ReadFieldEnd();
             }

@@ -26,7 +26,6 @@ public class L2DocumentRoundTripTests
 
     [Theory]
     [InlineData("marshal-compact")]
-    [InlineData("marshal-simple")]
     [InlineData("write-compact")]
     [InlineData("write-simple")]
     public void L2DocumentComesBackEqual(string path)

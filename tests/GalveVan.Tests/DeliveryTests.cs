@@ -35,7 +35,7 @@ namespace GalveVan.Tests
                 Assert.Equal(sent.Select(b => b.ToString()), service.Received.Select(b => b.ToString()));
 
                 service.RefuseAll = true;
-                using (var written = new ManualResetEventSlim())
+                var written = new ManualResetEventSlim(); // not disposed: the watcher may still raise Created
                 using (var watcher = new FileSystemWatcher(cacheFolder, "RTL*.bin"))
                 {
                     watcher.Created += (s, e) => written.Set();

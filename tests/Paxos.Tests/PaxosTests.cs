@@ -17,7 +17,6 @@ namespace SELVARIX.Paxos.Tests
     sealed class Replica : StateMachine<string, string>
     {
         readonly Network _network;
-        readonly string _self;
         public readonly List<string> Log = new List<string>();
         public readonly ReplaySubject<Tuple<int, Proposal<string>>> Executed = new ReplaySubject<Tuple<int, Proposal<string>>>();
 
@@ -25,7 +24,6 @@ namespace SELVARIX.Paxos.Tests
             : base(self, storage, StringComparer.Ordinal, new Policy(key => Network.Settings.TryGetValue(key, out var v) ? v : null) { DebugName = self },
                    null, null, new Counters(self))
         {
-            _self = self;
             _network = network;
             WhenExecuted.Subscribe(Executed);
         }
@@ -38,7 +36,7 @@ namespace SELVARIX.Paxos.Tests
 
         public override IObserver<Tuple<string, Message>> Outgoing
         {
-            get { return Observer.Create<Tuple<string, Message>>(t => _network.Send(_self, t.Item1, t.Item2)); }
+            get { return Observer.Create<Tuple<string, Message>>(t => _network.Send(Paxos.Self, t.Item1, t.Item2)); }
         }
 
         public int Replicate(object what)
@@ -50,7 +48,7 @@ namespace SELVARIX.Paxos.Tests
 
         public void WaitExecuted(int instance)
         {
-            Assert.True(Executed.Where(t => t.Item1 >= instance).FirstAsync().ToTask().Wait(PaxosTests.Timeout), _self + " executed " + instance);
+            Assert.True(Executed.Where(t => t.Item1 >= instance).FirstAsync().ToTask().Wait(PaxosTests.Timeout), Paxos.Self + " executed " + instance);
         }
     }
 
@@ -70,7 +68,7 @@ namespace SELVARIX.Paxos.Tests
             foreach (var node in Nodes)
             {
                 var storage = new MemoryStorage<string, string>(null, new Counters(node));
-                storage.TryInitialize(new Configuration<string>(Nodes, Nodes, Nodes, StringComparer.Ordinal));
+                storage.TryInitialize(PaxosTests.Config());
                 Replicas[node] = new Replica(node, storage, this);
             }
             Task.WaitAll(Replicas.Values.Select(r => r.StartAsync(0)).ToArray());
@@ -89,7 +87,7 @@ namespace SELVARIX.Paxos.Tests
     {
         public static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
 
-        static Configuration<string> Config() { return new Configuration<string>(Network.Nodes, Network.Nodes, Network.Nodes, StringComparer.Ordinal); }
+        internal static Configuration<string> Config() { return new Configuration<string>(Network.Nodes, Network.Nodes, Network.Nodes, StringComparer.Ordinal); }
 
         [Fact]
         public void ThreeReplicasExecuteTheSameSequenceInOrder()

@@ -28,8 +28,8 @@ public class CounterTests
         ICounter Make(string name)
         {
             ICounter counter = DispatchProxy.Create<ICounter, RecordingCounter>();
-            ((RecordingCounter)(object)counter).Name = name;
-            Made.Add((RecordingCounter)(object)counter);
+            ((RecordingCounter)counter).Name = name;
+            Made.Add((RecordingCounter)counter);
             return counter;
         }
     }
@@ -71,7 +71,7 @@ public class CounterTests
         Assert.True(wrapper.Increment());
         Assert.True(wrapper.Set(4, "app1", "client"));
         Assert.Equal(5L, wrapper.GetValue());
-        Assert.Equal(new[] { "Increment(app1)", "Set(4,app1,client)", "GetValue(app1)" }, ((RecordingCounter)(object)inner).Calls);
+        Assert.Equal(new[] { "Increment(app1)", "Set(4,app1,client)", "GetValue(app1)" }, ((RecordingCounter)inner).Calls);
         Assert.Equal(StatusCode.InvalidInternalState, Assert.Throws<PDPException>(() => wrapper.Increment("app2")).Status.Code);
     }
 }

@@ -29,9 +29,9 @@ public class ProxyRankerTests : IDisposable
         return (ushort)port;
     }
 
-    private ProxyRanker Connect(ushort port, int timeoutMs = 5000, uint split = 3)
+    private ProxyRanker Connect(ushort port, int timeoutMs = 5000)
     {
-        return _ranker = new ProxyRanker("127.0.0.1", port, TimeSpan.FromMilliseconds(timeoutMs), TimeSpan.FromSeconds(5), split);
+        return _ranker = new ProxyRanker("127.0.0.1", port, TimeSpan.FromMilliseconds(timeoutMs), TimeSpan.FromSeconds(5), 3);
     }
 
     private ProxyRanker StartDummy(int processTime, ScoringType type, int timeoutMs = 5000)
@@ -105,19 +105,12 @@ public class ProxyRankerTests : IDisposable
     }
 
     [Fact]
-    public void SlowServiceGivesClientTimeout()
-    {
-        var ranker = StartDummy(2000, ScoringType.ScoreByObjectIndex, timeoutMs: 200);
-        Assert.Throws<ClientTimeoutException>(() => ranker.Score(_context, new[] { Term("a") }).GetResults());
-    }
-
-    [Fact]
-    public void TermWithoutSuffixIsBadInputAndTheProcessLivesOn()
+    public void TermWithoutSuffixIsBadInputAndASlowServiceGivesClientTimeout()
     {
         var ranker = StartDummy(2000, ScoringType.ScoreByObjectIndex, timeoutMs: 200);
         Assert.Throws<BadUserInputException>(() => ranker.Score(_context, new[] { Idf("b", null) }, Msdl()));
         // The timeout of the failed call would have fired before this later call times out.
-        Assert.Throws<ClientTimeoutException>(() => ranker.Score(_context, new[] { Idf("b") }, Msdl()).GetResults());
+        Assert.Throws<ClientTimeoutException>(() => ranker.Score(_context, new[] { Term("a") }).GetResults());
     }
 
     // A ranker service that answers every request with the status under test.
