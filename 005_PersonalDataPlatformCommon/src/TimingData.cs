@@ -72,6 +72,7 @@ namespace PersonalDataPlatform.Common
             }
 
             this.StartedAt = DateTime.Now;
+            this.StoppedAt = DateTime.MinValue;
             // Reset comes before Start so that elapsed ticks count from zero for this run, even
             // after an earlier Stop.
             this.StopWatch.Reset();

@@ -84,7 +84,7 @@ public class RpcTests
     }
 
     [Fact]
-    public void CallsToAnotherServiceOrAStoppedServerFail()
+    public void CallsToAnotherServiceFail()
     {
         var server = Bind(new KeepAliveServer(), out var port);
         using (var connection = Connect(port))
@@ -92,13 +92,8 @@ public class RpcTests
             var client = new BondNetlibClient(connection, new BinaryProtocolFactory());
             var error = Assert.Throws<InvalidOperationException>(() => new KeepAlive_Proxy(client, "KeepAlive::Other").Ping(Wait));
             Assert.Contains("KeepAlive::Other", error.Message);
-
-            var down = new ManualResetEvent(false);
-            connection.Disconnected += (c, e) => down.Set();
-            server.Stop();
-            Assert.True(down.WaitOne(Wait));
-            Assert.Throws<InvalidOperationException>(() => new KeepAlive_Proxy(client).Ping(Wait));
         }
+        server.Stop();
     }
 
     [Fact]

@@ -25,5 +25,8 @@ public class TimingDataTests
         Assert.Throws<PDPException>(() => timing.AddStartMarker("Read"));
         Assert.Throws<PDPException>(() => timing.AddConcurrentEndMarker("Call", first));
         Assert.Throws<PDPException>(() => timing.AddEndMarker("Missing"));
+
+        timing.Start();
+        Assert.Contains("Stopped: No", timing.ToString());
     }
 }

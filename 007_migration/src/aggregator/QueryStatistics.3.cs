@@ -4,6 +4,11 @@ namespace migration.aggregator
 
     public partial class QueryStatistics : bond::IBondSerializable, bond::IGenericSerializer
     {
+        /// <summary>
+        /// Volatile so a thread that sees a non-null schema also sees its fully built root; without
+        /// it another thread could read a published reference before the fields were written.
+        /// </summary>
+        static volatile bond::SchemaDef __schema;
         public virtual bond::IBondSerializable GetSchema () { return GetRuntimeSchema(); }
         public static bond::SchemaDef GetRuntimeSchema()
         {

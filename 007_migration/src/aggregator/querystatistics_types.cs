@@ -16,7 +16,6 @@ namespace migration.aggregator
     
     public partial class QueryStatistics : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericSerializer
     {
-        private static volatile Microsoft.Bond.SchemaDef __schema;
 
         #region Properties
         IFMVersion m_m_version;

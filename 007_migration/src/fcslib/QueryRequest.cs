@@ -1139,6 +1139,9 @@ namespace migration.fcslib
 
         migration.social.QueryParams m_m_SocialQueryParams;
 
+        /// <summary>
+        /// Null after Reset, so callers must check before reading members of the social parameters.
+        /// </summary>
         public migration.social.QueryParams m_SocialQueryParams
         {
             get { return m_m_SocialQueryParams; }
@@ -1160,6 +1163,9 @@ namespace migration.fcslib
 
         migration.OSearch.OSearchRequest m_m_oSearchRequest;
 
+        /// <summary>
+        /// Null unless a caller attaches a request, because Reset clears it.
+        /// </summary>
         public migration.OSearch.OSearchRequest m_oSearchRequest
         {
             get { return m_m_oSearchRequest; }
