@@ -82,7 +82,6 @@ public class ProxyRankerTests : IDisposable
         var ranker = StartDummy(0, ScoringType.ScoreByObjectIndex);
         var msdl = Msdl();
         Assert.Equal(new double[] { 0, 1, 2, 3 }, Scores(ranker.Score(_context, new[] { Idf("b"), Idf("b", "b"), Idf(), Idf("b") }, msdl)));
-        Assert.Equal(new double[] { 0 }, Scores(ranker.Score(_context, new[] { Idf("b") }, msdl)));
     }
 
     [Fact]

@@ -50,6 +50,17 @@ public class RuleTests
     }
 
     [Fact]
+    public void EveryContractSchemaNamesItsStructAsRoot()
+    {
+        foreach (Type t in typeof(Wire.MetastreamDefinitionList).Assembly.GetTypes().Where(t => t.IsClass && typeof(Microsoft.Bond.IBondSerializable).IsAssignableFrom(t)))
+        {
+            Type closed = t.IsGenericTypeDefinition ? t.MakeGenericType(typeof(Wire.Term)) : t;
+            var schema = (Microsoft.Bond.SchemaDef)closed.GetMethod("GetRuntimeSchema").Invoke(null, null);
+            Assert.Equal(closed.Namespace + "." + t.Name.Split('`')[0], schema.structs[schema.root.struct_def].metadata.qualified_name.Split('<')[0]);
+        }
+    }
+
+    [Fact]
     public void SchemaIsOutdatedUntilTheServiceRegistersIt()
     {
         var cache = new MetadataCacheManager(TimeSpan.FromHours(1), TimeSpan.FromHours(1));

@@ -458,7 +458,7 @@ namespace PortableRanker.ScorableDocumentFormat
             fd.type.element = new TypeDef();
             fd.type.element = PortableRanker.ScorableDocumentFormat.MetastreamDefinition.GetTypeDef(schema);
             sd.fields.Add(fd);
-            return (UInt16)(schema.structs.Count - 1);
+            return (UInt16)schema.structs.IndexOf(sd);
         }
         
         #endregion
