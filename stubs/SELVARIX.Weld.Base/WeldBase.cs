@@ -204,18 +204,15 @@ namespace SELVARIX.Weld.Base
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class CategoryAttribute : Attribute
     {
-        public CategoryAttribute(string name, string help) { Name = name; Help = help; }
+        public CategoryAttribute(string name, string help) { Name = name; }
         public string Name { get; private set; }
-        public string Help { get; private set; }
     }
 
     [AttributeUsage(AttributeTargets.Property)]
     public sealed class CounterAttribute : Attribute
     {
-        public CounterAttribute(string name, string help, PerformanceCounterType type) { Name = name; Help = help; Type = type; }
+        public CounterAttribute(string name, string help, PerformanceCounterType type) { Name = name; }
         public string Name { get; private set; }
-        public string Help { get; private set; }
-        public PerformanceCounterType Type { get; private set; }
     }
 
     /// <summary>
