@@ -65,8 +65,9 @@ public class Paxos<Node,Value> : IDisposable {
 	readonly Queue<Proposal<Node>>				_pending			= new Queue<Proposal<Node>>();
 	readonly Dictionary<int,InFlight>			_in_flight			= new Dictionary<int,InFlight>();
 	readonly HashSet<Guid>						_proposed			= new HashSet<Guid>();
+	readonly HashSet<Guid>						_learned			= new HashSet<Guid>();	// guids learned here
 	int											_next_instance;
-	int											_stop_instance		= -1;	// last stop this leader proposed
+	int											_stop_instance		= -1;	// last stop this leader proposed in its round
 
 	public Paxos(
 				Node							self,
@@ -86,6 +87,7 @@ public class Paxos<Node,Value> : IDisposable {
 		_backoff		= new RX.Backoff(random ?? new Random(), _policy.BackoffMinimum, _policy.BackoffMaximum);
 		_round			= round_initial ?? Round<Node>.INITIAL;
 		_round_highest	= _round;
+		foreach (var instance in storage.LearnedInstances) _learned.Add(storage.Learned(instance).proposal.guid);
 		Incoming		= Observer.Create<Tuple<Node,Message>>(from_message=>_Run(()=>_Receive(from_message.Item1, from_message.Item2)));
 	}
 
@@ -241,6 +243,7 @@ public class Paxos<Node,Value> : IDisposable {
 		_round_highest	= _round;
 		_phase			= Phase.Phase1;
 		_phase_started	= _scheduler.Now;
+		_stop_instance	= -1;
 		_promises.Clear();
 		_in_flight.Clear();
 		_Send(configuration.Acceptors, new Message.Prepare<Node>(_round, _storage.KnownConstraints));
@@ -264,8 +267,19 @@ public class Paxos<Node,Value> : IDisposable {
 	void										_Rejected(Round<Node> round_promised) {
 		_round_highest	= _Max(_round_highest, round_promised);
 		if (Equals(_round_leader.replica, _self)) _leader_seen = DateTimeOffset.MinValue;
-		_in_flight.Clear();
+		_Requeue();
 		_Retry();
+	}
+
+	/// <summary>
+	/// The round is lost: the proposals in flight, no-ops aside, go back to pending.
+	/// </summary>
+	void										_Requeue() {
+		foreach (var proposal in _in_flight.OrderBy(pair=>pair.Key).Select(pair=>pair.Value.proposal).Where(proposal=>!(proposal is ProposalNoOperation<Node>))) {
+			_proposed.Remove(proposal.guid);
+			if (!_pending.Contains(proposal)) _pending.Enqueue(proposal);
+		}
+		_in_flight.Clear();
 	}
 
 	void										_Phase1(Node from, Message.MessageRound<Node> message) {
@@ -291,6 +305,12 @@ public class Paxos<Node,Value> : IDisposable {
 				chosen[value.instance]	= value;
 			}
 		}
+		// A proposal found at more than one instance can have been chosen only where it was learned,
+		// else accepted in the highest round, and nowhere else once learned here; the rest get no-ops.
+		foreach (var values in chosen.Values.GroupBy(value=>value.proposal.guid).ToList()) {
+			foreach (var other in values.OrderByDescending(value=>value is Message.Learn<Node,Value>).ThenByDescending(value=>value.round, _rounds)
+										.Skip(_learned.Contains(values.Key) ? 0 : 1)) chosen.Remove(other.instance);
+		}
 		_next_instance	= Math.Max(_storage.Count, chosen.Any() ? chosen.Keys.Max() + 1 : 0);
 		var learned		= _storage.LearnedInstances;
 		for (var instance = _storage.CountDecided; instance < _next_instance; ++instance) {
@@ -311,7 +331,8 @@ public class Paxos<Node,Value> : IDisposable {
 
 	/// <summary>
 	/// Assigns pending proposals to instances, up to the concurrency limit and never past a stop
-	/// that is not yet decided here; once a stop is decided, a new round begins.
+	/// that is not yet decided here; once a stop is decided, a new round begins. A proposal already
+	/// proposed in this round or learned is dropped.
 	/// </summary>
 	void										_Pump() {
 		var count_stopped	= _storage.CountStopped;
@@ -320,7 +341,8 @@ public class Paxos<Node,Value> : IDisposable {
 			return;
 		}
 		while (_pending.Count > 0 && _in_flight.Count < _policy.Phase2ConcurrencyLimit && _stop_instance < count_stopped) {
-			_Propose(_next_instance++, _pending.Dequeue());
+			var proposal	= _pending.Dequeue();
+			if (!_proposed.Contains(proposal.guid) && !_learned.Contains(proposal.guid)) _Propose(_next_instance++, proposal);
 		}
 		_counters.LagConsensus.TrySetRawValue(_pending.Count + _in_flight.Count);
 	}
@@ -359,7 +381,7 @@ public class Paxos<Node,Value> : IDisposable {
 		_leader_seen	= _scheduler.Now;
 		if (_phase != Phase.Follower && _rounds.Compare(round, _round) > 0) {
 			_phase		= Phase.Follower;
-			_in_flight.Clear();
+			_Requeue();
 		}
 		var configuration	= _Configuration();
 		if (configuration != null) _UpdateLeaderCounters(configuration);
@@ -398,6 +420,7 @@ public class Paxos<Node,Value> : IDisposable {
 		var learned		= _storage.Learned(learn.instance);
 		if (learned != null && StorageBase<Node,Value>.IsRedundantLearn(learned, learn)) return;
 		_storage.RecordLearn(learn);
+		_learned.Add(learn.proposal.guid);
 	}
 
 	void										_Learner(Node from, Message message) {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -39,12 +40,14 @@ namespace SELVARIX.Paxos.Tests
             get { return Observer.Create<Tuple<string, Message>>(t => _network.Send(Paxos.Self, t.Item1, t.Item2)); }
         }
 
-        public int Replicate(object what)
+        public Task<Tuple<int, Proposal<string>>> Issue(object what)
         {
             var cancel = new CancellationTokenSource(PaxosTests.Timeout);
             var task = what is Configuration<string> c ? ReplicateAsync(c, cancel.Token) : ReplicateAsync((string)what, cancel.Token);
-            return ((Task<Tuple<int, Proposal<string>>>)task).Result.Item1;
+            return (Task<Tuple<int, Proposal<string>>>)task;
         }
+
+        public int Replicate(object what) { return Issue(what).Result.Item1; }
 
         public void WaitExecuted(int instance)
         {
@@ -59,19 +62,21 @@ namespace SELVARIX.Paxos.Tests
             { "TimeoutQuorum", "00:00:00.3" }, { "TimeLeaderRefresh", "00:00:00.1" }, { "TimeLeaderStale", "00:00:01" },
             { "TimeLearnerGossip", "00:00:00.1" }, { "BackoffMinimum", "00:00:00.01" }, { "BackoffMaximum", "00:00:00.1" } };
         public static readonly string[] Nodes = { "A", "B", "C" };
-        public readonly Dictionary<string, Replica> Replicas = new Dictionary<string, Replica>();
+        public readonly ConcurrentDictionary<string, Replica> Replicas = new ConcurrentDictionary<string, Replica>();
         public readonly HashSet<string> Cut = new HashSet<string>();
 
         public Network(params string[] cut)
         {
             Cut.UnionWith(cut);
-            foreach (var node in Nodes)
-            {
-                var storage = new MemoryStorage<string, string>(null, new Counters(node));
-                storage.TryInitialize(PaxosTests.Config());
-                Replicas[node] = new Replica(node, storage, this);
-            }
-            Task.WaitAll(Replicas.Values.Select(r => r.StartAsync(0)).ToArray());
+            Task.WaitAll(Nodes.Select(Add).ToArray());
+        }
+
+        /// <summary>A replica that starts from the initial configuration, as a member to be added does.</summary>
+        public Task Add(string node)
+        {
+            var storage = new MemoryStorage<string, string>(null, new Counters(node));
+            storage.TryInitialize(PaxosTests.Config());
+            return (Replicas[node] = new Replica(node, storage, this)).StartAsync(0);
         }
 
         public void Send(string from, string to, Message message)
@@ -95,13 +100,17 @@ namespace SELVARIX.Paxos.Tests
             using (var network = new Network())
             {
                 var a = network.Replicas["A"];
-                a.Replicate("x");
-                network.Replicas["B"].Replicate("y");   // sent to the leader B has heard of
-                var last = network.Replicas["C"].Replicate("z");
+                // Issued together, the three compete for rounds; then one more goes to the leader B has heard of.
+                var issued = new[] { "x", "y", "z" }.Select((value, i) => network.Replicas[Network.Nodes[i]].Issue(value)).ToList();
+                Task.WaitAll(issued.ToArray());
+                issued.Add(network.Replicas["B"].Issue("w"));
+                var decided = issued.Select(t => t.Result.Item1 + ":" + ((Proposal<string, string>)t.Result.Item2).value).ToList();
+                var last = issued.Max(t => t.Result.Item1);
                 foreach (var replica in network.Replicas.Values) replica.WaitExecuted(last);
                 var instances = network.Replicas.Values.Select(r => string.Join(",", r.Executed.Take(last + 1).Select(t => t.Item1).ToEnumerable())).ToList();
                 Assert.All(instances, s => Assert.Equal(string.Join(",", Enumerable.Range(0, last + 1)), s));
-                Assert.Equal(new[] { "x", "y", "z" }, a.Log.Select(s => s.Split(':')[1]));
+                // each executed once, at the instance its ReplicateAsync reported
+                Assert.Equal(decided.OrderBy(s => s), a.Log.OrderBy(s => s));
                 Assert.All(network.Replicas.Values, r => Assert.Equal(a.Log, r.Log));
             }
         }
@@ -130,11 +139,14 @@ namespace SELVARIX.Paxos.Tests
             {
                 var a = network.Replicas["A"];
                 a.Replicate("x");
-                var stop = a.Replicate(Config());
-                var after = network.Replicas["B"].Replicate("y");
-                foreach (var replica in network.Replicas.Values)
+                network.Add("D").Wait();
+                var members = new[] { "A", "B", "D" };   // D added, C removed
+                var stop = a.Replicate(new Configuration<string>(members, members, members, StringComparer.Ordinal));
+                var after = network.Replicas["D"].Replicate("y");
+                foreach (var replica in members.Select(node => network.Replicas[node]))
                 {
                     replica.WaitExecuted(after);
+                    Assert.Equal(a.Log, replica.Log);
                     Assert.Equal(stop + 1, replica.Paxos.Storage.CountStopped);
                     Assert.Equal(stop + 1, replica.Paxos.Storage.Learned(after).round.count_stopped);
                 }
@@ -203,6 +215,28 @@ namespace SELVARIX.Paxos.Tests
                     var toB = sent.Where(t => t.Item1 == "B").Select(t => t.Item2.GetType().Name).ToList();
                     Assert.Equal(new[] { "Promise`2", "Accepted`2" }, toB.Where(n => n != "Gossip"));
                 }
+            }
+        }
+
+        [Fact]
+        public void AProposalReportedAtTwoInstancesIsProposedAgainOnlyWhereAcceptedLast()
+        {
+            var storage = new MemoryStorage<string, string>(null, new Counters("A"));
+            storage.TryInitialize(Config());
+            using (var paxos = new Paxos<string, string>("A", storage, StringComparer.Ordinal, new Policy { DebugName = "A" }, round_initial: new Round<string>(1, 5, "A", DateTime.UtcNow)))
+            {
+                var sent = new List<Message>();
+                paxos.WhenOutgoing.Subscribe(t => { lock (sent) sent.Add(t.Item2); });
+                paxos.Start();
+                paxos.Incoming.OnNext(Tuple.Create("A", (Message)new Message.Initiate<string, string>(new Proposal<string, string>("y"))));
+                Message.Prepare<string> prepare;
+                lock (sent) prepare = sent.OfType<Message.Prepare<string>>().First();
+                // x was accepted at 1 by B, then, re-proposed after a lost round, at 2 by C: it can have been chosen at 2 alone
+                var x = new Proposal<string, string>("x");
+                foreach (var from_instance in new[] { Tuple.Create("B", 1), Tuple.Create("C", 2) })
+                    paxos.Incoming.OnNext(Tuple.Create(from_instance.Item1, (Message)new Message.Promise<string, string>(prepare.round, new List<Message.MessageValue<string, string>> {
+                        new Message.Propose<string, string>(new Round<string>(1, from_instance.Item2, from_instance.Item1, DateTime.UtcNow), from_instance.Item2, x) })));
+                lock (sent) Assert.Equal(new[] { 2 }, sent.OfType<Message.Propose<string, string>>().Where(m => m.proposal.Equals(x)).Select(m => m.instance).Distinct());
             }
         }
 
