@@ -55,7 +55,8 @@ namespace PortableRanker
                 {
                     _action();
                 }
-            }, null, (int)delay.TotalMilliseconds, Timeout.Infinite);
+            }, null, Timeout.Infinite, Timeout.Infinite);
+            _timer.Change((int)delay.TotalMilliseconds, Timeout.Infinite);
         }
 
         /// <summary>
