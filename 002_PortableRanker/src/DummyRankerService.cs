@@ -72,14 +72,22 @@ namespace PortableRanker
 
         public static void Start(ushort port, int processTime, ScoringType scoringType)
         {
-            // Replaces the single static instance without disposing the previous one, so its
-            // server keeps its port until the finalizer runs.
+            // Replaces the single static instance, disposing the previous one first so its
+            // server releases its port.
+            if (_instance != null)
+            {
+                _instance.Dispose();
+            }
             _instance = new DummyRankerService(port, processTime, scoringType);
         }
 
         public static void Stop()
         {
-            // Only drops the reference; the server stops when the finalizer calls Dispose.
+            // Stops the server and drops the reference.
+            if (_instance != null)
+            {
+                _instance.Dispose();
+            }
             _instance = null;
         }
 

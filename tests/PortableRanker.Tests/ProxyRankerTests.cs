@@ -96,6 +96,17 @@ public class ProxyRankerTests : IDisposable
     }
 
     [Fact]
+    public void StaticStartAgainAndStopReleaseThePort()
+    {
+        DummyRankerService.BindAddress = IPAddress.Loopback;
+        var port = FreePort();
+        DummyRankerService.Start(port);
+        DummyRankerService.Start(port);
+        DummyRankerService.Stop();
+        _service = new DummyRankerService(port, 0);
+    }
+
+    [Fact]
     public void NoServiceGivesNotReadyWithinTheConnectionTimeout()
     {
         var watch = Stopwatch.StartNew();
