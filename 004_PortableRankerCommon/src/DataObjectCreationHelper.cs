@@ -28,7 +28,7 @@ namespace PortableRanker.Common
                 // The writer is disposed before the stream is read, so all written data is in the
                 // buffer.
                 Document doc = new Document();
-                doc.m_bondBlob = new BondBlob(inStream.GetBuffer());
+                doc.m_bondBlob = new BondBlob(inStream.ToArray());
                 doc.m_schemaName = obj.GetType().FullName;
                 return doc;
             }

@@ -32,6 +32,19 @@ public class RuleTests
     }
 
     [Fact]
+    public void DocumentBlobHoldsOnlyTheWrittenBytes()
+    {
+        var term = new Wire.Term { m_term = "t" };
+        var written = new System.IO.MemoryStream();
+        using (var writer = new Microsoft.Bond.CompactBinaryProtocolWriter(written))
+        {
+            term.Write(writer);
+        }
+        var blob = DataObjectCreationHelper.CreateRequest(Context, new[] { term }, o => false).m_documents.Single().m_bondBlob;
+        Assert.Equal(written.ToArray(), blob.Data.ToArray());
+    }
+
+    [Fact]
     public void IdfAndL2RequestsCarryDocTypeAndMsdl()
     {
         var msdl = new MetastreamDefinitionList(new[] { Def("body", "b"), Def("anchor", "a", MetastreamType.MultiInstance) });
