@@ -83,7 +83,7 @@ namespace PersonalDataPlatform.Common
         /// Scenario where the app Id was configured for this domain, and the request domain is part of those facets. But the facet
         /// was never registered in the DCDM files.
         /// </summary>
-        FacetDomainAllowedButFacetIsUnknown = 0x0201,
+        FacetDomainAllowedButFacetIsUnknown = 0x0202,
 
         /// <summary>
         /// Feature used in PDP test sessions so applications can clean test user ids data.
