@@ -119,9 +119,9 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
 
                     size -= entry.DataSizeInBytes;
                     // For example, with a size of 100 and entries of 60 and 50, only the first
-                    // entry is taken. An entry larger than the whole budget blocks the head until
-                    // it expires.
-                    if (size < 0)
+                    // entry is taken. An entry larger than the whole budget is taken alone as its
+                    // own batch.
+                    if (size < 0 && entries.Count > 0)
                     {
                         break;
                     }

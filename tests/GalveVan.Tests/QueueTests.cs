@@ -42,6 +42,24 @@ namespace GalveVan.Tests
         }
 
         [Fact]
+        public void G5_TakeUpToSize_KeepsTheBudgetForReloadedEntries_AndTakesAnOversizedHeadAlone()
+        {
+            string folder = Path.Combine(Shared.Root, "g5-size");
+            var serializer = new BinaryFormatterSerializer<MarshalledBondEntry[]>();
+            var config = new Config("g5", "");
+            var first = new FileBasedCache<MarshalledBondEntry[]>(folder, serializer, config);
+            foreach (var name in new[] { "one", "two" })
+            {
+                var data = new[] { new MarshalledBondEntry(new byte[1000], name) };
+                first.Add(new LazyLoadingCacheEntry<MarshalledBondEntry[]>(data, 1000, DateTime.UtcNow, serializer));
+            }
+
+            var second = new FileBasedCache<MarshalledBondEntry[]>(folder, serializer, config);
+            Assert.Equal(new[] { "one" }, second.TakeUpToSize(1500).Select(e => e.Data.Single().TypeName));
+            Assert.Equal(new[] { "two" }, second.TakeUpToSize(500).Select(e => e.Data.Single().TypeName));
+        }
+
+        [Fact]
         public void G5_BinaryFormatterSerializer_RefusesTypesOutsideItsAllowList()
         {
             byte[] bytes = new BinaryFormatterSerializer<object>().Serialize(new Version(1, 2));
