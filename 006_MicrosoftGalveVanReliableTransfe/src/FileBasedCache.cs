@@ -105,8 +105,16 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
         private string SerializeEntryToFile(IQueueEntry<T> auditEntry)
         {
             // Get file to write
-            var fileName = GetFileName(DateTime.UtcNow);
+            var time = DateTime.UtcNow;
+            var fileName = GetFileName(time);
             var filePath = Path.Combine(_cacheFolder.FullName, fileName);
+            while (File.Exists(filePath))
+            {
+                // Names carry microseconds, so step one microsecond until the name is free.
+                time = time.AddTicks(10);
+                fileName = GetFileName(time);
+                filePath = Path.Combine(_cacheFolder.FullName, fileName);
+            }
 
             var bytes = _serializer.Serialize(auditEntry.Data);
             File.WriteAllBytes(filePath, bytes);
