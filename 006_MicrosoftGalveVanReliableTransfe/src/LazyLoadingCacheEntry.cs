@@ -26,13 +26,14 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
         }
 
         /// <summary>
-        /// This constructor is used when restoring from disk. The size stays 0 until Data is first
-        /// read.
+        /// This constructor is used when restoring from disk. The size is taken from the cache
+        /// file length.
         /// </summary>
         public LazyLoadingCacheEntry(string identifier, DateTime time, ISerializer<T> serializer)
         {
             ParameterChecker.AssertNotNullAndAssign(serializer, "serializere", out _serializer);
             Identifier = identifier;
+            DataSizeInBytes = File.Exists(identifier) ? new FileInfo(identifier).Length : 0;
             TimeStamp = time;
             _logger = Util.Logger.Get(typeof(T).Name);
         }
