@@ -31,7 +31,6 @@ namespace GalveVan.Tests
                 sent.ForEach(client.SendBondObject);
                 client.Flush();
                 Assert.True(service.WaitUntil(r => r.Count == 3, Shared.Wait));
-                // A Bond string has no null, so a null field comes back empty; ToString prints both alike.
                 Assert.Equal(sent.Select(b => b.ToString()), service.Received.Select(b => b.ToString()));
 
                 service.RefuseAll = true;

@@ -85,5 +85,22 @@ namespace GalveVan.Tests
             Marshaler.Unmarshal(new MemoryStream(entry.Payload), copy);
             Assert.Equal(batch.ToString(), copy.ToString());
         }
+
+        [Fact]
+        public void G4_EntitiesBuiltWithOptionalArgumentsOmitted_ComeBackUnchangedFromMarshalling()
+        {
+            var sent = new IBondSerializable[]
+            {
+                new AuditTrailBatch("Upload", "t", "env", "/logs/web.log", null, "b1"),
+                Record("r1"),
+                new AuditTrail("Upload", "t", 1, 2, 3, "web.log", 60, "env", "fn"),
+            };
+            foreach (var item in sent)
+            {
+                var copy = (IBondSerializable)Activator.CreateInstance(item.GetType());
+                Marshaler.Unmarshal(new MemoryStream(MarshalledBondEntry.FromBond(item).Payload), copy);
+                Assert.True(((dynamic)item).MemberwiseCompare((object)copy), item.GetType().Name);
+            }
+        }
     }
 }

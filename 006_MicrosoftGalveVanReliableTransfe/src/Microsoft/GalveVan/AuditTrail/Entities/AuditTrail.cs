@@ -145,8 +145,8 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 return false;
 
             LogType = GetLogType(LogFileName);
-            LogFileTimeStamp = GetLogfileTimeStampFromLogfile(LogFileName);
-            Machine = GetMachineNameFromLogFile(LogFileName);
+            LogFileTimeStamp = GetLogfileTimeStampFromLogfile(LogFileName) ?? string.Empty;
+            Machine = GetMachineNameFromLogFile(LogFileName) ?? string.Empty;
 
             if (string.IsNullOrEmpty(LogType) || string.IsNullOrEmpty(LogFileTimeStamp) || string.IsNullOrEmpty(Machine))
                 return false;
@@ -160,8 +160,8 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 return false;
 
             LogType = GetLogType(LogFileName);
-            LogFileTimeStamp = GetLogfileTimeStampFromMetafile(LogFileName);
-            Machine = GetMachineNameFromMetafileName(LogFileName);
+            LogFileTimeStamp = GetLogfileTimeStampFromMetafile(LogFileName) ?? string.Empty;
+            Machine = GetMachineNameFromMetafileName(LogFileName) ?? string.Empty;
 
             if (string.IsNullOrEmpty(LogType) || string.IsNullOrEmpty(LogFileTimeStamp) || string.IsNullOrEmpty(Machine))
                 return false;
@@ -174,6 +174,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
         public AuditTrail(string actionName, string actionTimeStamp, long byteCount, int crc32, long lineCount, string logFileName, int logRotationIntervalInMinutes, string environmentName, string machineFunction,
             string auditingMachine = null, string filePath = null, string cdlLogType = null)
         {
+            Reset();
             ActionName = actionName;
             ActionTimeStamp = actionTimeStamp;
             ByteCount = byteCount;
@@ -182,7 +183,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             LogRotationIntervalInMinutes = logRotationIntervalInMinutes;
             EnvironmentName = environmentName;
             MachineFunction = machineFunction;
-            AuditingMachine = auditingMachine;
+            AuditingMachine = auditingMachine ?? string.Empty;
             this.RecordIds = new List<string>();
 
             if (filePath != null)
@@ -192,11 +193,11 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             }
             else
             {
-                FilePath = Path.GetDirectoryName(logFileName);
+                FilePath = Path.GetDirectoryName(logFileName) ?? string.Empty;
                 LogFileName = Path.GetFileName(logFileName);
             }
 
-            CdlLogType = cdlLogType;
+            CdlLogType = cdlLogType ?? string.Empty;
 
             if (IsMetafile(LogFileName))
                 SetAditionalPropertiesFromMetaFile();

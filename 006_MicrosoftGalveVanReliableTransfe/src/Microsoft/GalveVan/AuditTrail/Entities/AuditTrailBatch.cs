@@ -186,11 +186,11 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             }
             if (calculateFileCreateTimeStamp)
             {
-                FileCreateTimeStamp = GetFileTimeStampFromLogfile(FileName);
+                FileCreateTimeStamp = GetFileTimeStampFromLogfile(FileName) ?? string.Empty;
             }
             if (calculateMachineName)
             {
-                MachineName = GetMachineNameFromLogFile(FileName);
+                MachineName = GetMachineNameFromLogFile(FileName) ?? string.Empty;
             }
             if (String.IsNullOrEmpty(LogType) || String.IsNullOrEmpty(FileCreateTimeStamp) || String.IsNullOrEmpty(MachineName))
             {
@@ -208,7 +208,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             }
             if (calculateFileCreateTimeStamp)
             {
-                FileCreateTimeStamp = GetFileTimeStampFromMetafile(FileName);
+                FileCreateTimeStamp = GetFileTimeStampFromMetafile(FileName) ?? string.Empty;
             }
             if (calculateLogType)
             {
@@ -216,7 +216,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             }
             if (calculateMachineName)
             {
-                MachineName = GetMachineNameFromMetafileName(FileName);
+                MachineName = GetMachineNameFromMetafileName(FileName) ?? string.Empty;
             }
             if (String.IsNullOrEmpty(LogType) || String.IsNullOrEmpty(FileCreateTimeStamp) || String.IsNullOrEmpty(MachineName))
             {
@@ -230,16 +230,17 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                                long numBytes = default(long), long numRecords = default(long), string machineName = null, string fileCreateTimeStamp = null, string fileModifyTimeStamp = null, string agentName = null,
                                string startTime = null, string endTime = null, string filePath =null)
         {
+            Reset();
             ActionName = actionName;
             ActionTimeStamp = actionTimeStamp;
             EnvironmentName = environmentName;
             NumBytes = numBytes;
             NumRecords = numRecords;
-            AgentName = agentName;
-            FileModifyTimeStamp = fileModifyTimeStamp;
+            AgentName = agentName ?? string.Empty;
+            FileModifyTimeStamp = fileModifyTimeStamp ?? string.Empty;
             BatchID = batchID;
-            StartTime = startTime;
-            EndTime = endTime;
+            StartTime = startTime ?? string.Empty;
+            EndTime = endTime ?? string.Empty;
 
             // set the machine name from which the file was transfered
             ClientMachineName = Environment.MachineName;
@@ -276,7 +277,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             }
             else
             {
-                FilePath = Path.GetDirectoryName(fileName);
+                FilePath = Path.GetDirectoryName(fileName) ?? string.Empty;
                 FileName = Path.GetFileName(fileName);
             }
             if (IsMetafile(FileName))
