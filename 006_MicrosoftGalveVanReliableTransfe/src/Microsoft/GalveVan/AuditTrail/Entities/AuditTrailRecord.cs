@@ -284,6 +284,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
     public AuditTrailRecord(string id, string logType, string actionName, string environmentName, string machineName, string farm, string dataCenter)
     {
+        Reset();
         var now = DateTime.UtcNow;
 
         Id = id;
