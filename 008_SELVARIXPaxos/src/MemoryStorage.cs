@@ -155,7 +155,7 @@ public class MemoryStorage<Node,Value> : StorageBase<Node,Value> {
 									int							instance) {
 		// Null when nothing was accepted for this instance.
 		Message.Propose<Node,Value> propose;
-		using (Concurrency.ReaderLock(_mutex)) {
+		using (Concurrency.WriterLock(_mutex)) {
 			propose			= _log[instance].accepted;
 		}
 		return propose;
@@ -165,7 +165,7 @@ public class MemoryStorage<Node,Value> : StorageBase<Node,Value> {
 										Learned(
 									int							instance) {
 		Message.Learn<Node,Value> learn;
-		using (Concurrency.ReaderLock(_mutex)) {
+		using (Concurrency.WriterLock(_mutex)) {
 			learn			= _log[instance].learned;
 		}
 		return learn;
