@@ -167,6 +167,10 @@ namespace SELVARIX.Paxos {
                 this.guid = guid;
             }
 
+            public override object MakeTuple() {
+                return Tuple.Create(GetType().Name, round, instance, guid);
+            }
+
             public readonly int instance;
             public readonly Guid guid;
         }
