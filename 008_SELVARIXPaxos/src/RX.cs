@@ -180,10 +180,10 @@ namespace SELVARIX.Paxos {
                     TaskCompletionSource<Item> tcs;
                     // Waiters on the same key share one completion source; a later caller's token
                     // is not registered on it.
-                    if (!_tcs_by_key.TryGetValue(key, out tcs)) {
+                    if (!_tcs_by_key.TryGetValue(key, out tcs) || tcs.Task.IsCanceled) {
                         tcs = new TaskCompletionSource<Item>();
                         cancelToken.Register(() => tcs.TrySetCanceled());
-                        _tcs_by_key.Add(key, tcs);
+                        _tcs_by_key[key] = tcs;
                     }
                     // The result is wrapped in a continuation so callers never run inline on the
                     // thread that completes the source.
