@@ -119,6 +119,25 @@ public abstract class StateMachine<Node,Command> : IDisposable {
 
 				_UpdateLagExecution();
 
+				// Listens to WhenConsensus before CountDecided is read, queueing instances until the
+				// replay below has caught up, so none decided in between goes unseen.
+				var gate			= new object();
+				var queued			= new Queue<int>();
+				IObserver<int> live	= null;
+				_disposables.Add(_paxos.Storage.WhenConsensus.Subscribe(instance_proposal=>{
+					lock (gate) {
+						if (live == null)	queued.Enqueue(instance_proposal.Item1);
+						else				live.OnNext(instance_proposal.Item1);
+					}
+				}, e=>e.Swallow(), ()=>{}));
+				var when_live		= Observable.Create<int>(observer=>{
+					lock (gate) {
+						while (queued.Count > 0) observer.OnNext(queued.Dequeue());
+						live		= observer;
+					}
+					return Disposable.Create(()=>{ lock (gate) { live = null; } });
+				});
+
 				// insert a Range to catch all instances at startup, then switch to WhenConsensus
 				var count_decided	= storage.CountDecided;
 				Validation.Assert(
@@ -129,8 +148,8 @@ public abstract class StateMachine<Node,Command> : IDisposable {
 				var when_present	= Observable.Range(count_executed,
 										count_decided - count_executed);
 				var when_initial	=	when_present.Concat(
-											_paxos.Storage.WhenConsensus
-												.Select(instance_proposal=>instance_proposal.Item1));
+											when_live
+												.Where(instance=>instance >= count_decided));
 
 				_disposables.Add(when_initial
 					.Select(instance=>Observable.Defer(()=>

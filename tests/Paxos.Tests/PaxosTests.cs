@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reactive;
+using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Reactive.Threading.Tasks;
@@ -180,6 +181,42 @@ namespace SELVARIX.Paxos.Tests
         }
 
         [Fact]
+        public async Task ACanceledWaitLeavesALaterWaitForTheSameKeyPending()
+        {
+            using (var waits = new RX.TaskByEvent<string, string>())
+            {
+                var source = new Subject<string>();
+                waits.Subscribe(source, s => s);
+                var cancel = new CancellationTokenSource();
+                waits.WaitAsync("x", cancel.Token);
+                cancel.Cancel();
+                var later = waits.WaitAsync("x", CancellationToken.None);
+                source.OnNext("x");
+                Assert.Equal("x", await later);
+            }
+        }
+
+        [Fact]
+        public void AReplicaStartedFromTheCurrentThreadSchedulerExecutesWhatItLearnsRightAfterStart()
+        {
+            using (var network = new Network(Network.Nodes))   // all cut: the replica below hears only the learn given to it
+            {
+                var storage = new MemoryStorage<string, string>(null, new Counters("A"));
+                storage.TryInitialize(Config());
+                using (var replica = new Replica("A", storage, network))
+                {
+                    var learn = new Message.Learn<string, string>(new Round<string>(1, 1, "B", DateTime.UtcNow), 1, new Proposal<string, string>("x"));
+                    // started from within a current-thread scheduler action, as from an Rx pipeline
+                    Scheduler.CurrentThread.Schedule(() => {
+                        replica.StartAsync(0).Wait();
+                        replica.Paxos.Incoming.OnNext(Tuple.Create("B", (Message)learn));
+                    });
+                    replica.WaitExecuted(1);
+                }
+            }
+        }
+
+        [Fact]
         public void PolicyLookupOverridesADefaultAndKeepsTheRest()
         {
             var policy = new Policy(key => key == "TimeoutQuorum" ? "00:00:02" : key == "Phase2ConcurrencyLimit" ? "7" : null);
@@ -238,6 +275,14 @@ namespace SELVARIX.Paxos.Tests
                         new Message.Propose<string, string>(new Round<string>(1, from_instance.Item2, from_instance.Item1, DateTime.UtcNow), from_instance.Item2, x) })));
                 lock (sent) Assert.Equal(new[] { 2 }, sent.OfType<Message.Propose<string, string>>().Where(m => m.proposal.Equals(x)).Select(m => m.instance).Distinct());
             }
+        }
+
+        [Fact]
+        public void MemoryStorageAnswersConcurrentQueriesBeyondTheLogEnd()
+        {
+            var storage = new MemoryStorage<string, string>(null, new Counters("A"));
+            // each query runs past the end, so the threads grow the log at the same time
+            Parallel.For(0, 100000, i => Assert.Null(i % 2 == 0 ? storage.Learned(10 * i) : storage.Accepted(10 * i)));
         }
 
         [Fact]
