@@ -115,15 +115,15 @@ namespace migration.aggregator
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            // If field presence is known statically, we can skip reading field headers
-            bool skipHeaders = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            // With a protocol that can omit fields, an omitted flag precedes each field
+            bool canOmitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 
             // begin reading struct
             reader.ReadStructBegin();
 
-            if (!skipHeaders || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
             // Read type for info
             this.info.Read(reader);

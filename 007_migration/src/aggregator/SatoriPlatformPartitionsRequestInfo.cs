@@ -167,8 +167,8 @@ namespace migration.aggregator
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            // If field presence is known statically, we can skip reading field headers
-            bool skipHeaders = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            // With a protocol that can omit fields, an omitted flag precedes each field
+            bool canOmitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             // Fields absent from the payload keep their reset defaults, so nothing from a previous
             // read survives.
@@ -179,17 +179,17 @@ namespace migration.aggregator
 
             // Without static field info every field is read unconditionally; with it, an omitted
             // flag precedes each field and is checked first.
-            if (!skipHeaders || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
             // tableId is UInt64
             this.tableId = reader.ReadUInt64();
             }
-            if (!skipHeaders || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
             // snapshotVersion is UInt64
             this.snapshotVersion = reader.ReadUInt64();
             }
-            if (!skipHeaders || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
             this.ReadField_impl_partitions(reader, global::Microsoft.Bond.BondDataType.BT_SET);
             }

@@ -319,18 +319,18 @@ namespace migration.aggregator
                 writer.WriteFieldEnd();
             }
 
-            var tmp_080a78dd = (uint)this.m_m_queryWrongVersionArray.Count;
-            if (omitFields && tmp_080a78dd == 0) // Is container empty and we can omit?
+            var count = (uint)this.m_m_queryWrongVersionArray.Count;
+            if (omitFields && count == 0) // Is container empty and we can omit?
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 2, Schema.m_queryWrongVersionArray_meta);
             }
             else
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 2, Schema.m_queryWrongVersionArray_meta);
-                writer.WriteContainerBegin(tmp_080a78dd, Microsoft.Bond.BondDataType.BT_STRUCT);
-                for( var i_080a78dd = 0; i_080a78dd < tmp_080a78dd; ++i_080a78dd)
+                writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_STRUCT);
+                for( var i = 0; i < count; ++i)
                 {
-                    this.m_m_queryWrongVersionArray[i_080a78dd].Write(writer, true);
+                    this.m_m_queryWrongVersionArray[i].Write(writer, true);
                 }
                 writer.WriteContainerEnd();
                 writer.WriteFieldEnd();
