@@ -178,35 +178,35 @@ namespace migration.DRALATIA
         
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool compactBinaryProtocol = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
-            if (((compactBinaryProtocol == false) 
+            if (((canOmitFields == false) 
                         || (reader.ReadFieldOmitted() == false)))
             {
                 this.m_start = reader.ReadUInt32();
             }
-            if (((compactBinaryProtocol == false) 
+            if (((canOmitFields == false) 
                         || (reader.ReadFieldOmitted() == false)))
             {
                 this.m_end = reader.ReadUInt32();
             }
-            if (((compactBinaryProtocol == false) 
+            if (((canOmitFields == false) 
                         || (reader.ReadFieldOmitted() == false)))
             {
                 this.m_category = reader.ReadUInt32();
             }
-            if (((compactBinaryProtocol == false) 
+            if (((canOmitFields == false) 
                         || (reader.ReadFieldOmitted() == false)))
             {
                 this.m_subCategory = reader.ReadUInt32();
             }
-            if (((compactBinaryProtocol == false) 
+            if (((canOmitFields == false) 
                         || (reader.ReadFieldOmitted() == false)))
             {
                 this.m_meta = reader.ReadUInt64();
             }
-            if (((compactBinaryProtocol == false) 
+            if (((canOmitFields == false) 
                         || (reader.ReadFieldOmitted() == false)))
             {
                 this.m_blob = reader.ReadString();

@@ -328,33 +328,33 @@ namespace migration.DRALATIA {
 
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
     {
-      bool nonOptionalFieldsOnly = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+      bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
       Reset();
 
       reader.ReadStructBegin();
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_Doc_MediaMD5Hash = reader.ReadString(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { ReadField_impl_m_Doc_MediaT2S2(reader, Microsoft.Bond.BondDataType.BT_LIST); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_Doc_UrlMalwareExcluded = reader.ReadBool(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_Doc_DriveByDownloadURL = reader.ReadString(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_Doc_ParkedDomain = reader.ReadString(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_Doc_RedirectSpam = reader.ReadString(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_Doc_IPAddressesReturned = reader.ReadString(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_Doc_UrlExcluded = reader.ReadBool(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_Doc_UrlCacheExcluded = reader.ReadBool(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_Doc_UrlExclusionType = reader.ReadUInt32(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { ReadField_impl_m_CDResultPartList(reader, Microsoft.Bond.BondDataType.BT_LIST); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { ReadField_impl_m_cdDebugInfoSet(reader, Microsoft.Bond.BondDataType.BT_LIST); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_cdSectionName = reader.ReadString(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_cdRequestOptions = reader.ReadUInt64(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { ReadField_impl_m_cdCaptionStatus(reader, Microsoft.Bond.BondDataType.BT_LIST); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_docSize = reader.ReadUInt32(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_docPreParsedSize = reader.ReadUInt32(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_docOriginalDisplayURL = reader.ReadString(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_cdIsCaptionCached = reader.ReadUInt8(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_cdMsnBotContentStatusType = reader.ReadString(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_docRedirectedToUrl = reader.ReadString(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_docCanonicalRedirectedToUrl = reader.ReadString(); }
-      if (!nonOptionalFieldsOnly || !reader.ReadFieldOmitted()) { m_m_cdCountry = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_Doc_MediaMD5Hash = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_Doc_MediaT2S2(reader, Microsoft.Bond.BondDataType.BT_LIST); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_Doc_UrlMalwareExcluded = reader.ReadBool(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_Doc_DriveByDownloadURL = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_Doc_ParkedDomain = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_Doc_RedirectSpam = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_Doc_IPAddressesReturned = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_Doc_UrlExcluded = reader.ReadBool(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_Doc_UrlCacheExcluded = reader.ReadBool(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_Doc_UrlExclusionType = reader.ReadUInt32(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_CDResultPartList(reader, Microsoft.Bond.BondDataType.BT_LIST); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_cdDebugInfoSet(reader, Microsoft.Bond.BondDataType.BT_LIST); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_cdSectionName = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_cdRequestOptions = reader.ReadUInt64(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_cdCaptionStatus(reader, Microsoft.Bond.BondDataType.BT_LIST); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_docSize = reader.ReadUInt32(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_docPreParsedSize = reader.ReadUInt32(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_docOriginalDisplayURL = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_cdIsCaptionCached = reader.ReadUInt8(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_cdMsnBotContentStatusType = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_docRedirectedToUrl = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_docCanonicalRedirectedToUrl = reader.ReadString(); }
+      if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_cdCountry = reader.ReadString(); }
       reader.ReadStructEnd();
     }
 

@@ -129,11 +129,11 @@ public class LargeShinglePrint : Microsoft.Bond.IBondSerializable, Microsoft.Bon
 
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
     {
-        bool hasDefaultValues = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+        bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         Reset();
 
         reader.ReadStructBegin();
-        if (!hasDefaultValues || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
             ReadField_impl_m_shinglePrint(reader, BondDataType.BT_LIST);
         reader.ReadStructEnd();
     }

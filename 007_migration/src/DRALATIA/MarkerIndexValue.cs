@@ -102,11 +102,11 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var isOpt = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
-            if (!isOpt || !reader.ReadFieldOmitted()) this.m_markerIndex = reader.ReadUInt16();
-            if (!isOpt || !reader.ReadFieldOmitted()) this.m_markerValue = reader.ReadUInt32();
+            if (!canOmitFields || !reader.ReadFieldOmitted()) this.m_markerIndex = reader.ReadUInt16();
+            if (!canOmitFields || !reader.ReadFieldOmitted()) this.m_markerValue = reader.ReadUInt32();
             reader.ReadStructEnd();
         }
 

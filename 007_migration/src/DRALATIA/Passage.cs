@@ -208,69 +208,69 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool allowExtraFields =
+            bool canOmitFields =
                 reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
             // Read fields
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_docId = reader.ReadUInt64();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_passageId = reader.ReadUInt64();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_url = reader.ReadString();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_docTitle = reader.ReadString();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_passageTitle = reader.ReadString();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_content = reader.ReadString();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_featureValues(reader, Microsoft.Bond.BondDataType.BT_MAP);
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_confidence = reader.ReadDouble();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_show = reader.ReadBool();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_annotationList(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_tier = reader.ReadString();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_L2Score = reader.ReadFloat();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_urlHash = reader.ReadString();
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_informationAnnotationList.Read(reader);
             }
-            if (!allowExtraFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_augmentedFields(reader, Microsoft.Bond.BondDataType.BT_MAP);
             }

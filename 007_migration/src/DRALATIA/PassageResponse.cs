@@ -110,11 +110,11 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool tagOmitted = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 
-            if (!tagOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_passageList(reader, Bond.BondDataType.BT_LIST);
             }

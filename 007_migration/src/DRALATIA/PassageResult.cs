@@ -323,61 +323,61 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool should_read = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_id = reader.ReadUInt64();
             }
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_content = reader.ReadString();
             }
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_rank = reader.ReadDouble();
             }
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_rerankResult(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_doc_ExtraRanker(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_markerFlatArray(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_contentStringMap(reader, Microsoft.Bond.BondDataType.BT_MAP);
             }
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_l2FeaturesForModel(reader, Microsoft.Bond.BondDataType.BT_MAP);
             }
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_dlScore = reader.ReadDouble();
             }
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_globalFeatureValue(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!should_read || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_documentCardSource = (migration.aggregator.DocumentCardSource)reader.ReadInt32();
             }

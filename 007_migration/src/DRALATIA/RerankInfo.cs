@@ -286,22 +286,22 @@ namespace migration.DRALATIA
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool untagged = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             // Reset runs before reading so fields absent from the payload keep their defaults and
             // the list readers append to empty lists instead of to old contents.
             this.Reset();
 
             reader.ReadStructBegin();
             // By contract, the fields appear by ordinal
-            if (!untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_scores(reader, BondDataType.BT_LIST);
             }
-            if (!untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_sortedPositions(reader, BondDataType.BT_LIST);
             }
-            if (!untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_finalRankRound = reader.ReadUInt32();
             }

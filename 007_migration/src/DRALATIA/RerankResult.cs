@@ -245,18 +245,18 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool fieldOutput = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
-            if (!fieldOutput || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_featureNameValueMapping(reader, Bond.BondDataType.BT_MAP);
             }
-            if (!fieldOutput || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_l2FeatureValues(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!fieldOutput || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_hasL2FeatureValues = reader.ReadBool();
             }

@@ -224,22 +224,22 @@ namespace migration.DRALATIA
         /// <summary>Reads an untagged struct from protocol reader</summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool compat1 = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
-            if (!compat1 || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_task = reader.ReadString();
             }
-            if (!compat1 || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_initialPosition = reader.ReadUInt32();
             }
-            if (!compat1 || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_finalPosition = reader.ReadUInt32();
             }
-            if (!compat1 || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_rerankInfo(reader, BondDataType.BT_LIST);
             }

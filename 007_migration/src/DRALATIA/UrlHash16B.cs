@@ -102,16 +102,16 @@ namespace migration.DRALATIA
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool tagOmitted = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 
-            if (!tagOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_data1 = reader.ReadUInt64();
             }
 
-            if (!tagOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_data2 = reader.ReadUInt64();
             }

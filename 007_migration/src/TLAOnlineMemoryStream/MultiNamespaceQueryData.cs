@@ -152,14 +152,14 @@ namespace migration.TLAOnlineMemoryStream
         {
             // Despite the name, this is true when the reader supports optional fields, and only
             // then is an omitted-field marker read before the map.
-            var disableOptionalFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             // Reset first so a reused instance never mixes old entries with the payload; an absent
             // field leaves the map empty.
             Reset();
 
             reader.ReadStructBegin();
-            if (!disableOptionalFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             ReadField_impl_namespaceToQueryDataMapping(reader, Microsoft.Bond.BondDataType.BT_MAP);
             reader.ReadStructEnd();
         }

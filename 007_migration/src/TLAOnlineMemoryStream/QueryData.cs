@@ -373,63 +373,63 @@ public class QueryData
     /// </summary>
     protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
     {
-        bool isCompact = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+        bool canOmitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
         // Reset first so fields absent or omitted from the payload end up at their defaults and
         // the lists start empty before elements are appended.
         Reset();
         reader.ReadStructBegin();
 
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             queryFeaturesNum = reader.ReadUInt16();
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             queryFeaturesEncodeType = (FeaturesEncodeType)reader.ReadInt32();
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             // queryFeatures is read in place; Reset guarantees it is a fresh non-null object here.
             queryFeatures.Read(reader);
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             urlFeaturesNum = reader.ReadUInt16();
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             urlFeaturesEncodeType = (FeaturesEncodeType)reader.ReadInt32();
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             ReadField_impl_urlFeaturesList(reader, global::Microsoft.Bond.BondDataType.BT_LIST);
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             urlPairFeaturesNum = reader.ReadUInt16();
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             urlPairFeaturesEncodeType = (FeaturesEncodeType)reader.ReadInt32();
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             ReadField_impl_urlPairFeaturesList(reader, global::Microsoft.Bond.BondDataType.BT_LIST);
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             domainFeaturesNum = reader.ReadUInt16();
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             domainFeaturesEncodeType = (FeaturesEncodeType)reader.ReadInt32();
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             ReadField_impl_domainFeaturesList(reader, global::Microsoft.Bond.BondDataType.BT_LIST);
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             ReadField_impl_directPassagesList(reader, global::Microsoft.Bond.BondDataType.BT_LIST);
         }

@@ -203,17 +203,17 @@ namespace migration.TLAOnlineMemoryStream
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool requireOptional = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             
             reader.ReadStructBegin();
 
-            if (!requireOptional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_featuresDense(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!requireOptional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_featuresSparse(reader, Microsoft.Bond.BondDataType.BT_MAP);
             }

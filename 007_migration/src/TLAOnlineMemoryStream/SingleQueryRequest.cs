@@ -124,15 +124,15 @@ namespace migration.TLAOnlineMemoryStream
         {
             // True when the reader supports optional fields; each string is then preceded by an
             // omitted-field marker. Fields are read in ordinal order, 1 then 2.
-            var disableOptionalFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             // Reset first, so omitted fields read as empty strings and not as leftover values.
             Reset();
 
             reader.ReadStructBegin();
-            if (!disableOptionalFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             m_normalizedQuery = reader.ReadString();
-            if (!disableOptionalFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             m_augmentedQuery = reader.ReadString();
             reader.ReadStructEnd();
         }

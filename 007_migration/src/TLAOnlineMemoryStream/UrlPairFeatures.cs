@@ -266,13 +266,13 @@ namespace migration.TLAOnlineMemoryStream
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool isCompact = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
             reader.ReadStructBegin();
 
-            if (isCompact && reader.ReadFieldOmitted())
+            if (canOmitFields && reader.ReadFieldOmitted())
             {
             }
             else
@@ -280,7 +280,7 @@ namespace migration.TLAOnlineMemoryStream
                 ReadField_impl_urlHash1(reader, Bond.BondDataType.BT_LIST);
             }
 
-            if (isCompact && reader.ReadFieldOmitted())
+            if (canOmitFields && reader.ReadFieldOmitted())
             {
             }
             else
@@ -288,7 +288,7 @@ namespace migration.TLAOnlineMemoryStream
                 ReadField_impl_urlHash2(reader, Bond.BondDataType.BT_LIST);
             }
 
-            if (isCompact && reader.ReadFieldOmitted())
+            if (canOmitFields && reader.ReadFieldOmitted())
             {
             }
             else
@@ -296,7 +296,7 @@ namespace migration.TLAOnlineMemoryStream
                 ReadField_impl_featuresDense(reader, Bond.BondDataType.BT_LIST);
             }
 
-            if (isCompact && reader.ReadFieldOmitted())
+            if (canOmitFields && reader.ReadFieldOmitted())
             {
             }
             else

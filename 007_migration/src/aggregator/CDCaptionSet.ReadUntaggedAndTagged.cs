@@ -16,424 +16,424 @@ namespace migration.aggregator
             // When the protocol can omit fields, each field is preceded by a presence flag that
             // must be consumed even if the value is absent. When it cannot, every field is present
             // and no flag is read, so the flag check is short-circuited away.
-            bool notStopFlag = reader.HasCapability(bondlib.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(bondlib.Protocol.CAN_OMIT_FIELDS);
             // Reset runs before any read so that a field omitted from the payload keeps its
             // default value rather than a leftover from an earlier use of this instance.
             Reset();
             reader.ReadStructBegin();
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_ID = reader.ReadUInt64();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_CDSectionName = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_CDRequestOptions = reader.ReadUInt64();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 // Nullable fields travel as lists of zero or one element, so BT_LIST is passed as
                 // the payload type even in the untagged form, where no type is actually present on
                 // the wire.
                 ReadField_impl_m_CDCaptionStatus(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_CDLanguage = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_Title = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_NormalizedTitle = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_Snippet = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_LongSnippet = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_Size = reader.ReadUInt32();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_PreParsedSize = reader.ReadUInt32();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_URL = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_BrokenUrl = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_OriginalDisplayURL = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_BrokenUrlExperimental = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaURL = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_VideoPlayUrl = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_CDIsCaptionCached = reader.ReadUInt8();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_CDRichCaptionArray = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_CachedContent = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_HighlightedCachedContent = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_IPAddressesReturned = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_UrlExcluded = reader.ReadBool();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_UrlCacheExcluded = reader.ReadBool();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_UrlExclusionType = reader.ReadUInt32();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_Doc_CategoryArray(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_LargeShingleHistory = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_LastDownloadTimeHistory = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_Doc_RedirectSourceHashArray(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_CDMsnBotContentStatusType = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_URLInfoBackendBlob = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_CDDocumentStatisticsSet(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_CDDebugInfoSet(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_DominantImageURL = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_CDResultPartList(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_DisplayURL = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 // Nested struct read in place: m_qosSubCacheKey is filled directly and no new
                 // instance is created here.
                 m_qosSubCacheKey.Read(reader);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_ResponseTimeStamp = reader.ReadUInt64();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_Doc_UrlHash(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_AgeTimestamp = reader.ReadUInt64();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_UrlMalwareExcluded = reader.ReadBool();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_environmentName = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_SnippetTierName = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_Doc_BrokenTitleWords(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_Doc_BrokenSnippetWords(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_ISN_Doc_ID(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_globalFeatureResponse(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_CDFeedCaptionDataExt = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_RedirectedToUrl = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_CDCountry = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_TbUrlHits = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_TbUrlUsers = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_TbDomainHits = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_TbDomainUsers = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_DocumentCRC32 = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_CanonicalRedirectedToUrl = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_Scraping = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_LastLargeShinglePrint = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaSourceTitle = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_MediaFileFormat = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaDAPublicationDate = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaDATimeLength = reader.ReadUInt32();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaTimeLength = reader.ReadUInt32();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaRealtime = reader.ReadUInt8();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_JsFrameBreaker = reader.ReadUInt8();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_MediaUniqueId = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_ThumbnailArray(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaMD5Hash = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_FoundDate = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_FoundTime = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaColorWaveletLLFingerPrint = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaFaceVector = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaEOH = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaHOG = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaColorCell = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaColorSignature = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_Doc_MediaFaceRecogGlobalFea(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_Doc_MediaT2S2(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaSIFTVector = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_Doc_MediaColorStructure(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaBlackWhiteForSimilarity = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaIntentionType = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_MediaColorEntropy = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaAudioFingerPrint = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaDADescription = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaSourceHost = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaDescription = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_MediaFileSize = reader.ReadUInt32();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_VideoPageUrl = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_RedirectSpam = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_ParkedDomain = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_DriveByDownloadURL = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_Doc_MediaPCASimImgFeature600(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 // Blob fields come in as a list of bytes, and FromData wraps the bytes that were
                 // read into the member's own type. The tagged path assigns the result of ReadBlob
                 // straight to the member.
                 m_Doc_SearchByImageFeatures = m_Doc_SearchByImageFeatures.FromData(ReadHelper.ReadBlob(reader, bondlib.BondDataType.BT_LIST));
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_CDL3TestProperty1 = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_CDL3TestProperty2 = reader.ReadString();
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 m_Doc_CachedContentBlob = m_Doc_CachedContentBlob.FromData(ReadHelper.ReadBlob(reader, bondlib.BondDataType.BT_LIST));
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_CDSocialFeatures(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_dralatiaDocument(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_napaResponse(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 ReadField_impl_m_documentCardList(reader, bondlib.BondDataType.BT_LIST);
             }
-            if ( ( !notStopFlag ) || (!reader.ReadFieldOmitted()) )
+            if ( ( !canOmitFields ) || (!reader.ReadFieldOmitted()) )
             {
                 // Passthrough is the last field in this order even though its tagged id is 8191,
                 // far above the others. Position in the untagged form follows schema order, not id

@@ -437,83 +437,83 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool hasCaps = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_docID(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_docWordBreakerVersion(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_rowID(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_docUrlHash(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_mediaUrlHash(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_docFinalRankScore = reader.ReadFloat();
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_docRank = reader.ReadUInt16();
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_marker11 = reader.ReadUInt32();
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_docRankOrder = reader.ReadUInt32();
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_servingMachineArray(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_docAgeTimestamp = reader.ReadUInt64();
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_contentSource = (migration.aggregator.CDContentSource)reader.ReadInt32();
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_queryUrlHash(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_docUrlHashContentType = (migration.aggregator.DocUrlHashContentType)reader.ReadInt32();
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_subGroupID(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_userID = Microsoft.Bond.BlobExtension.FromData(m_userID, Microsoft.Bond.ReadHelper.ReadBlob(reader, Microsoft.Bond.BondDataType.BT_LIST));
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_preferredServingMachineIPAddress(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_remotePDIServingMachineIPAddresses(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!hasCaps || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_recalledPassages(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }

@@ -311,103 +311,103 @@ namespace migration.aggregator {
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            bool isSchemaOmittable = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDDocumentTotalLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDInputProcessingLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDDocumentChunkInitLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDDocumentReadLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDPreParsedReadLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDDocumentParseLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDPreParsedParseLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDHTMLParseLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDGenerationRichCaptionLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDGenerateQILatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDGenerateQDLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDHeaderProcessingLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDHighlightLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDPostProcessLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDObjectStoreReadLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDRemoteCdeReadLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDBytesReadFromDisk = reader.ReadUInt64();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_MemoryCaptionLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_DocumentCaptionLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LoadDocumentLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_InsertCacheLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_GenerateFullCaptionLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_HandleSpecialOptionLatency = reader.ReadFloat();
             }
-            if (!isSchemaOmittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_WriteCacheBagLatency = reader.ReadFloat();
             }

@@ -519,72 +519,72 @@ namespace migration.aggregator
         // as base class may have opted for tagged serialization.
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var compactReader = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_truncated = reader.ReadBool();
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_queryWords(reader, BondDataType.BT_LIST);
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_rawQueryWords(reader, BondDataType.BT_LIST);
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_queryParameters(reader, BondDataType.BT_MAP);
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_qlf_map(reader, BondDataType.BT_MAP);
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_answerAugmented = reader.ReadBool();
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_pseudoHostNameWordMap = reader.ReadUInt64();
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_navQuery = reader.ReadBool();
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_navUrl = reader.ReadString();
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_rankThreshold.Read(reader);
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_parameters(reader, BondDataType.BT_MAP);
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_dfInfo(reader, BondDataType.BT_MAP);
             }
 
-            if (!compactReader || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_it_map(reader, BondDataType.BT_MAP);
             }

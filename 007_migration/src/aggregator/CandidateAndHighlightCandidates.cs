@@ -120,14 +120,14 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var isSchemaExplicit = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
-            if (!isSchemaExplicit || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_text = (string)(reader.ReadString());
             }
-            if (!isSchemaExplicit || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_type = (System.UInt32)(reader.ReadUInt32());
             }
@@ -503,14 +503,14 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var isSchemaExplicit = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
-            if (!isSchemaExplicit || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_token = (string)(reader.ReadString());
             }
-            if (!isSchemaExplicit || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_candidates(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }

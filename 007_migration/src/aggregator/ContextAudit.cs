@@ -236,51 +236,51 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var omitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_queryLocalAddr = reader.ReadUInt32();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_queryLocalPort = reader.ReadUInt16();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_environmentName = reader.ReadString();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_machineName = reader.ReadString();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_serviceType = reader.ReadUInt32();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_queryLocalStartTime = reader.ReadUInt64();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_queryLocalLatency = reader.ReadUInt64();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_queryChildArray(reader, BondDataType.BT_LIST);
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_CDCaptionArray(reader, BondDataType.BT_LIST);
             }

@@ -114,18 +114,18 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var fieldOutputCapability = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
-            if (!fieldOutputCapability || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_machineName = reader.ReadString();
             }
-            if (!fieldOutputCapability || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_disruptiveWitnessName = reader.ReadString();
             }
-            if (!fieldOutputCapability || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_disruptiveTestimonyTime = reader.ReadUInt64();
             }

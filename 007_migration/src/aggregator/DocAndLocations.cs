@@ -396,50 +396,50 @@ namespace migration.aggregator {
         /// </summary>
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitted = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
             reader.ReadStructBegin();
             // With field omission, each slot begins with a flag. A field flagged as omitted keeps
             // the value set by the Reset call above.
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 // BT_LIST is passed as the payload type because an untagged stream carries no type
                 // tags. The helper's type check then always passes for these list-encoded fields.
                 ReadField_impl_m_urlHash16B(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_docId(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_locations(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_pdiLocations(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_cachedDocVersion = reader.ReadUInt64();
             }
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_subGroupID(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 // The untagged path reads the blob through FromData with the current m_userID,
                 // while the tagged path below assigns ReadBlob's result directly.
                 m_userID = Microsoft.Bond.BlobExtension.FromData(m_userID,  Microsoft.Bond.ReadHelper.ReadBlob(reader, Microsoft.Bond.BondDataType.BT_LIST));
             }
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_objectStoreDocumentIdentifier(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_contentIndexSecondKey(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }

@@ -152,11 +152,11 @@ namespace migration.aggregator
         
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool enumByValue = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             
-            if (!enumByValue || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_frequencyArray(reader, BondDataType.BT_LIST);
             }
@@ -600,17 +600,17 @@ namespace migration.aggregator
         
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool enumByValue = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             
-            if (!enumByValue || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {   
                 
     this.m_metaStreamName = reader.ReadString();
             }
             
-            if (!enumByValue || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_documentFrequencyArray(reader, BondDataType.BT_LIST);
             }

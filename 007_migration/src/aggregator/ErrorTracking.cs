@@ -706,83 +706,83 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var base__ = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             reader.ReadStructBegin();
 
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_queryColumnsBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoTimedoutBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoSoftFailedBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoOutlierBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoDroppedBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoDroppedSlowBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoDroppedExpensiveBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoDroppedExperimentalBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoWrongStateBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsCorrectDISSubVersionBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsCorrectTierBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsGiniLoadSuccessBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoEarlyFinishBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoRankerAbortedEarlyBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!base__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_columnsNoCancelledBitVector(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }

@@ -168,10 +168,10 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool isBase = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
              reader.ReadStructBegin();
-            if (!isBase || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_buckets(reader, BondDataType.BT_MAP);
             }

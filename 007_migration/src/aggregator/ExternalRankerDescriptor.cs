@@ -236,60 +236,60 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool obj = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
             reader.ReadStructBegin();
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_level = (migration.aggregator.RemoteRankerClient)reader.ReadInt32();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_rankerAddress = (uint)reader.ReadUInt32();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_rankerPort = (ushort)reader.ReadUInt16();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_rankerEnvironment = (String)reader.ReadString();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_rankerHost = (String)reader.ReadString();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_httpfcs = (bool)reader.ReadBool();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_isForking = (bool)reader.ReadBool();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_tierName = (String)reader.ReadString();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_externalRankerTimeout = (uint)reader.ReadUInt32();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_enableStagedExternalRanking = (bool)reader.ReadBool();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_stagedExternalRankingOutlierOutstandingRatio = (double)reader.ReadDouble();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_stagedExternalRankingMinAllowedTimeMS = (uint)reader.ReadUInt32();
             }
-            if (!obj || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_m_destination = (migration.aggregator.RemoteRankerDestination)reader.ReadInt32();
             }

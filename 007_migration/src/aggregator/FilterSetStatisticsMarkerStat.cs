@@ -299,44 +299,44 @@ namespace migration.aggregator
         
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool isMinimalProtocol = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
 
             // m_filterSetStatisticsHistogramMaxDataCount
-            if (!isMinimalProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_filterSetStatisticsHistogramMaxDataCount = reader.ReadUInt32();
             }
 
             // m_filterSetStatisticsHistogramBucketSize
-            if (!isMinimalProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_filterSetStatisticsHistogramBucketSize = reader.ReadUInt32();
             }
 
             // m_filterSetStatisticsMarkerNameArray
-            if (!isMinimalProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_filterSetStatisticsMarkerNameArray(reader, BondDataType.BT_LIST);
             }
 
             // m_filterSetStatisticsValueArray
-            if (!isMinimalProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_filterSetStatisticsValueArray(reader, BondDataType.BT_LIST);
             }
 
             // m_filterSetStatisticsRemovedDataCount
-            if (!isMinimalProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_filterSetStatisticsRemovedDataCount = reader.ReadUInt32();
             }
 
             // m_histogramReorderData
 
-            if (!isMinimalProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_histogramReorderData.Read(reader);
             }

@@ -171,16 +171,16 @@ namespace migration.aggregator {
     }
 
     protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader) {
-      var untagged = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+      var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
       this.Reset();
 
       reader.ReadStructBegin();
 
-      if (!untagged || !reader.ReadFieldOmitted()) this.m_m_filterSetStatisticsMarkerValue = reader.ReadUInt32();
+      if (!canOmitFields || !reader.ReadFieldOmitted()) this.m_m_filterSetStatisticsMarkerValue = reader.ReadUInt32();
 
-      if (!untagged || !reader.ReadFieldOmitted()) this.m_m_filterSetStatisticsValue = reader.ReadUInt32();
+      if (!canOmitFields || !reader.ReadFieldOmitted()) this.m_m_filterSetStatisticsValue = reader.ReadUInt32();
 
-      if (!untagged || !reader.ReadFieldOmitted()) this.m_m_filterSetStatisticsWeightedValue = reader.ReadFloat();
+      if (!canOmitFields || !reader.ReadFieldOmitted()) this.m_m_filterSetStatisticsWeightedValue = reader.ReadFloat();
 
       reader.ReadStructEnd();
     }

@@ -167,18 +167,18 @@ public class GossipEntry<T> : IBondSerializable, IGenericSerializer
     /// <param name="reader">Implementation of IProtocolReader</param>
     protected void ReadUntagged(IProtocolReader reader)
     {
-        bool isCompact = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+        bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         Reset();
         reader.ReadStructBegin();
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.m_version = reader.ReadUInt64();
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             ReadField_impl_m_gossipContent(reader, GenericHelper.GetBondDataType(typeof(T)));
         }
-        if (!isCompact || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.m_staticIPAddress = reader.ReadUInt32();
         }

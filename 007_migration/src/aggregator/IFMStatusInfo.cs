@@ -156,54 +156,54 @@ namespace migration.aggregator
         {
             // On protocols that can omit fields, each field is preceded by a marker saying whether
             // it was written. Without that capability every field is always present in order.
-            bool omitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             // Reset runs first so that any field marked as omitted keeps its schema default rather
             // than a value left from an earlier read.
             Reset();
 
             reader.ReadStructBegin();
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_averageQueueLength = reader.ReadFloat();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_queryProcessingTime = reader.ReadFloat();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_queryLatency = reader.ReadFloat();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_softState = reader.ReadUInt32();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_aboutToMerge = reader.ReadBool();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_aboutToStop = reader.ReadBool();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_isInProbation = reader.ReadBool();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_isHardFailed = reader.ReadBool();
             }
 
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_version.Read(reader);
             }

@@ -108,21 +108,21 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var skipDefaults = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
-            if (!skipDefaults || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_remoteMLAMachine = reader.ReadString();
             }
 
-            if (!skipDefaults || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_environmentName = reader.ReadString();
             }
 
-            if (!skipDefaults || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_indexUnitStatistics.Read(reader);
             }

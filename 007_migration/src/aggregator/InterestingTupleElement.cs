@@ -197,18 +197,18 @@ namespace migration.aggregator
         /// <summary>Reads untagged using specified protocol reader.</summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool containerElision = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
-            if (!containerElision || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_start = reader.ReadUInt8();
             }
-            if (!containerElision || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_end = reader.ReadUInt8();
             }
-            if (!containerElision || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_score = reader.ReadUInt32();
             }

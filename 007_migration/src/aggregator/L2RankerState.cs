@@ -120,28 +120,28 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool writeTypes = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
             reader.ReadStructBegin();
 
-            if (!writeTypes || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_readyToServe = reader.ReadBool();
             }
 
-            if (!writeTypes || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_isRankerCacheManagerHealthy = reader.ReadBool();
             }
 
-            if (!writeTypes || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_isRankerWhitelistHealthy = reader.ReadBool();
             }
 
-            if (!writeTypes || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_isMsdlHealthy = reader.ReadBool();
             }

@@ -197,16 +197,16 @@ namespace migration.aggregator
         /// <summary>De-serialization of an untagged protocol</summary>
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool isSimpleProtocol = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         
             Reset();
         
             reader.ReadStructBegin();
-            if ( !isSimpleProtocol || !reader.ReadFieldOmitted() )
+            if ( !canOmitFields || !reader.ReadFieldOmitted() )
             {
                 m_partitionID = reader.ReadUInt32();
             }
-            if ( !isSimpleProtocol || !reader.ReadFieldOmitted() )
+            if ( !canOmitFields || !reader.ReadFieldOmitted() )
             {
                 ReadField_impl_m_ifmStatusInfo(reader, global::Microsoft.Bond.BondDataType.BT_MAP);
             }

@@ -521,102 +521,102 @@ namespace migration.aggregator
 
 		protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
 		{
-			var compactProtocol = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+			var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumElapsedTime = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumQueueElapsedTime = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumRankerElapsedTime = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumPagesReturned = reader.ReadUInt32();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumPagesMatched = reader.ReadUInt64();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumEstimatedMatches = reader.ReadUInt64();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumPagesScored = reader.ReadUInt64();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumPagesInCorpus = reader.ReadUInt64();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumAverageQueueLength = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumPiggybackedSmoothedQP = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumAboutToMerge = reader.ReadUInt32();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumAboutToStop = reader.ReadUInt32();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_ifmResponseLatency = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_mlaResponseLatency = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_tlaResponseLatency = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_ifmRequestLatency = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_mlaRequestLatency = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_tlaRequestLatency = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_subIFMRequestTime.Read(reader);
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumFirstMatchElapsedTime = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumRestMatchElapsedTime = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumL2PreparationElapsedTime = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryMaximumL2RankElapsedTime = reader.ReadFloat();
 			}
-			if (!compactProtocol || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				this.m_queryL0RankElapsedTime = reader.ReadFloat();
 			}

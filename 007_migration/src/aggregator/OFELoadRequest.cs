@@ -193,28 +193,28 @@ namespace migration.aggregator
         
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool isMandatoryFieldsOptimization = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             
             reader.ReadStructBegin();
             
-            if (!isMandatoryFieldsOptimization || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_queryID = reader.ReadUInt64();
             }
-            if (!isMandatoryFieldsOptimization || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_resultCount = reader.ReadUInt32();
             }
-            if (!isMandatoryFieldsOptimization || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_instantSave = reader.ReadBool();
             }
-            if (!isMandatoryFieldsOptimization || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_xOfeVersionTag = reader.ReadUInt32();
             }
-            if (!isMandatoryFieldsOptimization || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_instantSaveToSecondLogger = reader.ReadBool();
             }

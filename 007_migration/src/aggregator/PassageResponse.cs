@@ -166,41 +166,41 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool omitFieldTags = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
             reader.ReadStructBegin();
 
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_docId = (ulong)reader.ReadUInt64();
             }
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_passageId = (ulong)reader.ReadUInt64();
             }
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_content = reader.ReadString();
             }
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_url = reader.ReadString();
             }
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_title = reader.ReadString();
             }
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_indexTier = reader.ReadString();
             }
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_drScore = (float)reader.ReadFloat();
             }
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_urlHash = reader.ReadString();
             }

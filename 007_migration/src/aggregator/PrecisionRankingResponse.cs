@@ -177,19 +177,19 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var is_base = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
             reader.ReadStructBegin();
 
-            if (!is_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 ReadField_impl_m_docRankResults(reader, BondDataType.BT_MAP);
 
-            if (!is_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 ReadField_impl_m_docRankResultsUrlHash16B(reader, BondDataType.BT_MAP);
 
-            if (!is_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 ReadField_impl_m_docExtendedRankResults(reader, BondDataType.BT_MAP);
 
 

@@ -184,33 +184,33 @@ namespace migration.aggregator
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool optional = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
             reader.ReadStructBegin();
-            if (!optional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_queryChildAddr = reader.ReadUInt32();
 
-            if (!optional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_queryChildPort = reader.ReadUInt16();
 
-            if (!optional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_machineName = reader.ReadString();
 
-            if (!optional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_serviceType = reader.ReadUInt32();
 
-            if (!optional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_machineStatus = reader.ReadUInt32();
 
-            if (!optional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_queryChildStartTime = reader.ReadUInt64();
 
-            if (!optional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_queryChildLatency = reader.ReadUInt64();
 
-            if (!optional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 ReadField_impl_m_queryStatistics(reader, BondDataType.BT_LIST);
 
             reader.ReadStructEnd();

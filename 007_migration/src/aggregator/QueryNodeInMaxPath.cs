@@ -154,38 +154,38 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var isCompactBinaryProtocol = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             
             reader.ReadStructBegin();
 
-            if (! isCompactBinaryProtocol || ! reader.ReadFieldOmitted())
+            if (! canOmitFields || ! reader.ReadFieldOmitted())
             {
                 this.m_name = reader.ReadString();
             }
 
-            if (! isCompactBinaryProtocol || ! reader.ReadFieldOmitted())
+            if (! canOmitFields || ! reader.ReadFieldOmitted())
             {
                 this.m_serviceType = reader.ReadUInt32();
             }
 
-            if (! isCompactBinaryProtocol || ! reader.ReadFieldOmitted())
+            if (! canOmitFields || ! reader.ReadFieldOmitted())
             {
                 this.m_isTimeout = reader.ReadBool();
             }
 
-            if (! isCompactBinaryProtocol || ! reader.ReadFieldOmitted())
+            if (! canOmitFields || ! reader.ReadFieldOmitted())
             {
                 this.m_isIncomplete = reader.ReadBool();
             }
 
-            if (! isCompactBinaryProtocol || ! reader.ReadFieldOmitted())
+            if (! canOmitFields || ! reader.ReadFieldOmitted())
             {
                 this.m_latency = reader.ReadFloat();
             }
 
-            if (! isCompactBinaryProtocol || ! reader.ReadFieldOmitted())
+            if (! canOmitFields || ! reader.ReadFieldOmitted())
             {
                 this.m_networkLatency = reader.ReadFloat();
             }

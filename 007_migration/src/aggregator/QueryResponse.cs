@@ -180,22 +180,22 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            Boolean __firstField__ = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            Boolean canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
-            if (!__firstField__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_aggregatorHeader.Read(reader);
             }
-            if (!__firstField__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_queryResponseBody.Read(reader);
             }
-            if (!__firstField__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_perfInfoBlob(reader, BondDataType.BT_LIST);
             }
-            if (!__firstField__ || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_resourceUsageData(reader, BondDataType.BT_LIST);
             }

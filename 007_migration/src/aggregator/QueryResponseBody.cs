@@ -418,82 +418,82 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool isUntaggedProtocol = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_m_statusOffline = reader.ReadBool();
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_m_queryBasicResultsVersion = reader.ReadUInt32();
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_queryBasicResultsArray(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_m_queryStatistics.Read(reader);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_resultSetMarkerValues(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_rankerResultsArray(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_rankerStatistics(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_responseRowIDArray(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_documentDropStatistics(reader, Microsoft.Bond.BondDataType.BT_MAP);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_documentFrequencyArray(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_QueryResponseDataBlob(reader, Microsoft.Bond.BondDataType.BT_MAP);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_m_traceType = (migration.QueryResultTrace.TraceType)reader.ReadInt32();
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_resultsTraced(reader, Microsoft.Bond.BondDataType.BT_MAP);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_m_flatDocumentFrequencyArray.Read(reader);
             }
 
-            if (!isUntaggedProtocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_m_isStagedSelectionResponse = reader.ReadBool();
             }

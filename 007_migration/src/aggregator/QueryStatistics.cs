@@ -311,359 +311,359 @@ public partial class QueryStatistics : IBondSerializable, IGenericSerializer
     {
         // With schema evolution, each field is preceded by an omitted flag. Without it, every
         // field is present and is read unconditionally.
-        bool readOnlyRequiredFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+        bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         // Reset runs first so that fields skipped as omitted keep their reset values rather than
         // data from an earlier read.
         this.Reset();
         reader.ReadStructBegin();
         // Short-circuiting matters here. ReadFieldOmitted consumes input only when the capability
         // is present, so a reader without it never reads a flag.
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             // Calling Read on m_version requires it to be non-null at this point, so this relies
             // on Reset leaving the nested object in place.
             m_version.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMaxTierQueried = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesQueried = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesAnswered = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesComplete = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesTimedOut = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesFailedToLoadRankerIni = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesFailedToLoadRankerGIni = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesFinishEarly = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesDropped = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesDroppedSlow = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesDroppedExpensive = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesDroppedExperimental = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesFastQueue = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesSlowQueue = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesExpensiveQueue = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesExperimentalQueue = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_mlaMeasuredStatus = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_ifmInProbation = reader.ReadBool();
         }
         // The averagers below read into existing instances, which must exist after Reset. A null
         // one would throw here.
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_elapsedTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queueElapsedTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_rankerElapsedTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_ifmRequestTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_mlaRequestTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_tlaRequestTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_pagesReturned.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_pagesMatched.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_estimatedMatches.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_pagesScored.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_pagesInCorpus.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_averageQueueLength.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_piggybackedSmoothedQP.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_aboutToMerge.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_aboutToStop.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             // For this nested record, the helper is told to expect a list encoding rather than
             // calling Read on an instance directly.
             this.ReadField_impl_m_maxPathStatistics(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             // The percentile lists go through a helper that is given the list encoding.
             this.ReadField_impl_m_mlaRequestTimePercentile(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_m_tlaRequestTimePercentile(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_responseLatency = reader.ReadFloat();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_m_wrongVersions(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryHasMergedVersions = reader.ReadBool();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_m_queryFailedIFMArray(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_m_queryQueueLengthArray(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_m_queryTimedOutIFMArray(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             // The failed-machines map is read as a map from uint to lists of strings, through a
             // helper given the map encoding.
             this.ReadField_impl_m_queryFailedMachinesArrays(reader, BondDataType.BT_MAP);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_aggregatorDebugString = reader.ReadString();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_m_queryAudit(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             // The per-tier document counts are read as a map, using the same helper pattern as the
             // failed-machines map.
             this.ReadField_impl_m_tierIndexDocuments(reader, BondDataType.BT_MAP);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_filterSetStatistics.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_m_queryColumnsBitVector(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_indexDocumentsMap.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_errorTracking.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_resultSetStatistics.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_firstMatchElapsedTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_restMatchElapsedTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_l2PreparationLatency.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_l2RankLatency.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_l0RankLatency.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_ifmExternalRankerTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_mlaExternalRankerTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_tlaExternalRankerTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_externalRankerRequestedDocuments = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_externalRankerMissingDocuments = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesExRanking = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesExRankingIncomplete = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesExRankingTimeout = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_pagesExRanked.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_pagesExDropped.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_raasL2rankerTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_raasL2rankerMLANetworkTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_raasMLATime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_raasMLATLANetworkTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_raasTLATime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_saasRaasNetworkTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_saasIFMMLANetworkTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_saasMLATime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_saasMLATLANetworkTime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_saasTLATime.Read(reader);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_lastPeerPodsUpdateTimestamp = reader.ReadUInt64();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_m_nodesInMaxPath(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_m_mermaidMetaData(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_queryMachinesCancelled = reader.ReadUInt32();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             // m_queryPlanVersion is read as 16 bits, unlike the 32-bit counters around it. The
             // writer must use the same width or every later field is misread.
             m_queryPlanVersion = reader.ReadUInt16();
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_m_satoriPlatformPartitions(reader, BondDataType.BT_LIST);
         }
-        if (!readOnlyRequiredFields || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_oSearchPartitionInSnapShot = reader.ReadBool();
         }

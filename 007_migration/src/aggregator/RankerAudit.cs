@@ -210,53 +210,53 @@ namespace migration.aggregator {
             /// </summary>
             protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
             {
-                bool ignoreOmitted = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+                bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
                 this.Reset();
 
                 reader.ReadStructBegin();
 
-                if (!ignoreOmitted || !reader.ReadFieldOmitted()) {
+                if (!canOmitFields || !reader.ReadFieldOmitted()) {
                     this.m_queryLocalAddr = (reader.ReadUInt32());
                 }
                 ;
 
-                if (!ignoreOmitted || !reader.ReadFieldOmitted()) {
+                if (!canOmitFields || !reader.ReadFieldOmitted()) {
                     this.m_queryLocalPort = (reader.ReadUInt16());
                 }
                 ;
 
-                if (!ignoreOmitted || !reader.ReadFieldOmitted()) {
+                if (!canOmitFields || !reader.ReadFieldOmitted()) {
                     this.m_environmentName = (reader.ReadString());
                 }
                 ;
 
-                if (!ignoreOmitted || !reader.ReadFieldOmitted()) {
+                if (!canOmitFields || !reader.ReadFieldOmitted()) {
                     this.m_machineName = (reader.ReadString());
                 }
                 ;
 
-                if (!ignoreOmitted || !reader.ReadFieldOmitted()) {
+                if (!canOmitFields || !reader.ReadFieldOmitted()) {
                     this.m_serviceType = (reader.ReadUInt32());
                 }
                 ;
 
-                if (!ignoreOmitted || !reader.ReadFieldOmitted()) {
+                if (!canOmitFields || !reader.ReadFieldOmitted()) {
                     this.m_queryLocalStartTime = (reader.ReadUInt64());
                 }
                 ;
 
-                if (!ignoreOmitted || !reader.ReadFieldOmitted()) {
+                if (!canOmitFields || !reader.ReadFieldOmitted()) {
                     this.m_queryLocalLatency = (reader.ReadUInt64());
                 }
                 ;
 
-                if (!ignoreOmitted || !reader.ReadFieldOmitted()) {
+                if (!canOmitFields || !reader.ReadFieldOmitted()) {
                     this.ReadField_impl_m_queryChildArray(reader, Microsoft.Bond.BondDataType.BT_LIST);
                 }
                 ;
 
-                if (!ignoreOmitted || !reader.ReadFieldOmitted()) {
+                if (!canOmitFields || !reader.ReadFieldOmitted()) {
                     this.ReadField_impl_m_documentStatus(reader, Microsoft.Bond.BondDataType.BT_MAP);
                 }
                 ;

@@ -159,17 +159,17 @@ namespace migration.aggregator
         
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool unknown = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
             reader.ReadStructBegin();
 
-            if (!unknown || !reader.ReadFieldOmitted()) { this.m_doc_ID = reader.ReadUInt64(); }
-            if (!unknown || !reader.ReadFieldOmitted()) { this.m_doc_ExtendedDebugString = reader.ReadString(); }
-            if (!unknown || !reader.ReadFieldOmitted()) { this.m_EQDebugBin = reader.ReadString(); }
-            if (!unknown || !reader.ReadFieldOmitted()) { this.m_minidoc_ID = reader.ReadUInt32(); }
-            if (!unknown || !reader.ReadFieldOmitted()) { ReadField_impl_m_urlHash16B(reader, Microsoft.Bond.BondDataType.BT_LIST); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_doc_ID = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_doc_ExtendedDebugString = reader.ReadString(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_EQDebugBin = reader.ReadString(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_minidoc_ID = reader.ReadUInt32(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_urlHash16B(reader, Microsoft.Bond.BondDataType.BT_LIST); }
             reader.ReadStructEnd();
         }
 

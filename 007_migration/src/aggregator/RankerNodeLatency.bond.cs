@@ -122,14 +122,14 @@ namespace migration.aggregator {
 
 		protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
 		{
-			bool setDefaults = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+			bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
-			if (!setDefaults || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				m_m_machineName = reader.ReadString();
 			}
-			if (!setDefaults || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				m_m_Latency = reader.ReadFloat();
 			}

@@ -158,31 +158,31 @@ using Microsoft.Bond;
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool readOptional = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
-            if (!readOptional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_rankerElapsedTime = reader.ReadFloat();
             }
-            if (!readOptional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_rankerPagesReturned = reader.ReadUInt32();
             }
-            if (!readOptional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_rankerPagesMatched = reader.ReadUInt64();
             }
-            if (!readOptional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_rankerPagesScored = reader.ReadUInt64();
             }
-            if (!readOptional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_rankerEstimatedMatches = reader.ReadUInt64();
             }
-            if (!readOptional || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_rankerAbortedEarly = reader.ReadBool();
             }

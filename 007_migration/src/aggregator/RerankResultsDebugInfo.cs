@@ -187,20 +187,20 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool tagged_protocol = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
 
-            if (!tagged_protocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_l2FeatureNames(reader, BondDataType.BT_LIST);
             }
-            if (!tagged_protocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_rerankWorkflowLoadInfo(reader, BondDataType.BT_LIST);
             }
-            if (!tagged_protocol || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_rerankerLoadInfo(reader, BondDataType.BT_LIST);
             }

@@ -286,24 +286,24 @@ namespace migration.aggregator
             // WriteInternal writes them: 1, 2, 3, 4. When the reader marks omitted fields, each
             // field is preceded by an omitted flag, and an omitted field keeps the value set by
             // Reset.
-            bool omit0 = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             // Reset runs before reading, so fields missing from the payload hold their defaults
             // and are not left over from an earlier value.
             Reset();
             reader.ReadStructBegin();
-            if (!omit0 || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_aggregatorRowID = reader.ReadUInt32();
             }
-            if (!omit0 || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_queryWrongVersionArray(reader, BondDataType.BT_LIST);
             }
-            if (!omit0 || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_version.Read(reader);
             }
-            if (!omit0 || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_serviceType = reader.ReadUInt32();
             }

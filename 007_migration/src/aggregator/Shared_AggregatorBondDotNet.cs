@@ -244,17 +244,17 @@ namespace migration.aggregator
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            var hasFieldIds = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();
             // Untagged payloads carry no ids, so fields are read strictly in the order 1, 2, 3, 4.
             // Moving one of these lines breaks compatibility with existing payloads. With field
             // ids present, an omitted field keeps the value set by Reset.
-            if (!hasFieldIds || !reader.ReadFieldOmitted()) m_queryIndexUnitName = reader.ReadString();
-            if (!hasFieldIds || !reader.ReadFieldOmitted()) m_queryRowID = reader.ReadUInt32();
-            if (!hasFieldIds || !reader.ReadFieldOmitted()) m_queryPartitionIncomplete = reader.ReadFloat();
-            if (!hasFieldIds || !reader.ReadFieldOmitted()) ReadField_impl_m_queryColumnsBitVector(reader, global::Microsoft.Bond.BondDataType.BT_LIST);
+            if (!canOmitFields || !reader.ReadFieldOmitted()) m_queryIndexUnitName = reader.ReadString();
+            if (!canOmitFields || !reader.ReadFieldOmitted()) m_queryRowID = reader.ReadUInt32();
+            if (!canOmitFields || !reader.ReadFieldOmitted()) m_queryPartitionIncomplete = reader.ReadFloat();
+            if (!canOmitFields || !reader.ReadFieldOmitted()) ReadField_impl_m_queryColumnsBitVector(reader, global::Microsoft.Bond.BondDataType.BT_LIST);
             reader.ReadStructEnd();
         }
 

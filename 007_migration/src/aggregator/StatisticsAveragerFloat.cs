@@ -138,32 +138,32 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitNullable = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 
             reader.ReadStructBegin();
-            if (!omitNullable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_sampleCount(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }
-            if (!omitNullable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_total = reader.ReadFloat();
             }
-            if (!omitNullable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_minimum = reader.ReadFloat();
             }
-            if (!omitNullable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_maximum = reader.ReadFloat();
             }
-            if (!omitNullable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_maxMachineName = reader.ReadString();
             }
-            if (!omitNullable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_maxMachineStartTime = reader.ReadUInt64();
             }

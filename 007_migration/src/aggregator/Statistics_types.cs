@@ -110,12 +110,12 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFieldTags = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             
             Reset();
             reader.ReadStructBegin();
 
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_status = (migration.aggregator.GossipServiceStatus)reader.ReadInt32();
             }
@@ -494,22 +494,22 @@ namespace migration.aggregator
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitFieldTags = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             
             Reset();
             reader.ReadStructBegin();
 
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_numActivePartitions = reader.ReadUInt32();
             }
 
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_incomingQPS = reader.ReadFloat();
             }
 
-            if (!omitFieldTags || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_incompleteProportion = reader.ReadFloat();
             }

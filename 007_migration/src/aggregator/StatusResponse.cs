@@ -458,30 +458,30 @@ namespace migration.aggregator
         // ReadUntagged
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var hasFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_aggregatorPacketID = reader.ReadUInt32(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_serverStartupTimestamp = reader.ReadUInt64(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_serverFirstStartupTimestamp = reader.ReadUInt64(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_dummyResponse = reader.ReadBool(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_serviceStatusResponse(reader, BondDataType.BT_SET); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_machineStatusArray(reader, BondDataType.BT_LIST); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_statusOffline = reader.ReadBool(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_recentContactArray(reader, BondDataType.BT_LIST); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_disruptiveMachineArray(reader, BondDataType.BT_LIST); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_contextMachineStatus(reader, BondDataType.BT_LIST); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_backendSystemTimestamp = reader.ReadUInt64(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_rowVersionArray(reader, BondDataType.BT_LIST); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_TLABRSSet(reader, BondDataType.BT_LIST); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_watchListExistenceOverdueTime = reader.ReadUInt64(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_watchListFailureOverdueTime = reader.ReadUInt64(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_minorityComplaintOverdueTime = reader.ReadUInt64(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_watchListArray(reader, BondDataType.BT_LIST); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_ISAAgentState = reader.ReadUInt32(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_watchDogServerStatus = reader.ReadUInt32(); }
-            if (!hasFields || !reader.ReadFieldOmitted()) { m_m_watchDogServerMessage = reader.ReadString(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_aggregatorPacketID = reader.ReadUInt32(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_serverStartupTimestamp = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_serverFirstStartupTimestamp = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_dummyResponse = reader.ReadBool(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_serviceStatusResponse(reader, BondDataType.BT_SET); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_machineStatusArray(reader, BondDataType.BT_LIST); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_statusOffline = reader.ReadBool(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_recentContactArray(reader, BondDataType.BT_LIST); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_disruptiveMachineArray(reader, BondDataType.BT_LIST); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_contextMachineStatus(reader, BondDataType.BT_LIST); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_backendSystemTimestamp = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_rowVersionArray(reader, BondDataType.BT_LIST); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_TLABRSSet(reader, BondDataType.BT_LIST); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_watchListExistenceOverdueTime = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_watchListFailureOverdueTime = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_minorityComplaintOverdueTime = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { ReadField_impl_m_watchListArray(reader, BondDataType.BT_LIST); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_ISAAgentState = reader.ReadUInt32(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_watchDogServerStatus = reader.ReadUInt32(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { m_m_watchDogServerMessage = reader.ReadString(); }
             reader.ReadStructEnd();
         }
 

@@ -306,20 +306,20 @@ namespace migration.aggregator
         {
             // In untagged mode fields carry no ids, so they must be read in exactly the order
             // WriteInternal writes them: ordinals 1 to 8. Reordering either side breaks the other.
-            bool sparse = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             
             Reset();
 
             reader.ReadStructBegin();
 
             // field m_encrypted
-            if (!sparse || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_encrypted = reader.ReadBool();
             }
 
             // field m_body
-            if (!sparse || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 // The untagged path passes the current blob to BlobExtension.FromData, while the
                 // tagged path assigns ReadHelper.ReadBlob directly.
@@ -327,37 +327,37 @@ namespace migration.aggregator
             }
 
             // field m_headerMap
-            if (!sparse || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_headerMap(reader, BondDataType.BT_MAP);
             }
 
             // field m_bodyCompressed
-            if (!sparse || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_bodyCompressed = reader.ReadBool();
             }
 
             // field m_bodySchemaIdentity
-            if (!sparse || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_bodySchemaIdentity = BlobExtension.FromData(m_bodySchemaIdentity, ReadHelper.ReadBlob(reader, BondDataType.BT_LIST));
             }
 
             // field m_bodySchema
-            if (!sparse || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_bodySchema = BlobExtension.FromData(m_bodySchema, ReadHelper.ReadBlob(reader, BondDataType.BT_LIST));
             }
 
             // field m_bodyEncoded
-            if (!sparse || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_bodyEncoded = reader.ReadBool();
             }
 
             // field m_preparsedData
-            if (!sparse || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_preparsedData = BlobExtension.FromData(m_preparsedData, ReadHelper.ReadBlob(reader, BondDataType.BT_LIST));
             }

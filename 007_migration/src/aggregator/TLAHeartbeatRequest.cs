@@ -161,14 +161,14 @@ namespace migration.aggregator
         }
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader) {
-            bool oo = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
             reader.ReadStructBegin();
-            if (!oo || !reader.ReadFieldOmitted()) { this.m_queryString = reader.ReadString(); }
-            if (!oo || !reader.ReadFieldOmitted()) { this.m_environmentName = reader.ReadString(); }
-            if (!oo || !reader.ReadFieldOmitted()) { this.ReadField_impl_m_aggregatorPacketID(reader, Microsoft.Bond.BondDataType.BT_LIST); }
-            if (!oo || !reader.ReadFieldOmitted()) { this.m_retrieveRankerBuckets = reader.ReadBool(); }
-            if (!oo || !reader.ReadFieldOmitted()) { this.m_currentRankerBucketsVersion = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_queryString = reader.ReadString(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_environmentName = reader.ReadString(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.ReadField_impl_m_aggregatorPacketID(reader, Microsoft.Bond.BondDataType.BT_LIST); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_retrieveRankerBuckets = reader.ReadBool(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_currentRankerBucketsVersion = reader.ReadUInt64(); }
             reader.ReadStructEnd();
         }
 

@@ -266,41 +266,41 @@ public class TLAQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond
     {
         // Only when the schema is always present does each field carry an omitted flag. Otherwise
         // every field is read unconditionally.
-        bool schemaAlwaysPresent = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+        bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         // Reset first, so any field the payload omits keeps its default value and not data from an
         // earlier read.
         Reset();
         reader.ReadStructBegin();
-        if (!schemaAlwaysPresent || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_aggregatorPacketId = reader.ReadUInt32();
         }
-        if (!schemaAlwaysPresent || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_traceID.Read(reader);
         }
-        if (!schemaAlwaysPresent || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             ReadField_impl_m_queryTierResponseArray(reader, BondDataType.BT_LIST);
         }
-        if (!schemaAlwaysPresent || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_isnResponseNoResultStatus = reader.ReadUInt64();
         }
-        if (!schemaAlwaysPresent || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             ReadField_impl_m_perfInfoBlob(reader, BondDataType.BT_LIST);
         }
-        if (!schemaAlwaysPresent || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             ReadField_impl_m_QueryTieringInfoArray(reader, BondDataType.BT_LIST);
         }
-        if (!schemaAlwaysPresent || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             // The nullable id travels as a list of 0 or 1 elements.
             ReadField_impl_m_ofeQueryID(reader, BondDataType.BT_LIST);
         }
-        if (!schemaAlwaysPresent || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             m_errorCode = (TLAResponseErrorCode)reader.ReadInt32();
         }

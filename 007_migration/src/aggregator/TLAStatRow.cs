@@ -214,7 +214,7 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool omitted = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             // Call Reset() rather than ResetImpl() here because no constructor is being called
             Reset();
@@ -222,49 +222,49 @@ namespace migration.aggregator
             reader.ReadStructBegin();
 
             //m_TLAStatRowId
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TLAStatRowId = reader.ReadUInt32();
             }
 
             //m_TLAStatRowState
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TLAStatRowState = reader.ReadUInt32();
             }
 
             //m_TLAStatInQuarantine
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TLAStatInQuarantine = reader.ReadBool();
             }
 
             //m_TLAStatSmoothedIncompleteProportion
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TLAStatSmoothedIncompleteProportion = reader.ReadFloat();
             }
 
             //m_TLAStatQueryCompleteProportion
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TLAStatQueryCompleteProportion = reader.ReadFloat();
             }
 
             //m_TLAStatSmoothedMaximum
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TLAStatSmoothedMaximum = reader.ReadFloat();
             }
 
             //m_TLAStatSmoothedQueryProcessing
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TLAStatSmoothedQueryProcessing = reader.ReadFloat();
             }
 
             //m_TLAStatQueueLengthPercentile
-            if (!omitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TLAStatQueueLengthPercentile = reader.ReadFloat();
             }

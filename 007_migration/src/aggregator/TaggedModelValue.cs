@@ -192,13 +192,13 @@ namespace migration.aggregator
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool usingSd = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
-            if (!usingSd || !reader.ReadFieldOmitted()) m_tag = reader.ReadString();
-            if (!usingSd || !reader.ReadFieldOmitted()) m_value = reader.ReadDouble();
-            if (!usingSd || !reader.ReadFieldOmitted()) m_modelName = reader.ReadString();
+            if (!canOmitFields || !reader.ReadFieldOmitted()) m_tag = reader.ReadString();
+            if (!canOmitFields || !reader.ReadFieldOmitted()) m_value = reader.ReadDouble();
+            if (!canOmitFields || !reader.ReadFieldOmitted()) m_modelName = reader.ReadString();
             reader.ReadStructEnd();
         }
 

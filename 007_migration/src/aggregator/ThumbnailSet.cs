@@ -166,26 +166,26 @@ namespace migration.aggregator
         }
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool nested = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
-            if (!(nested && reader.ReadFieldOmitted()))
+            if (!(canOmitFields && reader.ReadFieldOmitted()))
             {
                 m_Doc_ThumbnailHeight = reader.ReadUInt32();
             }
-            if (!(nested && reader.ReadFieldOmitted()))
+            if (!(canOmitFields && reader.ReadFieldOmitted()))
             {
                 m_Doc_ThumbnailWidth = reader.ReadUInt32();
             }
-            if (!(nested && reader.ReadFieldOmitted()))
+            if (!(canOmitFields && reader.ReadFieldOmitted()))
             {
                 m_Thumbnail_MediaMD5Hash = reader.ReadString();
             }
-            if (!(nested && reader.ReadFieldOmitted()))
+            if (!(canOmitFields && reader.ReadFieldOmitted()))
             {
                 m_Doc_ThumbnailFormat = reader.ReadUInt32();
             }
-            if (!(nested && reader.ReadFieldOmitted()))
+            if (!(canOmitFields && reader.ReadFieldOmitted()))
             {
                 ReadField_impl_m_Passthrough(reader, BondDataType.BT_LIST);
             }

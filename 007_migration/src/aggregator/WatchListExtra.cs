@@ -149,32 +149,32 @@ namespace migration.aggregator
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            var requireOptionalFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
 
             reader.ReadStructBegin();
 
-            if (!requireOptionalFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_aggregatorRowID = reader.ReadUInt32();
             }
 
-            if (!requireOptionalFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_minorityComplaintTime = reader.ReadUInt64();
             }
 
-            if (!requireOptionalFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_TLABRSSet(reader, BondDataType.BT_LIST);
             }
-            if (!requireOptionalFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_version.Read(reader);
             }
 
-            if (!requireOptionalFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_serviceType = reader.ReadUInt32();
             }

@@ -177,12 +177,12 @@ namespace migration.aggregator
 
         protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
         {
-            bool usingSd = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
-            if (!usingSd || !reader.ReadFieldOmitted()) m_xiniIndex = reader.ReadUInt16();
-            if (!usingSd || !reader.ReadFieldOmitted()) m_xiniValue = reader.ReadFloat();
+            if (!canOmitFields || !reader.ReadFieldOmitted()) m_xiniIndex = reader.ReadUInt16();
+            if (!canOmitFields || !reader.ReadFieldOmitted()) m_xiniValue = reader.ReadFloat();
             reader.ReadStructEnd();
         }
 

@@ -144,20 +144,20 @@ namespace migration.fcslib
         /// </summary>
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool schemaless = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             
             Reset();
             reader.ReadStructBegin();
 
             // Only untagged-only protocols carry an omitted flag before each field; an omitted
             // field keeps 0 from Reset.
-            if (!schemaless || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             m_rankerPosition = (ushort)(reader.ReadUInt16());
 
-            if (!schemaless || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             m_docId = (ulong)(reader.ReadUInt64());
 
-            if (!schemaless || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             m_captionStatus = (ulong)(reader.ReadUInt64());
 
             reader.ReadStructEnd();            

@@ -129,24 +129,24 @@ namespace migration.fcslib
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool ignore_bonded_base = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
 
-            if (!ignore_bonded_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_BasicRequest.Read(reader);
             }
-            if (!ignore_bonded_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_AggregatorPacketID = reader.ReadUInt32();
             }
-            if (!ignore_bonded_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CompressRemotedCaptions = reader.ReadBool();
             }
-            if (!ignore_bonded_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CDRequestConfig = reader.ReadString();
             }

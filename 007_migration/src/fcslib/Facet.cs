@@ -159,21 +159,21 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader )
         {
-            var omitFieldTags = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             reader.ReadStructBegin();
-            if(!omitFieldTags || !reader.ReadFieldOmitted())
+            if(!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_FacetID = reader.ReadUInt16();
             }
         
-            if(!omitFieldTags || !reader.ReadFieldOmitted())
+            if(!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_FacetConfidence = reader.ReadFloat();
             }
         
-            if(!omitFieldTags || !reader.ReadFieldOmitted())
+            if(!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_FilterArray(
                     reader,

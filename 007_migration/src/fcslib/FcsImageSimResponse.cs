@@ -143,14 +143,14 @@ public class ImageSimCaptionSet : Microsoft.Bond.IBondSerializable, Microsoft.Bo
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-        bool isPartialStruct = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+        bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         Reset();
         reader.ReadStructBegin();
 
-        if (!isPartialStruct || !reader.ReadFieldOmitted()) {
+        if (!canOmitFields || !reader.ReadFieldOmitted()) {
             m_FcsImageSimDocID = reader.ReadUInt64();
         }
-        if (!isPartialStruct || !reader.ReadFieldOmitted()) {
+        if (!canOmitFields || !reader.ReadFieldOmitted()) {
             m_FcsImageSimDocRank = reader.ReadFloat();
         }
 
@@ -487,11 +487,11 @@ public class FcsImageSimResponse : Microsoft.Bond.IBondSerializable, Microsoft.B
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-        bool isPartialStruct = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+        bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
         Reset();
         reader.ReadStructBegin();
 
-        if (!isPartialStruct || !reader.ReadFieldOmitted()) {
+        if (!canOmitFields || !reader.ReadFieldOmitted()) {
             ReadField_impl_m_CDCaptionArray(reader, BondDataType.BT_LIST);
         }
 

@@ -154,17 +154,17 @@ namespace migration.fcslib
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var isOptional = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             reader.ReadStructBegin();
-            if (!isOptional || !reader.ReadFieldOmitted()) { this.m_CacheBagsArray.Read(reader); }
-            if (!isOptional || !reader.ReadFieldOmitted()) { this.m_CacheConfig = reader.ReadString(); }
-            if (!isOptional || !reader.ReadFieldOmitted()) { this.m_QueryIndexVersion = reader.ReadUInt64(); }
-            if (!isOptional || !reader.ReadFieldOmitted()) { this.m_QueryTotalEstimatedMatches = reader.ReadUInt64(); }
-            if (!isOptional || !reader.ReadFieldOmitted()) { this.m_QueryFcsEstimatedMatches = reader.ReadUInt64(); }
-            if (!isOptional || !reader.ReadFieldOmitted()) { this.m_QueryFcsNumberOfResults = reader.ReadUInt64(); }
-            if (!isOptional || !reader.ReadFieldOmitted()) { this.m_QueryEstimatedDCG = reader.ReadDouble(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_CacheBagsArray.Read(reader); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_CacheConfig = reader.ReadString(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_QueryIndexVersion = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_QueryTotalEstimatedMatches = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_QueryFcsEstimatedMatches = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_QueryFcsNumberOfResults = reader.ReadUInt64(); }
+            if (!canOmitFields || !reader.ReadFieldOmitted()) { this.m_QueryEstimatedDCG = reader.ReadDouble(); }
             reader.ReadStructEnd();
         }
 

@@ -182,31 +182,31 @@ namespace migration.fcslib
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool noOmittedFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();
-            if (!noOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_FcsPacketID = reader.ReadUInt32();
             }
-            if (!noOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_EnvironmentName = reader.ReadString();
             }
-            if (!noOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_FcsResponseStatus = reader.ReadUInt64();
             }
-            if (!noOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TLADebugString = reader.ReadString();
             }
-            if (!noOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TraceID.Read(reader);
             }
-            if (!noOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_CDCaptionArray(reader, Microsoft.Bond.BondDataType.BT_LIST);
             }

@@ -241,26 +241,26 @@ namespace migration.fcslib
         }
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool requireOptionalSet = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
-            if (!(requireOptionalSet && reader.ReadFieldOmitted()))
+            if (!(canOmitFields && reader.ReadFieldOmitted()))
             {
                 this.m_TraceID.Read(reader);
             }
-            if (!(requireOptionalSet && reader.ReadFieldOmitted()))
+            if (!(canOmitFields && reader.ReadFieldOmitted()))
             {
                 ReadField_impl_m_partitions(reader, BondDataType.BT_LIST);
             }
-            if (!(requireOptionalSet && reader.ReadFieldOmitted()))
+            if (!(canOmitFields && reader.ReadFieldOmitted()))
             {
                 this.m_m_tierName = reader.ReadString();
             }
-            if (!(requireOptionalSet && reader.ReadFieldOmitted()))
+            if (!(canOmitFields && reader.ReadFieldOmitted()))
             {
                 this.m_m_indexName = reader.ReadString();
             }
-            if (!(requireOptionalSet && reader.ReadFieldOmitted()))
+            if (!(canOmitFields && reader.ReadFieldOmitted()))
             {
                 ReadField_impl_m_docInfos(reader, BondDataType.BT_LIST);
             }

@@ -163,13 +163,13 @@ public class GetUnqualifiedServiceMachineListResponse
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-        bool isMutable = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+        bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
         this.Reset();
 
         reader.ReadStructBegin();
         {
-            if (!isMutable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_unqualifiedMachineIPAddressList(reader, BondDataType.BT_LIST);
             }

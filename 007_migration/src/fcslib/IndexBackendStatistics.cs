@@ -210,42 +210,42 @@ namespace migration.fcslib
         // Untagged serialization of self
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool hasNoOmittedFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
             // 1: m_totalLatencyMs
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_totalLatencyMs = reader.ReadUInt32();
             // 2: m_totalResultCount
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_totalResultCount = reader.ReadUInt32();
             // 3: m_missingCaptionCount
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_missingCaptionCount = reader.ReadUInt32();
             // 4: m_missingCaptionDocIds
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_missingCaptionDocIds = reader.ReadString();
             // 5: m_returnResultCount
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_returnResultCount = reader.ReadUInt32();
             // 6: m_mifmLatencyMs
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_mifmLatencyMs = reader.ReadUInt32();
             // 7: m_cdgLatencyMs
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_cdgLatencyMs = reader.ReadUInt32();
             // 8: m_mifmMachinesQueried
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_mifmMachinesQueried = reader.ReadUInt32();
             // 9: m_mifmMachinesTimedout
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_mifmMachinesTimedout = reader.ReadUInt32();
             // 10: m_queryStatus
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_queryStatus = (PersonalSearchQueryStatus)reader.ReadInt32();
             // 11: m_dsmLatencyMs
-            if (!hasNoOmittedFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_dsmLatencyMs = reader.ReadUInt32();
             reader.ReadStructEnd();
         }

@@ -195,27 +195,27 @@ namespace migration.fcslib
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            var tag = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
 
-            if (!tag || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_numSubQueries = reader.ReadUInt8();
             }
 
-            if (!tag || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_subQueryIndex = reader.ReadUInt8();
             }
 
-            if (!tag || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_querySequenceId = reader.ReadUInt64();
             }
 
-            if (!tag || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_querySource = reader.ReadString();
             }

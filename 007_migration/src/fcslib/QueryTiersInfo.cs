@@ -283,86 +283,86 @@ namespace migration.fcslib
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-      bool isNonTrivialDefaultOmitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+      bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
       Reset();
       reader.ReadStructBegin();
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_QueryTierName = reader.ReadString();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_ISNServedFromCache = reader.ReadBool();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_machinesComplete = reader.ReadUInt32();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_totalRankerLatency = reader.ReadFloat();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_maxRankerLatency = reader.ReadFloat();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_EnvironmentName = reader.ReadString();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_QueryIndexVersion = reader.ReadUInt64();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_QueryResponseIncomplete = reader.ReadBool();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_TierMissingRows = reader.ReadBool();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_QueryHasMergedVersions = reader.ReadBool();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_QueryTierResendNumber = reader.ReadUInt32();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_QueryCanCacheResponse = reader.ReadBool();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_QueryPartitionIncomplete = reader.ReadFloat();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_QueryMaximumElapsedTime = reader.ReadFloat();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_mainVersionMachineCount = reader.ReadUInt32();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_QueryResponseIncompleteRanker = reader.ReadBool();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_QueryResponseIncompleteSelection = reader.ReadBool();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_RankerResponseIncompleteRatio = reader.ReadFloat();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_creationTime = reader.ReadUInt64();
       }
-      if ((!isNonTrivialDefaultOmitted) || (!reader.ReadFieldOmitted()))
+      if ((!canOmitFields) || (!reader.ReadFieldOmitted()))
       {
         m_expirationTime = reader.ReadUInt64();
       }

@@ -196,25 +196,25 @@ namespace migration.fcslib
 
 		protected void ReadUntagged(IProtocolReader reader)
 		{
-			bool wasBasePreviouslyDeclared = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+			bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
 			// With reflection support, each field is preceded by an omitted flag and is read only
 			// when not omitted; without it, all four fields are read positionally in ordinal
 			// order, so this order must match the write order.
-			if (!wasBasePreviouslyDeclared || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				ReadField_impl_m_machineListStamp(reader, BondDataType.BT_LIST);
 			}
-			if (!wasBasePreviouslyDeclared || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				ReadField_impl_m_dynamicMachineListStamp(reader, BondDataType.BT_LIST);
 			}
-			if (!wasBasePreviouslyDeclared || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				ReadField_impl_m_indexName(reader, BondDataType.BT_LIST);
 			}
-			if (!wasBasePreviouslyDeclared || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
 				ReadField_impl_m_chunkMapPartStamps(reader, BondDataType.BT_MAP);
 			}

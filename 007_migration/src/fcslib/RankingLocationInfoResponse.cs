@@ -160,19 +160,19 @@ namespace migration.fcslib {
         }
         
         protected void ReadUntagged(scm::IProtocolReader reader) {
-            System.Boolean useBase = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            System.Boolean canOmitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             
             Reset();
             reader.ReadStructBegin();
-            if (!useBase || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 this.m_machineList = scm::BlobExtension.FromData(this.m_machineList, scm::ReadHelper.ReadBlob(reader, Microsoft.Bond.BondDataType.BT_LIST));
-            if (!useBase || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 this.ReadField_impl_m_machineListStamp(reader, Microsoft.Bond.BondDataType.BT_LIST);
-            if (!useBase || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 this.m_dynamicMachineList = scm::BlobExtension.FromData(this.m_dynamicMachineList, scm::ReadHelper.ReadBlob(reader, Microsoft.Bond.BondDataType.BT_LIST));
-            if (!useBase || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 this.ReadField_impl_m_dynamicMachineListStamp(reader, Microsoft.Bond.BondDataType.BT_LIST);
-            if (!useBase || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 this.ReadField_impl_m_chunkMapParts(reader, Microsoft.Bond.BondDataType.BT_MAP);
             reader.ReadStructEnd();
         }

@@ -844,11 +844,11 @@ namespace migration.fcslib {
             // With a struct-fielded protocol, each field is preceded by an omitted flag. Without
             // one, every field is assumed present and is read in this exact order. Reordering
             // these blocks would misalign the stream.
-            var structFielded = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             // Omitted fields are never assigned below, so Reset supplies their defaults.
             this.Reset();
             reader.ReadStructBegin();
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsResponseStatus = reader.ReadUInt64();
             }
             else {
@@ -856,162 +856,162 @@ namespace migration.fcslib {
                 // of seen fields.
                 throw new Bond.BondException("Missing required field \"m_FcsResponseStatus\", id=1");
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsPacketID = reader.ReadUInt32();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_FCSQueryMultiplierID(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsDedupStatus = reader.ReadUInt32();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsSourceISNEnvironment = reader.ReadString();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsSourceCDGEnvironment = reader.ReadString();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_EnvironmentName = reader.ReadString();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_RawQueryString = reader.ReadString();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_QueryString = reader.ReadString();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_QueryStatisticsArray(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_TLAStatAggregatorArray(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_QueryInfoBackendBlob = reader.ReadString();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_QueryTiersInfoArray(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 // Nested structs read into the instances Reset created, so they must not be null
                 // here.
                 this.m_m_FilterSetStatistics.Read(reader);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_m_queryPerfState.Read(reader);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_m_ResultSetStatisitcs.Read(reader);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_m_TraceID.Read(reader);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_AggregatorDebugString = reader.ReadString();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsDebugInfo = reader.ReadString();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_FcsDebugSetArray(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_FcsDebugMessageList(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsMaxResultsPerHost = reader.ReadUInt32();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_QueryId = reader.ReadUInt64();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_QueryAuditSet(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_QueryTiersNameArray(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_QueryNoResponseTiersNameArray(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_TLAQueryClassifierArray(reader, Bond.BondDataType.BT_MAP);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsCacheFindLatency = reader.ReadFloat();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsISNLatency = reader.ReadFloat();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsCDGLatency = reader.ReadFloat();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsTotalLatency = reader.ReadFloat();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_QueryIndexVersion = reader.ReadUInt64();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsPostProcessLatency = reader.ReadFloat();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsRerankLatency = reader.ReadFloat();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_QueryTotalEstimatedMatches = reader.ReadUInt64();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_QueryFcsEstimatedMatches = reader.ReadUInt64();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_QueryFcsNumberOfResults = reader.ReadUInt64();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_FcsResponseBase = reader.ReadUInt32();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_WebGroupSplitType(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_QueryEstimatedDCG = reader.ReadDouble();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_ofeLoadRequestQueryId = reader.ReadUInt64();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_NextOffsetAddCount = reader.ReadUInt32();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_ResultsAdultScore = reader.ReadFloat();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_QueryAdultScore = reader.ReadFloat();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_QueryIsAdult = reader.ReadBool();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_SegmentData(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_SFIndexBasedQCDecision(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_SFIndexBasedQCConfScore(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.ReadField_impl_m_PerfInfoBlob(reader, Bond.BondDataType.BT_LIST);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_m_FCSResponseLatency = reader.ReadFloat();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_m_TLAQueryCacheTraceId.Read(reader);
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_m_TLAQueryCacheQueryId = reader.ReadUInt64();
             }
-            if (!structFielded || !reader.ReadFieldOmitted()) {
+            if (!canOmitFields || !reader.ReadFieldOmitted()) {
                 this.m_m_L3Status = reader.ReadUInt32();
             }
             reader.ReadStructEnd();

@@ -150,16 +150,16 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader )
         {
-            var omitFieldTags = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             this.Reset();
             reader.ReadStructBegin();
-            if(!omitFieldTags || !reader.ReadFieldOmitted())
+            if(!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_Scenario = reader.ReadString();
             }
         
-            if(!omitFieldTags || !reader.ReadFieldOmitted())
+            if(!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_ScenarioBlob(
                     reader,

@@ -157,14 +157,14 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool schemaless = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             
             Reset();
             reader.ReadStructBegin();
 
             // On untagged-only protocols each field carries an omitted flag; other untagged
             // readers always expect the field.
-            if (!schemaless || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             ReadField_impl_m_SegmentFilterArray(reader, BondDataType.BT_LIST);
 
             reader.ReadStructEnd();            

@@ -300,25 +300,25 @@ namespace migration.fcslib
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool hasNoOmittableFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
             reader.ReadStructBegin();
-            if (!hasNoOmittableFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             { this.ReadField_impl_m_QueryResponse( reader, BondDataType.BT_LIST ); }
-            if (!hasNoOmittableFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             { this.ReadField_impl_m_CDResponse( reader, BondDataType.BT_LIST ); }
-            if (!hasNoOmittableFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             { this.ReadField_impl_m_FcsQueryResponse( reader, BondDataType.BT_LIST ); }
-            if (!hasNoOmittableFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             { this.ReadField_impl_m_FcsImageSimResponse( reader, BondDataType.BT_LIST ); }
-            if (!hasNoOmittableFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             { this.ReadField_impl_m_FcsPostProcessResponse( reader, BondDataType.BT_LIST ); }
-            if (!hasNoOmittableFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             { this.ReadField_impl_m_CDGParsedQuery( reader, BondDataType.BT_LIST ); }
-            if (!hasNoOmittableFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             { this.ReadField_impl_m_secondStageXiniResponse( reader, BondDataType.BT_LIST ); }
-            if (!hasNoOmittableFields || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             { this.ReadField_impl_m_precisionRankingResponse( reader, BondDataType.BT_LIST ); }
             reader.ReadStructEnd();
         }

@@ -152,25 +152,25 @@ namespace migration.fcslib
         protected void ReadUntagged(
             IProtocolReader reader)
         {
-            bool disableOmittedFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
             reader.ReadStructBegin();
             {
-                if (!disableOmittedFields || !reader.ReadFieldOmitted())
+                if (!canOmitFields || !reader.ReadFieldOmitted())
                 {
                     m_Doc_ID = reader.ReadUInt64();
                 }
-                if (!disableOmittedFields || !reader.ReadFieldOmitted())
+                if (!canOmitFields || !reader.ReadFieldOmitted())
                 {
                     m_Doc_AdjustedRank = reader.ReadFloat();
                 }
-                if (!disableOmittedFields || !reader.ReadFieldOmitted())
+                if (!canOmitFields || !reader.ReadFieldOmitted())
                 {
                     m_Doc_ThumbnailWidth = reader.ReadUInt32();
                 }
-                if (!disableOmittedFields || !reader.ReadFieldOmitted())
+                if (!canOmitFields || !reader.ReadFieldOmitted())
                 {
                     m_Doc_ThumbnailHeight = reader.ReadUInt32();
                 }

@@ -200,9 +200,9 @@ namespace migration.social
         // and only when it can't help it. 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            // !foMode || !reader.ReadFieldOmitted() <-- this code checks field omitted only in fast path (when !foMode).
+            // !canOmitFields || !reader.ReadFieldOmitted() <-- this code checks field omitted only in fast path (when !canOmitFields).
             // it is coded this way to enable schema root fields to be omitted and take advantage of faster deserialization path.
-            bool foMode = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             // The untagged path relies on position alone. All six fields must be read in id order,
             // 1 to 6, which is the same order WriteInternal emits them. Reordering either side
             // shifts every field that follows.
@@ -210,32 +210,32 @@ namespace migration.social
             reader.ReadStructBegin();
             // In field-omittable mode the reader reports each skipped field before its value.
             // Otherwise every field is assumed present as a zero- or one-element list.
-            if (!foMode || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_StoredUpdate(reader, BondDataType.BT_LIST);
             }
 
-            if (!foMode || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_StoredQuora(reader, BondDataType.BT_LIST);
             }
 
-            if (!foMode || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_StoredLike(reader, BondDataType.BT_LIST);
             }
 
-            if (!foMode || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_StoredPhoto(reader, BondDataType.BT_LIST);
             }
 
-            if (!foMode || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_StoredFBNPD(reader, BondDataType.BT_LIST);
             }
 
-            if (!foMode || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.ReadField_impl_m_StoredSkyDrive(reader, BondDataType.BT_LIST);
             }

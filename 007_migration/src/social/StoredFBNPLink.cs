@@ -330,111 +330,111 @@ namespace migration.social {
         
         protected void ReadUntagged(bond_ns.IProtocolReader reader)
         {
-            var struct_omittable = reader.HasCapability(bond_ns.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(bond_ns.Protocol.CAN_OMIT_FIELDS);
             Reset();
 
             reader.ReadStructBegin();
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_Id = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_OwnerId = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_OwnerName = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_AuthorId = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_AuthorName = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LinkHref = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LinkTitle = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LinkCaption = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LinkImg = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_Type = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_VisibleTo = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CommentsCount = reader.ReadUInt32();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_PermaLink = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LikeCount = reader.ReadUInt32();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CreatedTime = reader.ReadUInt64();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_UpdatedTime = reader.ReadUInt64();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_Message = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LinkDescription = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_Taggee = reader.ReadString();
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_Taggees(reader, bond_ns.BondDataType.BT_LIST);
             }
              
-            if (!struct_omittable || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_annotations(reader, bond_ns.BondDataType.BT_LIST);
             }

@@ -334,50 +334,50 @@ namespace migration.social
         
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            var _base = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_CreatedAt = reader.ReadUInt64();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_Id = reader.ReadUInt64();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_TargetUrl = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_Title = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_Caption = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_Domain = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_UserId = reader.ReadUInt64();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_UserName = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_UserScreenName = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_UserProfileImageUrl = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_ThumbnailUrl = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_UserProfileUrl = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_IsSharedLink = reader.ReadBool();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_LinkHash = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 ReadField_impl_m_PackedSketch(reader, Microsoft.Bond.BondDataType.BT_LIST);
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_TitleHash = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_FirstLikedAt = reader.ReadUInt64();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_ExtCategory = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 m_ExtLocation = reader.ReadString();
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 ReadField_impl_m_ExtCoordinates(reader, Microsoft.Bond.BondDataType.BT_LIST);
-            if (!_base || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
                 ReadField_impl_m_LinkAnnotations(reader, Microsoft.Bond.BondDataType.BT_LIST);
             reader.ReadStructEnd();
         }

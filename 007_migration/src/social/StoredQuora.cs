@@ -482,7 +482,7 @@ namespace migration.social
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool type_untagged = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
             Reset();
 
@@ -490,99 +490,99 @@ namespace migration.social
 
             reader.ReadStructBegin();
 
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_QuestionId = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_QuestionText = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_QuestionUrl = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TopicId = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TopicName = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_AnswerId = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_AnswerText = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_AnswerTime = reader.ReadUInt64();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_AnswerUrl = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_AnswerScore = reader.ReadDouble();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_AnswerViewCount = reader.ReadUInt32();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_UserId = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_UserFbId = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_UserName = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_UserUrl = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_UserPhoto = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_UserBio = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_UserTopicBio = reader.ReadString();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_UserTopicScore = reader.ReadDouble();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_UserTopicAnsweredQuestionCount = reader.ReadUInt32();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TopicAnsweredQuestionsCount = reader.ReadUInt32();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TopicExpertCount = reader.ReadUInt32();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_TopicPositiveAnswerCount = reader.ReadUInt32();
             }
-            if (!type_untagged || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_QuestionAnswerCount = reader.ReadUInt32();
             }
