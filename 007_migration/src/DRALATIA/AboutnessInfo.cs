@@ -274,8 +274,8 @@ namespace migration.DRALATIA {
             if (beforeBase)
             {
                 
-                var isOmittable = !writer.MayOmitFields;
-                if (isOmittable || !Schema.m_aboutnessId_meta.default_value.Equals(m_m_aboutnessId)) 
+                var writeAllFields = !writer.MayOmitFields;
+                if (writeAllFields || !Schema.m_aboutnessId_meta.default_value.Equals(m_m_aboutnessId)) 
                 {
                     writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_aboutnessId_meta);
                     writer.WriteString(m_m_aboutnessId);
@@ -290,8 +290,8 @@ namespace migration.DRALATIA {
             if (beforeBase)
             {
                 
-                var isOmittable = !writer.MayOmitFields;
-                if (isOmittable || !Schema.m_aboutnessScore_meta.default_value.Equals(m_m_aboutnessScore)) 
+                var writeAllFields = !writer.MayOmitFields;
+                if (writeAllFields || !Schema.m_aboutnessScore_meta.default_value.Equals(m_m_aboutnessScore)) 
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT32, 2, Schema.m_aboutnessScore_meta);
                     writer.WriteUInt32(m_m_aboutnessScore);

@@ -276,11 +276,11 @@ namespace migration.DRALATIA
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omit_default_fields =  !writer.MayOmitFields;
+            bool writeAllFields =  !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             // AdResultInfo.m_adId
-            if (omit_default_fields || !(Schema.m_adId_meta.default_value.Equals(this.m_adId)))
+            if (writeAllFields || !(Schema.m_adId_meta.default_value.Equals(this.m_adId)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_adId_meta);
                 writer.WriteUInt32(this.m_adId);
@@ -291,7 +291,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_adId_meta);
             }
             // AdResultInfo.m_listingId
-            if (omit_default_fields || !(Schema.m_listingId_meta.default_value.Equals(this.m_listingId)))
+            if (writeAllFields || !(Schema.m_listingId_meta.default_value.Equals(this.m_listingId)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 2, Schema.m_listingId_meta);
                 writer.WriteUInt64(this.m_listingId);
@@ -302,7 +302,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 2, Schema.m_listingId_meta);
             }
             // AdResultInfo.m_campaignId
-            if (omit_default_fields || !(Schema.m_campaignId_meta.default_value.Equals(this.m_campaignId)))
+            if (writeAllFields || !(Schema.m_campaignId_meta.default_value.Equals(this.m_campaignId)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_campaignId_meta);
                 writer.WriteUInt32(this.m_campaignId);
@@ -313,7 +313,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_campaignId_meta);
             }
             // AdResultInfo.m_accountId
-            if (omit_default_fields || !(Schema.m_accountId_meta.default_value.Equals(this.m_accountId)))
+            if (writeAllFields || !(Schema.m_accountId_meta.default_value.Equals(this.m_accountId)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_accountId_meta);
                 writer.WriteUInt32(this.m_accountId);
@@ -324,7 +324,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_accountId_meta);
             }
             // AdResultInfo.m_wandScore
-            if (omit_default_fields || !(Schema.m_wandScore_meta.default_value.Equals(this.m_wandScore)))
+            if (writeAllFields || !(Schema.m_wandScore_meta.default_value.Equals(this.m_wandScore)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 5, Schema.m_wandScore_meta);
                 writer.WriteFloat(this.m_wandScore);
@@ -335,7 +335,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 5, Schema.m_wandScore_meta);
             }
             // AdResultInfo.m_orderId
-            if (omit_default_fields || !(Schema.m_orderId_meta.default_value.Equals(this.m_orderId)))
+            if (writeAllFields || !(Schema.m_orderId_meta.default_value.Equals(this.m_orderId)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_orderId_meta);
                 writer.WriteUInt64(this.m_orderId);
@@ -346,7 +346,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_orderId_meta);
             }
             // AdResultInfo.m_adId64
-            if (omit_default_fields || !(Schema.m_adId64_meta.default_value.Equals(this.m_adId64)))
+            if (writeAllFields || !(Schema.m_adId64_meta.default_value.Equals(this.m_adId64)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 7, Schema.m_adId64_meta);
                 writer.WriteUInt64(this.m_adId64);

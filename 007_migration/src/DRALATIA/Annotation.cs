@@ -295,9 +295,9 @@ namespace migration.DRALATIA
         
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitTaggedBaseAndOptional = (writer.MayOmitFields == false);
+            bool writeAllFields = (writer.MayOmitFields == false);
             writer.WriteStructBegin(Schema.meta, (isTopLevel == false), true);
-            if ((omitTaggedBaseAndOptional || (Schema.m_start_meta.default_value.Equals(this.m_m_start) == false)))
+            if ((writeAllFields || (Schema.m_start_meta.default_value.Equals(this.m_m_start) == false)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_start_meta);
                 writer.WriteUInt32(this.m_m_start);
@@ -307,7 +307,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_start_meta);
             }
-            if ((omitTaggedBaseAndOptional || (Schema.m_end_meta.default_value.Equals(this.m_m_end) == false)))
+            if ((writeAllFields || (Schema.m_end_meta.default_value.Equals(this.m_m_end) == false)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_end_meta);
                 writer.WriteUInt32(this.m_m_end);
@@ -317,7 +317,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_end_meta);
             }
-            if ((omitTaggedBaseAndOptional || (Schema.m_category_meta.default_value.Equals(this.m_m_category) == false)))
+            if ((writeAllFields || (Schema.m_category_meta.default_value.Equals(this.m_m_category) == false)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_category_meta);
                 writer.WriteUInt32(this.m_m_category);
@@ -327,7 +327,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_category_meta);
             }
-            if ((omitTaggedBaseAndOptional || (Schema.m_subCategory_meta.default_value.Equals(this.m_m_subCategory) == false)))
+            if ((writeAllFields || (Schema.m_subCategory_meta.default_value.Equals(this.m_m_subCategory) == false)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_subCategory_meta);
                 writer.WriteUInt32(this.m_m_subCategory);
@@ -337,7 +337,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_subCategory_meta);
             }
-            if ((omitTaggedBaseAndOptional || (Schema.m_meta_meta.default_value.Equals(this.m_m_meta) == false)))
+            if ((writeAllFields || (Schema.m_meta_meta.default_value.Equals(this.m_m_meta) == false)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 5, Schema.m_meta_meta);
                 writer.WriteUInt64(this.m_m_meta);
@@ -347,7 +347,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 5, Schema.m_meta_meta);
             }
-            if ((omitTaggedBaseAndOptional || (Schema.m_blob_meta.default_value.Equals(this.m_m_blob) == false)))
+            if ((writeAllFields || (Schema.m_blob_meta.default_value.Equals(this.m_m_blob) == false)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 6, Schema.m_blob_meta);
                 writer.WriteString(this.m_m_blob);

@@ -288,11 +288,11 @@ namespace migration.DRALATIA {
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             {
                 uint _size24_ = (uint)this.m_m_collection.Count;
-                if (omitFields || _size24_ != 0)
+                if (writeAllFields || _size24_ != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, (ushort)1, Schema.m_collection_meta);
                     writer.WriteContainerBegin(_size24_, Microsoft.Bond.BondDataType.BT_UINT32, Microsoft.Bond.BondDataType.BT_LIST);

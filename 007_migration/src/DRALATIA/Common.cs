@@ -240,12 +240,12 @@ public class DralatiaULONG10 : Microsoft.Bond.IBondSerializable, Microsoft.Bond.
 
     protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
     {
-        var omitFields = !writer.MayOmitFields;
+        var writeAllFields = !writer.MayOmitFields;
         
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
 //m_low
-    if (omitFields || !Schema.m_low_meta.default_value.Equals(this.m_m_low))
+    if (writeAllFields || !Schema.m_low_meta.default_value.Equals(this.m_m_low))
     {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 1, Schema.m_low_meta);
         writer.WriteUInt64(this.m_m_low);
@@ -257,7 +257,7 @@ public class DralatiaULONG10 : Microsoft.Bond.IBondSerializable, Microsoft.Bond.
     }
     
 //m_high
-    if (omitFields || !Schema.m_high_meta.default_value.Equals(this.m_m_high))
+    if (writeAllFields || !Schema.m_high_meta.default_value.Equals(this.m_m_high))
     {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT16, 2, Schema.m_high_meta);
         writer.WriteUInt16(this.m_m_high);
@@ -684,12 +684,12 @@ public class DocURL : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericS
 
     protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
     {
-        var omitFields = !writer.MayOmitFields;
+        var writeAllFields = !writer.MayOmitFields;
         
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
 //m_URL
-    if (omitFields || !Schema.m_URL_meta.default_value.Equals(this.m_m_URL))
+    if (writeAllFields || !Schema.m_URL_meta.default_value.Equals(this.m_m_URL))
     {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_URL_meta);
         writer.WriteString(this.m_m_URL);
@@ -701,7 +701,7 @@ public class DocURL : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericS
     }
     
 //m_encodedURL
-    if (omitFields || !Schema.m_encodedURL_meta.default_value.Equals(this.m_m_encodedURL))
+    if (writeAllFields || !Schema.m_encodedURL_meta.default_value.Equals(this.m_m_encodedURL))
     {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_encodedURL_meta);
         writer.WriteString(this.m_m_encodedURL);
@@ -713,7 +713,7 @@ public class DocURL : Microsoft.Bond.IBondSerializable, Microsoft.Bond.IGenericS
     }
     
 //m_isValid
-    if (omitFields || !Schema.m_isValid_meta.default_value.Equals(this.m_m_isValid))
+    if (writeAllFields || !Schema.m_isValid_meta.default_value.Equals(this.m_m_isValid))
     {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 3, Schema.m_isValid_meta);
         writer.WriteBool(this.m_m_isValid);

@@ -797,7 +797,7 @@ namespace migration.DRALATIA
         // Write data members
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitBaseFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(DocResponseInfo.Schema.meta, !isTopLevel, /*hasBase=*/true);
             // m_CDCaptionSet
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRUCT, 10, DocResponseInfo.Schema.m_CDCaptionSet_meta);
@@ -805,7 +805,7 @@ namespace migration.DRALATIA
             writer.WriteFieldEnd();
 
             // m_Doc_IsShingleClusterRoot
-            if (omitBaseFields || !DocResponseInfo.Schema.m_Doc_IsShingleClusterRoot_meta.default_value.Equals(m_m_Doc_IsShingleClusterRoot))
+            if (writeAllFields || !DocResponseInfo.Schema.m_Doc_IsShingleClusterRoot_meta.default_value.Equals(m_m_Doc_IsShingleClusterRoot))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 20, DocResponseInfo.Schema.m_Doc_IsShingleClusterRoot_meta);
                 writer.WriteUInt8(m_m_Doc_IsShingleClusterRoot);
@@ -817,7 +817,7 @@ namespace migration.DRALATIA
             }
 
             // m_Doc_HostClusterSize
-            if (omitBaseFields || !DocResponseInfo.Schema.m_Doc_HostClusterSize_meta.default_value.Equals(m_m_Doc_HostClusterSize))
+            if (writeAllFields || !DocResponseInfo.Schema.m_Doc_HostClusterSize_meta.default_value.Equals(m_m_Doc_HostClusterSize))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 21, DocResponseInfo.Schema.m_Doc_HostClusterSize_meta);
                 writer.WriteUInt32(m_m_Doc_HostClusterSize);
@@ -829,7 +829,7 @@ namespace migration.DRALATIA
             }
 
             // m_Doc_ParentDocID
-            if (omitBaseFields || !DocResponseInfo.Schema.m_Doc_ParentDocID_meta.default_value.Equals(m_m_Doc_ParentDocID))
+            if (writeAllFields || !DocResponseInfo.Schema.m_Doc_ParentDocID_meta.default_value.Equals(m_m_Doc_ParentDocID))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 22, DocResponseInfo.Schema.m_Doc_ParentDocID_meta);
                 writer.WriteUInt64(m_m_Doc_ParentDocID);
@@ -841,7 +841,7 @@ namespace migration.DRALATIA
             }
 
             // m_Doc_Definitive
-            if (omitBaseFields || !DocResponseInfo.Schema.m_Doc_Definitive_meta.default_value.Equals(m_m_Doc_Definitive))
+            if (writeAllFields || !DocResponseInfo.Schema.m_Doc_Definitive_meta.default_value.Equals(m_m_Doc_Definitive))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 30, DocResponseInfo.Schema.m_Doc_Definitive_meta);
                 writer.WriteUInt32(m_m_Doc_Definitive);
@@ -853,7 +853,7 @@ namespace migration.DRALATIA
             }
 
             // m_Doc_AdjustedRank
-            if (omitBaseFields || !DocResponseInfo.Schema.m_Doc_AdjustedRank_meta.default_value.Equals(m_m_Doc_AdjustedRank))
+            if (writeAllFields || !DocResponseInfo.Schema.m_Doc_AdjustedRank_meta.default_value.Equals(m_m_Doc_AdjustedRank))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 31, DocResponseInfo.Schema.m_Doc_AdjustedRank_meta);
                 writer.WriteFloat(m_m_Doc_AdjustedRank);
@@ -866,7 +866,7 @@ namespace migration.DRALATIA
 
             // m_TLARerankScores
             uint m_TLARerankScores_size = (uint)m_m_TLARerankScores.Count;
-            if (omitBaseFields || m_TLARerankScores_size != 0)
+            if (writeAllFields || m_TLARerankScores_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 50, DocResponseInfo.Schema.m_TLARerankScores_meta);
                 writer.WriteContainerBegin(m_TLARerankScores_size, Microsoft.Bond.BondDataType.BT_DOUBLE);
@@ -883,7 +883,7 @@ namespace migration.DRALATIA
             }
 
             // m_FcsDedupStatus
-            if (omitBaseFields || !DocResponseInfo.Schema.m_FcsDedupStatus_meta.default_value.Equals(m_m_FcsDedupStatus))
+            if (writeAllFields || !DocResponseInfo.Schema.m_FcsDedupStatus_meta.default_value.Equals(m_m_FcsDedupStatus))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 51, DocResponseInfo.Schema.m_FcsDedupStatus_meta);
                 writer.WriteUInt32(m_m_FcsDedupStatus);
@@ -895,7 +895,7 @@ namespace migration.DRALATIA
             }
 
             // m_Doc_FinalRank
-            if (omitBaseFields || !DocResponseInfo.Schema.m_Doc_FinalRank_meta.default_value.Equals(m_m_Doc_FinalRank))
+            if (writeAllFields || !DocResponseInfo.Schema.m_Doc_FinalRank_meta.default_value.Equals(m_m_Doc_FinalRank))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 60, DocResponseInfo.Schema.m_Doc_FinalRank_meta);
                 writer.WriteFloat(m_m_Doc_FinalRank);
@@ -907,7 +907,7 @@ namespace migration.DRALATIA
             }
 
             // m_Doc_FinalDoubleRank
-            if (omitBaseFields || !DocResponseInfo.Schema.m_Doc_FinalDoubleRank_meta.default_value.Equals(m_m_Doc_FinalDoubleRank))
+            if (writeAllFields || !DocResponseInfo.Schema.m_Doc_FinalDoubleRank_meta.default_value.Equals(m_m_Doc_FinalDoubleRank))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_DOUBLE, 61, DocResponseInfo.Schema.m_Doc_FinalDoubleRank_meta);
                 writer.WriteDouble(m_m_Doc_FinalDoubleRank);
@@ -919,7 +919,7 @@ namespace migration.DRALATIA
             }
 
             // m_MediaClusterId
-            if (omitBaseFields || !DocResponseInfo.Schema.m_MediaClusterId_meta.default_value.Equals(m_m_MediaClusterId))
+            if (writeAllFields || !DocResponseInfo.Schema.m_MediaClusterId_meta.default_value.Equals(m_m_MediaClusterId))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 70, DocResponseInfo.Schema.m_MediaClusterId_meta);
                 writer.WriteUInt32(m_m_MediaClusterId);
@@ -931,7 +931,7 @@ namespace migration.DRALATIA
             }
 
             // m_Doc_MediaRealtime
-            if (omitBaseFields || !DocResponseInfo.Schema.m_Doc_MediaRealtime_meta.default_value.Equals(m_m_Doc_MediaRealtime))
+            if (writeAllFields || !DocResponseInfo.Schema.m_Doc_MediaRealtime_meta.default_value.Equals(m_m_Doc_MediaRealtime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 72, DocResponseInfo.Schema.m_Doc_MediaRealtime_meta);
                 writer.WriteUInt8(m_m_Doc_MediaRealtime);
@@ -943,7 +943,7 @@ namespace migration.DRALATIA
             }
 
             // m_MediaAggregatedText
-            if (omitBaseFields || !DocResponseInfo.Schema.m_MediaAggregatedText_meta.default_value.Equals(m_m_MediaAggregatedText))
+            if (writeAllFields || !DocResponseInfo.Schema.m_MediaAggregatedText_meta.default_value.Equals(m_m_MediaAggregatedText))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 73, DocResponseInfo.Schema.m_MediaAggregatedText_meta);
                 writer.WriteString(m_m_MediaAggregatedText);
@@ -956,7 +956,7 @@ namespace migration.DRALATIA
 
             // m_Doc_WordBreakerVersion
             uint m_Doc_WordBreakerVersion_size = m_m_Doc_WordBreakerVersion.HasValue ? 1u : 0u;
-            if (omitBaseFields || m_Doc_WordBreakerVersion_size != 0)
+            if (writeAllFields || m_Doc_WordBreakerVersion_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 92, DocResponseInfo.Schema.m_Doc_WordBreakerVersion_meta);
                 writer.WriteContainerBegin(m_Doc_WordBreakerVersion_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -974,7 +974,7 @@ namespace migration.DRALATIA
 
             // m_Doc_FirstMarker
             uint m_Doc_FirstMarker_size = (uint)m_m_Doc_FirstMarker.Count;
-            if (omitBaseFields || m_Doc_FirstMarker_size != 0)
+            if (writeAllFields || m_Doc_FirstMarker_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 95, DocResponseInfo.Schema.m_Doc_FirstMarker_meta);
                 writer.WriteContainerBegin(m_Doc_FirstMarker_size, Microsoft.Bond.BondDataType.BT_UINT8, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -993,7 +993,7 @@ namespace migration.DRALATIA
 
             // m_Doc_FirstMarkerSecondary
             uint m_Doc_FirstMarkerSecondary_size = (uint)m_m_Doc_FirstMarkerSecondary.Count;
-            if (omitBaseFields || m_Doc_FirstMarkerSecondary_size != 0)
+            if (writeAllFields || m_Doc_FirstMarkerSecondary_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 96, DocResponseInfo.Schema.m_Doc_FirstMarkerSecondary_meta);
                 writer.WriteContainerBegin(m_Doc_FirstMarkerSecondary_size, Microsoft.Bond.BondDataType.BT_UINT8, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -1012,7 +1012,7 @@ namespace migration.DRALATIA
 
             // m_Doc_FirstExtraRanker
             uint m_Doc_FirstExtraRanker_size = (uint)m_m_Doc_FirstExtraRanker.Count;
-            if (omitBaseFields || m_Doc_FirstExtraRanker_size != 0)
+            if (writeAllFields || m_Doc_FirstExtraRanker_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 97, DocResponseInfo.Schema.m_Doc_FirstExtraRanker_meta);
                 writer.WriteContainerBegin(m_Doc_FirstExtraRanker_size, Microsoft.Bond.BondDataType.BT_UINT8, Microsoft.Bond.BondDataType.BT_FLOAT);
@@ -1030,7 +1030,7 @@ namespace migration.DRALATIA
             }
 
             // m_doc_tlaModelFailsOnIFM
-            if (omitBaseFields || !DocResponseInfo.Schema.m_doc_tlaModelFailsOnIFM_meta.default_value.Equals(m_m_doc_tlaModelFailsOnIFM))
+            if (writeAllFields || !DocResponseInfo.Schema.m_doc_tlaModelFailsOnIFM_meta.default_value.Equals(m_m_doc_tlaModelFailsOnIFM))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 99, DocResponseInfo.Schema.m_doc_tlaModelFailsOnIFM_meta);
                 writer.WriteUInt8(m_m_doc_tlaModelFailsOnIFM);
@@ -1042,7 +1042,7 @@ namespace migration.DRALATIA
             }
 
             // m_queryLatitudeID
-            if (omitBaseFields || !DocResponseInfo.Schema.m_queryLatitudeID_meta.default_value.Equals(m_m_queryLatitudeID))
+            if (writeAllFields || !DocResponseInfo.Schema.m_queryLatitudeID_meta.default_value.Equals(m_m_queryLatitudeID))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 201, DocResponseInfo.Schema.m_queryLatitudeID_meta);
                 writer.WriteFloat(m_m_queryLatitudeID);
@@ -1054,7 +1054,7 @@ namespace migration.DRALATIA
             }
 
             // m_queryLongitudeID
-            if (omitBaseFields || !DocResponseInfo.Schema.m_queryLongitudeID_meta.default_value.Equals(m_m_queryLongitudeID))
+            if (writeAllFields || !DocResponseInfo.Schema.m_queryLongitudeID_meta.default_value.Equals(m_m_queryLongitudeID))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 202, DocResponseInfo.Schema.m_queryLongitudeID_meta);
                 writer.WriteFloat(m_m_queryLongitudeID);
@@ -1067,7 +1067,7 @@ namespace migration.DRALATIA
 
             // m_passageResults
             uint m_passageResults_size = (uint)m_m_passageResults.Count;
-            if (omitBaseFields || m_passageResults_size != 0)
+            if (writeAllFields || m_passageResults_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 300, DocResponseInfo.Schema.m_passageResults_meta);
                 writer.WriteContainerBegin(m_passageResults_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1085,7 +1085,7 @@ namespace migration.DRALATIA
 
             // m_cdgPassageResults
             uint m_cdgPassageResults_size = (uint)m_m_cdgPassageResults.Count;
-            if (omitBaseFields || m_cdgPassageResults_size != 0)
+            if (writeAllFields || m_cdgPassageResults_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 301, DocResponseInfo.Schema.m_cdgPassageResults_meta);
                 writer.WriteContainerBegin(m_cdgPassageResults_size, Microsoft.Bond.BondDataType.BT_STRUCT);

@@ -9,9 +9,9 @@ namespace migration.DRALATIA
     {
         protected void WriteInternal ( IProtocolWriter writer, Boolean isTopLevel )
         {
-            Boolean is_base = ! writer.MayOmitFields;
+            Boolean writeAllFields = ! writer.MayOmitFields;
             writer.WriteStructBegin ( Document.Schema.meta, ! isTopLevel, true );
-            if ( is_base || ! ( Document.Schema.m_docId_meta.default_value.Equals ( m_m_docId ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_docId_meta.default_value.Equals ( m_m_docId ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 1, Document.Schema.m_docId_meta );
                 writer.WriteUInt64 ( m_m_docId );
@@ -21,7 +21,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 1, Document.Schema.m_docId_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_rank_meta.default_value.Equals ( m_m_rank ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_rank_meta.default_value.Equals ( m_m_rank ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_DOUBLE, 2, Document.Schema.m_rank_meta );
                 writer.WriteDouble ( m_m_rank );
@@ -31,7 +31,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_DOUBLE, 2, Document.Schema.m_rank_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_sfRank_meta.default_value.Equals ( m_m_sfRank ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_sfRank_meta.default_value.Equals ( m_m_sfRank ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_FLOAT, 3, Document.Schema.m_sfRank_meta );
                 writer.WriteFloat ( m_m_sfRank );
@@ -41,7 +41,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_FLOAT, 3, Document.Schema.m_sfRank_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_NNRank_meta.default_value.Equals ( m_m_NNRank ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_NNRank_meta.default_value.Equals ( m_m_NNRank ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_DOUBLE, 4, Document.Schema.m_NNRank_meta );
                 writer.WriteDouble ( m_m_NNRank );
@@ -51,7 +51,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_DOUBLE, 4, Document.Schema.m_NNRank_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_adjustedRank_meta.default_value.Equals ( m_m_adjustedRank ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_adjustedRank_meta.default_value.Equals ( m_m_adjustedRank ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_FLOAT, 5, Document.Schema.m_adjustedRank_meta );
                 writer.WriteFloat ( m_m_adjustedRank );
@@ -61,7 +61,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_FLOAT, 5, Document.Schema.m_adjustedRank_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_hostId_meta.default_value.Equals ( m_m_hostId ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_hostId_meta.default_value.Equals ( m_m_hostId ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 6, Document.Schema.m_hostId_meta );
                 writer.WriteUInt32 ( m_m_hostId );
@@ -71,7 +71,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 6, Document.Schema.m_hostId_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_domainId_meta.default_value.Equals ( m_m_domainId ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_domainId_meta.default_value.Equals ( m_m_domainId ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 7, Document.Schema.m_domainId_meta );
                 writer.WriteUInt32 ( m_m_domainId );
@@ -84,7 +84,7 @@ namespace migration.DRALATIA
             writer.WriteFieldBegin ( BondDataType.BT_STRUCT, 8, Document.Schema.m_url_meta );
             m_m_url.Write ( writer, true );
             writer.WriteFieldEnd ();
-            if ( is_base || ! ( Document.Schema.m_captionURLLength_meta.default_value.Equals ( m_m_captionURLLength ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_captionURLLength_meta.default_value.Equals ( m_m_captionURLLength ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 9, Document.Schema.m_captionURLLength_meta );
                 writer.WriteUInt32 ( m_m_captionURLLength );
@@ -94,7 +94,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 9, Document.Schema.m_captionURLLength_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_tier_meta.default_value.Equals ( m_m_tier ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_tier_meta.default_value.Equals ( m_m_tier ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 10, Document.Schema.m_tier_meta );
                 writer.WriteString ( m_m_tier );
@@ -104,7 +104,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 10, Document.Schema.m_tier_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_rawStaticRank16_meta.default_value.Equals ( m_m_rawStaticRank16 ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_rawStaticRank16_meta.default_value.Equals ( m_m_rawStaticRank16 ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT16, 11, Document.Schema.m_rawStaticRank16_meta );
                 writer.WriteUInt16 ( m_m_rawStaticRank16 );
@@ -114,7 +114,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT16, 11, Document.Schema.m_rawStaticRank16_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_finalRankRound_meta.default_value.Equals ( m_m_finalRankRound ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_finalRankRound_meta.default_value.Equals ( m_m_finalRankRound ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT16, 12, Document.Schema.m_finalRankRound_meta );
                 writer.WriteUInt16 ( m_m_finalRankRound );
@@ -124,7 +124,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT16, 12, Document.Schema.m_finalRankRound_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_keepInPlace_meta.default_value.Equals ( Convert.ToInt32 ( m_m_keepInPlace ) ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_keepInPlace_meta.default_value.Equals ( Convert.ToInt32 ( m_m_keepInPlace ) ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_INT32, 13, Document.Schema.m_keepInPlace_meta );
                 writer.WriteInt32 ( (Int32)m_m_keepInPlace );
@@ -135,7 +135,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_INT32, 13, Document.Schema.m_keepInPlace_meta );
             }
             UInt32 cont_size_1 = (UInt32)( m_m_taskResults.Count );
-            if ( is_base || cont_size_1 != 0 )
+            if ( writeAllFields || cont_size_1 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 14, Document.Schema.m_taskResults_meta );
                 writer.WriteContainerBegin ( cont_size_1, BondDataType.BT_STRUCT );
@@ -150,7 +150,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 14, Document.Schema.m_taskResults_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_scrapingType_meta.default_value.Equals ( Convert.ToInt32 ( m_m_scrapingType ) ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_scrapingType_meta.default_value.Equals ( Convert.ToInt32 ( m_m_scrapingType ) ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_INT32, 15, Document.Schema.m_scrapingType_meta );
                 writer.WriteInt32 ( (Int32)m_m_scrapingType );
@@ -161,7 +161,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_INT32, 15, Document.Schema.m_scrapingType_meta );
             }
             UInt32 cont_size_2 = (UInt32)( m_m_lastLargeShinglePrint == null ? 0 : 1 );
-            if ( is_base || cont_size_2 != 0 )
+            if ( writeAllFields || cont_size_2 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 16, Document.Schema.m_lastLargeShinglePrint_meta );
                 writer.WriteContainerBegin ( cont_size_2, BondDataType.BT_STRUCT );
@@ -174,7 +174,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 16, Document.Schema.m_lastLargeShinglePrint_meta );
             }
             UInt32 cont_size_3 = (UInt32)( m_m_streams.Count );
-            if ( is_base || cont_size_3 != 0 )
+            if ( writeAllFields || cont_size_3 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 17, Document.Schema.m_streams_meta );
                 writer.WriteContainerBegin ( cont_size_3, BondDataType.BT_STRING );
@@ -189,7 +189,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 17, Document.Schema.m_streams_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_sortedPosition_meta.default_value.Equals ( m_m_sortedPosition ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_sortedPosition_meta.default_value.Equals ( m_m_sortedPosition ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 18, Document.Schema.m_sortedPosition_meta );
                 writer.WriteUInt32 ( m_m_sortedPosition );
@@ -199,7 +199,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 18, Document.Schema.m_sortedPosition_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_qDocPosition_meta.default_value.Equals ( m_m_qDocPosition ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_qDocPosition_meta.default_value.Equals ( m_m_qDocPosition ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 19, Document.Schema.m_qDocPosition_meta );
                 writer.WriteUInt32 ( m_m_qDocPosition );
@@ -209,7 +209,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 19, Document.Schema.m_qDocPosition_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_docAggregationId_meta.default_value.Equals ( m_m_docAggregationId ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_docAggregationId_meta.default_value.Equals ( m_m_docAggregationId ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 20, Document.Schema.m_docAggregationId_meta );
                 writer.WriteUInt32 ( m_m_docAggregationId );
@@ -219,7 +219,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 20, Document.Schema.m_docAggregationId_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_queryIsOriginal_meta.default_value.Equals ( m_m_queryIsOriginal ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_queryIsOriginal_meta.default_value.Equals ( m_m_queryIsOriginal ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_BOOL, 21, Document.Schema.m_queryIsOriginal_meta );
                 writer.WriteBool ( m_m_queryIsOriginal );
@@ -229,7 +229,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_BOOL, 21, Document.Schema.m_queryIsOriginal_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_queryWeight_meta.default_value.Equals ( m_m_queryWeight ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_queryWeight_meta.default_value.Equals ( m_m_queryWeight ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_DOUBLE, 22, Document.Schema.m_queryWeight_meta );
                 writer.WriteDouble ( m_m_queryWeight );
@@ -240,7 +240,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_DOUBLE, 22, Document.Schema.m_queryWeight_meta );
             }
             UInt32 cont_size_4 = (UInt32)( m_m_markerValues.Count );
-            if ( is_base || cont_size_4 != 0 )
+            if ( writeAllFields || cont_size_4 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 26, Document.Schema.m_markerValues_meta );
                 writer.WriteContainerBegin ( cont_size_4, BondDataType.BT_UINT32 );
@@ -255,7 +255,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 26, Document.Schema.m_markerValues_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_hasMarkerValues_meta.default_value.Equals ( m_m_hasMarkerValues ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_hasMarkerValues_meta.default_value.Equals ( m_m_hasMarkerValues ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_BOOL, 27, Document.Schema.m_hasMarkerValues_meta );
                 writer.WriteBool ( m_m_hasMarkerValues );
@@ -266,7 +266,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_BOOL, 27, Document.Schema.m_hasMarkerValues_meta );
             }
             UInt32 cont_size_5 = (UInt32)( m_m_extraRanks.Count );
-            if ( is_base || cont_size_5 != 0 )
+            if ( writeAllFields || cont_size_5 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 28, Document.Schema.m_extraRanks_meta );
                 writer.WriteContainerBegin ( cont_size_5, BondDataType.BT_FLOAT );
@@ -282,7 +282,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 28, Document.Schema.m_extraRanks_meta );
             }
             UInt32 cont_size_6 = (UInt32)( m_m_taggedEvaluatorValueMapping.Count );
-            if ( is_base || cont_size_6 != 0 )
+            if ( writeAllFields || cont_size_6 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_MAP, 29, Document.Schema.m_taggedEvaluatorValueMapping_meta );
                 writer.WriteContainerBegin ( cont_size_6, BondDataType.BT_STRING, BondDataType.BT_DOUBLE );
@@ -298,7 +298,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_MAP, 29, Document.Schema.m_taggedEvaluatorValueMapping_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_hasL2TaggedEvaluatorRankValues_meta.default_value.Equals ( m_m_hasL2TaggedEvaluatorRankValues ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_hasL2TaggedEvaluatorRankValues_meta.default_value.Equals ( m_m_hasL2TaggedEvaluatorRankValues ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_BOOL, 30, Document.Schema.m_hasL2TaggedEvaluatorRankValues_meta );
                 writer.WriteBool ( m_m_hasL2TaggedEvaluatorRankValues );
@@ -308,7 +308,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_BOOL, 30, Document.Schema.m_hasL2TaggedEvaluatorRankValues_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_queryIndex_meta.default_value.Equals ( m_m_queryIndex ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_queryIndex_meta.default_value.Equals ( m_m_queryIndex ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 31, Document.Schema.m_queryIndex_meta );
                 writer.WriteUInt32 ( m_m_queryIndex );
@@ -318,7 +318,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 31, Document.Schema.m_queryIndex_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_displayURL_meta.default_value.Equals ( m_m_displayURL ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_displayURL_meta.default_value.Equals ( m_m_displayURL ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 32, Document.Schema.m_displayURL_meta );
                 writer.WriteString ( m_m_displayURL );
@@ -328,7 +328,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 32, Document.Schema.m_displayURL_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_title_meta.default_value.Equals ( m_m_title ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_title_meta.default_value.Equals ( m_m_title ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 33, Document.Schema.m_title_meta );
                 writer.WriteString ( m_m_title );
@@ -338,7 +338,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 33, Document.Schema.m_title_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_titleLength_meta.default_value.Equals ( m_m_titleLength ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_titleLength_meta.default_value.Equals ( m_m_titleLength ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 34, Document.Schema.m_titleLength_meta );
                 writer.WriteUInt32 ( m_m_titleLength );
@@ -348,7 +348,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 34, Document.Schema.m_titleLength_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_snippet_meta.default_value.Equals ( m_m_snippet ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_snippet_meta.default_value.Equals ( m_m_snippet ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 35, Document.Schema.m_snippet_meta );
                 writer.WriteString ( m_m_snippet );
@@ -358,7 +358,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 35, Document.Schema.m_snippet_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_snippetLength_meta.default_value.Equals ( m_m_snippetLength ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_snippetLength_meta.default_value.Equals ( m_m_snippetLength ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 36, Document.Schema.m_snippetLength_meta );
                 writer.WriteUInt32 ( m_m_snippetLength );
@@ -368,7 +368,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 36, Document.Schema.m_snippetLength_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_languageCode_meta.default_value.Equals ( m_m_languageCode ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_languageCode_meta.default_value.Equals ( m_m_languageCode ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 37, Document.Schema.m_languageCode_meta );
                 writer.WriteUInt32 ( m_m_languageCode );
@@ -379,7 +379,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 37, Document.Schema.m_languageCode_meta );
             }
             UInt32 cont_size_7 = (UInt32)( m_m_urlHutHash == null ? 0 : 1 );
-            if ( is_base || cont_size_7 != 0 )
+            if ( writeAllFields || cont_size_7 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 38, Document.Schema.m_urlHutHash_meta );
                 writer.WriteContainerBegin ( cont_size_7, BondDataType.BT_STRUCT );
@@ -392,7 +392,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 38, Document.Schema.m_urlHutHash_meta );
             }
             UInt32 cont_size_8 = (UInt32)( m_m_icuid == null ? 0 : 1 );
-            if ( is_base || cont_size_8 != 0 )
+            if ( writeAllFields || cont_size_8 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 39, Document.Schema.m_icuid_meta );
                 writer.WriteContainerBegin ( cont_size_8, BondDataType.BT_STRUCT );
@@ -405,7 +405,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 39, Document.Schema.m_icuid_meta );
             }
             UInt32 cont_size_9 = (UInt32)( m_m_docCrushListCategoryIDs.Count );
-            if ( is_base || cont_size_9 != 0 )
+            if ( writeAllFields || cont_size_9 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 40, Document.Schema.m_docCrushListCategoryIDs_meta );
                 writer.WriteContainerBegin ( cont_size_9, BondDataType.BT_UINT32 );
@@ -426,7 +426,7 @@ namespace migration.DRALATIA
             writer.WriteFieldBegin ( BondDataType.BT_STRUCT, 42, Document.Schema.m_ratingScore_meta );
             m_m_ratingScore.Write ( writer, true );
             writer.WriteFieldEnd ();
-            if ( is_base || ! ( Document.Schema.m_scrapingPairBitMap_meta.default_value.Equals ( m_m_scrapingPairBitMap ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_scrapingPairBitMap_meta.default_value.Equals ( m_m_scrapingPairBitMap ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 43, Document.Schema.m_scrapingPairBitMap_meta );
                 writer.WriteUInt64 ( m_m_scrapingPairBitMap );
@@ -437,7 +437,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 43, Document.Schema.m_scrapingPairBitMap_meta );
             }
             UInt32 cont_size_10 = (UInt32)( m_m_searchByImageFeatures.Count );
-            if ( is_base || cont_size_10 != 0 )
+            if ( writeAllFields || cont_size_10 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 44, Document.Schema.m_searchByImageFeatures_meta );
                 writer.WriteContainerBegin ( cont_size_10, BondDataType.BT_DOUBLE );
@@ -452,7 +452,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 44, Document.Schema.m_searchByImageFeatures_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_adult_meta.default_value.Equals ( m_m_adult ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_adult_meta.default_value.Equals ( m_m_adult ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_BOOL, 45, Document.Schema.m_adult_meta );
                 writer.WriteBool ( m_m_adult );
@@ -462,7 +462,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_BOOL, 45, Document.Schema.m_adult_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_spamPage_meta.default_value.Equals ( m_m_spamPage ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_spamPage_meta.default_value.Equals ( m_m_spamPage ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 46, Document.Schema.m_spamPage_meta );
                 writer.WriteUInt8 ( m_m_spamPage );
@@ -472,7 +472,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 46, Document.Schema.m_spamPage_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_junkPage_meta.default_value.Equals ( m_m_junkPage ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_junkPage_meta.default_value.Equals ( m_m_junkPage ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 47, Document.Schema.m_junkPage_meta );
                 writer.WriteUInt8 ( m_m_junkPage );
@@ -482,7 +482,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 47, Document.Schema.m_junkPage_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_totalAnchor_meta.default_value.Equals ( m_m_totalAnchor ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_totalAnchor_meta.default_value.Equals ( m_m_totalAnchor ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 48, Document.Schema.m_totalAnchor_meta );
                 writer.WriteUInt8 ( m_m_totalAnchor );
@@ -492,7 +492,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 48, Document.Schema.m_totalAnchor_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_numberOfEntriesInODP_meta.default_value.Equals ( m_m_numberOfEntriesInODP ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_numberOfEntriesInODP_meta.default_value.Equals ( m_m_numberOfEntriesInODP ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 49, Document.Schema.m_numberOfEntriesInODP_meta );
                 writer.WriteUInt8 ( m_m_numberOfEntriesInODP );
@@ -502,7 +502,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 49, Document.Schema.m_numberOfEntriesInODP_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_anchorUniqueTermCount_meta.default_value.Equals ( m_m_anchorUniqueTermCount ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_anchorUniqueTermCount_meta.default_value.Equals ( m_m_anchorUniqueTermCount ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 50, Document.Schema.m_anchorUniqueTermCount_meta );
                 writer.WriteUInt8 ( m_m_anchorUniqueTermCount );
@@ -512,7 +512,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 50, Document.Schema.m_anchorUniqueTermCount_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_anchorTotalPhraseCount_meta.default_value.Equals ( m_m_anchorTotalPhraseCount ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_anchorTotalPhraseCount_meta.default_value.Equals ( m_m_anchorTotalPhraseCount ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 51, Document.Schema.m_anchorTotalPhraseCount_meta );
                 writer.WriteUInt8 ( m_m_anchorTotalPhraseCount );
@@ -522,7 +522,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 51, Document.Schema.m_anchorTotalPhraseCount_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_anchorUniquePhraseCount_meta.default_value.Equals ( m_m_anchorUniquePhraseCount ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_anchorUniquePhraseCount_meta.default_value.Equals ( m_m_anchorUniquePhraseCount ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 52, Document.Schema.m_anchorUniquePhraseCount_meta );
                 writer.WriteUInt8 ( m_m_anchorUniquePhraseCount );
@@ -532,7 +532,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 52, Document.Schema.m_anchorUniquePhraseCount_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_anchorMostFrequent_meta.default_value.Equals ( m_m_anchorMostFrequent ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_anchorMostFrequent_meta.default_value.Equals ( m_m_anchorMostFrequent ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 53, Document.Schema.m_anchorMostFrequent_meta );
                 writer.WriteUInt8 ( m_m_anchorMostFrequent );
@@ -542,7 +542,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 53, Document.Schema.m_anchorMostFrequent_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_bodyTermCount_meta.default_value.Equals ( m_m_bodyTermCount ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_bodyTermCount_meta.default_value.Equals ( m_m_bodyTermCount ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 54, Document.Schema.m_bodyTermCount_meta );
                 writer.WriteUInt8 ( m_m_bodyTermCount );
@@ -552,7 +552,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 54, Document.Schema.m_bodyTermCount_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_bodyUniqueTermCount_meta.default_value.Equals ( m_m_bodyUniqueTermCount ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_bodyUniqueTermCount_meta.default_value.Equals ( m_m_bodyUniqueTermCount ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 55, Document.Schema.m_bodyUniqueTermCount_meta );
                 writer.WriteUInt8 ( m_m_bodyUniqueTermCount );
@@ -562,7 +562,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 55, Document.Schema.m_bodyUniqueTermCount_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_bodyMostFrequent_meta.default_value.Equals ( m_m_bodyMostFrequent ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_bodyMostFrequent_meta.default_value.Equals ( m_m_bodyMostFrequent ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 56, Document.Schema.m_bodyMostFrequent_meta );
                 writer.WriteUInt8 ( m_m_bodyMostFrequent );
@@ -572,7 +572,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 56, Document.Schema.m_bodyMostFrequent_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_documentType_meta.default_value.Equals ( m_m_documentType ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_documentType_meta.default_value.Equals ( m_m_documentType ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT16, 57, Document.Schema.m_documentType_meta );
                 writer.WriteUInt16 ( m_m_documentType );
@@ -582,7 +582,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT16, 57, Document.Schema.m_documentType_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_hostClusterSize_meta.default_value.Equals ( m_m_hostClusterSize ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_hostClusterSize_meta.default_value.Equals ( m_m_hostClusterSize ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 58, Document.Schema.m_hostClusterSize_meta );
                 writer.WriteUInt32 ( m_m_hostClusterSize );
@@ -592,7 +592,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 58, Document.Schema.m_hostClusterSize_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_shingleClusterRoot_meta.default_value.Equals ( m_m_shingleClusterRoot ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_shingleClusterRoot_meta.default_value.Equals ( m_m_shingleClusterRoot ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 59, Document.Schema.m_shingleClusterRoot_meta );
                 writer.WriteUInt8 ( m_m_shingleClusterRoot );
@@ -602,7 +602,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 59, Document.Schema.m_shingleClusterRoot_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_hostClusterSizePrunned_meta.default_value.Equals ( m_m_hostClusterSizePrunned ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_hostClusterSizePrunned_meta.default_value.Equals ( m_m_hostClusterSizePrunned ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 60, Document.Schema.m_hostClusterSizePrunned_meta );
                 writer.WriteUInt32 ( m_m_hostClusterSizePrunned );
@@ -612,7 +612,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 60, Document.Schema.m_hostClusterSizePrunned_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_shingleClusterRootPrunned_meta.default_value.Equals ( m_m_shingleClusterRootPrunned ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_shingleClusterRootPrunned_meta.default_value.Equals ( m_m_shingleClusterRootPrunned ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 61, Document.Schema.m_shingleClusterRootPrunned_meta );
                 writer.WriteUInt8 ( m_m_shingleClusterRootPrunned );
@@ -622,7 +622,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 61, Document.Schema.m_shingleClusterRootPrunned_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_definitiveType_meta.default_value.Equals ( m_m_definitiveType ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_definitiveType_meta.default_value.Equals ( m_m_definitiveType ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT8, 62, Document.Schema.m_definitiveType_meta );
                 writer.WriteUInt8 ( m_m_definitiveType );
@@ -632,7 +632,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT8, 62, Document.Schema.m_definitiveType_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_titleTypeBitMask_meta.default_value.Equals ( m_m_titleTypeBitMask ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_titleTypeBitMask_meta.default_value.Equals ( m_m_titleTypeBitMask ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 63, Document.Schema.m_titleTypeBitMask_meta );
                 writer.WriteUInt64 ( m_m_titleTypeBitMask );
@@ -642,7 +642,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 63, Document.Schema.m_titleTypeBitMask_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_snippetTypeBitMask_meta.default_value.Equals ( m_m_snippetTypeBitMask ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_snippetTypeBitMask_meta.default_value.Equals ( m_m_snippetTypeBitMask ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 64, Document.Schema.m_snippetTypeBitMask_meta );
                 writer.WriteUInt64 ( m_m_snippetTypeBitMask );
@@ -652,7 +652,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 64, Document.Schema.m_snippetTypeBitMask_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_docQualityTypeBitMap_meta.default_value.Equals ( m_m_docQualityTypeBitMap ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_docQualityTypeBitMap_meta.default_value.Equals ( m_m_docQualityTypeBitMap ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 65, Document.Schema.m_docQualityTypeBitMap_meta );
                 writer.WriteUInt64 ( m_m_docQualityTypeBitMap );
@@ -662,7 +662,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 65, Document.Schema.m_docQualityTypeBitMap_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_richCaptionBitMap_meta.default_value.Equals ( m_m_richCaptionBitMap ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_richCaptionBitMap_meta.default_value.Equals ( m_m_richCaptionBitMap ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 66, Document.Schema.m_richCaptionBitMap_meta );
                 writer.WriteUInt64 ( m_m_richCaptionBitMap );
@@ -672,7 +672,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 66, Document.Schema.m_richCaptionBitMap_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_queryDocPosition_meta.default_value.Equals ( m_m_queryDocPosition ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_queryDocPosition_meta.default_value.Equals ( m_m_queryDocPosition ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 67, Document.Schema.m_queryDocPosition_meta );
                 writer.WriteUInt32 ( m_m_queryDocPosition );
@@ -682,7 +682,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 67, Document.Schema.m_queryDocPosition_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_environmentStatus_meta.default_value.Equals ( m_m_environmentStatus ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_environmentStatus_meta.default_value.Equals ( m_m_environmentStatus ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 68, Document.Schema.m_environmentStatus_meta );
                 writer.WriteUInt32 ( m_m_environmentStatus );
@@ -693,7 +693,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 68, Document.Schema.m_environmentStatus_meta );
             }
             UInt32 cont_size_11 = (UInt32)( m_m_shingle.Count );
-            if ( is_base || cont_size_11 != 0 )
+            if ( writeAllFields || cont_size_11 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 69, Document.Schema.m_shingle_meta );
                 writer.WriteContainerBegin ( cont_size_11, BondDataType.BT_UINT16 );
@@ -708,7 +708,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 69, Document.Schema.m_shingle_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_crc32_meta.default_value.Equals ( m_m_crc32 ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_crc32_meta.default_value.Equals ( m_m_crc32 ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 70, Document.Schema.m_crc32_meta );
                 writer.WriteUInt32 ( m_m_crc32 );
@@ -724,7 +724,7 @@ namespace migration.DRALATIA
             writer.WriteFieldBegin ( BondDataType.BT_STRUCT, 72, Document.Schema.m_docResponseInfo_meta );
             m_m_docResponseInfo.Write ( writer, true );
             writer.WriteFieldEnd ();
-            if ( is_base || ! ( Document.Schema.m_parentDocID_meta.default_value.Equals ( m_m_parentDocID ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_parentDocID_meta.default_value.Equals ( m_m_parentDocID ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 73, Document.Schema.m_parentDocID_meta );
                 writer.WriteUInt64 ( m_m_parentDocID );
@@ -734,7 +734,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 73, Document.Schema.m_parentDocID_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_queryAlterationName_meta.default_value.Equals ( m_m_queryAlterationName ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_queryAlterationName_meta.default_value.Equals ( m_m_queryAlterationName ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 74, Document.Schema.m_queryAlterationName_meta );
                 writer.WriteString ( m_m_queryAlterationName );
@@ -744,7 +744,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 74, Document.Schema.m_queryAlterationName_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_normalizedTitle_meta.default_value.Equals ( m_m_normalizedTitle ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_normalizedTitle_meta.default_value.Equals ( m_m_normalizedTitle ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 75, Document.Schema.m_normalizedTitle_meta );
                 writer.WriteString ( m_m_normalizedTitle );
@@ -754,7 +754,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 75, Document.Schema.m_normalizedTitle_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_normalizedTitleLength_meta.default_value.Equals ( m_m_normalizedTitleLength ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_normalizedTitleLength_meta.default_value.Equals ( m_m_normalizedTitleLength ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 76, Document.Schema.m_normalizedTitleLength_meta );
                 writer.WriteUInt32 ( m_m_normalizedTitleLength );
@@ -764,7 +764,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 76, Document.Schema.m_normalizedTitleLength_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_resultTimestamp_meta.default_value.Equals ( m_m_resultTimestamp ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_resultTimestamp_meta.default_value.Equals ( m_m_resultTimestamp ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 77, Document.Schema.m_resultTimestamp_meta );
                 writer.WriteUInt64 ( m_m_resultTimestamp );
@@ -774,7 +774,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 77, Document.Schema.m_resultTimestamp_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_urlOnlyPresentInFreshTiers_meta.default_value.Equals ( m_m_urlOnlyPresentInFreshTiers ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_urlOnlyPresentInFreshTiers_meta.default_value.Equals ( m_m_urlOnlyPresentInFreshTiers ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_BOOL, 78, Document.Schema.m_urlOnlyPresentInFreshTiers_meta );
                 writer.WriteBool ( m_m_urlOnlyPresentInFreshTiers );
@@ -787,7 +787,7 @@ namespace migration.DRALATIA
             writer.WriteFieldBegin ( BondDataType.BT_STRUCT, 79, Document.Schema.m_mediaUrl_meta );
             m_m_mediaUrl.Write ( writer, true );
             writer.WriteFieldEnd ();
-            if ( is_base || ! ( Document.Schema.m_environmentName_meta.default_value.Equals ( m_m_environmentName ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_environmentName_meta.default_value.Equals ( m_m_environmentName ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 80, Document.Schema.m_environmentName_meta );
                 writer.WriteString ( m_m_environmentName );
@@ -797,7 +797,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 80, Document.Schema.m_environmentName_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_hasExtraMarkerValues_meta.default_value.Equals ( m_m_hasExtraMarkerValues ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_hasExtraMarkerValues_meta.default_value.Equals ( m_m_hasExtraMarkerValues ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_BOOL, 81, Document.Schema.m_hasExtraMarkerValues_meta );
                 writer.WriteBool ( m_m_hasExtraMarkerValues );
@@ -807,7 +807,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_BOOL, 81, Document.Schema.m_hasExtraMarkerValues_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_queryWeightedDocPosition_meta.default_value.Equals ( m_m_queryWeightedDocPosition ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_queryWeightedDocPosition_meta.default_value.Equals ( m_m_queryWeightedDocPosition ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_DOUBLE, 82, Document.Schema.m_queryWeightedDocPosition_meta );
                 writer.WriteDouble ( m_m_queryWeightedDocPosition );
@@ -818,7 +818,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_DOUBLE, 82, Document.Schema.m_queryWeightedDocPosition_meta );
             }
             UInt32 cont_size_12 = (UInt32)( m_m_captionState.Count );
-            if ( is_base || cont_size_12 != 0 )
+            if ( writeAllFields || cont_size_12 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_MAP, 83, Document.Schema.m_captionState_meta );
                 writer.WriteContainerBegin ( cont_size_12, BondDataType.BT_STRING, BondDataType.BT_INT32 );
@@ -834,7 +834,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_MAP, 83, Document.Schema.m_captionState_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_titleHash_meta.default_value.Equals ( m_m_titleHash ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_titleHash_meta.default_value.Equals ( m_m_titleHash ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 84, Document.Schema.m_titleHash_meta );
                 writer.WriteUInt32 ( m_m_titleHash );
@@ -844,7 +844,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 84, Document.Schema.m_titleHash_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_docClusterID_meta.default_value.Equals ( m_m_docClusterID ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_docClusterID_meta.default_value.Equals ( m_m_docClusterID ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 85, Document.Schema.m_docClusterID_meta );
                 writer.WriteUInt32 ( m_m_docClusterID );
@@ -854,7 +854,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 85, Document.Schema.m_docClusterID_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_entityCategory_meta.default_value.Equals ( m_m_entityCategory ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_entityCategory_meta.default_value.Equals ( m_m_entityCategory ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 86, Document.Schema.m_entityCategory_meta );
                 writer.WriteUInt32 ( m_m_entityCategory );
@@ -864,7 +864,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 86, Document.Schema.m_entityCategory_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_dedupID_meta.default_value.Equals ( m_m_dedupID ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_dedupID_meta.default_value.Equals ( m_m_dedupID ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 87, Document.Schema.m_dedupID_meta );
                 writer.WriteUInt64 ( m_m_dedupID );
@@ -874,7 +874,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 87, Document.Schema.m_dedupID_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_allSubQueryPositions_meta.default_value.Equals ( m_m_allSubQueryPositions ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_allSubQueryPositions_meta.default_value.Equals ( m_m_allSubQueryPositions ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 88, Document.Schema.m_allSubQueryPositions_meta );
                 writer.WriteString ( m_m_allSubQueryPositions );
@@ -884,7 +884,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 88, Document.Schema.m_allSubQueryPositions_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_parentDocIDPrunned_meta.default_value.Equals ( m_m_parentDocIDPrunned ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_parentDocIDPrunned_meta.default_value.Equals ( m_m_parentDocIDPrunned ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 89, Document.Schema.m_parentDocIDPrunned_meta );
                 writer.WriteUInt64 ( m_m_parentDocIDPrunned );
@@ -894,7 +894,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 89, Document.Schema.m_parentDocIDPrunned_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_dedupStatus_meta.default_value.Equals ( m_m_dedupStatus ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_dedupStatus_meta.default_value.Equals ( m_m_dedupStatus ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 90, Document.Schema.m_dedupStatus_meta );
                 writer.WriteUInt32 ( m_m_dedupStatus );
@@ -905,7 +905,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 90, Document.Schema.m_dedupStatus_meta );
             }
             UInt32 cont_size_13 = (UInt32)( m_m_duplicates.Count );
-            if ( is_base || cont_size_13 != 0 )
+            if ( writeAllFields || cont_size_13 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 91, Document.Schema.m_duplicates_meta );
                 writer.WriteContainerBegin ( cont_size_13, BondDataType.BT_UINT64 );
@@ -920,7 +920,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 91, Document.Schema.m_duplicates_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_topSpellerPathFlipInfo_meta.default_value.Equals ( m_m_topSpellerPathFlipInfo ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_topSpellerPathFlipInfo_meta.default_value.Equals ( m_m_topSpellerPathFlipInfo ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 92, Document.Schema.m_topSpellerPathFlipInfo_meta );
                 writer.WriteString ( m_m_topSpellerPathFlipInfo );
@@ -931,7 +931,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 92, Document.Schema.m_topSpellerPathFlipInfo_meta );
             }
             UInt32 cont_size_14 = (UInt32)( m_m_entityList.Count );
-            if ( is_base || cont_size_14 != 0 )
+            if ( writeAllFields || cont_size_14 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 93, Document.Schema.m_entityList_meta );
                 writer.WriteContainerBegin ( cont_size_14, BondDataType.BT_STRUCT );
@@ -947,7 +947,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 93, Document.Schema.m_entityList_meta );
             }
             UInt32 cont_size_15 = (UInt32)( m_m_aboutnessList.Count );
-            if ( is_base || cont_size_15 != 0 )
+            if ( writeAllFields || cont_size_15 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 94, Document.Schema.m_aboutnessList_meta );
                 writer.WriteContainerBegin ( cont_size_15, BondDataType.BT_STRUCT );
@@ -962,7 +962,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 94, Document.Schema.m_aboutnessList_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_passageId_meta.default_value.Equals ( m_m_passageId ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_passageId_meta.default_value.Equals ( m_m_passageId ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 95, Document.Schema.m_passageId_meta );
                 writer.WriteUInt64 ( m_m_passageId );
@@ -975,7 +975,7 @@ namespace migration.DRALATIA
             writer.WriteFieldBegin ( BondDataType.BT_STRUCT, 96, Document.Schema.m_rerankResult_meta );
             m_m_rerankResult.Write ( writer, true );
             writer.WriteFieldEnd ();
-            if ( is_base || ! ( Document.Schema.m_urlHash_meta.default_value.Equals ( m_m_urlHash ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_urlHash_meta.default_value.Equals ( m_m_urlHash ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 97, Document.Schema.m_urlHash_meta );
                 writer.WriteString ( m_m_urlHash );
@@ -985,7 +985,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 97, Document.Schema.m_urlHash_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_docPositionInAlterationResultSet_meta.default_value.Equals ( m_m_docPositionInAlterationResultSet ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_docPositionInAlterationResultSet_meta.default_value.Equals ( m_m_docPositionInAlterationResultSet ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 98, Document.Schema.m_docPositionInAlterationResultSet_meta );
                 writer.WriteUInt32 ( m_m_docPositionInAlterationResultSet );
@@ -995,7 +995,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 98, Document.Schema.m_docPositionInAlterationResultSet_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_urlInfoBackendBlob_meta.default_value.Equals ( m_m_urlInfoBackendBlob ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_urlInfoBackendBlob_meta.default_value.Equals ( m_m_urlInfoBackendBlob ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 99, Document.Schema.m_urlInfoBackendBlob_meta );
                 writer.WriteString ( m_m_urlInfoBackendBlob );
@@ -1005,7 +1005,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 99, Document.Schema.m_urlInfoBackendBlob_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_precisionRoundRank_meta.default_value.Equals ( m_m_precisionRoundRank ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_precisionRoundRank_meta.default_value.Equals ( m_m_precisionRoundRank ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_FLOAT, 100, Document.Schema.m_precisionRoundRank_meta );
                 writer.WriteFloat ( m_m_precisionRoundRank );
@@ -1015,7 +1015,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_FLOAT, 100, Document.Schema.m_precisionRoundRank_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_recallRoundRank_meta.default_value.Equals ( m_m_recallRoundRank ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_recallRoundRank_meta.default_value.Equals ( m_m_recallRoundRank ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_FLOAT, 101, Document.Schema.m_recallRoundRank_meta );
                 writer.WriteFloat ( m_m_recallRoundRank );
@@ -1032,7 +1032,7 @@ namespace migration.DRALATIA
             m_m_formatAnnotationList.Write ( writer, true );
             writer.WriteFieldEnd ();
             UInt32 cont_size_16 = (UInt32)( m_m_featureCache.Count );
-            if ( is_base || cont_size_16 != 0 )
+            if ( writeAllFields || cont_size_16 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_MAP, 104, Document.Schema.m_featureCache_meta );
                 writer.WriteContainerBegin ( cont_size_16, BondDataType.BT_UINT32, BondDataType.BT_DOUBLE );
@@ -1048,7 +1048,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_MAP, 104, Document.Schema.m_featureCache_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_parentDocumentSnippet_meta.default_value.Equals ( m_m_parentDocumentSnippet ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_parentDocumentSnippet_meta.default_value.Equals ( m_m_parentDocumentSnippet ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 105, Document.Schema.m_parentDocumentSnippet_meta );
                 writer.WriteString ( m_m_parentDocumentSnippet );
@@ -1058,7 +1058,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 105, Document.Schema.m_parentDocumentSnippet_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_napaScore_meta.default_value.Equals ( m_m_napaScore ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_napaScore_meta.default_value.Equals ( m_m_napaScore ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_DOUBLE, 106, Document.Schema.m_napaScore_meta );
                 writer.WriteDouble ( m_m_napaScore );
@@ -1068,7 +1068,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_DOUBLE, 106, Document.Schema.m_napaScore_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_parentDocumentRank_meta.default_value.Equals ( m_m_parentDocumentRank ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_parentDocumentRank_meta.default_value.Equals ( m_m_parentDocumentRank ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_DOUBLE, 107, Document.Schema.m_parentDocumentRank_meta );
                 writer.WriteDouble ( m_m_parentDocumentRank );
@@ -1078,7 +1078,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_DOUBLE, 107, Document.Schema.m_parentDocumentRank_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_parentDocumentPosition_meta.default_value.Equals ( m_m_parentDocumentPosition ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_parentDocumentPosition_meta.default_value.Equals ( m_m_parentDocumentPosition ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 108, Document.Schema.m_parentDocumentPosition_meta );
                 writer.WriteUInt32 ( m_m_parentDocumentPosition );
@@ -1089,7 +1089,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 108, Document.Schema.m_parentDocumentPosition_meta );
             }
             UInt32 cont_size_17 = (UInt32)( m_m_segmentRelevanceLabels.Count );
-            if ( is_base || cont_size_17 != 0 )
+            if ( writeAllFields || cont_size_17 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_SET, 109, Document.Schema.m_segmentRelevanceLabels_meta );
                 writer.WriteContainerBegin ( cont_size_17, BondDataType.BT_STRING );
@@ -1105,7 +1105,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_SET, 109, Document.Schema.m_segmentRelevanceLabels_meta );
             }
             UInt32 cont_size_18 = (UInt32)( m_m_l2FeaturesForModel.Count );
-            if ( is_base || cont_size_18 != 0 )
+            if ( writeAllFields || cont_size_18 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_MAP, 110, Document.Schema.m_l2FeaturesForModel_meta );
                 writer.WriteContainerBegin ( cont_size_18, BondDataType.BT_STRING, BondDataType.BT_LIST );
@@ -1127,7 +1127,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_MAP, 110, Document.Schema.m_l2FeaturesForModel_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_napaCaptionScore_meta.default_value.Equals ( m_m_napaCaptionScore ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_napaCaptionScore_meta.default_value.Equals ( m_m_napaCaptionScore ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 111, Document.Schema.m_napaCaptionScore_meta );
                 writer.WriteUInt32 ( m_m_napaCaptionScore );
@@ -1138,7 +1138,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 111, Document.Schema.m_napaCaptionScore_meta );
             }
             UInt32 cont_size_19 = (UInt32)( m_m_joQueryPaths.Count );
-            if ( is_base || cont_size_19 != 0 )
+            if ( writeAllFields || cont_size_19 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 112, Document.Schema.m_joQueryPaths_meta );
                 writer.WriteContainerBegin ( cont_size_19, BondDataType.BT_UINT32 );
@@ -1154,7 +1154,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 112, Document.Schema.m_joQueryPaths_meta );
             }
             UInt32 cont_size_20 = (UInt32)( m_m_napaFeatureMap.Count );
-            if ( is_base || cont_size_20 != 0 )
+            if ( writeAllFields || cont_size_20 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_MAP, 113, Document.Schema.m_napaFeatureMap_meta );
                 writer.WriteContainerBegin ( cont_size_20, BondDataType.BT_STRING, BondDataType.BT_UINT32 );
@@ -1171,7 +1171,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_MAP, 113, Document.Schema.m_napaFeatureMap_meta );
             }
             UInt32 cont_size_21 = (UInt32)( m_m_napaScoreMap.Count );
-            if ( is_base || cont_size_21 != 0 )
+            if ( writeAllFields || cont_size_21 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_MAP, 114, Document.Schema.m_napaScoreMap_meta );
                 writer.WriteContainerBegin ( cont_size_21, BondDataType.BT_STRING, BondDataType.BT_DOUBLE );
@@ -1187,7 +1187,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_MAP, 114, Document.Schema.m_napaScoreMap_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_language_meta.default_value.Equals ( m_m_language ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_language_meta.default_value.Equals ( m_m_language ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 115, Document.Schema.m_language_meta );
                 writer.WriteString ( m_m_language );
@@ -1198,7 +1198,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 115, Document.Schema.m_language_meta );
             }
             UInt32 cont_size_22 = (UInt32)( m_m_newsResponse == null ? 0 : 1 );
-            if ( is_base || cont_size_22 != 0 )
+            if ( writeAllFields || cont_size_22 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 120, Document.Schema.m_newsResponse_meta );
                 writer.WriteContainerBegin ( cont_size_22, BondDataType.BT_STRUCT );
@@ -1210,7 +1210,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 120, Document.Schema.m_newsResponse_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_fusionScore_meta.default_value.Equals ( m_m_fusionScore ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_fusionScore_meta.default_value.Equals ( m_m_fusionScore ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_DOUBLE, 130, Document.Schema.m_fusionScore_meta );
                 writer.WriteDouble ( m_m_fusionScore );
@@ -1220,7 +1220,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_DOUBLE, 130, Document.Schema.m_fusionScore_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_isEditorialDocument_meta.default_value.Equals ( m_m_isEditorialDocument ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_isEditorialDocument_meta.default_value.Equals ( m_m_isEditorialDocument ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_BOOL, 131, Document.Schema.m_isEditorialDocument_meta );
                 writer.WriteBool ( m_m_isEditorialDocument );
@@ -1231,7 +1231,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_BOOL, 131, Document.Schema.m_isEditorialDocument_meta );
             }
             UInt32 cont_size_23 = (UInt32)( m_m_cdgInternalFeatures.Count );
-            if ( is_base || cont_size_23 != 0 )
+            if ( writeAllFields || cont_size_23 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 132, Document.Schema.m_cdgInternalFeatures_meta );
                 writer.WriteContainerBegin ( cont_size_23, BondDataType.BT_UINT32 );
@@ -1246,7 +1246,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 132, Document.Schema.m_cdgInternalFeatures_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_toShowPassage_meta.default_value.Equals ( m_m_toShowPassage ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_toShowPassage_meta.default_value.Equals ( m_m_toShowPassage ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_BOOL, 133, Document.Schema.m_toShowPassage_meta );
                 writer.WriteBool ( m_m_toShowPassage );
@@ -1256,7 +1256,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_BOOL, 133, Document.Schema.m_toShowPassage_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_cdDescription_meta.default_value.Equals ( m_m_cdDescription ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_cdDescription_meta.default_value.Equals ( m_m_cdDescription ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 140, Document.Schema.m_cdDescription_meta );
                 writer.WriteString ( m_m_cdDescription );
@@ -1266,7 +1266,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 140, Document.Schema.m_cdDescription_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_docCachedContent_meta.default_value.Equals ( m_m_docCachedContent ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_docCachedContent_meta.default_value.Equals ( m_m_docCachedContent ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 150, Document.Schema.m_docCachedContent_meta );
                 writer.WriteString ( m_m_docCachedContent );
@@ -1277,7 +1277,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 150, Document.Schema.m_docCachedContent_meta );
             }
             UInt32 cont_size_24 = (UInt32)( m_m_sectionDocCachedContentMap.Count );
-            if ( is_base || cont_size_24 != 0 )
+            if ( writeAllFields || cont_size_24 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_MAP, 160, Document.Schema.m_sectionDocCachedContentMap_meta );
                 writer.WriteContainerBegin ( cont_size_24, BondDataType.BT_STRING, BondDataType.BT_STRING );
@@ -1294,7 +1294,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_MAP, 160, Document.Schema.m_sectionDocCachedContentMap_meta );
             }
             UInt32 cont_size_25 = (UInt32)( m_m_equalUrlHashs.Count );
-            if ( is_base || cont_size_25 != 0 )
+            if ( writeAllFields || cont_size_25 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 170, Document.Schema.m_equalUrlHashs_meta );
                 writer.WriteContainerBegin ( cont_size_25, BondDataType.BT_STRUCT );
@@ -1309,7 +1309,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 170, Document.Schema.m_equalUrlHashs_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_beforeFusionPosition_meta.default_value.Equals ( m_m_beforeFusionPosition ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_beforeFusionPosition_meta.default_value.Equals ( m_m_beforeFusionPosition ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 180, Document.Schema.m_beforeFusionPosition_meta );
                 writer.WriteUInt32 ( m_m_beforeFusionPosition );
@@ -1320,7 +1320,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 180, Document.Schema.m_beforeFusionPosition_meta );
             }
             UInt32 cont_size_26 = (UInt32)( m_m_brokenTitleWords.Count );
-            if ( is_base || cont_size_26 != 0 )
+            if ( writeAllFields || cont_size_26 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 190, Document.Schema.m_brokenTitleWords_meta );
                 writer.WriteContainerBegin ( cont_size_26, BondDataType.BT_STRING );
@@ -1336,7 +1336,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 190, Document.Schema.m_brokenTitleWords_meta );
             }
             UInt32 cont_size_27 = (UInt32)( m_m_brokenSnippetWords.Count );
-            if ( is_base || cont_size_27 != 0 )
+            if ( writeAllFields || cont_size_27 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 191, Document.Schema.m_brokenSnippetWords_meta );
                 writer.WriteContainerBegin ( cont_size_27, BondDataType.BT_STRING );
@@ -1352,7 +1352,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 191, Document.Schema.m_brokenSnippetWords_meta );
             }
             UInt32 cont_size_28 = (UInt32)( m_m_napaCaptionResponse == null ? 0 : 1 );
-            if ( is_base || cont_size_28 != 0 )
+            if ( writeAllFields || cont_size_28 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 200, Document.Schema.m_napaCaptionResponse_meta );
                 writer.WriteContainerBegin ( cont_size_28, BondDataType.BT_STRUCT );
@@ -1365,7 +1365,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 200, Document.Schema.m_napaCaptionResponse_meta );
             }
             UInt32 cont_size_29 = (UInt32)( m_m_globalFeatureValue == null ? 0 : 1 );
-            if ( is_base || cont_size_29 != 0 )
+            if ( writeAllFields || cont_size_29 != 0 )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_LIST, 210, Document.Schema.m_globalFeatureValue_meta );
                 writer.WriteContainerBegin ( cont_size_29, BondDataType.BT_STRUCT );
@@ -1377,7 +1377,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_LIST, 210, Document.Schema.m_globalFeatureValue_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_originalTitle_meta.default_value.Equals ( m_m_originalTitle ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_originalTitle_meta.default_value.Equals ( m_m_originalTitle ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 220, Document.Schema.m_originalTitle_meta );
                 writer.WriteString ( m_m_originalTitle );
@@ -1387,7 +1387,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 220, Document.Schema.m_originalTitle_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_originalSnippet_meta.default_value.Equals ( m_m_originalSnippet ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_originalSnippet_meta.default_value.Equals ( m_m_originalSnippet ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 221, Document.Schema.m_originalSnippet_meta );
                 writer.WriteString ( m_m_originalSnippet );
@@ -1397,7 +1397,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_STRING, 221, Document.Schema.m_originalSnippet_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_docType_meta.default_value.Equals ( Convert.ToInt32 ( m_m_docType ) ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_docType_meta.default_value.Equals ( Convert.ToInt32 ( m_m_docType ) ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_INT32, 223, Document.Schema.m_docType_meta );
                 writer.WriteInt32 ( (Int32)m_m_docType );
@@ -1407,7 +1407,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_INT32, 223, Document.Schema.m_docType_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_documentCardSource_meta.default_value.Equals ( Convert.ToInt32 ( m_m_documentCardSource ) ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_documentCardSource_meta.default_value.Equals ( Convert.ToInt32 ( m_m_documentCardSource ) ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_INT32, 224, Document.Schema.m_documentCardSource_meta );
                 writer.WriteInt32 ( (Int32)m_m_documentCardSource );
@@ -1417,7 +1417,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_INT32, 224, Document.Schema.m_documentCardSource_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_docTypeCollapseIndex_meta.default_value.Equals ( m_m_docTypeCollapseIndex ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_docTypeCollapseIndex_meta.default_value.Equals ( m_m_docTypeCollapseIndex ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT32, 250, Document.Schema.m_docTypeCollapseIndex_meta );
                 writer.WriteUInt32 ( m_m_docTypeCollapseIndex );
@@ -1427,7 +1427,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT32, 250, Document.Schema.m_docTypeCollapseIndex_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_docFingerprint_meta.default_value.Equals ( m_m_docFingerprint ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_docFingerprint_meta.default_value.Equals ( m_m_docFingerprint ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_UINT64, 251, Document.Schema.m_docFingerprint_meta );
                 writer.WriteUInt64 ( m_m_docFingerprint );
@@ -1437,7 +1437,7 @@ namespace migration.DRALATIA
             {
                 writer.WriteFieldOmitted ( BondDataType.BT_UINT64, 251, Document.Schema.m_docFingerprint_meta );
             }
-            if ( is_base || ! ( Document.Schema.m_docExtendedDebugString_meta.default_value.Equals ( m_m_docExtendedDebugString ) ) )
+            if ( writeAllFields || ! ( Document.Schema.m_docExtendedDebugString_meta.default_value.Equals ( m_m_docExtendedDebugString ) ) )
             {
                 writer.WriteFieldBegin ( BondDataType.BT_STRING, 260, Document.Schema.m_docExtendedDebugString_meta );
                 writer.WriteString ( m_m_docExtendedDebugString );

@@ -295,8 +295,8 @@ namespace migration.DRALATIA {
             if (beforeBase)
             {
                 
-                var isOmittable = !writer.MayOmitFields;
-                if (isOmittable || !Schema.m_entityId_meta.default_value.Equals(m_m_entityId)) 
+                var writeAllFields = !writer.MayOmitFields;
+                if (writeAllFields || !Schema.m_entityId_meta.default_value.Equals(m_m_entityId)) 
                 {
                     writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_entityId_meta);
                     writer.WriteString(m_m_entityId);
@@ -311,8 +311,8 @@ namespace migration.DRALATIA {
             if (beforeBase)
             {
                 
-                var isOmittable = !writer.MayOmitFields;
-                if (isOmittable || !Schema.m_confDU_meta.default_value.Equals(m_m_confDU)) 
+                var writeAllFields = !writer.MayOmitFields;
+                if (writeAllFields || !Schema.m_confDU_meta.default_value.Equals(m_m_confDU)) 
                 {
                     writer.WriteFieldBegin(BondDataType.BT_FLOAT, 2, Schema.m_confDU_meta);
                     writer.WriteFloat(m_m_confDU);
@@ -327,8 +327,8 @@ namespace migration.DRALATIA {
             if (beforeBase)
             {
                 
-                var isOmittable = !writer.MayOmitFields;
-                if (isOmittable || !Schema.m_confInjection_meta.default_value.Equals(m_m_confInjection)) 
+                var writeAllFields = !writer.MayOmitFields;
+                if (writeAllFields || !Schema.m_confInjection_meta.default_value.Equals(m_m_confInjection)) 
                 {
                     writer.WriteFieldBegin(BondDataType.BT_FLOAT, 3, Schema.m_confInjection_meta);
                     writer.WriteFloat(m_m_confInjection);

@@ -403,10 +403,10 @@ namespace migration.DRALATIA
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFieldsAllowed = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             var _size1 = (uint)(m_m_featureGroupValueMap.Count);
-            if (omitFieldsAllowed || _size1 != 0)
+            if (writeAllFields || _size1 != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 1, Schema.m_featureGroupValueMap_meta);
                 writer.WriteContainerBegin(_size1, Microsoft.Bond.BondDataType.BT_UINT16, Microsoft.Bond.BondDataType.BT_LIST);
@@ -432,7 +432,7 @@ namespace migration.DRALATIA
             }
 
             var _size3 = (uint)(m_m_featureNameValueMap.Count);
-            if (omitFieldsAllowed || _size3 != 0)
+            if (writeAllFields || _size3 != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 2, Schema.m_featureNameValueMap_meta);
                 writer.WriteContainerBegin(_size3, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -450,7 +450,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, 2, Schema.m_featureNameValueMap_meta);
             }
 
-            if (omitFieldsAllowed || Schema.m_isDebugQuery_meta.default_value.Equals(this.m_m_isDebugQuery) == false)
+            if (writeAllFields || Schema.m_isDebugQuery_meta.default_value.Equals(this.m_m_isDebugQuery) == false)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 3, Schema.m_isDebugQuery_meta);
                 writer.WriteBool(this.m_m_isDebugQuery);

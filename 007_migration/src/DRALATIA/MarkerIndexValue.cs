@@ -182,10 +182,10 @@ namespace migration.DRALATIA
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var mayOmit = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(MarkerIndexValue.Schema.meta, !isTopLevel, true);
             {
-                if (mayOmit || !Schema.m_markerIndex_meta.default_value.Equals(this.m_m_markerIndex))
+                if (writeAllFields || !Schema.m_markerIndex_meta.default_value.Equals(this.m_m_markerIndex))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT16, 1, MarkerIndexValue.Schema.m_markerIndex_meta);
                     writer.WriteUInt16(this.m_m_markerIndex);
@@ -197,7 +197,7 @@ namespace migration.DRALATIA
                 }
             }
             {
-                if (mayOmit || !Schema.m_markerValue_meta.default_value.Equals(this.m_m_markerValue))
+                if (writeAllFields || !Schema.m_markerValue_meta.default_value.Equals(this.m_m_markerValue))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT32, 2, MarkerIndexValue.Schema.m_markerValue_meta);
                     writer.WriteUInt32(this.m_m_markerValue);

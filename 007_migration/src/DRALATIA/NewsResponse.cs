@@ -589,10 +589,10 @@ namespace migration.DRALATIA
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
             var isBase = !isTopLevel;
-            var omitOptional = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, isBase, true);
             
-            if (omitOptional || !Schema.m_newsClusterId_meta.default_value.Equals(m_m_newsClusterId))
+            if (writeAllFields || !Schema.m_newsClusterId_meta.default_value.Equals(m_m_newsClusterId))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_newsClusterId_meta);
                 writer.WriteUInt32(this.m_m_newsClusterId);
@@ -603,7 +603,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_newsClusterId_meta);
             }
             
-            if (omitOptional || !Schema.m_isNewsCluster_meta.default_value.Equals(m_m_isNewsCluster))
+            if (writeAllFields || !Schema.m_isNewsCluster_meta.default_value.Equals(m_m_isNewsCluster))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 2, Schema.m_isNewsCluster_meta);
                 writer.WriteBool(this.m_m_isNewsCluster);
@@ -614,7 +614,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 2, Schema.m_isNewsCluster_meta);
             }
             
-            if (omitOptional || !Schema.m_newsSource_meta.default_value.Equals(m_m_newsSource))
+            if (writeAllFields || !Schema.m_newsSource_meta.default_value.Equals(m_m_newsSource))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_newsSource_meta);
                 writer.WriteString(this.m_m_newsSource);
@@ -625,7 +625,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_newsSource_meta);
             }
             
-            if (omitOptional || !Schema.m_newsTermMap_meta.default_value.Equals(m_m_newsTermMap))
+            if (writeAllFields || !Schema.m_newsTermMap_meta.default_value.Equals(m_m_newsTermMap))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_newsTermMap_meta);
                 writer.WriteString(this.m_m_newsTermMap);
@@ -636,7 +636,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_newsTermMap_meta);
             }
             
-            if (omitOptional || !Schema.m_downloadTime_meta.default_value.Equals(m_m_downloadTime))
+            if (writeAllFields || !Schema.m_downloadTime_meta.default_value.Equals(m_m_downloadTime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 5, Schema.m_downloadTime_meta);
                 writer.WriteUInt64(this.m_m_downloadTime);
@@ -647,7 +647,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 5, Schema.m_downloadTime_meta);
             }
             
-            if (omitOptional || !Schema.m_publishedDateTime_meta.default_value.Equals(m_m_publishedDateTime))
+            if (writeAllFields || !Schema.m_publishedDateTime_meta.default_value.Equals(m_m_publishedDateTime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_publishedDateTime_meta);
                 writer.WriteUInt64(this.m_m_publishedDateTime);
@@ -658,7 +658,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_publishedDateTime_meta);
             }
             
-            if (omitOptional || !Schema.m_publishedLowDateTime_meta.default_value.Equals(m_m_publishedLowDateTime))
+            if (writeAllFields || !Schema.m_publishedLowDateTime_meta.default_value.Equals(m_m_publishedLowDateTime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 7, Schema.m_publishedLowDateTime_meta);
                 writer.WriteUInt64(this.m_m_publishedLowDateTime);
@@ -669,7 +669,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 7, Schema.m_publishedLowDateTime_meta);
             }
             
-            if (omitOptional || !Schema.m_clusterSummary_meta.default_value.Equals(m_m_clusterSummary))
+            if (writeAllFields || !Schema.m_clusterSummary_meta.default_value.Equals(m_m_clusterSummary))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 8, Schema.m_clusterSummary_meta);
                 writer.WriteString(this.m_m_clusterSummary);
@@ -680,7 +680,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 8, Schema.m_clusterSummary_meta);
             }
             
-            if (omitOptional || !Schema.m_clusterStatistics_meta.default_value.Equals(m_m_clusterStatistics))
+            if (writeAllFields || !Schema.m_clusterStatistics_meta.default_value.Equals(m_m_clusterStatistics))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 9, Schema.m_clusterStatistics_meta);
                 writer.WriteString(this.m_m_clusterStatistics);
@@ -691,7 +691,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 9, Schema.m_clusterStatistics_meta);
             }
             
-            if (omitOptional || ((uint)this.m_m_resultPartList.Count) > 0)
+            if (writeAllFields || ((uint)this.m_m_resultPartList.Count) > 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 10, Schema.m_resultPartList_meta);
                 writer.WriteContainerBegin((uint)this.m_m_resultPartList.Count, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -707,7 +707,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 10, Schema.m_resultPartList_meta);
             }
 
-            if (omitOptional || ((uint)this.m_m_newsClusterSubArticles.Count) > 0)
+            if (writeAllFields || ((uint)this.m_m_newsClusterSubArticles.Count) > 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 11, Schema.m_newsClusterSubArticles_meta);
                 writer.WriteContainerBegin((uint)this.m_m_newsClusterSubArticles.Count, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -723,7 +723,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 11, Schema.m_newsClusterSubArticles_meta);
             }
 
-            if (omitOptional || !Schema.m_category_meta.default_value.Equals(m_m_category))
+            if (writeAllFields || !Schema.m_category_meta.default_value.Equals(m_m_category))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 12, Schema.m_category_meta);
                 writer.WriteString(this.m_m_category);
@@ -735,7 +735,7 @@ namespace migration.DRALATIA
             }
             
             var v13 = Microsoft.Bond.BlobExtension.GetCount(m_m_satoriResponse);
-            if (omitOptional || v13 > 0)
+            if (writeAllFields || v13 > 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 13, Schema.m_satoriResponse_meta);
                 writer.WriteContainerBegin(v13, Microsoft.Bond.BondDataType.BT_INT8);
@@ -748,7 +748,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 13, Schema.m_satoriResponse_meta);
             }
             
-            if (omitOptional || !Schema.m_clusterDominantImages_meta.default_value.Equals(m_m_clusterDominantImages))
+            if (writeAllFields || !Schema.m_clusterDominantImages_meta.default_value.Equals(m_m_clusterDominantImages))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 14, Schema.m_clusterDominantImages_meta);
                 writer.WriteString(this.m_m_clusterDominantImages);

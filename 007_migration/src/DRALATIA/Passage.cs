@@ -485,13 +485,13 @@ namespace migration.DRALATIA
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool canOmitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             // Passage
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // Field m_docId (m_docId, ID = 1)
-            if (canOmitFields || !Schema.m_docId_meta.default_value.Equals(m_m_docId))
+            if (writeAllFields || !Schema.m_docId_meta.default_value.Equals(m_m_docId))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 1, Schema.m_docId_meta);
                 writer.WriteUInt64(m_m_docId);
@@ -503,7 +503,7 @@ namespace migration.DRALATIA
             }
 
             // Field m_passageId (m_passageId, ID = 2)
-            if (canOmitFields || !Schema.m_passageId_meta.default_value.Equals(m_m_passageId))
+            if (writeAllFields || !Schema.m_passageId_meta.default_value.Equals(m_m_passageId))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 2, Schema.m_passageId_meta);
                 writer.WriteUInt64(m_m_passageId);
@@ -515,7 +515,7 @@ namespace migration.DRALATIA
             }
 
             // Field m_url (m_url, ID = 3)
-            if (canOmitFields || !Schema.m_url_meta.default_value.Equals(m_m_url))
+            if (writeAllFields || !Schema.m_url_meta.default_value.Equals(m_m_url))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_url_meta);
                 writer.WriteString(m_m_url);
@@ -527,7 +527,7 @@ namespace migration.DRALATIA
             }
 
             // Field m_docTitle (m_docTitle, ID = 4)
-            if (canOmitFields || !Schema.m_docTitle_meta.default_value.Equals(m_m_docTitle))
+            if (writeAllFields || !Schema.m_docTitle_meta.default_value.Equals(m_m_docTitle))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_docTitle_meta);
                 writer.WriteString(m_m_docTitle);
@@ -539,7 +539,7 @@ namespace migration.DRALATIA
             }
 
             // Field m_passageTitle (m_passageTitle, ID = 5)
-            if (canOmitFields || !Schema.m_passageTitle_meta.default_value.Equals(m_m_passageTitle))
+            if (writeAllFields || !Schema.m_passageTitle_meta.default_value.Equals(m_m_passageTitle))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_passageTitle_meta);
                 writer.WriteString(m_m_passageTitle);
@@ -551,7 +551,7 @@ namespace migration.DRALATIA
             }
 
             // Field m_content (m_content, ID = 6)
-            if (canOmitFields || !Schema.m_content_meta.default_value.Equals(m_m_content))
+            if (writeAllFields || !Schema.m_content_meta.default_value.Equals(m_m_content))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 6, Schema.m_content_meta);
                 writer.WriteString(m_m_content);
@@ -564,7 +564,7 @@ namespace migration.DRALATIA
 
             // Field m_featureValues (m_featureValues, ID = 7)
             var size_m_m_featureValues = (uint)m_m_featureValues.Count;
-            if (canOmitFields || size_m_m_featureValues != 0U)
+            if (writeAllFields || size_m_m_featureValues != 0U)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 7, Schema.m_featureValues_meta);
                 writer.WriteContainerBegin(size_m_m_featureValues, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -584,7 +584,7 @@ namespace migration.DRALATIA
             }
 
             // Field m_confidence (m_confidence, ID = 8)
-            if (canOmitFields || !Schema.m_confidence_meta.default_value.Equals(m_m_confidence))
+            if (writeAllFields || !Schema.m_confidence_meta.default_value.Equals(m_m_confidence))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_DOUBLE, 8, Schema.m_confidence_meta);
                 writer.WriteDouble(m_m_confidence);
@@ -596,7 +596,7 @@ namespace migration.DRALATIA
             }
 
             // Field m_show (m_show, ID = 9)
-            if (canOmitFields || !Schema.m_show_meta.default_value.Equals(m_m_show))
+            if (writeAllFields || !Schema.m_show_meta.default_value.Equals(m_m_show))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 9, Schema.m_show_meta);
                 writer.WriteBool(m_m_show);
@@ -609,7 +609,7 @@ namespace migration.DRALATIA
 
             // Field m_annotationList (m_annotationList, ID = 10)
             var size_m_m_annotationList = (uint)m_m_annotationList.Count;
-            if (canOmitFields || size_m_m_annotationList != 0U)
+            if (writeAllFields || size_m_m_annotationList != 0U)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 10, Schema.m_annotationList_meta);
                 writer.WriteContainerBegin(size_m_m_annotationList, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -626,7 +626,7 @@ namespace migration.DRALATIA
             }
 
             // Field m_tier (m_tier, ID = 11)
-            if (canOmitFields || !Schema.m_tier_meta.default_value.Equals(m_m_tier))
+            if (writeAllFields || !Schema.m_tier_meta.default_value.Equals(m_m_tier))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 11, Schema.m_tier_meta);
                 writer.WriteString(m_m_tier);
@@ -638,7 +638,7 @@ namespace migration.DRALATIA
             }
 
             // Field m_L2Score (m_L2Score, ID = 12)
-            if (canOmitFields || !Schema.m_L2Score_meta.default_value.Equals(m_m_L2Score))
+            if (writeAllFields || !Schema.m_L2Score_meta.default_value.Equals(m_m_L2Score))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 12, Schema.m_L2Score_meta);
                 writer.WriteFloat(m_m_L2Score);
@@ -650,7 +650,7 @@ namespace migration.DRALATIA
             }
 
             // Field m_urlHash (m_urlHash, ID = 13)
-            if (canOmitFields || !Schema.m_urlHash_meta.default_value.Equals(m_m_urlHash))
+            if (writeAllFields || !Schema.m_urlHash_meta.default_value.Equals(m_m_urlHash))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 13, Schema.m_urlHash_meta);
                 writer.WriteString(m_m_urlHash);
@@ -668,7 +668,7 @@ namespace migration.DRALATIA
 
             // Field m_augmentedFields (m_augmentedFields, ID = 15)
             var size_m_m_augmentedFields = (uint)m_m_augmentedFields.Count;
-            if (canOmitFields || size_m_m_augmentedFields != 0U)
+            if (writeAllFields || size_m_m_augmentedFields != 0U)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 15, Schema.m_augmentedFields_meta);
                 writer.WriteContainerBegin(size_m_m_augmentedFields, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_STRING);

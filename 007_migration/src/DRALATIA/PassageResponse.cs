@@ -213,11 +213,11 @@ namespace migration.DRALATIA
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool writeSchema = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             var tmp_count_0 = (uint)this.m_m_passageList.Count;
-            if (writeSchema || tmp_count_0 > 0)
+            if (writeAllFields || tmp_count_0 > 0)
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 1, Schema.m_passageList_meta);
                 writer.WriteContainerBegin(tmp_count_0, Bond.BondDataType.BT_STRUCT);

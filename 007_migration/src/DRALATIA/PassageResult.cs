@@ -685,11 +685,11 @@ namespace migration.DRALATIA
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             
             writer.WriteStructBegin(PassageResult.Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !PassageResult.Schema.m_id_meta.default_value.Equals(m_m_id))
+            if (writeAllFields || !PassageResult.Schema.m_id_meta.default_value.Equals(m_m_id))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_id, PassageResult.Schema.m_id_meta);
                 writer.WriteUInt64(m_m_id);
@@ -700,7 +700,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_id, PassageResult.Schema.m_id_meta);
             }
 
-            if (omitFields || !PassageResult.Schema.m_content_meta.default_value.Equals(m_m_content))
+            if (writeAllFields || !PassageResult.Schema.m_content_meta.default_value.Equals(m_m_content))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_content, PassageResult.Schema.m_content_meta);
                 writer.WriteString(m_m_content);
@@ -711,7 +711,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_content, PassageResult.Schema.m_content_meta);
             }
 
-            if (omitFields || !PassageResult.Schema.m_rank_meta.default_value.Equals(m_m_rank))
+            if (writeAllFields || !PassageResult.Schema.m_rank_meta.default_value.Equals(m_m_rank))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_DOUBLE, __ordinals.m_rank, PassageResult.Schema.m_rank_meta);
                 writer.WriteDouble(m_m_rank);
@@ -723,7 +723,7 @@ namespace migration.DRALATIA
             }
 
             uint size0 = m_m_rerankResult == null ? (uint)0 : (uint)1;
-            if (omitFields || size0 > 0)
+            if (writeAllFields || size0 > 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_rerankResult, PassageResult.Schema.m_rerankResult_meta);
                 writer.WriteContainerBegin(size0, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -742,7 +742,7 @@ namespace migration.DRALATIA
             }
 
             uint size1 = (uint)m_m_doc_ExtraRanker.Count;
-            if (omitFields || size1 > 0)
+            if (writeAllFields || size1 > 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_doc_ExtraRanker, PassageResult.Schema.m_doc_ExtraRanker_meta);
                 writer.WriteContainerBegin(size1, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -759,7 +759,7 @@ namespace migration.DRALATIA
             }
 
             uint size2 = (uint)m_m_markerFlatArray.Count;
-            if (omitFields || size2 > 0)
+            if (writeAllFields || size2 > 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_markerFlatArray, PassageResult.Schema.m_markerFlatArray_meta);
                 writer.WriteContainerBegin(size2, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -776,7 +776,7 @@ namespace migration.DRALATIA
             }
 
             uint size3 = (uint)m_m_contentStringMap.Count;
-            if (omitFields || size3 > 0)
+            if (writeAllFields || size3 > 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, __ordinals.m_contentStringMap, PassageResult.Schema.m_contentStringMap_meta);
                 writer.WriteContainerBegin(size3, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_STRING);
@@ -795,7 +795,7 @@ namespace migration.DRALATIA
             }
 
             uint size4 = (uint)m_m_l2FeaturesForModel.Count;
-            if (omitFields || size4 > 0)
+            if (writeAllFields || size4 > 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, __ordinals.m_l2FeaturesForModel, PassageResult.Schema.m_l2FeaturesForModel_meta);
                 writer.WriteContainerBegin(size4, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_LIST);
@@ -820,7 +820,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, __ordinals.m_l2FeaturesForModel, PassageResult.Schema.m_l2FeaturesForModel_meta);
             }
 
-            if (omitFields || !PassageResult.Schema.m_dlScore_meta.default_value.Equals(m_m_dlScore))
+            if (writeAllFields || !PassageResult.Schema.m_dlScore_meta.default_value.Equals(m_m_dlScore))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_DOUBLE, __ordinals.m_dlScore, PassageResult.Schema.m_dlScore_meta);
                 writer.WriteDouble(m_m_dlScore);
@@ -832,7 +832,7 @@ namespace migration.DRALATIA
             }
 
             uint size6 = m_m_globalFeatureValue == null ? (uint)0 : (uint)1;
-            if (omitFields || size6 > 0)
+            if (writeAllFields || size6 > 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_globalFeatureValue, PassageResult.Schema.m_globalFeatureValue_meta);
                 writer.WriteContainerBegin(size6, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -850,7 +850,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_globalFeatureValue, PassageResult.Schema.m_globalFeatureValue_meta);
             }
 
-            if (omitFields || !PassageResult.Schema.m_documentCardSource_meta.default_value.Equals(System.Convert.ToInt32(m_m_documentCardSource)))
+            if (writeAllFields || !PassageResult.Schema.m_documentCardSource_meta.default_value.Equals(System.Convert.ToInt32(m_m_documentCardSource)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, __ordinals.m_documentCardSource, PassageResult.Schema.m_documentCardSource_meta);
                 writer.WriteInt32((int)m_m_documentCardSource);

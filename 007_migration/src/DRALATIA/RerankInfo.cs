@@ -478,13 +478,13 @@ namespace migration.DRALATIA
         {
             // When the writer cannot omit fields, every field is written even if empty or default,
             // so the flag is true exactly when omission is not allowed.
-            bool omitOptional = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             uint scoresCount = (uint) this.m_m_scores.Count;
             // An empty list is treated as the default and sent as an omitted field, so a reader
             // sees an empty list either way; a null list would throw here because Count is read
             // without a null check.
-            if (omitOptional || scoresCount != 0)
+            if (writeAllFields || scoresCount != 0)
             {
                 writer.WriteFieldBegin(
                     BondDataType.BT_LIST,
@@ -510,7 +510,7 @@ namespace migration.DRALATIA
                     Schema.m_scores_meta);
             }
             uint sortedPositionsCount = (uint) this.m_m_sortedPositions.Count;
-            if (omitOptional || sortedPositionsCount != 0)
+            if (writeAllFields || sortedPositionsCount != 0)
             {
                 writer.WriteFieldBegin(
                     BondDataType.BT_LIST,
@@ -537,7 +537,7 @@ namespace migration.DRALATIA
             }
             // The field is written only when it differs from the schema default of 0, so a value
             // of 0 is carried as an omitted field and restored by Reset on the reading side.
-            if (omitOptional || !Schema.m_finalRankRound_meta.default_value.Equals(this.m_m_finalRankRound))
+            if (writeAllFields || !Schema.m_finalRankRound_meta.default_value.Equals(this.m_m_finalRankRound))
             {
                 writer.WriteFieldBegin(
                     BondDataType.BT_UINT32,

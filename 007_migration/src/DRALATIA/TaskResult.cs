@@ -351,10 +351,10 @@ namespace migration.DRALATIA
         /// <summary>Write object contents to protocol writer</summary>
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitBaseFields = !(writer.MayOmitFields);
+            bool writeAllFields = !(writer.MayOmitFields);
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitBaseFields || !Schema.m_task_meta.default_value.Equals(m_m_task))
+            if (writeAllFields || !Schema.m_task_meta.default_value.Equals(m_m_task))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_task, Schema.m_task_meta);
                 writer.WriteString(m_m_task);
@@ -365,7 +365,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_task, Schema.m_task_meta);
             }
 
-            if (omitBaseFields || !Schema.m_initialPosition_meta.default_value.Equals(m_m_initialPosition))
+            if (writeAllFields || !Schema.m_initialPosition_meta.default_value.Equals(m_m_initialPosition))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_initialPosition, Schema.m_initialPosition_meta);
                 writer.WriteUInt32(m_m_initialPosition);
@@ -376,7 +376,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_initialPosition, Schema.m_initialPosition_meta);
             }
 
-            if (omitBaseFields || !Schema.m_finalPosition_meta.default_value.Equals(m_m_finalPosition))
+            if (writeAllFields || !Schema.m_finalPosition_meta.default_value.Equals(m_m_finalPosition))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_finalPosition, Schema.m_finalPosition_meta);
                 writer.WriteUInt32(m_m_finalPosition);
@@ -388,7 +388,7 @@ namespace migration.DRALATIA
             }
 
             uint bond1d = (m_m_rerankInfo == null) ? 0u : 1u;
-            if (omitBaseFields || bond1d != 0)
+            if (writeAllFields || bond1d != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_rerankInfo, Schema.m_rerankInfo_meta);
                 writer.WriteContainerBegin(bond1d, BondDataType.BT_STRUCT);

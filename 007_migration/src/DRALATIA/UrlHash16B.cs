@@ -194,10 +194,10 @@ namespace migration.DRALATIA
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool writeSchema = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (writeSchema || !Schema.m_data1_meta.default_value.Equals(this.m_m_data1))
+            if (writeAllFields || !Schema.m_data1_meta.default_value.Equals(this.m_m_data1))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 1, Schema.m_data1_meta);
                 writer.WriteUInt64(this.m_m_data1);
@@ -208,7 +208,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 1, Schema.m_data1_meta);
             }
 
-            if (writeSchema || !Schema.m_data2_meta.default_value.Equals(this.m_m_data2))
+            if (writeAllFields || !Schema.m_data2_meta.default_value.Equals(this.m_m_data2))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 2, Schema.m_data2_meta);
                 writer.WriteUInt64(this.m_m_data2);

@@ -182,10 +182,10 @@ namespace migration.DRALATIA
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var mayOmit = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(XiniIndexValue.Schema.meta, !isTopLevel, true);
             {
-                if (mayOmit || !Schema.m_xiniIndex_meta.default_value.Equals(this.m_m_xiniIndex))
+                if (writeAllFields || !Schema.m_xiniIndex_meta.default_value.Equals(this.m_m_xiniIndex))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT16, 1, XiniIndexValue.Schema.m_xiniIndex_meta);
                     writer.WriteUInt16(this.m_m_xiniIndex);
@@ -197,7 +197,7 @@ namespace migration.DRALATIA
                 }
             }
             {
-                if (mayOmit || !Schema.m_xiniValue_meta.default_value.Equals(this.m_m_xiniValue))
+                if (writeAllFields || !Schema.m_xiniValue_meta.default_value.Equals(this.m_m_xiniValue))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_FLOAT, 2, XiniIndexValue.Schema.m_xiniValue_meta);
                     writer.WriteFloat(this.m_m_xiniValue);

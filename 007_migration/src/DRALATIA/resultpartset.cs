@@ -279,10 +279,10 @@ namespace migration.DRALATIA
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var maySkipEmptyFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (maySkipEmptyFields || !(Schema.m_resultPartHint_meta.default_value.Equals(m_m_resultPartHint)))
+            if (writeAllFields || !(Schema.m_resultPartHint_meta.default_value.Equals(m_m_resultPartHint)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_resultPartHint_meta);
                 writer.WriteString(m_m_resultPartHint);
@@ -293,7 +293,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_resultPartHint_meta);
             }
 
-            if (maySkipEmptyFields || !(Schema.m_resultPartImageStaticUrl_meta.default_value.Equals(m_m_resultPartImageStaticUrl)))
+            if (writeAllFields || !(Schema.m_resultPartImageStaticUrl_meta.default_value.Equals(m_m_resultPartImageStaticUrl)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_resultPartImageStaticUrl_meta);
                 writer.WriteString(m_m_resultPartImageStaticUrl);
@@ -304,7 +304,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_resultPartImageStaticUrl_meta);
             }
 
-            if (maySkipEmptyFields || !(Schema.m_resultPartSmtSrcUrl_meta.default_value.Equals(m_m_resultPartSmtSrcUrl)))
+            if (writeAllFields || !(Schema.m_resultPartSmtSrcUrl_meta.default_value.Equals(m_m_resultPartSmtSrcUrl)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_resultPartSmtSrcUrl_meta);
                 writer.WriteString(m_m_resultPartSmtSrcUrl);
@@ -315,7 +315,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_resultPartSmtSrcUrl_meta);
             }
 
-            if (maySkipEmptyFields || !(Schema.m_resultPartText_meta.default_value.Equals(m_m_resultPartText)))
+            if (writeAllFields || !(Schema.m_resultPartText_meta.default_value.Equals(m_m_resultPartText)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_resultPartText_meta);
                 writer.WriteString(m_m_resultPartText);
@@ -326,7 +326,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_resultPartText_meta);
             }
 
-            if (maySkipEmptyFields || !(Schema.m_resultPartWidth_meta.default_value.Equals(m_m_resultPartWidth)))
+            if (writeAllFields || !(Schema.m_resultPartWidth_meta.default_value.Equals(m_m_resultPartWidth)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 5, Schema.m_resultPartWidth_meta);
                 writer.WriteUInt32(m_m_resultPartWidth);
@@ -337,7 +337,7 @@ namespace migration.DRALATIA
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 5, Schema.m_resultPartWidth_meta);
             }
 
-            if (maySkipEmptyFields || !(Schema.m_resultPartHeight_meta.default_value.Equals(m_m_resultPartHeight)))
+            if (writeAllFields || !(Schema.m_resultPartHeight_meta.default_value.Equals(m_m_resultPartHeight)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 6, Schema.m_resultPartHeight_meta);
                 writer.WriteUInt32(m_m_resultPartHeight);

@@ -191,10 +191,10 @@ namespace migration.KeepAlive
 
 		protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
 		{
-			bool mayOmitFields = !writer.MayOmitFields;
+			bool writeAllFields = !writer.MayOmitFields;
 			writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-			if (mayOmitFields || !Schema.m_status_meta.default_value.Equals(Convert.ToInt32(this.m_status)))
+			if (writeAllFields || !Schema.m_status_meta.default_value.Equals(Convert.ToInt32(this.m_status)))
 			{
 				writer.WriteFieldBegin(BondDataType.BT_INT32, 1, Schema.m_status_meta);
 				writer.WriteInt32((Int32)this.m_status);
@@ -205,7 +205,7 @@ namespace migration.KeepAlive
 				writer.WriteFieldOmitted(BondDataType.BT_INT32, 1, Schema.m_status_meta);
 			}
 
-			if (mayOmitFields || !Schema.m_serverIPAddress_meta.default_value.Equals(this.m_serverIPAddress))
+			if (writeAllFields || !Schema.m_serverIPAddress_meta.default_value.Equals(this.m_serverIPAddress))
 			{
 				writer.WriteFieldBegin(BondDataType.BT_UINT32, 2, Schema.m_serverIPAddress_meta);
 				writer.WriteUInt32(this.m_serverIPAddress);

@@ -240,13 +240,13 @@ namespace migration.OSearch
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(__Schema.meta, !isTopLevel, true);
 
             {
                 var count = (uint)this.m_m_userIds.Count;
-                if (omitFields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_userIds, __Schema.m_userIds_meta);
                     writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_STRING);
@@ -267,7 +267,7 @@ namespace migration.OSearch
             }
 
             {
-                if (omitFields || !__Schema.m_oSearchIndexTableName_meta.default_value.Equals(this.m_m_oSearchIndexTableName))
+                if (writeAllFields || !__Schema.m_oSearchIndexTableName_meta.default_value.Equals(this.m_m_oSearchIndexTableName))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_oSearchIndexTableName, __Schema.m_oSearchIndexTableName_meta);
                     writer.WriteString(this.m_m_oSearchIndexTableName);
@@ -767,13 +767,13 @@ namespace migration.OSearch
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(__Schema.meta, !isTopLevel, true);
 
             {
                 var count = (uint)(this.m_m_mermaidData == null ? 0 : 1);
-                if (omitFields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_mermaidData, __Schema.m_mermaidData_meta);
                     writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -795,7 +795,7 @@ namespace migration.OSearch
 
             {
                 var count = (uint)this.m_m_userIdTosubQueriesMapping.Count;
-                if (omitFields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, __ordinals.m_userIdTosubQueriesMapping, __Schema.m_userIdTosubQueriesMapping_meta);
                     writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_STRING);

@@ -671,11 +671,11 @@ namespace migration.QueryResultTrace
             // every field is written in full. Otherwise a value equal to its schema default is
             // written as an omitted marker instead. For example, m_lineNumber 0 equals the default
             // 0 and is omitted, while 7 is written.
-            bool omittedFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             // A nested struct (isTopLevel false) is marked as a base in WriteStructBegin and
             // WriteStructEnd.
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omittedFields || !Schema.m_itemPresent_meta.default_value.Equals(m_m_itemPresent))
+            if (writeAllFields || !Schema.m_itemPresent_meta.default_value.Equals(m_m_itemPresent))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 1, Schema.m_itemPresent_meta);
                 writer.WriteBool(m_m_itemPresent);
@@ -685,7 +685,7 @@ namespace migration.QueryResultTrace
             {
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 1, Schema.m_itemPresent_meta);
             }
-            if (omittedFields || !Schema.m_serviceName_meta.default_value.Equals(m_m_serviceName))
+            if (writeAllFields || !Schema.m_serviceName_meta.default_value.Equals(m_m_serviceName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 5, Schema.m_serviceName_meta);
                 writer.WriteString(m_m_serviceName);
@@ -695,7 +695,7 @@ namespace migration.QueryResultTrace
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 5, Schema.m_serviceName_meta);
             }
-            if (omittedFields || !Schema.m_feature_meta.default_value.Equals(m_m_feature))
+            if (writeAllFields || !Schema.m_feature_meta.default_value.Equals(m_m_feature))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 10, Schema.m_feature_meta);
                 writer.WriteString(m_m_feature);
@@ -705,7 +705,7 @@ namespace migration.QueryResultTrace
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 10, Schema.m_feature_meta);
             }
-            if (omittedFields || !Schema.m_component_meta.default_value.Equals(m_m_component))
+            if (writeAllFields || !Schema.m_component_meta.default_value.Equals(m_m_component))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 15, Schema.m_component_meta);
                 writer.WriteString(m_m_component);
@@ -715,7 +715,7 @@ namespace migration.QueryResultTrace
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 15, Schema.m_component_meta);
             }
-            if (omittedFields || !Schema.m_description_meta.default_value.Equals(m_m_description))
+            if (writeAllFields || !Schema.m_description_meta.default_value.Equals(m_m_description))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 20, Schema.m_description_meta);
                 writer.WriteString(m_m_description);
@@ -725,7 +725,7 @@ namespace migration.QueryResultTrace
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 20, Schema.m_description_meta);
             }
-            if (omittedFields || !Schema.m_machine_meta.default_value.Equals(m_m_machine))
+            if (writeAllFields || !Schema.m_machine_meta.default_value.Equals(m_m_machine))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 25, Schema.m_machine_meta);
                 writer.WriteString(m_m_machine);
@@ -735,7 +735,7 @@ namespace migration.QueryResultTrace
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 25, Schema.m_machine_meta);
             }
-            if (omittedFields || !Schema.m_environment_meta.default_value.Equals(m_m_environment))
+            if (writeAllFields || !Schema.m_environment_meta.default_value.Equals(m_m_environment))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 26, Schema.m_environment_meta);
                 writer.WriteString(m_m_environment);
@@ -745,7 +745,7 @@ namespace migration.QueryResultTrace
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 26, Schema.m_environment_meta);
             }
-            if (omittedFields || !Schema.m_filename_meta.default_value.Equals(m_m_filename))
+            if (writeAllFields || !Schema.m_filename_meta.default_value.Equals(m_m_filename))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 30, Schema.m_filename_meta);
                 writer.WriteString(m_m_filename);
@@ -755,7 +755,7 @@ namespace migration.QueryResultTrace
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 30, Schema.m_filename_meta);
             }
-            if (omittedFields || !Schema.m_lineNumber_meta.default_value.Equals(m_m_lineNumber))
+            if (writeAllFields || !Schema.m_lineNumber_meta.default_value.Equals(m_m_lineNumber))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 35, Schema.m_lineNumber_meta);
                 writer.WriteUInt32(m_m_lineNumber);
@@ -765,7 +765,7 @@ namespace migration.QueryResultTrace
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 35, Schema.m_lineNumber_meta);
             }
-            if (omittedFields || !Schema.m_function_meta.default_value.Equals(m_m_function))
+            if (writeAllFields || !Schema.m_function_meta.default_value.Equals(m_m_function))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 40, Schema.m_function_meta);
                 writer.WriteString(m_m_function);
@@ -780,7 +780,7 @@ namespace migration.QueryResultTrace
             // empty list from Reset. This dereferences m_m_lScores, so the list must be non-null
             // when writing.
             uint m_m_lScores_total = (uint)m_m_lScores.Count;
-            if (omittedFields || m_m_lScores_total > 0)
+            if (writeAllFields || m_m_lScores_total > 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 45, Schema.m_lScores_meta);
                 writer.WriteContainerBegin(m_m_lScores_total, BondDataType.BT_DOUBLE);
@@ -797,7 +797,7 @@ namespace migration.QueryResultTrace
             {
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 45, Schema.m_lScores_meta);
             }
-            if (omittedFields || !Schema.m_position_meta.default_value.Equals(m_m_position))
+            if (writeAllFields || !Schema.m_position_meta.default_value.Equals(m_m_position))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 50, Schema.m_position_meta);
                 writer.WriteUInt32(m_m_position);

@@ -209,10 +209,10 @@ namespace migration.ResourceMonitoring
 
 		protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
 		{
-			bool mayOmitFields = !writer.MayOmitFields;
+			bool writeAllFields = !writer.MayOmitFields;
 			writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-			if (mayOmitFields || !Schema.m_partnerId_meta.default_value.Equals(this.m_partnerId))
+			if (writeAllFields || !Schema.m_partnerId_meta.default_value.Equals(this.m_partnerId))
 			{
 				writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_partnerId_meta);
 				writer.WriteString(this.m_partnerId);
@@ -223,7 +223,7 @@ namespace migration.ResourceMonitoring
 				writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_partnerId_meta);
 			}
 
-			if (mayOmitFields || !Schema.m_scenarioId_meta.default_value.Equals(this.m_scenarioId))
+			if (writeAllFields || !Schema.m_scenarioId_meta.default_value.Equals(this.m_scenarioId))
 			{
 				writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_scenarioId_meta);
 				writer.WriteString(this.m_scenarioId);
@@ -234,7 +234,7 @@ namespace migration.ResourceMonitoring
 				writer.WriteFieldOmitted(BondDataType.BT_STRING, 2, Schema.m_scenarioId_meta);
 			}
 
-			if (mayOmitFields || !Schema.m_trafficTier_meta.default_value.Equals(Convert.ToInt32(this.m_trafficTier)))
+			if (writeAllFields || !Schema.m_trafficTier_meta.default_value.Equals(Convert.ToInt32(this.m_trafficTier)))
 			{
 				writer.WriteFieldBegin(BondDataType.BT_INT32, 3, Schema.m_trafficTier_meta);
 				writer.WriteInt32((Int32)this.m_trafficTier);

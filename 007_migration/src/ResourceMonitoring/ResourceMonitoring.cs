@@ -254,13 +254,13 @@ namespace migration.ResourceMonitoring
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
             bool omitBaseFields = !isTopLevel;
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(ResourceUsageData.Schema.meta, omitBaseFields, true);
 
 
             System.UInt32 _resourceUsageData_size = (System.UInt32) m_m_resourceUsageData.Count;
-            if (omitFields || 0 != _resourceUsageData_size)
+            if (writeAllFields || 0 != _resourceUsageData_size)
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 1, ResourceUsageData.Schema.m_resourceUsageData_metadata);
                 writer.WriteContainerBegin((System.UInt32)_resourceUsageData_size, Bond.BondDataType.BT_STRUCT);
@@ -627,7 +627,7 @@ namespace migration.ResourceMonitoring
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
             bool omitBaseFields = !isTopLevel;
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(ResourceUsageRequest.Schema.meta, omitBaseFields, true);
 

@@ -470,13 +470,13 @@ namespace migration.ResourceMonitoring
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            // MayOmitFields is negated here, so omitFields true means every field must be written;
+            // MayOmitFields is negated here, so writeAllFields true means every field must be written;
             // only when the writer may omit does a value equal to its schema default get a
             // WriteFieldOmitted marker instead of data.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_measureType_meta.default_value.Equals((Int32)this.m_m_measureType))
+            if (writeAllFields || !Schema.m_measureType_meta.default_value.Equals((Int32)this.m_m_measureType))
             {
                 writer.WriteFieldBegin(BondDataType.BT_INT32, 1, Schema.m_measureType_meta);
                 writer.WriteInt32((Int32)this.m_m_measureType);
@@ -487,7 +487,7 @@ namespace migration.ResourceMonitoring
                 writer.WriteFieldOmitted(BondDataType.BT_INT32, 1, Schema.m_measureType_meta);
             }
 
-            if (omitFields || !Schema.m_measureValue_meta.default_value.Equals(this.m_m_measureValue))
+            if (writeAllFields || !Schema.m_measureValue_meta.default_value.Equals(this.m_m_measureValue))
             {
                 writer.WriteFieldBegin(BondDataType.BT_DOUBLE, 2, Schema.m_measureValue_meta);
                 writer.WriteDouble(this.m_m_measureValue);
@@ -503,7 +503,7 @@ namespace migration.ResourceMonitoring
             this.m_m_timeStamp.Write(writer, true);
             writer.WriteFieldEnd();
 
-            if (omitFields || !Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName))
+            if (writeAllFields || !Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_machineName_meta);
                 writer.WriteString(this.m_m_machineName);
@@ -514,7 +514,7 @@ namespace migration.ResourceMonitoring
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 4, Schema.m_machineName_meta);
             }
 
-            if (omitFields || !Schema.m_serviceType_meta.default_value.Equals((Int32)this.m_m_serviceType))
+            if (writeAllFields || !Schema.m_serviceType_meta.default_value.Equals((Int32)this.m_m_serviceType))
             {
                 writer.WriteFieldBegin(BondDataType.BT_INT32, 5, Schema.m_serviceType_meta);
                 writer.WriteInt32((Int32)this.m_m_serviceType);
@@ -530,7 +530,7 @@ namespace migration.ResourceMonitoring
             this.m_m_dimensions.Write(writer, true);
             writer.WriteFieldEnd();
 
-            if (omitFields || !Schema.m_sealed_meta.default_value.Equals(this.m_m_sealed))
+            if (writeAllFields || !Schema.m_sealed_meta.default_value.Equals(this.m_m_sealed))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 7, Schema.m_sealed_meta);
                 writer.WriteBool(this.m_m_sealed);

@@ -353,9 +353,9 @@ namespace migration.ResourceMonitoring
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, /*isBase=*/!isTopLevel, /*requiredFields=*/true);
-            if (omitFields || !Schema.m_year_meta.default_value.Equals(this.m_m_year))
+            if (writeAllFields || !Schema.m_year_meta.default_value.Equals(this.m_m_year))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 1, Schema.m_year_meta);
                 writer.WriteUInt16(this.m_m_year);
@@ -366,7 +366,7 @@ namespace migration.ResourceMonitoring
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 1, Schema.m_year_meta);
             }
 
-            if (omitFields || !Schema.m_month_meta.default_value.Equals(this.m_m_month))
+            if (writeAllFields || !Schema.m_month_meta.default_value.Equals(this.m_m_month))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 2, Schema.m_month_meta);
                 writer.WriteUInt16(this.m_m_month);
@@ -377,7 +377,7 @@ namespace migration.ResourceMonitoring
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 2, Schema.m_month_meta);
             }
 
-            if (omitFields || !Schema.m_dayOfWeek_meta.default_value.Equals(this.m_m_dayOfWeek))
+            if (writeAllFields || !Schema.m_dayOfWeek_meta.default_value.Equals(this.m_m_dayOfWeek))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 3, Schema.m_dayOfWeek_meta);
                 writer.WriteUInt16(this.m_m_dayOfWeek);
@@ -388,7 +388,7 @@ namespace migration.ResourceMonitoring
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 3, Schema.m_dayOfWeek_meta);
             }
 
-            if (omitFields || !Schema.m_day_meta.default_value.Equals(this.m_m_day))
+            if (writeAllFields || !Schema.m_day_meta.default_value.Equals(this.m_m_day))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 4, Schema.m_day_meta);
                 writer.WriteUInt16(this.m_m_day);
@@ -399,7 +399,7 @@ namespace migration.ResourceMonitoring
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 4, Schema.m_day_meta);
             }
 
-            if (omitFields || !Schema.m_hour_meta.default_value.Equals(this.m_m_hour))
+            if (writeAllFields || !Schema.m_hour_meta.default_value.Equals(this.m_m_hour))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 5, Schema.m_hour_meta);
                 writer.WriteUInt16(this.m_m_hour);
@@ -410,7 +410,7 @@ namespace migration.ResourceMonitoring
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 5, Schema.m_hour_meta);
             }
 
-            if (omitFields || !Schema.m_minute_meta.default_value.Equals(this.m_m_minute))
+            if (writeAllFields || !Schema.m_minute_meta.default_value.Equals(this.m_m_minute))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 6, Schema.m_minute_meta);
                 writer.WriteUInt16(this.m_m_minute);
@@ -421,7 +421,7 @@ namespace migration.ResourceMonitoring
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 6, Schema.m_minute_meta);
             }
 
-            if (omitFields || !Schema.m_second_meta.default_value.Equals(this.m_m_second))
+            if (writeAllFields || !Schema.m_second_meta.default_value.Equals(this.m_m_second))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 7, Schema.m_second_meta);
                 writer.WriteUInt16(this.m_m_second);
@@ -432,7 +432,7 @@ namespace migration.ResourceMonitoring
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 7, Schema.m_second_meta);
             }
 
-            if (omitFields || !Schema.m_milliseconds_meta.default_value.Equals(this.m_m_milliseconds))
+            if (writeAllFields || !Schema.m_milliseconds_meta.default_value.Equals(this.m_m_milliseconds))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 8, Schema.m_milliseconds_meta);
                 writer.WriteUInt16(this.m_m_milliseconds);

@@ -353,9 +353,9 @@ namespace migration.TLAOnlineMemoryStream
         /// </summary>
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            // The name is inverted: omitFields is true when the writer may NOT omit fields, and in
+            // writeAllFields is true when the writer may NOT omit fields, and in
             // that case every field is written.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
@@ -364,7 +364,7 @@ namespace migration.TLAOnlineMemoryStream
             uint m_queryRequestMapCount = (uint)m_m_queryRequestMap.Count;
             // An empty map is sent as an omitted field when the writer allows omission, and
             // reading it back leaves the map empty after Reset, so the round trip keeps the value.
-            if (omitFields || (m_queryRequestMapCount != 0))
+            if (writeAllFields || (m_queryRequestMapCount != 0))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_MAP, 1, Schema.m_queryRequestMap_meta);
                 writer.WriteContainerBegin(m_queryRequestMapCount, Bond.BondDataType.BT_UINT32,Bond.BondDataType.BT_STRUCT);
@@ -385,7 +385,7 @@ namespace migration.TLAOnlineMemoryStream
 
             // The field is skipped only when it equals the schema default value held in the
             // metadata; any other string, including a null one, reaches WriteString.
-            if (omitFields || !Schema.m_market_meta.default_value.Equals(m_m_market))
+            if (writeAllFields || !Schema.m_market_meta.default_value.Equals(m_m_market))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 2, Schema.m_market_meta);
                 writer.WriteString(m_m_market);
@@ -396,7 +396,7 @@ namespace migration.TLAOnlineMemoryStream
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, 2, Schema.m_market_meta);
             }
 
-            if (omitFields || !Schema.m_normalizedRawQuery_meta.default_value.Equals(m_m_normalizedRawQuery))
+            if (writeAllFields || !Schema.m_normalizedRawQuery_meta.default_value.Equals(m_m_normalizedRawQuery))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 3, Schema.m_normalizedRawQuery_meta);
                 writer.WriteString(m_m_normalizedRawQuery);

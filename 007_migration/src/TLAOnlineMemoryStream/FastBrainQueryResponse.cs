@@ -252,11 +252,11 @@ namespace migration.TLAOnlineMemoryStream
 
         protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool fieldOmittable = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             UInt32 size_m_queryResponseMap = (uint)m_queryResponseMap.Count;
-            if (fieldOmittable || size_m_queryResponseMap != 0)
+            if (writeAllFields || size_m_queryResponseMap != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_MAP, 1, Schema.m_queryResponseMap_meta);
                 writer.WriteContainerBegin(size_m_queryResponseMap, global::Microsoft.Bond.BondDataType.BT_UINT32, global::Microsoft.Bond.BondDataType.BT_STRUCT);

@@ -691,13 +691,13 @@ public class QueryData
     {
         // Writers that may omit fields skip values equal to their schema defaults; writers that
         // may not always write every field.
-        bool writeBondInfo = !writer.MayOmitFields;
+        bool writeAllFields = !writer.MayOmitFields;
 
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
         // Equals compares the boxed default with the field, so the boxed type must match ushort
         // for a default of 0 to count as equal.
-        if (writeBondInfo || !Schema.queryFeaturesNum_meta.default_value.Equals(m_queryFeaturesNum))
+        if (writeAllFields || !Schema.queryFeaturesNum_meta.default_value.Equals(m_queryFeaturesNum))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT16, 1, Schema.queryFeaturesNum_meta);
             writer.WriteUInt16(m_queryFeaturesNum);
@@ -710,7 +710,7 @@ public class QueryData
 
         // The enum is converted to Int32 for the comparison against the stored Int64 default, in
         // step with the Int32 written on the wire.
-        if (writeBondInfo || !Schema.queryFeaturesEncodeType_meta.default_value.Equals(global::System.Convert.ToInt32(m_queryFeaturesEncodeType)))
+        if (writeAllFields || !Schema.queryFeaturesEncodeType_meta.default_value.Equals(global::System.Convert.ToInt32(m_queryFeaturesEncodeType)))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_INT32, 2, Schema.queryFeaturesEncodeType_meta);
             writer.WriteInt32((int)m_queryFeaturesEncodeType);
@@ -727,7 +727,7 @@ public class QueryData
         m_queryFeatures.Write(writer, true);
         writer.WriteFieldEnd();
 
-        if (writeBondInfo || !Schema.urlFeaturesNum_meta.default_value.Equals(m_urlFeaturesNum))
+        if (writeAllFields || !Schema.urlFeaturesNum_meta.default_value.Equals(m_urlFeaturesNum))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT16, 4, Schema.urlFeaturesNum_meta);
             writer.WriteUInt16(m_urlFeaturesNum);
@@ -738,7 +738,7 @@ public class QueryData
             writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT16, 4, Schema.urlFeaturesNum_meta);
         }
 
-        if (writeBondInfo || !Schema.urlFeaturesEncodeType_meta.default_value.Equals(global::System.Convert.ToInt32(m_urlFeaturesEncodeType)))
+        if (writeAllFields || !Schema.urlFeaturesEncodeType_meta.default_value.Equals(global::System.Convert.ToInt32(m_urlFeaturesEncodeType)))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_INT32, 5, Schema.urlFeaturesEncodeType_meta);
             writer.WriteInt32((int)m_urlFeaturesEncodeType);
@@ -753,7 +753,7 @@ public class QueryData
         // lists must not be null when writing.
         uint urlFeaturesList_size = (uint)m_urlFeaturesList.Count;
 
-        if (writeBondInfo || urlFeaturesList_size != 0)
+        if (writeAllFields || urlFeaturesList_size != 0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 6, Schema.urlFeaturesList_meta);
             writer.WriteContainerBegin(urlFeaturesList_size, global::Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -772,7 +772,7 @@ public class QueryData
             writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_LIST, 6, Schema.urlFeaturesList_meta);
         }
 
-        if (writeBondInfo || !Schema.urlPairFeaturesNum_meta.default_value.Equals(m_urlPairFeaturesNum))
+        if (writeAllFields || !Schema.urlPairFeaturesNum_meta.default_value.Equals(m_urlPairFeaturesNum))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT16, 7, Schema.urlPairFeaturesNum_meta);
             writer.WriteUInt16(m_urlPairFeaturesNum);
@@ -783,7 +783,7 @@ public class QueryData
             writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT16, 7, Schema.urlPairFeaturesNum_meta);
         }
 
-        if (writeBondInfo || !Schema.urlPairFeaturesEncodeType_meta.default_value.Equals(global::System.Convert.ToInt32(m_urlPairFeaturesEncodeType)))
+        if (writeAllFields || !Schema.urlPairFeaturesEncodeType_meta.default_value.Equals(global::System.Convert.ToInt32(m_urlPairFeaturesEncodeType)))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_INT32, 8, Schema.urlPairFeaturesEncodeType_meta);
             writer.WriteInt32((int)m_urlPairFeaturesEncodeType);
@@ -796,7 +796,7 @@ public class QueryData
 
         uint urlPairFeaturesList_size = (uint)m_urlPairFeaturesList.Count;
 
-        if (writeBondInfo || urlPairFeaturesList_size != 0)
+        if (writeAllFields || urlPairFeaturesList_size != 0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 9, Schema.urlPairFeaturesList_meta);
             writer.WriteContainerBegin(urlPairFeaturesList_size, global::Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -814,7 +814,7 @@ public class QueryData
             writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_LIST, 9, Schema.urlPairFeaturesList_meta);
         }
 
-        if (writeBondInfo || !Schema.domainFeaturesNum_meta.default_value.Equals(m_domainFeaturesNum))
+        if (writeAllFields || !Schema.domainFeaturesNum_meta.default_value.Equals(m_domainFeaturesNum))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT16, 10, Schema.domainFeaturesNum_meta);
             writer.WriteUInt16(m_domainFeaturesNum);
@@ -825,7 +825,7 @@ public class QueryData
             writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT16, 10, Schema.domainFeaturesNum_meta);
         }
 
-        if (writeBondInfo || !Schema.domainFeaturesEncodeType_meta.default_value.Equals(global::System.Convert.ToInt32(m_domainFeaturesEncodeType)))
+        if (writeAllFields || !Schema.domainFeaturesEncodeType_meta.default_value.Equals(global::System.Convert.ToInt32(m_domainFeaturesEncodeType)))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_INT32, 11, Schema.domainFeaturesEncodeType_meta);
             writer.WriteInt32((int)m_domainFeaturesEncodeType);
@@ -838,7 +838,7 @@ public class QueryData
 
         uint domainFeaturesList_size = (uint)m_domainFeaturesList.Count;
 
-        if (writeBondInfo || domainFeaturesList_size != 0)
+        if (writeAllFields || domainFeaturesList_size != 0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 12, Schema.domainFeaturesList_meta);
             writer.WriteContainerBegin(domainFeaturesList_size, global::Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -858,7 +858,7 @@ public class QueryData
 
         uint directPassagesList_size = (uint)m_directPassagesList.Count;
 
-        if (writeBondInfo || directPassagesList_size != 0)
+        if (writeAllFields || directPassagesList_size != 0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 50, Schema.directPassagesList_meta);
             writer.WriteContainerBegin(directPassagesList_size, global::Microsoft.Bond.BondDataType.BT_STRUCT);

@@ -481,12 +481,12 @@ namespace migration.TLAOnlineMemoryStream
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool isCompact = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             uint urlHash1_size = (uint)m_urlHash1.Count;
-            if (isCompact || urlHash1_size != 0)
+            if (writeAllFields || urlHash1_size != 0)
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 1, Schema.urlHash1_metadata);
 
@@ -507,7 +507,7 @@ namespace migration.TLAOnlineMemoryStream
             }
 
             uint urlHash2_size = (uint)m_urlHash2.Count;
-            if (isCompact || urlHash2_size != 0)
+            if (writeAllFields || urlHash2_size != 0)
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 2, Schema.urlHash2_metadata);
 
@@ -528,7 +528,7 @@ namespace migration.TLAOnlineMemoryStream
             }
 
             uint featuresDense_size = (uint)m_featuresDense.Count;
-            if (isCompact || featuresDense_size != 0)
+            if (writeAllFields || featuresDense_size != 0)
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 3, Schema.featuresDense_metadata);
 
@@ -549,7 +549,7 @@ namespace migration.TLAOnlineMemoryStream
             }
 
             uint featuresSparse_size = (uint)m_featuresSparse.Count;
-            if (isCompact || featuresSparse_size != 0)
+            if (writeAllFields || featuresSparse_size != 0)
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_MAP, 4, Schema.featuresSparse_metadata);
 

@@ -233,9 +233,9 @@ namespace migration.advancedQP
         /// <summary> Serialize this object using provided protocol writer </summary>
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var hasSchema = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (hasSchema || !Schema.m_cacheTimeStamp_meta.default_value.Equals(m_m_cacheTimeStamp))
+            if (writeAllFields || !Schema.m_cacheTimeStamp_meta.default_value.Equals(m_m_cacheTimeStamp))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 1, Schema.m_cacheTimeStamp_meta);
                 writer.WriteUInt64(m_m_cacheTimeStamp); 
@@ -246,7 +246,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 1, Schema.m_cacheTimeStamp_meta);
             }
         
-            if (hasSchema || !Schema.m_expectedCacheExpireTimeStamp_meta.default_value.Equals(m_m_expectedCacheExpireTimeStamp))
+            if (writeAllFields || !Schema.m_expectedCacheExpireTimeStamp_meta.default_value.Equals(m_m_expectedCacheExpireTimeStamp))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 2, Schema.m_expectedCacheExpireTimeStamp_meta);
                 writer.WriteUInt64(m_m_expectedCacheExpireTimeStamp); 
@@ -257,7 +257,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 2, Schema.m_expectedCacheExpireTimeStamp_meta);
             }
 
-            if (hasSchema || !Schema.m_isCompleteResponse_meta.default_value.Equals(m_m_isCompleteResponse))
+            if (writeAllFields || !Schema.m_isCompleteResponse_meta.default_value.Equals(m_m_isCompleteResponse))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 3, Schema.m_isCompleteResponse_meta);
                 writer.WriteBool(m_m_isCompleteResponse); 
@@ -694,9 +694,9 @@ namespace migration.advancedQP
         /// <summary> Serialize this object using provided protocol writer </summary>
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var hasSchema = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (hasSchema || !Schema.m_command_meta.default_value.Equals(m_m_command))
+            if (writeAllFields || !Schema.m_command_meta.default_value.Equals(m_m_command))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_command_meta);
                 writer.WriteString(m_m_command); 
@@ -707,7 +707,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_command_meta);
             }
         
-            if (hasSchema || !Schema.m_parameters_meta.default_value.Equals(m_m_parameters))
+            if (writeAllFields || !Schema.m_parameters_meta.default_value.Equals(m_m_parameters))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_parameters_meta);
                 writer.WriteString(m_m_parameters); 
@@ -718,7 +718,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 2, Schema.m_parameters_meta);
             }
 
-            if (hasSchema || !Schema.m_needBroadcast_meta.default_value.Equals(m_m_needBroadcast))
+            if (writeAllFields || !Schema.m_needBroadcast_meta.default_value.Equals(m_m_needBroadcast))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 3, Schema.m_needBroadcast_meta);
                 writer.WriteBool(m_m_needBroadcast); 

@@ -526,9 +526,9 @@ namespace migration.advancedQP
 
         protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omit_fields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omit_fields || !Schema.m_rawQuery_metadata.default_value.Equals(m_m_rawQuery))
+            if (writeAllFields || !Schema.m_rawQuery_metadata.default_value.Equals(m_m_rawQuery))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_rawQuery_metadata);
                 writer.WriteString(m_m_rawQuery);
@@ -540,7 +540,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_rawQuery_metadata);
             }
 
-            if (omit_fields || !Schema.m_augmentedQuery_metadata.default_value.Equals(m_m_augmentedQuery))
+            if (writeAllFields || !Schema.m_augmentedQuery_metadata.default_value.Equals(m_m_augmentedQuery))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_augmentedQuery_metadata);
                 writer.WriteString(m_m_augmentedQuery);
@@ -552,7 +552,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 2, Schema.m_augmentedQuery_metadata);
             }
 
-            if (omit_fields || !Schema.m_count_metadata.default_value.Equals(m_m_count))
+            if (writeAllFields || !Schema.m_count_metadata.default_value.Equals(m_m_count))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 3, Schema.m_count_metadata);
                 writer.WriteUInt32(m_m_count);
@@ -564,7 +564,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 3, Schema.m_count_metadata);
             }
 
-            if (omit_fields || !Schema.m_isDebugQuery_metadata.default_value.Equals(m_m_isDebugQuery))
+            if (writeAllFields || !Schema.m_isDebugQuery_metadata.default_value.Equals(m_m_isDebugQuery))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 4, Schema.m_isDebugQuery_metadata);
                 writer.WriteBool(m_m_isDebugQuery);
@@ -576,7 +576,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 4, Schema.m_isDebugQuery_metadata);
             }
 
-            if (omit_fields || !Schema.m_goldenCacheVersion_metadata.default_value.Equals(m_m_goldenCacheVersion))
+            if (writeAllFields || !Schema.m_goldenCacheVersion_metadata.default_value.Equals(m_m_goldenCacheVersion))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 5, Schema.m_goldenCacheVersion_metadata);
                 writer.WriteUInt32(m_m_goldenCacheVersion);
@@ -588,7 +588,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 5, Schema.m_goldenCacheVersion_metadata);
             }
 
-            if (omit_fields || !Schema.m_advancedAugmentation_metadata.default_value.Equals(m_m_advancedAugmentation))
+            if (writeAllFields || !Schema.m_advancedAugmentation_metadata.default_value.Equals(m_m_advancedAugmentation))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 6, Schema.m_advancedAugmentation_metadata);
                 writer.WriteString(m_m_advancedAugmentation);
@@ -600,7 +600,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 6, Schema.m_advancedAugmentation_metadata);
             }
 
-            if (omit_fields || !Schema.m_requestBase_metadata.default_value.Equals(m_m_requestBase))
+            if (writeAllFields || !Schema.m_requestBase_metadata.default_value.Equals(m_m_requestBase))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 7, Schema.m_requestBase_metadata);
                 writer.WriteUInt32(m_m_requestBase);
@@ -612,7 +612,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 7, Schema.m_requestBase_metadata);
             }
 
-            if (omit_fields || !Schema.m_requestOptions_metadata.default_value.Equals(m_m_requestOptions))
+            if (writeAllFields || !Schema.m_requestOptions_metadata.default_value.Equals(m_m_requestOptions))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 8, Schema.m_requestOptions_metadata);
                 writer.WriteUInt64(m_m_requestOptions);
@@ -625,7 +625,7 @@ namespace migration.advancedQP
             }
 
             uint m_fallbackGoldenCacheVersionsSize = (uint)m_m_fallbackGoldenCacheVersions.Count;
-            if (omit_fields || m_fallbackGoldenCacheVersionsSize != 0)
+            if (writeAllFields || m_fallbackGoldenCacheVersionsSize != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 9, Schema.m_fallbackGoldenCacheVersions_metadata);
                 writer.WriteContainerBegin(m_fallbackGoldenCacheVersionsSize, BondDataType.BT_UINT32);
@@ -642,7 +642,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 9, Schema.m_fallbackGoldenCacheVersions_metadata);
             }
 
-            if (omit_fields || !Schema.m_warmUpTraffic_metadata.default_value.Equals(m_m_warmUpTraffic))
+            if (writeAllFields || !Schema.m_warmUpTraffic_metadata.default_value.Equals(m_m_warmUpTraffic))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 10, Schema.m_warmUpTraffic_metadata);
                 writer.WriteBool(m_m_warmUpTraffic);
@@ -654,7 +654,7 @@ namespace migration.advancedQP
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 10, Schema.m_warmUpTraffic_metadata);
             }
 
-            if (omit_fields || !Schema.m_requestType_metadata.default_value.Equals(m_m_requestType))
+            if (writeAllFields || !Schema.m_requestType_metadata.default_value.Equals(m_m_requestType))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 11, Schema.m_requestType_metadata);
                 writer.WriteString(m_m_requestType);

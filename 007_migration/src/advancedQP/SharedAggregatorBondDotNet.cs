@@ -314,11 +314,11 @@ public class AQPCommandResponse :
     /// <param name="isTopLevel"> the top level call? </param>
     protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
     {
-        bool omitFields = !writer.MayOmitFields;
+        bool writeAllFields = !writer.MayOmitFields;
         
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
         {
-            if (omitFields || ((object)Schema.m_responseStatus_meta.default_value).Equals(System.Convert.ToInt32(this.m_responseStatus)) == false)
+            if (writeAllFields || ((object)Schema.m_responseStatus_meta.default_value).Equals(System.Convert.ToInt32(this.m_responseStatus)) == false)
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_INT32, 1, Schema.m_responseStatus_meta);
                 writer.WriteInt32((Int32)m_m_responseStatus);
@@ -331,7 +331,7 @@ public class AQPCommandResponse :
             }
         }
         {
-            if (omitFields || ((object)Schema.m_output_meta.default_value).Equals(this.m_output) == false)
+            if (writeAllFields || ((object)Schema.m_output_meta.default_value).Equals(this.m_output) == false)
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 2, Schema.m_output_meta);
                 writer.WriteString(this.m_output);

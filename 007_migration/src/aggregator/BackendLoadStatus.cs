@@ -364,11 +364,11 @@ namespace migration.aggregator {
         }
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel) {
-            bool omittedFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             // 1 remoteTLAMachine
-            if (omittedFields || !Schema.m_remoteTLAMachine_meta.default_value.Equals(m_m_remoteTLAMachine)) {
+            if (writeAllFields || !Schema.m_remoteTLAMachine_meta.default_value.Equals(m_m_remoteTLAMachine)) {
 				writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_remoteTLAMachine_meta);
                 writer.WriteString(m_m_remoteTLAMachine);
 				writer.WriteFieldEnd();
@@ -378,7 +378,7 @@ namespace migration.aggregator {
 			}
 
             // 2 environmentName
-            if (omittedFields || !Schema.m_environmentName_meta.default_value.Equals(m_m_environmentName)) {
+            if (writeAllFields || !Schema.m_environmentName_meta.default_value.Equals(m_m_environmentName)) {
 				writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_environmentName_meta);
                 writer.WriteString(m_m_environmentName);
 				writer.WriteFieldEnd();
@@ -389,7 +389,7 @@ namespace migration.aggregator {
 
             // 3 virtualIndexStatisticsArray
             uint count = (uint)m_m_virtualIndexStatisticsArray.Count;
-            if (omittedFields || count != 0) {
+            if (writeAllFields || count != 0) {
 				writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_virtualIndexStatisticsArray_meta);
 				writer.WriteContainerBegin(count, BondDataType.BT_STRUCT);
                 for (int i = 0; i < count; i++) {
@@ -404,7 +404,7 @@ namespace migration.aggregator {
 
             // 4 rankerBuckets
             count = m_m_rankerBuckets == null ? 0u : 1u;
-            if (omittedFields || count != 0) {
+            if (writeAllFields || count != 0) {
 				writer.WriteFieldBegin(BondDataType.BT_LIST, 4, Schema.m_rankerBuckets_meta);
 				writer.WriteContainerBegin(count, BondDataType.BT_STRUCT);
                 if (count != 0) {
@@ -418,7 +418,7 @@ namespace migration.aggregator {
 			}
 
             // 5 latestHeartbeatLatency
-            if (omittedFields || !Schema.m_latestHeartbeatLatency_meta.default_value.Equals(m_m_latestHeartbeatLatency)) {
+            if (writeAllFields || !Schema.m_latestHeartbeatLatency_meta.default_value.Equals(m_m_latestHeartbeatLatency)) {
 				writer.WriteFieldBegin(BondDataType.BT_FLOAT, 5, Schema.m_latestHeartbeatLatency_meta);
                 writer.WriteFloat(m_m_latestHeartbeatLatency);
 				writer.WriteFieldEnd();
@@ -428,7 +428,7 @@ namespace migration.aggregator {
 			}
 
             // 6 smoothedHeartbeatLatency
-            if (omittedFields || !Schema.m_smoothedHeartbeatLatency_meta.default_value.Equals(m_m_smoothedHeartbeatLatency)) {
+            if (writeAllFields || !Schema.m_smoothedHeartbeatLatency_meta.default_value.Equals(m_m_smoothedHeartbeatLatency)) {
 				writer.WriteFieldBegin(BondDataType.BT_FLOAT, 6, Schema.m_smoothedHeartbeatLatency_meta);
                 writer.WriteFloat(m_m_smoothedHeartbeatLatency);
 				writer.WriteFieldEnd();
@@ -439,7 +439,7 @@ namespace migration.aggregator {
 
             // 10 indexUnitBackedStatus
             count = m_m_indexUnitBackedStatus == null ? 0u : 1u;
-            if (omittedFields || count != 0) {
+            if (writeAllFields || count != 0) {
 				writer.WriteFieldBegin(BondDataType.BT_LIST, 10, Schema.m_indexUnitBackedStatus_meta);
 				writer.WriteContainerBegin(count, BondDataType.BT_STRUCT);
                 if (count != 0) {

@@ -391,9 +391,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFieldsEnabled = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, /*ignoreBase*/ true);
-            if (omitFieldsEnabled || ! Schema.m_Doc_ID_meta.default_value.Equals(m_m_Doc_ID))
+            if (writeAllFields || ! Schema.m_Doc_ID_meta.default_value.Equals(m_m_Doc_ID))
             {
             writer.WriteFieldBegin(BondDataType.BT_UINT64, 1, Schema.m_Doc_ID_meta);
                 writer.WriteUInt64(m_m_Doc_ID);
@@ -404,7 +404,7 @@ namespace migration.aggregator
             writer.WriteFieldOmitted(BondDataType.BT_UINT64, 1, Schema.m_Doc_ID_meta);
             }
 
-            if (omitFieldsEnabled || ! Schema.m_CDCaptionStatus_meta.default_value.Equals(m_m_CDCaptionStatus))
+            if (writeAllFields || ! Schema.m_CDCaptionStatus_meta.default_value.Equals(m_m_CDCaptionStatus))
             {
             writer.WriteFieldBegin(BondDataType.BT_UINT64, 2, Schema.m_CDCaptionStatus_meta);
                 writer.WriteUInt64(m_m_CDCaptionStatus);
@@ -418,7 +418,7 @@ namespace migration.aggregator
             {
                 var nestedCount = (m_m_CDDocumentStatisticsSet == null)? 0: 1;
                 var size = (UInt32)nestedCount;
-                if (omitFieldsEnabled || size != 0)
+                if (writeAllFields || size != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_CDDocumentStatisticsSet_meta);
                     writer.WriteContainerBegin(size, BondDataType.BT_STRUCT);
@@ -434,7 +434,7 @@ namespace migration.aggregator
             {
                 var nestedCount = (m_m_Doc_UrlHash == null)? 0: 1;
                 var size = (UInt32)nestedCount;
-                if (omitFieldsEnabled || size != 0)
+                if (writeAllFields || size != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, 4, Schema.m_Doc_UrlHash_meta);
                     writer.WriteContainerBegin(size, BondDataType.BT_STRUCT);

@@ -201,11 +201,11 @@ namespace migration.aggregator
         }
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_Key_meta.default_value.Equals(this.m_m_Key))
+            if (writeAllFields || !Schema.m_Key_meta.default_value.Equals(this.m_m_Key))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Key, Schema.m_Key_meta);
                 writer.WriteString(this.m_m_Key);
@@ -216,7 +216,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Key, Schema.m_Key_meta);
             }
 
-            if (omitFields || !Schema.m_Value_meta.default_value.Equals(this.m_m_Value))
+            if (writeAllFields || !Schema.m_Value_meta.default_value.Equals(this.m_m_Value))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Value, Schema.m_Value_meta);
                 writer.WriteString(this.m_m_Value);

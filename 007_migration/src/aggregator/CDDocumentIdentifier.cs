@@ -849,10 +849,10 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             uint Tag_m_docID = (uint)(m_m_docID.HasValue ? 1 : 0);
-            if (omitFields || Tag_m_docID != 0)
+            if (writeAllFields || Tag_m_docID != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_docID, Schema.m_docID_meta);
                 writer.WriteContainerBegin(Tag_m_docID, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -868,7 +868,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_docID, Schema.m_docID_meta);
             }
             uint Tag_m_docWordBreakerVersion = (uint)(m_m_docWordBreakerVersion.HasValue ? 1 : 0);
-            if (omitFields || Tag_m_docWordBreakerVersion != 0)
+            if (writeAllFields || Tag_m_docWordBreakerVersion != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_docWordBreakerVersion, Schema.m_docWordBreakerVersion_meta);
                 writer.WriteContainerBegin(Tag_m_docWordBreakerVersion, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -884,7 +884,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_docWordBreakerVersion, Schema.m_docWordBreakerVersion_meta);
             }
             uint Tag_m_rowID = (uint)(m_m_rowID.HasValue ? 1 : 0);
-            if (omitFields || Tag_m_rowID != 0)
+            if (writeAllFields || Tag_m_rowID != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_rowID, Schema.m_rowID_meta);
                 writer.WriteContainerBegin(Tag_m_rowID, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -900,7 +900,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_rowID, Schema.m_rowID_meta);
             }
             uint Tag_m_docUrlHash = (uint)(m_m_docUrlHash == null ? 0 : 1);
-            if (omitFields || Tag_m_docUrlHash != 0)
+            if (writeAllFields || Tag_m_docUrlHash != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_docUrlHash, Schema.m_docUrlHash_meta);
                 writer.WriteContainerBegin(Tag_m_docUrlHash, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -916,7 +916,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_docUrlHash, Schema.m_docUrlHash_meta);
             }
             uint Tag_m_mediaUrlHash = (uint)(m_m_mediaUrlHash == null ? 0 : 1);
-            if (omitFields || Tag_m_mediaUrlHash != 0)
+            if (writeAllFields || Tag_m_mediaUrlHash != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_mediaUrlHash, Schema.m_mediaUrlHash_meta);
                 writer.WriteContainerBegin(Tag_m_mediaUrlHash, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -931,7 +931,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_mediaUrlHash, Schema.m_mediaUrlHash_meta);
             }
-            if (omitFields || !Schema.m_docFinalRankScore_meta.default_value.Equals(m_m_docFinalRankScore))
+            if (writeAllFields || !Schema.m_docFinalRankScore_meta.default_value.Equals(m_m_docFinalRankScore))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_docFinalRankScore, Schema.m_docFinalRankScore_meta);
                 writer.WriteFloat(m_m_docFinalRankScore);
@@ -941,7 +941,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_docFinalRankScore, Schema.m_docFinalRankScore_meta);
             }
-            if (omitFields || !Schema.m_docRank_meta.default_value.Equals(m_m_docRank))
+            if (writeAllFields || !Schema.m_docRank_meta.default_value.Equals(m_m_docRank))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT16, __ordinals.m_docRank, Schema.m_docRank_meta);
                 writer.WriteUInt16(m_m_docRank);
@@ -951,7 +951,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT16, __ordinals.m_docRank, Schema.m_docRank_meta);
             }
-            if (omitFields || !Schema.m_marker11_meta.default_value.Equals(m_m_marker11))
+            if (writeAllFields || !Schema.m_marker11_meta.default_value.Equals(m_m_marker11))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_marker11, Schema.m_marker11_meta);
                 writer.WriteUInt32(m_m_marker11);
@@ -961,7 +961,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_marker11, Schema.m_marker11_meta);
             }
-            if (omitFields || !Schema.m_docRankOrder_meta.default_value.Equals(m_m_docRankOrder))
+            if (writeAllFields || !Schema.m_docRankOrder_meta.default_value.Equals(m_m_docRankOrder))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_docRankOrder, Schema.m_docRankOrder_meta);
                 writer.WriteUInt32(m_m_docRankOrder);
@@ -972,7 +972,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_docRankOrder, Schema.m_docRankOrder_meta);
             }
             uint Tag_m_servingMachineArray = (uint)m_m_servingMachineArray.Count;
-            if (omitFields || Tag_m_servingMachineArray != 0)
+            if (writeAllFields || Tag_m_servingMachineArray != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_servingMachineArray, Schema.m_servingMachineArray_meta);
                 writer.WriteContainerBegin(Tag_m_servingMachineArray, Microsoft.Bond.BondDataType.BT_STRING);
@@ -987,7 +987,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_servingMachineArray, Schema.m_servingMachineArray_meta);
             }
-            if (omitFields || !Schema.m_docAgeTimestamp_meta.default_value.Equals(m_m_docAgeTimestamp))
+            if (writeAllFields || !Schema.m_docAgeTimestamp_meta.default_value.Equals(m_m_docAgeTimestamp))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_docAgeTimestamp, Schema.m_docAgeTimestamp_meta);
                 writer.WriteUInt64(m_m_docAgeTimestamp);
@@ -997,7 +997,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_docAgeTimestamp, Schema.m_docAgeTimestamp_meta);
             }
-            if (omitFields || !Schema.m_contentSource_meta.default_value.Equals(System.Convert.ToInt32(m_m_contentSource)))
+            if (writeAllFields || !Schema.m_contentSource_meta.default_value.Equals(System.Convert.ToInt32(m_m_contentSource)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, __ordinals.m_contentSource, Schema.m_contentSource_meta);
                 writer.WriteInt32((int)m_m_contentSource);
@@ -1008,7 +1008,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_INT32, __ordinals.m_contentSource, Schema.m_contentSource_meta);
             }
             uint Tag_m_queryUrlHash = (uint)(m_m_queryUrlHash == null ? 0 : 1);
-            if (omitFields || Tag_m_queryUrlHash != 0)
+            if (writeAllFields || Tag_m_queryUrlHash != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_queryUrlHash, Schema.m_queryUrlHash_meta);
                 writer.WriteContainerBegin(Tag_m_queryUrlHash, Microsoft.Bond.BondDataType.BT_STRING);
@@ -1023,7 +1023,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_queryUrlHash, Schema.m_queryUrlHash_meta);
             }
-            if (omitFields || !Schema.m_docUrlHashContentType_meta.default_value.Equals(System.Convert.ToInt32(m_m_docUrlHashContentType)))
+            if (writeAllFields || !Schema.m_docUrlHashContentType_meta.default_value.Equals(System.Convert.ToInt32(m_m_docUrlHashContentType)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, __ordinals.m_docUrlHashContentType, Schema.m_docUrlHashContentType_meta);
                 writer.WriteInt32((int)m_m_docUrlHashContentType);
@@ -1034,7 +1034,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_INT32, __ordinals.m_docUrlHashContentType, Schema.m_docUrlHashContentType_meta);
             }
             uint Tag_m_subGroupID = (uint)(m_m_subGroupID.HasValue ? 1 : 0);
-            if (omitFields || Tag_m_subGroupID != 0)
+            if (writeAllFields || Tag_m_subGroupID != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_subGroupID, Schema.m_subGroupID_meta);
                 writer.WriteContainerBegin(Tag_m_subGroupID, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -1050,7 +1050,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_subGroupID, Schema.m_subGroupID_meta);
             }
             uint Tag_m_userID = Microsoft.Bond.BlobExtension.GetCount(m_m_userID);
-            if (omitFields || Tag_m_userID != 0)
+            if (writeAllFields || Tag_m_userID != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_userID, Schema.m_userID_meta);
                 writer.WriteContainerBegin(Tag_m_userID, Microsoft.Bond.BondDataType.BT_INT8);
@@ -1063,7 +1063,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_userID, Schema.m_userID_meta);
             }
             uint Tag_m_preferredServingMachineIPAddress = (uint)(m_m_preferredServingMachineIPAddress.HasValue ? 1 : 0);
-            if (omitFields || Tag_m_preferredServingMachineIPAddress != 0)
+            if (writeAllFields || Tag_m_preferredServingMachineIPAddress != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_preferredServingMachineIPAddress, Schema.m_preferredServingMachineIPAddress_meta);
                 writer.WriteContainerBegin(Tag_m_preferredServingMachineIPAddress, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -1079,7 +1079,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_preferredServingMachineIPAddress, Schema.m_preferredServingMachineIPAddress_meta);
             }
             uint Tag_m_remotePDIServingMachineIPAddresses = (uint)m_m_remotePDIServingMachineIPAddresses.Count;
-            if (omitFields || Tag_m_remotePDIServingMachineIPAddresses != 0)
+            if (writeAllFields || Tag_m_remotePDIServingMachineIPAddresses != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_remotePDIServingMachineIPAddresses, Schema.m_remotePDIServingMachineIPAddresses_meta);
                 writer.WriteContainerBegin(Tag_m_remotePDIServingMachineIPAddresses, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -1095,7 +1095,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_remotePDIServingMachineIPAddresses, Schema.m_remotePDIServingMachineIPAddresses_meta);
             }
             uint Tag_m_recalledPassages = (uint)m_m_recalledPassages.Count;
-            if (omitFields || Tag_m_recalledPassages != 0)
+            if (writeAllFields || Tag_m_recalledPassages != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_recalledPassages, Schema.m_recalledPassages_meta);
                 writer.WriteContainerBegin(Tag_m_recalledPassages, Microsoft.Bond.BondDataType.BT_STRUCT);

@@ -600,10 +600,10 @@ namespace migration.aggregator {
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool isSchemaOmittable = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(CDDocumentStatisticsSet.Schema.meta, !isTopLevel, true);
 
-            if (isSchemaOmittable || !Schema.m_CDDocumentTotalLatency_meta.default_value.Equals(m_m_CDDocumentTotalLatency))
+            if (writeAllFields || !Schema.m_CDDocumentTotalLatency_meta.default_value.Equals(m_m_CDDocumentTotalLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 1, CDDocumentStatisticsSet.Schema.m_CDDocumentTotalLatency_meta);
                 writer.WriteFloat(m_m_CDDocumentTotalLatency);
@@ -614,7 +614,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 1, CDDocumentStatisticsSet.Schema.m_CDDocumentTotalLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDInputProcessingLatency_meta.default_value.Equals(m_m_CDInputProcessingLatency))
+            if (writeAllFields || !Schema.m_CDInputProcessingLatency_meta.default_value.Equals(m_m_CDInputProcessingLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 2, CDDocumentStatisticsSet.Schema.m_CDInputProcessingLatency_meta);
                 writer.WriteFloat(m_m_CDInputProcessingLatency);
@@ -625,7 +625,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 2, CDDocumentStatisticsSet.Schema.m_CDInputProcessingLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDDocumentChunkInitLatency_meta.default_value.Equals(m_m_CDDocumentChunkInitLatency))
+            if (writeAllFields || !Schema.m_CDDocumentChunkInitLatency_meta.default_value.Equals(m_m_CDDocumentChunkInitLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 3, CDDocumentStatisticsSet.Schema.m_CDDocumentChunkInitLatency_meta);
                 writer.WriteFloat(m_m_CDDocumentChunkInitLatency);
@@ -636,7 +636,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 3, CDDocumentStatisticsSet.Schema.m_CDDocumentChunkInitLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDDocumentReadLatency_meta.default_value.Equals(m_m_CDDocumentReadLatency))
+            if (writeAllFields || !Schema.m_CDDocumentReadLatency_meta.default_value.Equals(m_m_CDDocumentReadLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 4, CDDocumentStatisticsSet.Schema.m_CDDocumentReadLatency_meta);
                 writer.WriteFloat(m_m_CDDocumentReadLatency);
@@ -647,7 +647,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 4, CDDocumentStatisticsSet.Schema.m_CDDocumentReadLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDPreParsedReadLatency_meta.default_value.Equals(m_m_CDPreParsedReadLatency))
+            if (writeAllFields || !Schema.m_CDPreParsedReadLatency_meta.default_value.Equals(m_m_CDPreParsedReadLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 5, CDDocumentStatisticsSet.Schema.m_CDPreParsedReadLatency_meta);
                 writer.WriteFloat(m_m_CDPreParsedReadLatency);
@@ -658,7 +658,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 5, CDDocumentStatisticsSet.Schema.m_CDPreParsedReadLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDDocumentParseLatency_meta.default_value.Equals(m_m_CDDocumentParseLatency))
+            if (writeAllFields || !Schema.m_CDDocumentParseLatency_meta.default_value.Equals(m_m_CDDocumentParseLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 6, CDDocumentStatisticsSet.Schema.m_CDDocumentParseLatency_meta);
                 writer.WriteFloat(m_m_CDDocumentParseLatency);
@@ -669,7 +669,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 6, CDDocumentStatisticsSet.Schema.m_CDDocumentParseLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDPreParsedParseLatency_meta.default_value.Equals(m_m_CDPreParsedParseLatency))
+            if (writeAllFields || !Schema.m_CDPreParsedParseLatency_meta.default_value.Equals(m_m_CDPreParsedParseLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 7, CDDocumentStatisticsSet.Schema.m_CDPreParsedParseLatency_meta);
                 writer.WriteFloat(m_m_CDPreParsedParseLatency);
@@ -680,7 +680,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 7, CDDocumentStatisticsSet.Schema.m_CDPreParsedParseLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDHTMLParseLatency_meta.default_value.Equals(m_m_CDHTMLParseLatency))
+            if (writeAllFields || !Schema.m_CDHTMLParseLatency_meta.default_value.Equals(m_m_CDHTMLParseLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 8, CDDocumentStatisticsSet.Schema.m_CDHTMLParseLatency_meta);
                 writer.WriteFloat(m_m_CDHTMLParseLatency);
@@ -691,7 +691,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 8, CDDocumentStatisticsSet.Schema.m_CDHTMLParseLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDGenerationRichCaptionLatency_meta.default_value.Equals(m_m_CDGenerationRichCaptionLatency))
+            if (writeAllFields || !Schema.m_CDGenerationRichCaptionLatency_meta.default_value.Equals(m_m_CDGenerationRichCaptionLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 9, CDDocumentStatisticsSet.Schema.m_CDGenerationRichCaptionLatency_meta);
                 writer.WriteFloat(m_m_CDGenerationRichCaptionLatency);
@@ -702,7 +702,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 9, CDDocumentStatisticsSet.Schema.m_CDGenerationRichCaptionLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDGenerateQILatency_meta.default_value.Equals(m_m_CDGenerateQILatency))
+            if (writeAllFields || !Schema.m_CDGenerateQILatency_meta.default_value.Equals(m_m_CDGenerateQILatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 10, CDDocumentStatisticsSet.Schema.m_CDGenerateQILatency_meta);
                 writer.WriteFloat(m_m_CDGenerateQILatency);
@@ -713,7 +713,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 10, CDDocumentStatisticsSet.Schema.m_CDGenerateQILatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDGenerateQDLatency_meta.default_value.Equals(m_m_CDGenerateQDLatency))
+            if (writeAllFields || !Schema.m_CDGenerateQDLatency_meta.default_value.Equals(m_m_CDGenerateQDLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 11, CDDocumentStatisticsSet.Schema.m_CDGenerateQDLatency_meta);
                 writer.WriteFloat(m_m_CDGenerateQDLatency);
@@ -724,7 +724,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 11, CDDocumentStatisticsSet.Schema.m_CDGenerateQDLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDHeaderProcessingLatency_meta.default_value.Equals(m_m_CDHeaderProcessingLatency))
+            if (writeAllFields || !Schema.m_CDHeaderProcessingLatency_meta.default_value.Equals(m_m_CDHeaderProcessingLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 15, CDDocumentStatisticsSet.Schema.m_CDHeaderProcessingLatency_meta);
                 writer.WriteFloat(m_m_CDHeaderProcessingLatency);
@@ -735,7 +735,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 15, CDDocumentStatisticsSet.Schema.m_CDHeaderProcessingLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDHighlightLatency_meta.default_value.Equals(m_m_CDHighlightLatency))
+            if (writeAllFields || !Schema.m_CDHighlightLatency_meta.default_value.Equals(m_m_CDHighlightLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 16, CDDocumentStatisticsSet.Schema.m_CDHighlightLatency_meta);
                 writer.WriteFloat(m_m_CDHighlightLatency);
@@ -746,7 +746,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 16, CDDocumentStatisticsSet.Schema.m_CDHighlightLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDPostProcessLatency_meta.default_value.Equals(m_m_CDPostProcessLatency))
+            if (writeAllFields || !Schema.m_CDPostProcessLatency_meta.default_value.Equals(m_m_CDPostProcessLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 17, CDDocumentStatisticsSet.Schema.m_CDPostProcessLatency_meta);
                 writer.WriteFloat(m_m_CDPostProcessLatency);
@@ -757,7 +757,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 17, CDDocumentStatisticsSet.Schema.m_CDPostProcessLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDObjectStoreReadLatency_meta.default_value.Equals(m_m_CDObjectStoreReadLatency))
+            if (writeAllFields || !Schema.m_CDObjectStoreReadLatency_meta.default_value.Equals(m_m_CDObjectStoreReadLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 18, CDDocumentStatisticsSet.Schema.m_CDObjectStoreReadLatency_meta);
                 writer.WriteFloat(m_m_CDObjectStoreReadLatency);
@@ -768,7 +768,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 18, CDDocumentStatisticsSet.Schema.m_CDObjectStoreReadLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDRemoteCdeReadLatency_meta.default_value.Equals(m_m_CDRemoteCdeReadLatency))
+            if (writeAllFields || !Schema.m_CDRemoteCdeReadLatency_meta.default_value.Equals(m_m_CDRemoteCdeReadLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 19, CDDocumentStatisticsSet.Schema.m_CDRemoteCdeReadLatency_meta);
                 writer.WriteFloat(m_m_CDRemoteCdeReadLatency);
@@ -779,7 +779,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 19, CDDocumentStatisticsSet.Schema.m_CDRemoteCdeReadLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_CDBytesReadFromDisk_meta.default_value.Equals(m_m_CDBytesReadFromDisk))
+            if (writeAllFields || !Schema.m_CDBytesReadFromDisk_meta.default_value.Equals(m_m_CDBytesReadFromDisk))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 20, CDDocumentStatisticsSet.Schema.m_CDBytesReadFromDisk_meta);
                 writer.WriteUInt64(m_m_CDBytesReadFromDisk);
@@ -790,7 +790,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 20, CDDocumentStatisticsSet.Schema.m_CDBytesReadFromDisk_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_MemoryCaptionLatency_meta.default_value.Equals(m_m_MemoryCaptionLatency))
+            if (writeAllFields || !Schema.m_MemoryCaptionLatency_meta.default_value.Equals(m_m_MemoryCaptionLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 21, CDDocumentStatisticsSet.Schema.m_MemoryCaptionLatency_meta);
                 writer.WriteFloat(m_m_MemoryCaptionLatency);
@@ -801,7 +801,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 21, CDDocumentStatisticsSet.Schema.m_MemoryCaptionLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_DocumentCaptionLatency_meta.default_value.Equals(m_m_DocumentCaptionLatency))
+            if (writeAllFields || !Schema.m_DocumentCaptionLatency_meta.default_value.Equals(m_m_DocumentCaptionLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 22, CDDocumentStatisticsSet.Schema.m_DocumentCaptionLatency_meta);
                 writer.WriteFloat(m_m_DocumentCaptionLatency);
@@ -812,7 +812,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 22, CDDocumentStatisticsSet.Schema.m_DocumentCaptionLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_LoadDocumentLatency_meta.default_value.Equals(m_m_LoadDocumentLatency))
+            if (writeAllFields || !Schema.m_LoadDocumentLatency_meta.default_value.Equals(m_m_LoadDocumentLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 31, CDDocumentStatisticsSet.Schema.m_LoadDocumentLatency_meta);
                 writer.WriteFloat(m_m_LoadDocumentLatency);
@@ -823,7 +823,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 31, CDDocumentStatisticsSet.Schema.m_LoadDocumentLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_InsertCacheLatency_meta.default_value.Equals(m_m_InsertCacheLatency))
+            if (writeAllFields || !Schema.m_InsertCacheLatency_meta.default_value.Equals(m_m_InsertCacheLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 32, CDDocumentStatisticsSet.Schema.m_InsertCacheLatency_meta);
                 writer.WriteFloat(m_m_InsertCacheLatency);
@@ -834,7 +834,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 32, CDDocumentStatisticsSet.Schema.m_InsertCacheLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_GenerateFullCaptionLatency_meta.default_value.Equals(m_m_GenerateFullCaptionLatency))
+            if (writeAllFields || !Schema.m_GenerateFullCaptionLatency_meta.default_value.Equals(m_m_GenerateFullCaptionLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 33, CDDocumentStatisticsSet.Schema.m_GenerateFullCaptionLatency_meta);
                 writer.WriteFloat(m_m_GenerateFullCaptionLatency);
@@ -845,7 +845,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 33, CDDocumentStatisticsSet.Schema.m_GenerateFullCaptionLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_HandleSpecialOptionLatency_meta.default_value.Equals(m_m_HandleSpecialOptionLatency))
+            if (writeAllFields || !Schema.m_HandleSpecialOptionLatency_meta.default_value.Equals(m_m_HandleSpecialOptionLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 34, CDDocumentStatisticsSet.Schema.m_HandleSpecialOptionLatency_meta);
                 writer.WriteFloat(m_m_HandleSpecialOptionLatency);
@@ -856,7 +856,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 34, CDDocumentStatisticsSet.Schema.m_HandleSpecialOptionLatency_meta);
             }
         
-            if (isSchemaOmittable || !Schema.m_WriteCacheBagLatency_meta.default_value.Equals(m_m_WriteCacheBagLatency))
+            if (writeAllFields || !Schema.m_WriteCacheBagLatency_meta.default_value.Equals(m_m_WriteCacheBagLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 38, CDDocumentStatisticsSet.Schema.m_WriteCacheBagLatency_meta);
                 writer.WriteFloat(m_m_WriteCacheBagLatency);

@@ -282,7 +282,7 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
@@ -290,7 +290,7 @@ namespace migration.aggregator
             m_m_AggregatorHeader.Write(writer, true);
             writer.WriteFieldEnd();
 
-            if (omitFields || !Schema.m_AggregatorDebugString_meta.default_value.Equals(m_m_AggregatorDebugString))
+            if (writeAllFields || !Schema.m_AggregatorDebugString_meta.default_value.Equals(m_m_AggregatorDebugString))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_AggregatorDebugString_meta);
                 writer.WriteString(m_m_AggregatorDebugString);
@@ -301,7 +301,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 2, Schema.m_AggregatorDebugString_meta);
             }
 
-            if (omitFields || !Schema.m_FcsProtocolVersion_meta.default_value.Equals(m_m_FcsProtocolVersion))
+            if (writeAllFields || !Schema.m_FcsProtocolVersion_meta.default_value.Equals(m_m_FcsProtocolVersion))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 3, Schema.m_FcsProtocolVersion_meta);
                 writer.WriteUInt32(m_m_FcsProtocolVersion);
@@ -312,7 +312,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 3, Schema.m_FcsProtocolVersion_meta);
             }
 
-            if (omitFields || !Schema.m_StatusOffline_meta.default_value.Equals(m_m_StatusOffline))
+            if (writeAllFields || !Schema.m_StatusOffline_meta.default_value.Equals(m_m_StatusOffline))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 4, Schema.m_StatusOffline_meta);
                 writer.WriteBool(m_m_StatusOffline);

@@ -265,11 +265,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_CDSectionName_meta.default_value.Equals(m_m_CDSectionName))
+            if (writeAllFields || !Schema.m_CDSectionName_meta.default_value.Equals(m_m_CDSectionName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_CDSectionName_meta);
                 writer.WriteString(m_m_CDSectionName);
@@ -281,7 +281,7 @@ namespace migration.aggregator
             }
 
             uint nullableCount = m_m_FcsSectionOptions.HasValue ? 1u : 0u;
-            if (omitFields || nullableCount != 0u)
+            if (writeAllFields || nullableCount != 0u)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_FcsSectionOptions_meta);
                 writer.WriteContainerBegin(nullableCount, BondDataType.BT_UINT64);

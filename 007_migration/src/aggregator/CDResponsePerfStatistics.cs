@@ -456,9 +456,9 @@ namespace migration.aggregator
         /// <param name="isTopLevel">Places the object in top-level context</param>
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool mayOmitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (mayOmitFields || !Schema.m_tlaCdgLatency_meta.default_value.Equals(this.m_m_tlaCdgLatency))
+            if (writeAllFields || !Schema.m_tlaCdgLatency_meta.default_value.Equals(this.m_m_tlaCdgLatency))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, (UInt16)1, Schema.m_tlaCdgLatency_meta);
                 writer.WriteFloat(this.m_m_tlaCdgLatency);
@@ -478,7 +478,7 @@ namespace migration.aggregator
             this.m_m_cdgResponseSize.Write(writer, true);
             writer.WriteFieldEnd();
             uint m_timedOutCDMachinesSize = (uint)this.m_m_timedOutCDMachines.Count;
-            if (mayOmitFields || m_timedOutCDMachinesSize != 0)
+            if (writeAllFields || m_timedOutCDMachinesSize != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, (UInt16)20, Schema.m_timedOutCDMachines_meta);
                 writer.WriteContainerBegin(m_timedOutCDMachinesSize, Microsoft.Bond.BondDataType.BT_STRING);

@@ -614,9 +614,9 @@ namespace migration.aggregator
 
     protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
     {
-      bool omitFields = !(writer.MayOmitFields);
+      bool writeAllFields = !(writer.MayOmitFields);
       writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-      if (omitFields || !(Schema.m_ResultPartType_meta.default_value.Equals(m_m_ResultPartType)))
+      if (writeAllFields || !(Schema.m_ResultPartType_meta.default_value.Equals(m_m_ResultPartType)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartType, Schema.m_ResultPartType_meta);
         writer.WriteString(m_m_ResultPartType);
@@ -626,7 +626,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartType, Schema.m_ResultPartType_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartHint_meta.default_value.Equals(m_m_ResultPartHint)))
+      if (writeAllFields || !(Schema.m_ResultPartHint_meta.default_value.Equals(m_m_ResultPartHint)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartHint, Schema.m_ResultPartHint_meta);
         writer.WriteString(m_m_ResultPartHint);
@@ -636,7 +636,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartHint, Schema.m_ResultPartHint_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartText_meta.default_value.Equals(m_m_ResultPartText)))
+      if (writeAllFields || !(Schema.m_ResultPartText_meta.default_value.Equals(m_m_ResultPartText)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartText, Schema.m_ResultPartText_meta);
         writer.WriteString(m_m_ResultPartText);
@@ -646,7 +646,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartText, Schema.m_ResultPartText_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartSource_meta.default_value.Equals(m_m_ResultPartSource)))
+      if (writeAllFields || !(Schema.m_ResultPartSource_meta.default_value.Equals(m_m_ResultPartSource)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartSource, Schema.m_ResultPartSource_meta);
         writer.WriteString(m_m_ResultPartSource);
@@ -656,7 +656,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartSource, Schema.m_ResultPartSource_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartWidth_meta.default_value.Equals(m_m_ResultPartWidth)))
+      if (writeAllFields || !(Schema.m_ResultPartWidth_meta.default_value.Equals(m_m_ResultPartWidth)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, __ordinals.m_ResultPartWidth, Schema.m_ResultPartWidth_meta);
         writer.WriteUInt32(m_m_ResultPartWidth);
@@ -666,7 +666,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT32, __ordinals.m_ResultPartWidth, Schema.m_ResultPartWidth_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartHeight_meta.default_value.Equals(m_m_ResultPartHeight)))
+      if (writeAllFields || !(Schema.m_ResultPartHeight_meta.default_value.Equals(m_m_ResultPartHeight)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, __ordinals.m_ResultPartHeight, Schema.m_ResultPartHeight_meta);
         writer.WriteUInt32(m_m_ResultPartHeight);
@@ -676,7 +676,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT32, __ordinals.m_ResultPartHeight, Schema.m_ResultPartHeight_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartTitle_meta.default_value.Equals(m_m_ResultPartTitle)))
+      if (writeAllFields || !(Schema.m_ResultPartTitle_meta.default_value.Equals(m_m_ResultPartTitle)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartTitle, Schema.m_ResultPartTitle_meta);
         writer.WriteString(m_m_ResultPartTitle);
@@ -686,7 +686,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartTitle, Schema.m_ResultPartTitle_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartLinkUrl_meta.default_value.Equals(m_m_ResultPartLinkUrl)))
+      if (writeAllFields || !(Schema.m_ResultPartLinkUrl_meta.default_value.Equals(m_m_ResultPartLinkUrl)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartLinkUrl, Schema.m_ResultPartLinkUrl_meta);
         writer.WriteString(m_m_ResultPartLinkUrl);
@@ -696,7 +696,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartLinkUrl, Schema.m_ResultPartLinkUrl_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartCategory_meta.default_value.Equals(m_m_ResultPartCategory)))
+      if (writeAllFields || !(Schema.m_ResultPartCategory_meta.default_value.Equals(m_m_ResultPartCategory)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, __ordinals.m_ResultPartCategory, Schema.m_ResultPartCategory_meta);
         writer.WriteUInt32(m_m_ResultPartCategory);
@@ -706,7 +706,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT32, __ordinals.m_ResultPartCategory, Schema.m_ResultPartCategory_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartOverride_meta.default_value.Equals(m_m_ResultPartOverride)))
+      if (writeAllFields || !(Schema.m_ResultPartOverride_meta.default_value.Equals(m_m_ResultPartOverride)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_BOOL, __ordinals.m_ResultPartOverride, Schema.m_ResultPartOverride_meta);
         writer.WriteBool(m_m_ResultPartOverride);
@@ -716,7 +716,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_BOOL, __ordinals.m_ResultPartOverride, Schema.m_ResultPartOverride_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartImageStaticUrl_meta.default_value.Equals(m_m_ResultPartImageStaticUrl)))
+      if (writeAllFields || !(Schema.m_ResultPartImageStaticUrl_meta.default_value.Equals(m_m_ResultPartImageStaticUrl)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartImageStaticUrl, Schema.m_ResultPartImageStaticUrl_meta);
         writer.WriteString(m_m_ResultPartImageStaticUrl);
@@ -726,7 +726,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartImageStaticUrl, Schema.m_ResultPartImageStaticUrl_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartSmtSrcUrl_meta.default_value.Equals(m_m_ResultPartSmtSrcUrl)))
+      if (writeAllFields || !(Schema.m_ResultPartSmtSrcUrl_meta.default_value.Equals(m_m_ResultPartSmtSrcUrl)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartSmtSrcUrl, Schema.m_ResultPartSmtSrcUrl_meta);
         writer.WriteString(m_m_ResultPartSmtSrcUrl);
@@ -736,7 +736,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartSmtSrcUrl, Schema.m_ResultPartSmtSrcUrl_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartSmtStaticUrl_meta.default_value.Equals(m_m_ResultPartSmtStaticUrl)))
+      if (writeAllFields || !(Schema.m_ResultPartSmtStaticUrl_meta.default_value.Equals(m_m_ResultPartSmtStaticUrl)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartSmtStaticUrl, Schema.m_ResultPartSmtStaticUrl_meta);
         writer.WriteString(m_m_ResultPartSmtStaticUrl);
@@ -746,7 +746,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartSmtStaticUrl, Schema.m_ResultPartSmtStaticUrl_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartLocalAddress_meta.default_value.Equals(m_m_ResultPartLocalAddress)))
+      if (writeAllFields || !(Schema.m_ResultPartLocalAddress_meta.default_value.Equals(m_m_ResultPartLocalAddress)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartLocalAddress, Schema.m_ResultPartLocalAddress_meta);
         writer.WriteString(m_m_ResultPartLocalAddress);
@@ -756,7 +756,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartLocalAddress, Schema.m_ResultPartLocalAddress_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartLocalPhoneNumber_meta.default_value.Equals(m_m_ResultPartLocalPhoneNumber)))
+      if (writeAllFields || !(Schema.m_ResultPartLocalPhoneNumber_meta.default_value.Equals(m_m_ResultPartLocalPhoneNumber)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartLocalPhoneNumber, Schema.m_ResultPartLocalPhoneNumber_meta);
         writer.WriteString(m_m_ResultPartLocalPhoneNumber);
@@ -766,7 +766,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartLocalPhoneNumber, Schema.m_ResultPartLocalPhoneNumber_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartValue_meta.default_value.Equals(m_m_ResultPartValue)))
+      if (writeAllFields || !(Schema.m_ResultPartValue_meta.default_value.Equals(m_m_ResultPartValue)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartValue, Schema.m_ResultPartValue_meta);
         writer.WriteString(m_m_ResultPartValue);
@@ -776,7 +776,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, __ordinals.m_ResultPartValue, Schema.m_ResultPartValue_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartNumber_meta.default_value.Equals(m_m_ResultPartNumber)))
+      if (writeAllFields || !(Schema.m_ResultPartNumber_meta.default_value.Equals(m_m_ResultPartNumber)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_DOUBLE, __ordinals.m_ResultPartNumber, Schema.m_ResultPartNumber_meta);
         writer.WriteDouble(m_m_ResultPartNumber);
@@ -786,7 +786,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_DOUBLE, __ordinals.m_ResultPartNumber, Schema.m_ResultPartNumber_meta);
       }
-      if (omitFields || !(Schema.m_ResultPartBool_meta.default_value.Equals(m_m_ResultPartBool)))
+      if (writeAllFields || !(Schema.m_ResultPartBool_meta.default_value.Equals(m_m_ResultPartBool)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_BOOL, __ordinals.m_ResultPartBool, Schema.m_ResultPartBool_meta);
         writer.WriteBool(m_m_ResultPartBool);
@@ -796,7 +796,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_BOOL, __ordinals.m_ResultPartBool, Schema.m_ResultPartBool_meta);
       }
-      if (omitFields || !(Schema.m_NavIsDCard_meta.default_value.Equals(m_m_NavIsDCard)))
+      if (writeAllFields || !(Schema.m_NavIsDCard_meta.default_value.Equals(m_m_NavIsDCard)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_BOOL, __ordinals.m_NavIsDCard, Schema.m_NavIsDCard_meta);
         writer.WriteBool(m_m_NavIsDCard);
@@ -806,7 +806,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_BOOL, __ordinals.m_NavIsDCard, Schema.m_NavIsDCard_meta);
       }
-      if (omitFields || !(Schema.m_NavIsSuperNav_meta.default_value.Equals(m_m_NavIsSuperNav)))
+      if (writeAllFields || !(Schema.m_NavIsSuperNav_meta.default_value.Equals(m_m_NavIsSuperNav)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_BOOL, __ordinals.m_NavIsSuperNav, Schema.m_NavIsSuperNav_meta);
         writer.WriteBool(m_m_NavIsSuperNav);
@@ -816,7 +816,7 @@ namespace migration.aggregator
       {
         writer.WriteFieldOmitted(Bond.BondDataType.BT_BOOL, __ordinals.m_NavIsSuperNav, Schema.m_NavIsSuperNav_meta);
       }
-      if (omitFields || !(Schema.m_NavIsNav_meta.default_value.Equals(m_m_NavIsNav)))
+      if (writeAllFields || !(Schema.m_NavIsNav_meta.default_value.Equals(m_m_NavIsNav)))
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_BOOL, __ordinals.m_NavIsNav, Schema.m_NavIsNav_meta);
         writer.WriteBool(m_m_NavIsNav);
@@ -828,7 +828,7 @@ namespace migration.aggregator
       }
       
       uint count_m_m_CDResultPartList = (uint)m_m_CDResultPartList.Count;
-      if (omitFields || count_m_m_CDResultPartList != 0)
+      if (writeAllFields || count_m_m_CDResultPartList != 0)
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, __ordinals.m_CDResultPartList, Schema.m_CDResultPartList_meta);
         writer.WriteContainerBegin(count_m_m_CDResultPartList, Bond.BondDataType.BT_STRUCT);
@@ -845,7 +845,7 @@ namespace migration.aggregator
       }
       
       uint count_m_m_Passthrough = (uint)m_m_Passthrough.Count;
-      if (omitFields || count_m_m_Passthrough != 0)
+      if (writeAllFields || count_m_m_Passthrough != 0)
       {
         writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, __ordinals.m_Passthrough, Schema.m_Passthrough_meta);
         writer.WriteContainerBegin(count_m_m_Passthrough, Bond.BondDataType.BT_UINT8);

@@ -181,9 +181,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || !Schema.m_senderMachineName_meta.default_value.Equals(m_m_senderMachineName))
+            if (writeAllFields || !Schema.m_senderMachineName_meta.default_value.Equals(m_m_senderMachineName))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 1, Schema.m_senderMachineName_meta);
                 writer.WriteString(m_m_senderMachineName);
@@ -193,7 +193,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, 1, Schema.m_senderMachineName_meta);
             }
-            if (omitFields || !Schema.m_senderServiceType_meta.default_value.Equals(m_m_senderServiceType))
+            if (writeAllFields || !Schema.m_senderServiceType_meta.default_value.Equals(m_m_senderServiceType))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 2, Schema.m_senderServiceType_meta);
                 writer.WriteUInt32(m_m_senderServiceType);
@@ -206,7 +206,7 @@ namespace migration.aggregator
             writer.WriteFieldBegin(Bond.BondDataType.BT_STRUCT, 3, Schema.m_traceID_meta);
             m_m_traceID.Write(writer, true);
             writer.WriteFieldEnd();
-            if (omitFields || !Schema.m_senderIPAddress_meta.default_value.Equals(m_m_senderIPAddress))
+            if (writeAllFields || !Schema.m_senderIPAddress_meta.default_value.Equals(m_m_senderIPAddress))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 4, Schema.m_senderIPAddress_meta);
                 writer.WriteUInt32(m_m_senderIPAddress);

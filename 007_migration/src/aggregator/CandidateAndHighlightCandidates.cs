@@ -195,9 +195,9 @@ namespace migration.aggregator
         }
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var isSchemaExplicit = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (isSchemaExplicit || !Schema.m_text_meta.default_value.Equals(m_m_text))
+            if (writeAllFields || !Schema.m_text_meta.default_value.Equals(m_m_text))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_text_meta);
                 writer.WriteString(m_m_text);
@@ -207,7 +207,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_text_meta);
             }
-            if (isSchemaExplicit || !Schema.m_type_meta.default_value.Equals(m_m_type))
+            if (writeAllFields || !Schema.m_type_meta.default_value.Equals(m_m_type))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_type_meta);
                 writer.WriteUInt32(m_m_type);
@@ -598,9 +598,9 @@ namespace migration.aggregator
         }
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var isSchemaExplicit = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (isSchemaExplicit || !Schema.m_token_meta.default_value.Equals(m_m_token))
+            if (writeAllFields || !Schema.m_token_meta.default_value.Equals(m_m_token))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_token_meta);
                 writer.WriteString(m_m_token);
@@ -611,7 +611,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_token_meta);
             }
             uint count = (uint)m_m_candidates.Count;
-            if (isSchemaExplicit || 0 != count)
+            if (writeAllFields || 0 != count)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 2, Schema.m_candidates_meta);
                 // Write list container

@@ -525,11 +525,11 @@ namespace migration.aggregator
         /// <param name="writer">Protocol output</param>
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omittable = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
         
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omittable || !Schema.m_originalPosition_meta.default_value.Equals(m_m_originalPosition))
+            if (writeAllFields || !Schema.m_originalPosition_meta.default_value.Equals(m_m_originalPosition))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, __ordinals.m_originalPosition, Schema.m_originalPosition_meta);
                 writer.WriteUInt8(m_m_originalPosition);
@@ -540,7 +540,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, __ordinals.m_originalPosition, Schema.m_originalPosition_meta);
             }
 
-            if (omittable || !Schema.m_alterationPosition_meta.default_value.Equals(m_m_alterationPosition))
+            if (writeAllFields || !Schema.m_alterationPosition_meta.default_value.Equals(m_m_alterationPosition))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, __ordinals.m_alterationPosition, Schema.m_alterationPosition_meta);
                 writer.WriteUInt8(m_m_alterationPosition);
@@ -551,7 +551,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, __ordinals.m_alterationPosition, Schema.m_alterationPosition_meta);
             }
 
-            if (omittable || !Schema.m_customizedWordMap_meta.default_value.Equals(m_m_customizedWordMap))
+            if (writeAllFields || !Schema.m_customizedWordMap_meta.default_value.Equals(m_m_customizedWordMap))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_customizedWordMap, Schema.m_customizedWordMap_meta);
                 writer.WriteUInt64(m_m_customizedWordMap);
@@ -563,7 +563,7 @@ namespace migration.aggregator
             }
 
             uint num_m_words = (uint)(m_m_words.Count);
-            if (omittable || (num_m_words != 0))
+            if (writeAllFields || (num_m_words != 0))
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_words, Schema.m_words_meta);
                 writer.WriteContainerBegin(num_m_words, BondDataType.BT_STRING);
@@ -580,7 +580,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, __ordinals.m_words, Schema.m_words_meta);
             }
 
-            if (omittable || !Schema.m_type_meta.default_value.Equals(m_m_type))
+            if (writeAllFields || !Schema.m_type_meta.default_value.Equals(m_m_type))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_type, Schema.m_type_meta);
                 writer.WriteString(m_m_type);
@@ -591,7 +591,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_type, Schema.m_type_meta);
             }
 
-            if (omittable || !Schema.m_annotationMap_meta.default_value.Equals(m_m_annotationMap))
+            if (writeAllFields || !Schema.m_annotationMap_meta.default_value.Equals(m_m_annotationMap))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_annotationMap, Schema.m_annotationMap_meta);
                 writer.WriteUInt32(m_m_annotationMap);
@@ -602,7 +602,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_annotationMap, Schema.m_annotationMap_meta);
             }
 
-            if (omittable || !Schema.m_qlfTermWeightInfo_meta.default_value.Equals(m_m_qlfTermWeightInfo))
+            if (writeAllFields || !Schema.m_qlfTermWeightInfo_meta.default_value.Equals(m_m_qlfTermWeightInfo))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, __ordinals.m_qlfTermWeightInfo, Schema.m_qlfTermWeightInfo_meta);
                 writer.WriteUInt16(m_m_qlfTermWeightInfo);

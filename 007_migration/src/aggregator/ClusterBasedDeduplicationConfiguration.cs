@@ -225,9 +225,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || !Schema.m_deduplicationMode_meta.default_value.Equals(System.Convert.ToInt32(this.m_m_deduplicationMode)))//1
+            if (writeAllFields || !Schema.m_deduplicationMode_meta.default_value.Equals(System.Convert.ToInt32(this.m_m_deduplicationMode)))//1
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 1, Schema.m_deduplicationMode_meta);
                 writer.WriteInt32((int)this.m_m_deduplicationMode);
@@ -238,7 +238,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_INT32, 1, Schema.m_deduplicationMode_meta);
             }
 
-            if (omitFields || !Schema.m_markerNumber_meta.default_value.Equals(this.m_m_markerNumber))//2
+            if (writeAllFields || !Schema.m_markerNumber_meta.default_value.Equals(this.m_m_markerNumber))//2
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_markerNumber_meta);
                 writer.WriteUInt32(this.m_m_markerNumber);
@@ -249,7 +249,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_markerNumber_meta);
             }
 
-            if (omitFields || !Schema.m_numberOfElementsToPreserveInEachCluster_meta.default_value.Equals(this.m_m_numberOfElementsToPreserveInEachCluster))//3
+            if (writeAllFields || !Schema.m_numberOfElementsToPreserveInEachCluster_meta.default_value.Equals(this.m_m_numberOfElementsToPreserveInEachCluster))//3
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_numberOfElementsToPreserveInEachCluster_meta);
                 writer.WriteUInt32(this.m_m_numberOfElementsToPreserveInEachCluster);
@@ -260,7 +260,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_numberOfElementsToPreserveInEachCluster_meta);
             }
 
-            if (omitFields || !Schema.m_percentageOfElementsToPreserveInEachCluster_meta.default_value.Equals(this.m_m_percentageOfElementsToPreserveInEachCluster))//4
+            if (writeAllFields || !Schema.m_percentageOfElementsToPreserveInEachCluster_meta.default_value.Equals(this.m_m_percentageOfElementsToPreserveInEachCluster))//4
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_percentageOfElementsToPreserveInEachCluster_meta);
                 writer.WriteUInt32(this.m_m_percentageOfElementsToPreserveInEachCluster);
@@ -271,7 +271,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_percentageOfElementsToPreserveInEachCluster_meta);
             }
 
-            if (omitFields || !Schema.m_demotingPositionsCount_meta.default_value.Equals(this.m_m_demotingPositionsCount))//5
+            if (writeAllFields || !Schema.m_demotingPositionsCount_meta.default_value.Equals(this.m_m_demotingPositionsCount))//5
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 5, Schema.m_demotingPositionsCount_meta);
                 writer.WriteUInt32(this.m_m_demotingPositionsCount);

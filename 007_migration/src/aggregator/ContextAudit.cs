@@ -420,10 +420,10 @@ reader.ReadContainerEnd();
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || (Schema.m_queryLocalAddr_meta.default_value.Equals(this.m_m_queryLocalAddr)) != true)
+            if (writeAllFields || (Schema.m_queryLocalAddr_meta.default_value.Equals(this.m_m_queryLocalAddr)) != true)
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_queryLocalAddr, Schema.m_queryLocalAddr_meta);
                 writer.WriteUInt32(this.m_m_queryLocalAddr);
@@ -433,7 +433,7 @@ reader.ReadContainerEnd();
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_queryLocalAddr, Schema.m_queryLocalAddr_meta);
             }
-            if (omitFields || (Schema.m_queryLocalPort_meta.default_value.Equals(this.m_m_queryLocalPort)) != true)
+            if (writeAllFields || (Schema.m_queryLocalPort_meta.default_value.Equals(this.m_m_queryLocalPort)) != true)
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, __ordinals.m_queryLocalPort, Schema.m_queryLocalPort_meta);
                 writer.WriteUInt16(this.m_m_queryLocalPort);
@@ -443,7 +443,7 @@ reader.ReadContainerEnd();
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, __ordinals.m_queryLocalPort, Schema.m_queryLocalPort_meta);
             }
-            if (omitFields || (Schema.m_environmentName_meta.default_value.Equals(this.m_m_environmentName)) != true)
+            if (writeAllFields || (Schema.m_environmentName_meta.default_value.Equals(this.m_m_environmentName)) != true)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_environmentName, Schema.m_environmentName_meta);
                 writer.WriteString(this.m_m_environmentName);
@@ -453,7 +453,7 @@ reader.ReadContainerEnd();
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_environmentName, Schema.m_environmentName_meta);
             }
-            if (omitFields || (Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName)) != true)
+            if (writeAllFields || (Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName)) != true)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_machineName, Schema.m_machineName_meta);
                 writer.WriteString(this.m_m_machineName);
@@ -463,7 +463,7 @@ reader.ReadContainerEnd();
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_machineName, Schema.m_machineName_meta);
             }
-            if (omitFields || (Schema.m_serviceType_meta.default_value.Equals(this.m_m_serviceType)) != true)
+            if (writeAllFields || (Schema.m_serviceType_meta.default_value.Equals(this.m_m_serviceType)) != true)
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_serviceType, Schema.m_serviceType_meta);
                 writer.WriteUInt32(this.m_m_serviceType);
@@ -473,7 +473,7 @@ reader.ReadContainerEnd();
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_serviceType, Schema.m_serviceType_meta);
             }
-            if (omitFields || (Schema.m_queryLocalStartTime_meta.default_value.Equals(this.m_m_queryLocalStartTime)) != true)
+            if (writeAllFields || (Schema.m_queryLocalStartTime_meta.default_value.Equals(this.m_m_queryLocalStartTime)) != true)
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_queryLocalStartTime, Schema.m_queryLocalStartTime_meta);
                 writer.WriteUInt64(this.m_m_queryLocalStartTime);
@@ -483,7 +483,7 @@ reader.ReadContainerEnd();
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, __ordinals.m_queryLocalStartTime, Schema.m_queryLocalStartTime_meta);
             }
-            if (omitFields || (Schema.m_queryLocalLatency_meta.default_value.Equals(this.m_m_queryLocalLatency)) != true)
+            if (writeAllFields || (Schema.m_queryLocalLatency_meta.default_value.Equals(this.m_m_queryLocalLatency)) != true)
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_queryLocalLatency, Schema.m_queryLocalLatency_meta);
                 writer.WriteUInt64(this.m_m_queryLocalLatency);
@@ -494,7 +494,7 @@ reader.ReadContainerEnd();
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, __ordinals.m_queryLocalLatency, Schema.m_queryLocalLatency_meta);
             }
             var length1 = (uint)this.m_m_queryChildArray.Count;
-            if (omitFields || (length1 != 0))
+            if (writeAllFields || (length1 != 0))
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_queryChildArray, Schema.m_queryChildArray_meta);
                 writer.WriteContainerBegin(length1, BondDataType.BT_STRUCT);
@@ -513,7 +513,7 @@ writer.WriteFieldEnd();
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, __ordinals.m_queryChildArray, Schema.m_queryChildArray_meta);
             }
             var length2 = (uint)this.m_m_CDCaptionArray.Count;
-            if (omitFields || (length2 != 0))
+            if (writeAllFields || (length2 != 0))
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_CDCaptionArray, Schema.m_CDCaptionArray_meta);
                 writer.WriteContainerBegin(length2, BondDataType.BT_STRUCT);

@@ -202,11 +202,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var keepType = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(
                 Schema.meta, /*isBase:*/ !isTopLevel, true);
 
-            if (keepType || !Schema.m_machineName_meta.default_value.Equals(m_m_machineName))
+            if (writeAllFields || !Schema.m_machineName_meta.default_value.Equals(m_m_machineName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, /*id:*/ 1, Schema.m_machineName_meta);
                 writer.WriteString(m_m_machineName);
@@ -217,7 +217,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, /*id:*/ 1, Schema.m_machineName_meta);
             }
 
-            if (keepType || !Schema.m_disruptiveWitnessName_meta.default_value.Equals(m_m_disruptiveWitnessName))
+            if (writeAllFields || !Schema.m_disruptiveWitnessName_meta.default_value.Equals(m_m_disruptiveWitnessName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, /*id:*/ 2, Schema.m_disruptiveWitnessName_meta);
                 writer.WriteString(m_m_disruptiveWitnessName);
@@ -228,7 +228,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, /*id:*/ 2, Schema.m_disruptiveWitnessName_meta);
             }
 
-            if (keepType || !Schema.m_disruptiveTestimonyTime_meta.default_value.Equals(m_m_disruptiveTestimonyTime))
+            if (writeAllFields || !Schema.m_disruptiveTestimonyTime_meta.default_value.Equals(m_m_disruptiveTestimonyTime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, /*id:*/ 3, Schema.m_disruptiveTestimonyTime_meta);
                 writer.WriteUInt64(m_m_disruptiveTestimonyTime);

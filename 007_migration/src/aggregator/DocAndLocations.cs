@@ -714,7 +714,7 @@ namespace migration.aggregator {
             // When the writer cannot omit fields, every field is written, including empty and null
             // ones. That keeps the untagged layout positional. When omission is allowed, empty or
             // default fields become WriteFieldOmitted markers.
-            bool omitNullBaseFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             // The second argument is true for nested structs, which tells the protocol to frame
             // this struct as a base or embedded part. WriteStructEnd receives the same flag.
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
@@ -722,7 +722,7 @@ namespace migration.aggregator {
                 // A null struct is written as an empty list, and a present one as a one-element
                 // list holding the nested struct.
                 uint count = (uint)(m_m_urlHash16B == null ? 0 : 1);
-                if (omitNullBaseFields || count > 0)
+                if (writeAllFields || count > 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 1 , Schema.m_urlHash16B_meta);
                     writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -742,7 +742,7 @@ namespace migration.aggregator {
                 // Optional scalars go on the wire as a list of zero or one element: count 0 means
                 // null and count 1 carries the value. The reader rejects any other count.
                 uint count = (uint)(m_m_docId.HasValue ? 1 : 0);
-                if (omitNullBaseFields || count > 0)
+                if (writeAllFields || count > 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 2 , Schema.m_docId_meta);
                     writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -763,7 +763,7 @@ namespace migration.aggregator {
                 // leave them non-null, but a null set through the property would fail at this
                 // point.
                 uint count = (uint)m_m_locations.Count;
-                if (omitNullBaseFields || (0 < count))
+                if (writeAllFields || (0 < count))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 3 , Schema.m_locations_meta);
                     writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -780,7 +780,7 @@ namespace migration.aggregator {
             }
             {
                 uint count = (uint)m_m_pdiLocations.Count;
-                if (omitNullBaseFields || (0 < count))
+                if (writeAllFields || (0 < count))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 4 , Schema.m_pdiLocations_meta);
                     writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -798,7 +798,7 @@ namespace migration.aggregator {
             // This field is omitted only when it equals its schema default of 0 and the writer
             // allows omission. A reader then gets 0 back from Reset, so the round trip keeps the
             // value.
-            if (omitNullBaseFields || (false == Schema.m_cachedDocVersion_meta.default_value.Equals(m_m_cachedDocVersion)))
+            if (writeAllFields || (false == Schema.m_cachedDocVersion_meta.default_value.Equals(m_m_cachedDocVersion)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 5 , Schema.m_cachedDocVersion_meta);
                 writer.WriteUInt64(m_m_cachedDocVersion);
@@ -810,7 +810,7 @@ namespace migration.aggregator {
             }
             {
                 uint count = (uint)(m_m_subGroupID.HasValue ? 1 : 0);
-                if (omitNullBaseFields || count > 0)
+                if (writeAllFields || count > 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 6 , Schema.m_subGroupID_meta);
                     writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -830,7 +830,7 @@ namespace migration.aggregator {
                 // The blob's element count picks between writing and omitting the field. An empty
                 // blob is omitted when the writer permits omission.
                 uint count = Microsoft.Bond.BlobExtension.GetCount(m_m_userID);
-                if (omitNullBaseFields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 7 , Schema.m_userID_meta);
                     writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_INT8);
@@ -845,7 +845,7 @@ namespace migration.aggregator {
             }
             {
                 uint count = (uint)(m_m_objectStoreDocumentIdentifier == null ? 0 : 1);
-                if (omitNullBaseFields || count > 0)
+                if (writeAllFields || count > 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 8 , Schema.m_objectStoreDocumentIdentifier_meta);
                     writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -863,7 +863,7 @@ namespace migration.aggregator {
             }
             {
                 uint count = (uint)(m_m_contentIndexSecondKey == null ? 0 : 1);
-                if (omitNullBaseFields || count > 0)
+                if (writeAllFields || count > 0)
                 {
                     // The ordinal is 101, not 9. The wire id must stay equal to the __ordinals
                     // entry and to the FieldDef id, or readers will skip this field as unknown.

@@ -304,10 +304,10 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             // Begin writing the struct
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || !Schema.m_doc_ID_meta.default_value.Equals(m_m_doc_ID))
+            if (writeAllFields || !Schema.m_doc_ID_meta.default_value.Equals(m_m_doc_ID))
             {
                 // Write the field begin
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 1, Schema.m_doc_ID_meta);
@@ -320,7 +320,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 1, Schema.m_doc_ID_meta);
             }
             uint _sizeField = (uint) m_m_markerValueArray.Count;
-            if (omitFields || _sizeField != 0)
+            if (writeAllFields || _sizeField != 0)
             {
                 // Write the field begin
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_markerValueArray_meta);
@@ -336,7 +336,7 @@ namespace migration.aggregator
                 // Write the field omitted
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 2, Schema.m_markerValueArray_meta);
             }
-            if (omitFields || !Schema.m_minidoc_ID_meta.default_value.Equals(m_m_minidoc_ID))
+            if (writeAllFields || !Schema.m_minidoc_ID_meta.default_value.Equals(m_m_minidoc_ID))
             {
                 // Write the field begin
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 3, Schema.m_minidoc_ID_meta);

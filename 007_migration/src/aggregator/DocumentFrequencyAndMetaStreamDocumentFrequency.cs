@@ -269,11 +269,11 @@ namespace migration.aggregator
         
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var enumByValue = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(DocumentFrequency.Schema.meta, !isTopLevel, true);
             {
                 uint this_m_frequencyArray_size = (uint)this.m_m_frequencyArray.Count;
-                if (enumByValue || this_m_frequencyArray_size != 0) // omit if container is empty
+                if (writeAllFields || this_m_frequencyArray_size != 0) // omit if container is empty
                 {
                     
     writer.WriteFieldBegin(BondDataType.BT_LIST, 1, DocumentFrequency.Schema.m_frequencyArray_meta);
@@ -731,11 +731,11 @@ namespace migration.aggregator
         
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var enumByValue = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(MetaStreamDocumentFrequency.Schema.meta, !isTopLevel, true);
             {
                 
-                if (enumByValue || !Schema.m_metaStreamName_meta.default_value.Equals(this.m_m_metaStreamName)) // omit if it has default value
+                if (writeAllFields || !Schema.m_metaStreamName_meta.default_value.Equals(this.m_m_metaStreamName)) // omit if it has default value
                 {
                     var field_m_metaStreamName = this.m_m_metaStreamName;
                     
@@ -751,7 +751,7 @@ namespace migration.aggregator
             }
             {
                 uint this_m_documentFrequencyArray_size = (uint)this.m_m_documentFrequencyArray.Count;
-                if (enumByValue || this_m_documentFrequencyArray_size != 0) // omit if container is empty
+                if (writeAllFields || this_m_documentFrequencyArray_size != 0) // omit if container is empty
                 {
                     
     writer.WriteFieldBegin(BondDataType.BT_LIST, 2, MetaStreamDocumentFrequency.Schema.m_documentFrequencyArray_meta);

@@ -201,11 +201,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(EntityCollapse.Schema.meta, !isTopLevel, true);
                 // m_enableDedupeID
-                if (omitFields || (!EntityCollapse.Schema.m_enableDedupeID_meta.default_value.Equals(m_m_enableDedupeID)))
+                if (writeAllFields || (!EntityCollapse.Schema.m_enableDedupeID_meta.default_value.Equals(m_m_enableDedupeID)))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, (ushort)EntityCollapse.__ordinals.m_enableDedupeID, EntityCollapse.Schema.m_enableDedupeID_meta);
                     writer.WriteBool(m_m_enableDedupeID);

@@ -1263,7 +1263,7 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var optional = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(ErrorTracking.Schema.meta, !isTopLevel, true);
 
@@ -1271,7 +1271,7 @@ namespace migration.aggregator
 
             // 1: List<Byte> m_queryColumnsBitVector
             var m_m_queryColumnsBitVector_size = (uint)this.m_m_queryColumnsBitVector.Count;
-            if (optional || m_m_queryColumnsBitVector_size != 0)
+            if (writeAllFields || m_m_queryColumnsBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 1, ErrorTracking.Schema.m_queryColumnsBitVector_metadata);
                 writer.WriteContainerBegin(m_m_queryColumnsBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1292,7 +1292,7 @@ namespace migration.aggregator
 
             // 2: List<Byte> m_columnsNoTimedoutBitVector
             var m_m_columnsNoTimedoutBitVector_size = (uint)this.m_m_columnsNoTimedoutBitVector.Count;
-            if (optional || m_m_columnsNoTimedoutBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoTimedoutBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 2, ErrorTracking.Schema.m_columnsNoTimedoutBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoTimedoutBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1313,7 +1313,7 @@ namespace migration.aggregator
 
             // 3: List<Byte> m_columnsNoSoftFailedBitVector
             var m_m_columnsNoSoftFailedBitVector_size = (uint)this.m_m_columnsNoSoftFailedBitVector.Count;
-            if (optional || m_m_columnsNoSoftFailedBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoSoftFailedBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 3, ErrorTracking.Schema.m_columnsNoSoftFailedBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoSoftFailedBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1334,7 +1334,7 @@ namespace migration.aggregator
 
             // 4: List<Byte> m_columnsNoOutlierBitVector
             var m_m_columnsNoOutlierBitVector_size = (uint)this.m_m_columnsNoOutlierBitVector.Count;
-            if (optional || m_m_columnsNoOutlierBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoOutlierBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 4, ErrorTracking.Schema.m_columnsNoOutlierBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoOutlierBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1355,7 +1355,7 @@ namespace migration.aggregator
 
             // 5: List<Byte> m_columnsNoDroppedBitVector
             var m_m_columnsNoDroppedBitVector_size = (uint)this.m_m_columnsNoDroppedBitVector.Count;
-            if (optional || m_m_columnsNoDroppedBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoDroppedBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 5, ErrorTracking.Schema.m_columnsNoDroppedBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoDroppedBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1376,7 +1376,7 @@ namespace migration.aggregator
 
             // 6: List<Byte> m_columnsNoDroppedSlowBitVector
             var m_m_columnsNoDroppedSlowBitVector_size = (uint)this.m_m_columnsNoDroppedSlowBitVector.Count;
-            if (optional || m_m_columnsNoDroppedSlowBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoDroppedSlowBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 6, ErrorTracking.Schema.m_columnsNoDroppedSlowBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoDroppedSlowBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1397,7 +1397,7 @@ namespace migration.aggregator
 
             // 7: List<Byte> m_columnsNoDroppedExpensiveBitVector
             var m_m_columnsNoDroppedExpensiveBitVector_size = (uint)this.m_m_columnsNoDroppedExpensiveBitVector.Count;
-            if (optional || m_m_columnsNoDroppedExpensiveBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoDroppedExpensiveBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 7, ErrorTracking.Schema.m_columnsNoDroppedExpensiveBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoDroppedExpensiveBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1418,7 +1418,7 @@ namespace migration.aggregator
 
             // 8: List<Byte> m_columnsNoDroppedExperimentalBitVector
             var m_m_columnsNoDroppedExperimentalBitVector_size = (uint)this.m_m_columnsNoDroppedExperimentalBitVector.Count;
-            if (optional || m_m_columnsNoDroppedExperimentalBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoDroppedExperimentalBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 8, ErrorTracking.Schema.m_columnsNoDroppedExperimentalBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoDroppedExperimentalBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1439,7 +1439,7 @@ namespace migration.aggregator
 
             // 9: List<Byte> m_columnsNoWrongStateBitVector
             var m_m_columnsNoWrongStateBitVector_size = (uint)this.m_m_columnsNoWrongStateBitVector.Count;
-            if (optional || m_m_columnsNoWrongStateBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoWrongStateBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 9, ErrorTracking.Schema.m_columnsNoWrongStateBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoWrongStateBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1460,7 +1460,7 @@ namespace migration.aggregator
 
             // 10: List<Byte> m_columnsCorrectDISSubVersionBitVector
             var m_m_columnsCorrectDISSubVersionBitVector_size = (uint)this.m_m_columnsCorrectDISSubVersionBitVector.Count;
-            if (optional || m_m_columnsCorrectDISSubVersionBitVector_size != 0)
+            if (writeAllFields || m_m_columnsCorrectDISSubVersionBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 10, ErrorTracking.Schema.m_columnsCorrectDISSubVersionBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsCorrectDISSubVersionBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1481,7 +1481,7 @@ namespace migration.aggregator
 
             // 11: List<Byte> m_columnsCorrectTierBitVector
             var m_m_columnsCorrectTierBitVector_size = (uint)this.m_m_columnsCorrectTierBitVector.Count;
-            if (optional || m_m_columnsCorrectTierBitVector_size != 0)
+            if (writeAllFields || m_m_columnsCorrectTierBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 11, ErrorTracking.Schema.m_columnsCorrectTierBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsCorrectTierBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1502,7 +1502,7 @@ namespace migration.aggregator
 
             // 12: List<Byte> m_columnsGiniLoadSuccessBitVector
             var m_m_columnsGiniLoadSuccessBitVector_size = (uint)this.m_m_columnsGiniLoadSuccessBitVector.Count;
-            if (optional || m_m_columnsGiniLoadSuccessBitVector_size != 0)
+            if (writeAllFields || m_m_columnsGiniLoadSuccessBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 12, ErrorTracking.Schema.m_columnsGiniLoadSuccessBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsGiniLoadSuccessBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1523,7 +1523,7 @@ namespace migration.aggregator
 
             // 13: List<Byte> m_columnsNoEarlyFinishBitVector
             var m_m_columnsNoEarlyFinishBitVector_size = (uint)this.m_m_columnsNoEarlyFinishBitVector.Count;
-            if (optional || m_m_columnsNoEarlyFinishBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoEarlyFinishBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 13, ErrorTracking.Schema.m_columnsNoEarlyFinishBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoEarlyFinishBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1544,7 +1544,7 @@ namespace migration.aggregator
 
             // 14: List<Byte> m_columnsNoRankerAbortedEarlyBitVector
             var m_m_columnsNoRankerAbortedEarlyBitVector_size = (uint)this.m_m_columnsNoRankerAbortedEarlyBitVector.Count;
-            if (optional || m_m_columnsNoRankerAbortedEarlyBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoRankerAbortedEarlyBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 14, ErrorTracking.Schema.m_columnsNoRankerAbortedEarlyBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoRankerAbortedEarlyBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1565,7 +1565,7 @@ namespace migration.aggregator
 
             // 15: List<Byte> m_columnsNoCancelledBitVector
             var m_m_columnsNoCancelledBitVector_size = (uint)this.m_m_columnsNoCancelledBitVector.Count;
-            if (optional || m_m_columnsNoCancelledBitVector_size != 0)
+            if (writeAllFields || m_m_columnsNoCancelledBitVector_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 15, ErrorTracking.Schema.m_columnsNoCancelledBitVector_metadata);
                 writer.WriteContainerBegin(m_m_columnsNoCancelledBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);

@@ -309,11 +309,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var mayOmitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             uint m_bucketsCount = (uint)m_m_buckets.Count;
-            if (mayOmitFields || m_bucketsCount != 0)
+            if (writeAllFields || m_bucketsCount != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_MAP, (UInt16)(__ordinals.m_buckets), Schema.m_buckets_meta);
                 writer.WriteContainerBegin(m_bucketsCount, BondDataType.BT_STRING, BondDataType.BT_LIST);

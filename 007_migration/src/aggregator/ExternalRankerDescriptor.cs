@@ -401,9 +401,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool obj = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (obj || !Schema.m_level_meta.default_value.Equals(System.Convert.ToInt32(m_m_level)))
+            if (writeAllFields || !Schema.m_level_meta.default_value.Equals(System.Convert.ToInt32(m_m_level)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 1, Schema.m_level_meta);
                 writer.WriteInt32((int)m_m_level);
@@ -413,7 +413,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_INT32, 1, Schema.m_level_meta);
             }
-            if (obj || !Schema.m_rankerAddress_meta.default_value.Equals(m_m_rankerAddress))
+            if (writeAllFields || !Schema.m_rankerAddress_meta.default_value.Equals(m_m_rankerAddress))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_rankerAddress_meta);
                 writer.WriteUInt32(m_m_rankerAddress);
@@ -423,7 +423,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_rankerAddress_meta);
             }
-            if (obj || !Schema.m_rankerPort_meta.default_value.Equals(m_m_rankerPort))
+            if (writeAllFields || !Schema.m_rankerPort_meta.default_value.Equals(m_m_rankerPort))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT16, 3, Schema.m_rankerPort_meta);
                 writer.WriteUInt16(m_m_rankerPort);
@@ -433,7 +433,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT16, 3, Schema.m_rankerPort_meta);
             }
-            if (obj || !Schema.m_rankerEnvironment_meta.default_value.Equals(m_m_rankerEnvironment))
+            if (writeAllFields || !Schema.m_rankerEnvironment_meta.default_value.Equals(m_m_rankerEnvironment))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_rankerEnvironment_meta);
                 writer.WriteString(m_m_rankerEnvironment);
@@ -443,7 +443,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_rankerEnvironment_meta);
             }
-            if (obj || !Schema.m_rankerHost_meta.default_value.Equals(m_m_rankerHost))
+            if (writeAllFields || !Schema.m_rankerHost_meta.default_value.Equals(m_m_rankerHost))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_rankerHost_meta);
                 writer.WriteString(m_m_rankerHost);
@@ -453,7 +453,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_rankerHost_meta);
             }
-            if (obj || !Schema.m_httpfcs_meta.default_value.Equals(m_m_httpfcs))
+            if (writeAllFields || !Schema.m_httpfcs_meta.default_value.Equals(m_m_httpfcs))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 6, Schema.m_httpfcs_meta);
                 writer.WriteBool(m_m_httpfcs);
@@ -463,7 +463,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 6, Schema.m_httpfcs_meta);
             }
-            if (obj || !Schema.m_isForking_meta.default_value.Equals(m_m_isForking))
+            if (writeAllFields || !Schema.m_isForking_meta.default_value.Equals(m_m_isForking))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 7, Schema.m_isForking_meta);
                 writer.WriteBool(m_m_isForking);
@@ -473,7 +473,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 7, Schema.m_isForking_meta);
             }
-            if (obj || !Schema.m_tierName_meta.default_value.Equals(m_m_tierName))
+            if (writeAllFields || !Schema.m_tierName_meta.default_value.Equals(m_m_tierName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 8, Schema.m_tierName_meta);
                 writer.WriteString(m_m_tierName);
@@ -483,7 +483,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 8, Schema.m_tierName_meta);
             }
-            if (obj || !Schema.m_externalRankerTimeout_meta.default_value.Equals(m_m_externalRankerTimeout))
+            if (writeAllFields || !Schema.m_externalRankerTimeout_meta.default_value.Equals(m_m_externalRankerTimeout))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 10, Schema.m_externalRankerTimeout_meta);
                 writer.WriteUInt32(m_m_externalRankerTimeout);
@@ -493,7 +493,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 10, Schema.m_externalRankerTimeout_meta);
             }
-            if (obj || !Schema.m_enableStagedExternalRanking_meta.default_value.Equals(m_m_enableStagedExternalRanking))
+            if (writeAllFields || !Schema.m_enableStagedExternalRanking_meta.default_value.Equals(m_m_enableStagedExternalRanking))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 11, Schema.m_enableStagedExternalRanking_meta);
                 writer.WriteBool(m_m_enableStagedExternalRanking);
@@ -503,7 +503,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 11, Schema.m_enableStagedExternalRanking_meta);
             }
-            if (obj || !Schema.m_stagedExternalRankingOutlierOutstandingRatio_meta.default_value.Equals(m_m_stagedExternalRankingOutlierOutstandingRatio))
+            if (writeAllFields || !Schema.m_stagedExternalRankingOutlierOutstandingRatio_meta.default_value.Equals(m_m_stagedExternalRankingOutlierOutstandingRatio))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_DOUBLE, 12, Schema.m_stagedExternalRankingOutlierOutstandingRatio_meta);
                 writer.WriteDouble(m_m_stagedExternalRankingOutlierOutstandingRatio);
@@ -513,7 +513,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_DOUBLE, 12, Schema.m_stagedExternalRankingOutlierOutstandingRatio_meta);
             }
-            if (obj || !Schema.m_stagedExternalRankingMinAllowedTimeMS_meta.default_value.Equals(m_m_stagedExternalRankingMinAllowedTimeMS))
+            if (writeAllFields || !Schema.m_stagedExternalRankingMinAllowedTimeMS_meta.default_value.Equals(m_m_stagedExternalRankingMinAllowedTimeMS))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 13, Schema.m_stagedExternalRankingMinAllowedTimeMS_meta);
                 writer.WriteUInt32(m_m_stagedExternalRankingMinAllowedTimeMS);
@@ -523,7 +523,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 13, Schema.m_stagedExternalRankingMinAllowedTimeMS_meta);
             }
-            if (obj || !Schema.m_destination_meta.default_value.Equals(System.Convert.ToInt32(m_m_destination)))
+            if (writeAllFields || !Schema.m_destination_meta.default_value.Equals(System.Convert.ToInt32(m_m_destination)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 14, Schema.m_destination_meta);
                 writer.WriteInt32((int)m_m_destination);

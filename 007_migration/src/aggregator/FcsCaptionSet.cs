@@ -365,7 +365,7 @@ namespace migration.aggregator
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var hasDefaults = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
@@ -376,10 +376,10 @@ namespace migration.aggregator
                 // gives an empty list and a set value gives a list of one struct.
                 uint count = (m_m_DefaultSectionFcsCaptionSet == null ) ? 0u : 1u;
 
-                // Protocols that cannot omit fields (hasDefaults true) always get the field, even
+                // Protocols that cannot omit fields (writeAllFields true) always get the field, even
                 // when empty, because their readers expect every field in order; tagged protocols
                 // may drop an empty field entirely.
-                if (hasDefaults || count != 0u)
+                if (writeAllFields || count != 0u)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 1, Schema.m_DefaultSectionFcsCaptionSet_meta);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRUCT);
@@ -402,7 +402,7 @@ namespace migration.aggregator
                 // reads always leave a list but the setter does not.
                 uint count = (uint) this.m_m_FcsSectionCaptionSetArray.Count;
 
-                if (hasDefaults || count != 0u)
+                if (writeAllFields || count != 0u)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 2, Schema.m_FcsSectionCaptionSetArray_meta);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRUCT);

@@ -247,12 +247,12 @@ namespace migration.aggregator
         {
             // True when the writer cannot omit fields, and then both fields are always written;
             // otherwise a zero value is marked omitted.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             // A zero index or value matches the default and goes out as omitted; readers restore
             // it as zero.
-            if (omitFields || !Schema.m_featureIndex_meta.default_value.Equals(m_m_featureIndex))
+            if (writeAllFields || !Schema.m_featureIndex_meta.default_value.Equals(m_m_featureIndex))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_featureIndex, Schema.m_featureIndex_meta);
                 writer.WriteUInt32(this.m_m_featureIndex);
@@ -262,7 +262,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_featureIndex, Schema.m_featureIndex_meta);
             }
-            if (omitFields || !Schema.m_featureValue_meta.default_value.Equals(m_m_featureValue))
+            if (writeAllFields || !Schema.m_featureValue_meta.default_value.Equals(m_m_featureValue))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_featureValue, Schema.m_featureValue_meta);
                 writer.WriteUInt32(this.m_m_featureValue);

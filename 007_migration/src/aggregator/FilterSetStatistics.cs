@@ -695,11 +695,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool mayOmitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(migration.aggregator.FilterSetStatistics.Schema.meta, !isTopLevel, true);
             
-            if (mayOmitFields || !migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsError_meta.default_value.Equals(m_m_filterSetStatisticsError))
+            if (writeAllFields || !migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsError_meta.default_value.Equals(m_m_filterSetStatisticsError))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsError_meta);
                 writer.WriteString(m_m_filterSetStatisticsError);
@@ -712,7 +712,7 @@ namespace migration.aggregator
 
 
             uint count1 = (uint)m_m_filterSetStatisticsHistogram.Count;
-            if (mayOmitFields || count1 != 0)
+            if (writeAllFields || count1 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsHistogram_meta);
                 writer.WriteContainerBegin(count1, BondDataType.BT_STRUCT);
@@ -732,7 +732,7 @@ namespace migration.aggregator
 
 
             uint count2 = (uint)m_m_filterSetStatisticsWeightedHistogram.Count;
-            if (mayOmitFields || count2 != 0)
+            if (writeAllFields || count2 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsWeightedHistogram_meta);
                 writer.WriteContainerBegin(count2, BondDataType.BT_STRUCT);
@@ -750,7 +750,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 3, migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsWeightedHistogram_meta);
             }
             
-            if (mayOmitFields || !migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsDocCount_meta.default_value.Equals(m_m_filterSetStatisticsDocCount))
+            if (writeAllFields || !migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsDocCount_meta.default_value.Equals(m_m_filterSetStatisticsDocCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 4, migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsDocCount_meta);
                 writer.WriteUInt32(m_m_filterSetStatisticsDocCount);
@@ -763,7 +763,7 @@ namespace migration.aggregator
 
 
             uint count3 = (uint)m_m_filterSetStatisticsAverage.Count;
-            if (mayOmitFields || count3 != 0)
+            if (writeAllFields || count3 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 5, migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsAverage_meta);
                 writer.WriteContainerBegin(count3, BondDataType.BT_STRUCT);
@@ -783,7 +783,7 @@ namespace migration.aggregator
 
 
             uint count4 = (uint)m_m_filterSetStatisticsMaximum.Count;
-            if (mayOmitFields || count4 != 0)
+            if (writeAllFields || count4 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 6, migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsMaximum_meta);
                 writer.WriteContainerBegin(count4, BondDataType.BT_STRUCT);
@@ -803,7 +803,7 @@ namespace migration.aggregator
 
 
             uint count5 = (uint)m_m_filterSetStatisticsMinimum.Count;
-            if (mayOmitFields || count5 != 0)
+            if (writeAllFields || count5 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 7, migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsMinimum_meta);
                 writer.WriteContainerBegin(count5, BondDataType.BT_STRUCT);
@@ -823,7 +823,7 @@ namespace migration.aggregator
 
 
             uint count6 = (uint)m_m_filterSetStatisticsBoundHistogram.Count;
-            if (mayOmitFields || count6 != 0)
+            if (writeAllFields || count6 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 8, migration.aggregator.FilterSetStatistics.Schema.m_filterSetStatisticsBoundHistogram_meta);
                 writer.WriteContainerBegin(count6, BondDataType.BT_STRUCT);

@@ -393,11 +393,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_filterSetStatisticsHistogramMaxDataCount_meta.default_value.Equals(m_m_filterSetStatisticsHistogramMaxDataCount))
+            if (writeAllFields || !Schema.m_filterSetStatisticsHistogramMaxDataCount_meta.default_value.Equals(m_m_filterSetStatisticsHistogramMaxDataCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_filterSetStatisticsHistogramMaxDataCount_meta);
                 writer.WriteUInt32(m_m_filterSetStatisticsHistogramMaxDataCount);
@@ -407,7 +407,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 1, Schema.m_filterSetStatisticsHistogramMaxDataCount_meta);
             }
-            if (omitFields || !Schema.m_filterSetStatisticsHistogramBinLevel_meta.default_value.Equals(m_m_filterSetStatisticsHistogramBinLevel))
+            if (writeAllFields || !Schema.m_filterSetStatisticsHistogramBinLevel_meta.default_value.Equals(m_m_filterSetStatisticsHistogramBinLevel))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 2, Schema.m_filterSetStatisticsHistogramBinLevel_meta);
                 writer.WriteUInt32(m_m_filterSetStatisticsHistogramBinLevel);
@@ -418,7 +418,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 2, Schema.m_filterSetStatisticsHistogramBinLevel_meta);
             }
             uint _m_filterSetStatisticsMetawordNameArray_size = (uint)(m_m_filterSetStatisticsMetawordNameArray.Count);
-            if (omitFields || _m_filterSetStatisticsMetawordNameArray_size != 0)
+            if (writeAllFields || _m_filterSetStatisticsMetawordNameArray_size != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_filterSetStatisticsMetawordNameArray_meta);
                 writer.WriteContainerBegin(_m_filterSetStatisticsMetawordNameArray_size, BondDataType.BT_STRING);
@@ -434,7 +434,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 3, Schema.m_filterSetStatisticsMetawordNameArray_meta);
             }
             uint _m_filterSetStatisticsValueArray_size = (uint)(m_m_filterSetStatisticsValueArray.Count);
-            if (omitFields || _m_filterSetStatisticsValueArray_size != 0)
+            if (writeAllFields || _m_filterSetStatisticsValueArray_size != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 4, Schema.m_filterSetStatisticsValueArray_meta);
                 writer.WriteContainerBegin(_m_filterSetStatisticsValueArray_size, BondDataType.BT_STRUCT);
@@ -449,7 +449,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 4, Schema.m_filterSetStatisticsValueArray_meta);
             }
-            if (omitFields || !Schema.m_filterSetStatisticsRemovedDataCount_meta.default_value.Equals(m_m_filterSetStatisticsRemovedDataCount))
+            if (writeAllFields || !Schema.m_filterSetStatisticsRemovedDataCount_meta.default_value.Equals(m_m_filterSetStatisticsRemovedDataCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 5, Schema.m_filterSetStatisticsRemovedDataCount_meta);
                 writer.WriteUInt32(m_m_filterSetStatisticsRemovedDataCount);
@@ -459,7 +459,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 5, Schema.m_filterSetStatisticsRemovedDataCount_meta);
             }
-            if (omitFields || !Schema.m_filterSetStatisticsHistogramDocLimit_meta.default_value.Equals(m_m_filterSetStatisticsHistogramDocLimit))
+            if (writeAllFields || !Schema.m_filterSetStatisticsHistogramDocLimit_meta.default_value.Equals(m_m_filterSetStatisticsHistogramDocLimit))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 6, Schema.m_filterSetStatisticsHistogramDocLimit_meta);
                 writer.WriteUInt32(m_m_filterSetStatisticsHistogramDocLimit);

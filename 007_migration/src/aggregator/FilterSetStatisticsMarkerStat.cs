@@ -473,11 +473,11 @@ namespace migration.aggregator
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
             // Cache field to avoid multiple interface calls
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // m_filterSetStatisticsHistogramMaxDataCount
-            if (omitFields || !Schema.m_filterSetStatisticsHistogramMaxDataCount_meta.default_value.Equals(m_m_filterSetStatisticsHistogramMaxDataCount)) 
+            if (writeAllFields || !Schema.m_filterSetStatisticsHistogramMaxDataCount_meta.default_value.Equals(m_m_filterSetStatisticsHistogramMaxDataCount)) 
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_filterSetStatisticsHistogramMaxDataCount, Schema.m_filterSetStatisticsHistogramMaxDataCount_meta);
                 writer.WriteUInt32(m_m_filterSetStatisticsHistogramMaxDataCount);
@@ -489,7 +489,7 @@ namespace migration.aggregator
             }
 
             // m_filterSetStatisticsHistogramBucketSize
-            if (omitFields || !Schema.m_filterSetStatisticsHistogramBucketSize_meta.default_value.Equals(m_m_filterSetStatisticsHistogramBucketSize)) 
+            if (writeAllFields || !Schema.m_filterSetStatisticsHistogramBucketSize_meta.default_value.Equals(m_m_filterSetStatisticsHistogramBucketSize)) 
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_filterSetStatisticsHistogramBucketSize, Schema.m_filterSetStatisticsHistogramBucketSize_meta);
                 writer.WriteUInt32(m_m_filterSetStatisticsHistogramBucketSize);
@@ -502,7 +502,7 @@ namespace migration.aggregator
 
             // m_filterSetStatisticsMarkerNameArray
             uint __var0 = (uint)m_m_filterSetStatisticsMarkerNameArray.Count;
-            if (omitFields || __var0 != 0)
+            if (writeAllFields || __var0 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_filterSetStatisticsMarkerNameArray, Schema.m_filterSetStatisticsMarkerNameArray_meta);
                 writer.WriteContainerBegin(__var0, BondDataType.BT_UINT16);
@@ -520,7 +520,7 @@ namespace migration.aggregator
 
             // m_filterSetStatisticsValueArray
             uint __var1 = (uint)m_m_filterSetStatisticsValueArray.Count;
-            if (omitFields || __var1 != 0)
+            if (writeAllFields || __var1 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_filterSetStatisticsValueArray, Schema.m_filterSetStatisticsValueArray_meta);
                 writer.WriteContainerBegin(__var1, BondDataType.BT_STRUCT);
@@ -537,7 +537,7 @@ namespace migration.aggregator
             }
 
             // m_filterSetStatisticsRemovedDataCount
-            if (omitFields || !Schema.m_filterSetStatisticsRemovedDataCount_meta.default_value.Equals(m_m_filterSetStatisticsRemovedDataCount)) 
+            if (writeAllFields || !Schema.m_filterSetStatisticsRemovedDataCount_meta.default_value.Equals(m_m_filterSetStatisticsRemovedDataCount)) 
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_filterSetStatisticsRemovedDataCount, Schema.m_filterSetStatisticsRemovedDataCount_meta);
                 writer.WriteUInt32(m_m_filterSetStatisticsRemovedDataCount);

@@ -253,11 +253,11 @@ namespace migration.aggregator {
     }
 
     protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel) {
-      var omitFields = !writer.MayOmitFields;
+      var writeAllFields = !writer.MayOmitFields;
 
       writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-      if (omitFields || !Schema.m_filterSetStatisticsMarkerValue_meta.default_value.Equals(this.m_m_filterSetStatisticsMarkerValue)) {
+      if (writeAllFields || !Schema.m_filterSetStatisticsMarkerValue_meta.default_value.Equals(this.m_m_filterSetStatisticsMarkerValue)) {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_filterSetStatisticsMarkerValue_meta);
         writer.WriteUInt32(this.m_m_filterSetStatisticsMarkerValue);
         writer.WriteFieldEnd();
@@ -266,7 +266,7 @@ namespace migration.aggregator {
         writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_filterSetStatisticsMarkerValue_meta);
       }
 
-      if (omitFields || !Schema.m_filterSetStatisticsValue_meta.default_value.Equals(this.m_m_filterSetStatisticsValue)) {
+      if (writeAllFields || !Schema.m_filterSetStatisticsValue_meta.default_value.Equals(this.m_m_filterSetStatisticsValue)) {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_filterSetStatisticsValue_meta);
         writer.WriteUInt32(this.m_m_filterSetStatisticsValue);
         writer.WriteFieldEnd();
@@ -275,7 +275,7 @@ namespace migration.aggregator {
         writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_filterSetStatisticsValue_meta);
       }
 
-      if (omitFields || !Schema.m_filterSetStatisticsWeightedValue_meta.default_value.Equals(this.m_m_filterSetStatisticsWeightedValue)) {
+      if (writeAllFields || !Schema.m_filterSetStatisticsWeightedValue_meta.default_value.Equals(this.m_m_filterSetStatisticsWeightedValue)) {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 3, Schema.m_filterSetStatisticsWeightedValue_meta);
         writer.WriteFloat(this.m_m_filterSetStatisticsWeightedValue);
         writer.WriteFieldEnd();

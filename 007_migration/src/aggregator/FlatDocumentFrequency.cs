@@ -542,12 +542,12 @@ namespace migration.aggregator
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
             // Decide writing omitted fields as per the writer.
-            var mayOmitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             // SCHEMA-SPECIFIC
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             var count = (uint) m_m_flatFrequencyArray.Count;
-            if (mayOmitFields || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 1, Schema.m_flatFrequencyArray_meta);
                 writer.WriteContainerBegin(count, BondDataType.BT_UINT64);
@@ -564,7 +564,7 @@ namespace migration.aggregator
             }
 
             count = (uint) m_m_frequencyEncode.Count;
-            if (mayOmitFields || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_frequencyEncode_meta);
                 writer.WriteContainerBegin(count, BondDataType.BT_UINT8);
@@ -581,7 +581,7 @@ namespace migration.aggregator
             }
 
             count = (uint) m_m_wordEncode.Count;
-            if (mayOmitFields || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_wordEncode_meta);
                 writer.WriteContainerBegin(count, BondDataType.BT_UINT8);

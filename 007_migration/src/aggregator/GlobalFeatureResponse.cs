@@ -547,11 +547,11 @@ for (uint i = 0; i < count; i++)
         /// <returns><c>void</c></returns>
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omittingFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             {
         uint m_featureGroupValueMap_element_count = (uint)this.m_m_featureGroupValueMap.Count;
-        if (omittingFields || m_featureGroupValueMap_element_count != 0)
+        if (writeAllFields || m_featureGroupValueMap_element_count != 0)
         {
             writer.WriteFieldBegin(BondDataType.BT_MAP, 1, Schema.m_featureGroupValueMap_metadata);
             writer.WriteContainerBegin(m_featureGroupValueMap_element_count, BondDataType.BT_UINT16, BondDataType.BT_LIST);
@@ -575,7 +575,7 @@ for (uint i = 0; i < count; i++)
             writer.WriteFieldOmitted(BondDataType.BT_MAP, 1, Schema.m_featureGroupValueMap_metadata);
         }
         uint m_featureNameValueMap_element_count = (uint)this.m_m_featureNameValueMap.Count;
-        if (omittingFields || m_featureNameValueMap_element_count != 0)
+        if (writeAllFields || m_featureNameValueMap_element_count != 0)
         {
             writer.WriteFieldBegin(BondDataType.BT_MAP, 2, Schema.m_featureNameValueMap_metadata);
             writer.WriteContainerBegin(m_featureNameValueMap_element_count, BondDataType.BT_STRING, BondDataType.BT_UINT32);
@@ -591,7 +591,7 @@ for (uint i = 0; i < count; i++)
         {
             writer.WriteFieldOmitted(BondDataType.BT_MAP, 2, Schema.m_featureNameValueMap_metadata);
         }
-        if (omittingFields || !Schema.m_isDebugQuery_metadata.default_value.Equals(this.m_m_isDebugQuery))
+        if (writeAllFields || !Schema.m_isDebugQuery_metadata.default_value.Equals(this.m_m_isDebugQuery))
         {
             writer.WriteFieldBegin(BondDataType.BT_BOOL, 3, Schema.m_isDebugQuery_metadata);
             writer.WriteBool(this.m_m_isDebugQuery);
@@ -602,7 +602,7 @@ for (uint i = 0; i < count; i++)
             writer.WriteFieldOmitted(BondDataType.BT_BOOL, 3, Schema.m_isDebugQuery_metadata);
         }
         uint m_featureGroupValues_element_count = (uint)this.m_m_featureGroupValues.Count;
-        if (omittingFields || m_featureGroupValues_element_count != 0)
+        if (writeAllFields || m_featureGroupValues_element_count != 0)
         {
             writer.WriteFieldBegin(BondDataType.BT_MAP, 4, Schema.m_featureGroupValues_metadata);
             writer.WriteContainerBegin(m_featureGroupValues_element_count, BondDataType.BT_UINT16, BondDataType.BT_LIST);

@@ -284,10 +284,10 @@ public class GossipEntry<T> : IBondSerializable, IGenericSerializer
     /// <param name="isTopLevel">Flag indicating whether the struct is the top level object</param>
     protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
     {
-        bool canOmitFields = !writer.MayOmitFields;
+        bool writeAllFields = !writer.MayOmitFields;
 
         writer.WriteStructBegin(GossipEntry<T>.Schema.meta, !isTopLevel, true);
-        if (canOmitFields || !Schema.m_version_meta.default_value.Equals(this.m_m_version))
+        if (writeAllFields || !Schema.m_version_meta.default_value.Equals(this.m_m_version))
         {
             writer.WriteFieldBegin(BondDataType.BT_UINT64, 1, Schema.m_version_meta);
             writer.WriteUInt64(this.m_m_version);
@@ -298,7 +298,7 @@ public class GossipEntry<T> : IBondSerializable, IGenericSerializer
             writer.WriteFieldOmitted(BondDataType.BT_UINT64, 1, Schema.m_version_meta);
         }
         Microsoft.Bond.GenericHelper.WriteField(writer, 2, GossipEntry<T>.Schema.m_gossipContent_meta, this.m_m_gossipContent, typeof(T));
-        if (canOmitFields || !Schema.m_staticIPAddress_meta.default_value.Equals(this.m_m_staticIPAddress))
+        if (writeAllFields || !Schema.m_staticIPAddress_meta.default_value.Equals(this.m_m_staticIPAddress))
         {
             writer.WriteFieldBegin(BondDataType.BT_UINT32, 3, Schema.m_staticIPAddress_meta);
             writer.WriteUInt32(this.m_m_staticIPAddress);

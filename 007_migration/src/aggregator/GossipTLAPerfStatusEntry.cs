@@ -325,10 +325,10 @@ namespace migration.aggregator {
 
     protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
     {
-      bool omitFields = !writer.MayOmitFields;
+      bool writeAllFields = !writer.MayOmitFields;
       writer.WriteStructBegin(GossipTLAPerfStatusEntry.Schema.meta, !isTopLevel, true);
       uint count_m_smoothedLatencyMap = (uint)m_m_smoothedLatencyMap.Count;
-      if (omitFields || count_m_smoothedLatencyMap != 0) {
+      if (writeAllFields || count_m_smoothedLatencyMap != 0) {
         writer.WriteFieldBegin(BondDataType.BT_MAP, __ordinals.m_smoothedLatencyMap, GossipTLAPerfStatusEntry.Schema.m_smoothedLatencyMap_meta);
         writer.WriteContainerBegin(count_m_smoothedLatencyMap, BondDataType.BT_STRING, BondDataType.BT_UINT64);
         foreach (KeyValuePair<string, UInt64> _m_kvp in m_m_smoothedLatencyMap) {
@@ -341,7 +341,7 @@ namespace migration.aggregator {
         writer.WriteFieldOmitted(BondDataType.BT_MAP, __ordinals.m_smoothedLatencyMap, GossipTLAPerfStatusEntry.Schema.m_smoothedLatencyMap_meta);
       }
       uint count_m_currentQPSMap = (uint)m_m_currentQPSMap.Count;
-      if (omitFields || count_m_currentQPSMap != 0) {
+      if (writeAllFields || count_m_currentQPSMap != 0) {
         writer.WriteFieldBegin(BondDataType.BT_MAP, __ordinals.m_currentQPSMap, GossipTLAPerfStatusEntry.Schema.m_currentQPSMap_meta);
         writer.WriteContainerBegin(count_m_currentQPSMap, BondDataType.BT_STRING, BondDataType.BT_UINT64);
         foreach (KeyValuePair<string, UInt64> _m_kvp in m_m_currentQPSMap) {
@@ -354,7 +354,7 @@ namespace migration.aggregator {
         writer.WriteFieldOmitted(BondDataType.BT_MAP, __ordinals.m_currentQPSMap, GossipTLAPerfStatusEntry.Schema.m_currentQPSMap_meta);
       }
       uint count_m_CDGErrorRate = (uint)m_m_CDGErrorRate.Count;
-      if (omitFields || count_m_CDGErrorRate != 0) {
+      if (writeAllFields || count_m_CDGErrorRate != 0) {
         writer.WriteFieldBegin(BondDataType.BT_MAP, __ordinals.m_CDGErrorRate, GossipTLAPerfStatusEntry.Schema.m_CDGErrorRate_meta);
         writer.WriteContainerBegin(count_m_CDGErrorRate, BondDataType.BT_STRING, BondDataType.BT_FLOAT);
         foreach (KeyValuePair<string, float> _m_kvp in m_m_CDGErrorRate) {

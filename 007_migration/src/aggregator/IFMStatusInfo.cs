@@ -347,11 +347,11 @@ namespace migration.aggregator
             // This flag is true when the writer cannot omit fields, which forces every field to be
             // written. Otherwise a field equal to its schema default is reported as omitted to
             // save space.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             // The comparison uses the default from the Schema metadata, so changing that default
             // also changes which values are left out of the stream.
-            if (omitFields || !Schema.m_averageQueueLength_meta.default_value.Equals(m_m_averageQueueLength))
+            if (writeAllFields || !Schema.m_averageQueueLength_meta.default_value.Equals(m_m_averageQueueLength))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 1, Schema.m_averageQueueLength_meta);
                 writer.WriteFloat(m_m_averageQueueLength);
@@ -364,7 +364,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 1, Schema.m_averageQueueLength_meta);
             }
 
-            if (omitFields || !Schema.m_queryProcessingTime_meta.default_value.Equals(m_m_queryProcessingTime))
+            if (writeAllFields || !Schema.m_queryProcessingTime_meta.default_value.Equals(m_m_queryProcessingTime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 2, Schema.m_queryProcessingTime_meta);
                 writer.WriteFloat(m_m_queryProcessingTime);
@@ -375,7 +375,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 2, Schema.m_queryProcessingTime_meta);
             }
 
-            if (omitFields || !Schema.m_queryLatency_meta.default_value.Equals(m_m_queryLatency))
+            if (writeAllFields || !Schema.m_queryLatency_meta.default_value.Equals(m_m_queryLatency))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 3, Schema.m_queryLatency_meta);
                 writer.WriteFloat(m_m_queryLatency);
@@ -386,7 +386,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 3, Schema.m_queryLatency_meta);
             }
 
-            if (omitFields || !Schema.m_softState_meta.default_value.Equals(m_m_softState))
+            if (writeAllFields || !Schema.m_softState_meta.default_value.Equals(m_m_softState))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_softState_meta);
                 writer.WriteUInt32(m_m_softState);
@@ -397,7 +397,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_softState_meta);
             }
 
-            if (omitFields || !Schema.m_aboutToMerge_meta.default_value.Equals(m_m_aboutToMerge))
+            if (writeAllFields || !Schema.m_aboutToMerge_meta.default_value.Equals(m_m_aboutToMerge))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 5, Schema.m_aboutToMerge_meta);
                 writer.WriteBool(m_m_aboutToMerge);
@@ -408,7 +408,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 5, Schema.m_aboutToMerge_meta);
             }
 
-            if (omitFields || !Schema.m_aboutToStop_meta.default_value.Equals(m_m_aboutToStop))
+            if (writeAllFields || !Schema.m_aboutToStop_meta.default_value.Equals(m_m_aboutToStop))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 6, Schema.m_aboutToStop_meta);
                 writer.WriteBool(m_m_aboutToStop);
@@ -419,7 +419,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 6, Schema.m_aboutToStop_meta);
             }
 
-            if (omitFields || !Schema.m_isInProbation_meta.default_value.Equals(m_m_isInProbation))
+            if (writeAllFields || !Schema.m_isInProbation_meta.default_value.Equals(m_m_isInProbation))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 7, Schema.m_isInProbation_meta);
                 writer.WriteBool(m_m_isInProbation);
@@ -430,7 +430,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 7, Schema.m_isInProbation_meta);
             }
 
-            if (omitFields || !Schema.m_isHardFailed_meta.default_value.Equals(m_m_isHardFailed))
+            if (writeAllFields || !Schema.m_isHardFailed_meta.default_value.Equals(m_m_isHardFailed))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 8, Schema.m_isHardFailed_meta);
                 writer.WriteBool(m_m_isHardFailed);

@@ -385,10 +385,10 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
     protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
     {
         
-        var base_ = !writer.MayOmitFields;
+        var writeAllFields = !writer.MayOmitFields;
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-        if (base_ || !Schema.m_queryIndexVersion_meta.default_value.Equals(this.m_m_queryIndexVersion))
+        if (writeAllFields || !Schema.m_queryIndexVersion_meta.default_value.Equals(this.m_m_queryIndexVersion))
         {
             writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 1, Schema.m_queryIndexVersion_meta);
             writer.WriteUInt64(this.m_m_queryIndexVersion);
@@ -396,7 +396,7 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
         }
         else { writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 1, Schema.m_queryIndexVersion_meta); }
 
-        if (base_ || !Schema.m_queryRankVersion_meta.default_value.Equals(this.m_m_queryRankVersion))
+        if (writeAllFields || !Schema.m_queryRankVersion_meta.default_value.Equals(this.m_m_queryRankVersion))
         {
             writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 2, Schema.m_queryRankVersion_meta);
             writer.WriteUInt64(this.m_m_queryRankVersion);
@@ -404,7 +404,7 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
         }
         else { writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 2, Schema.m_queryRankVersion_meta); }
 
-        if (base_ || !Schema.m_queryCDVersion_meta.default_value.Equals(this.m_m_queryCDVersion))
+        if (writeAllFields || !Schema.m_queryCDVersion_meta.default_value.Equals(this.m_m_queryCDVersion))
         {
             writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 3, Schema.m_queryCDVersion_meta);
             writer.WriteUInt32(this.m_m_queryCDVersion);
@@ -412,7 +412,7 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
         }
         else { writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT32, 3, Schema.m_queryCDVersion_meta); }
 
-        if (base_ || !Schema.m_queryCDVersionMachineCount_meta.default_value.Equals(this.m_m_queryCDVersionMachineCount))
+        if (writeAllFields || !Schema.m_queryCDVersionMachineCount_meta.default_value.Equals(this.m_m_queryCDVersionMachineCount))
         {
             writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 4, Schema.m_queryCDVersionMachineCount_meta);
             writer.WriteUInt32(this.m_m_queryCDVersionMachineCount);
@@ -420,7 +420,7 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
         }
         else { writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT32, 4, Schema.m_queryCDVersionMachineCount_meta); }
 
-        if (base_ || !Schema.m_queryPartitionName_meta.default_value.Equals(this.m_m_queryPartitionName))
+        if (writeAllFields || !Schema.m_queryPartitionName_meta.default_value.Equals(this.m_m_queryPartitionName))
         {
             writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 5, Schema.m_queryPartitionName_meta);
             writer.WriteString(this.m_m_queryPartitionName);
@@ -428,7 +428,7 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
         }
         else { writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, 5, Schema.m_queryPartitionName_meta); }
 
-        if (base_ || !Schema.m_queryColumnId_meta.default_value.Equals(this.m_m_queryColumnId))
+        if (writeAllFields || !Schema.m_queryColumnId_meta.default_value.Equals(this.m_m_queryColumnId))
         {
             writer.WriteFieldBegin(Bond.BondDataType.BT_UINT16, 6, Schema.m_queryColumnId_meta);
             writer.WriteUInt16(this.m_m_queryColumnId);
@@ -438,7 +438,7 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
 
         uint count__;
         count__ = (uint)this.m_m_tierNames.Count;
-        if (base_ || count__ != 0)
+        if (writeAllFields || count__ != 0)
         {
             writer.WriteFieldBegin(Bond.BondDataType.BT_SET, 7, Schema.m_tierNames_meta);
             writer.WriteContainerBegin(count__, Bond.BondDataType.BT_STRING);
@@ -452,7 +452,7 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
         }
         else { writer.WriteFieldOmitted(Bond.BondDataType.BT_SET, 7, Schema.m_tierNames_meta); }
 
-        if (base_ || !Schema.m_queryMetadataSubversion_meta.default_value.Equals(this.m_m_queryMetadataSubversion))
+        if (writeAllFields || !Schema.m_queryMetadataSubversion_meta.default_value.Equals(this.m_m_queryMetadataSubversion))
         {
             writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 8, Schema.m_queryMetadataSubversion_meta);
             writer.WriteUInt64(this.m_m_queryMetadataSubversion);
@@ -461,7 +461,7 @@ public class IFMVersion : Bond.IBondSerializable , Bond.IGenericSerializer
         else { writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 8, Schema.m_queryMetadataSubversion_meta); }
 
         count__ = (uint)this.m_m_tierIndexVersions.Count;
-        if (base_ || count__ != 0)
+        if (writeAllFields || count__ != 0)
         {
             writer.WriteFieldBegin(Bond.BondDataType.BT_MAP, 9, Schema.m_tierIndexVersions_meta);
             writer.WriteContainerBegin(count__, Bond.BondDataType.BT_STRING, Bond.BondDataType.BT_UINT64);

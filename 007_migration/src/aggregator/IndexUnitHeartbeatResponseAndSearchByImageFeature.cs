@@ -208,11 +208,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFieldsAllowed = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFieldsAllowed || !Schema.m_aggregatorPacketID_meta.default_value.Equals(this.m_m_aggregatorPacketID))
+            if (writeAllFields || !Schema.m_aggregatorPacketID_meta.default_value.Equals(this.m_m_aggregatorPacketID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_aggregatorPacketID_meta);
                 writer.WriteUInt32(m_m_aggregatorPacketID);
@@ -653,7 +653,7 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFieldsAllowed = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
@@ -661,7 +661,7 @@ namespace migration.aggregator
             writer.WriteInt32((Int32)this.m_m_type);
             writer.WriteFieldEnd();
 
-            if (omitFieldsAllowed || !Schema.m_defaultValue_meta.default_value.Equals(this.m_m_defaultValue))
+            if (writeAllFields || !Schema.m_defaultValue_meta.default_value.Equals(this.m_m_defaultValue))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 2, Schema.m_defaultValue_meta);
                 writer.WriteUInt32(m_m_defaultValue);
@@ -674,7 +674,7 @@ namespace migration.aggregator
 
             UInt32 m_data_count = BlobExtension.GetCount(this.m_m_data);
 
-            if (omitFieldsAllowed || m_data_count != 0)
+            if (writeAllFields || m_data_count != 0)
             {
 
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_data_meta);
@@ -692,7 +692,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 3, Schema.m_data_meta);
             }
 
-            if (omitFieldsAllowed || !Schema.m_model_meta.default_value.Equals(this.m_m_model))
+            if (writeAllFields || !Schema.m_model_meta.default_value.Equals(this.m_m_model))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_model_meta);
                 writer.WriteString(m_m_model);

@@ -205,9 +205,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || (!Schema.m_remoteMLAMachine_meta.default_value.Equals(m_remoteMLAMachine)))
+            if (writeAllFields || (!Schema.m_remoteMLAMachine_meta.default_value.Equals(m_remoteMLAMachine)))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_remoteMLAMachine_meta);
                 writer.WriteString(m_remoteMLAMachine);
@@ -218,7 +218,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_remoteMLAMachine_meta);
             }
 
-            if (omitFields || (!Schema.m_environmentName_meta.default_value.Equals(m_environmentName)))
+            if (writeAllFields || (!Schema.m_environmentName_meta.default_value.Equals(m_environmentName)))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_environmentName_meta);
                 writer.WriteString(m_environmentName);

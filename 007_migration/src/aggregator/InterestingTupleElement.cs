@@ -310,12 +310,12 @@ namespace migration.aggregator
         /// <summary>Writes content using specified protocol writer.</summary>
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
 
-            if (omitFields || !Schema.m_start_meta.default_value.Equals(m_m_start))
+            if (writeAllFields || !Schema.m_start_meta.default_value.Equals(m_m_start))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 1, Schema.m_start_meta);
                 writer.WriteUInt8(m_m_start);
@@ -327,7 +327,7 @@ namespace migration.aggregator
             }
 
             
-            if (omitFields || !Schema.m_end_meta.default_value.Equals(m_m_end))
+            if (writeAllFields || !Schema.m_end_meta.default_value.Equals(m_m_end))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 2, Schema.m_end_meta);
                 writer.WriteUInt8(m_m_end);
@@ -339,7 +339,7 @@ namespace migration.aggregator
             }
 
             
-            if (omitFields || !Schema.m_score_meta.default_value.Equals(m_m_score))
+            if (writeAllFields || !Schema.m_score_meta.default_value.Equals(m_m_score))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 3, Schema.m_score_meta);
                 writer.WriteUInt32(m_m_score);

@@ -239,11 +239,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool writeTypes = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (writeTypes || !Schema.m_readyToServe_meta.default_value.Equals(m_m_readyToServe))
+            if (writeAllFields || !Schema.m_readyToServe_meta.default_value.Equals(m_m_readyToServe))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 1, Schema.m_readyToServe_meta);
                 writer.WriteBool(m_m_readyToServe);
@@ -254,7 +254,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 1, Schema.m_readyToServe_meta);
             }
 
-            if (writeTypes || !Schema.m_isRankerCacheManagerHealthy_meta.default_value.Equals(m_m_isRankerCacheManagerHealthy))
+            if (writeAllFields || !Schema.m_isRankerCacheManagerHealthy_meta.default_value.Equals(m_m_isRankerCacheManagerHealthy))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 2, Schema.m_isRankerCacheManagerHealthy_meta);
                 writer.WriteBool(m_m_isRankerCacheManagerHealthy);
@@ -265,7 +265,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 2, Schema.m_isRankerCacheManagerHealthy_meta);
             }
 
-            if (writeTypes || !Schema.m_isRankerWhitelistHealthy_meta.default_value.Equals(m_m_isRankerWhitelistHealthy))
+            if (writeAllFields || !Schema.m_isRankerWhitelistHealthy_meta.default_value.Equals(m_m_isRankerWhitelistHealthy))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 3, Schema.m_isRankerWhitelistHealthy_meta);
                 writer.WriteBool(m_m_isRankerWhitelistHealthy);
@@ -276,7 +276,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 3, Schema.m_isRankerWhitelistHealthy_meta);
             }
 
-            if (writeTypes || !Schema.m_isMsdlHealthy_meta.default_value.Equals(m_m_isMsdlHealthy))
+            if (writeAllFields || !Schema.m_isMsdlHealthy_meta.default_value.Equals(m_m_isMsdlHealthy))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 4, Schema.m_isMsdlHealthy_meta);
                 writer.WriteBool(m_m_isMsdlHealthy);

@@ -221,11 +221,11 @@ namespace migration.aggregator
 
         protected void WriteInternal (IProtocolWriter writer, bool isTopLevel)
         {
-            bool canOmitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin (Schema.meta, !isTopLevel, true);
 
             uint count = (uint)m_m_rankers.Count;
-            if (canOmitFields || count > 0) {
+            if (writeAllFields || count > 0) {
                 writer.WriteFieldBegin (BondDataType.BT_LIST, 1, Schema.m_rankers_meta);
                 writer.WriteContainerBegin (count, BondDataType.BT_STRUCT);
 

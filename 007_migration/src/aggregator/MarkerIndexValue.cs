@@ -228,7 +228,7 @@ namespace migration.aggregator
         {
             // Despite its name, this flag is true when the writer may not omit fields, and in that
             // case every field is written even if it holds its default.
-            bool suppressDefaultFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             // The struct is marked as a base only when it is not top-level. WriteStructEnd below
             // takes the same flag, so the two calls must stay paired.
@@ -237,7 +237,7 @@ namespace migration.aggregator
             // A field is written when the writer cannot omit fields or when its value differs from
             // the schema default of 0. Otherwise a field-omitted marker is written, so untagged
             // protocols still see a slot for it.
-            if (suppressDefaultFields || !global::migration.aggregator.MarkerIndexValue.Schema.m_markerIndex_meta.default_value.Equals(this.m_m_markerIndex))
+            if (writeAllFields || !global::migration.aggregator.MarkerIndexValue.Schema.m_markerIndex_meta.default_value.Equals(this.m_m_markerIndex))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT16, 1, global::migration.aggregator.MarkerIndexValue.Schema.m_markerIndex_meta);
                 writer.WriteUInt16(this.m_m_markerIndex);
@@ -248,7 +248,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT16, 1, global::migration.aggregator.MarkerIndexValue.Schema.m_markerIndex_meta);
             }
 
-            if (suppressDefaultFields || !global::migration.aggregator.MarkerIndexValue.Schema.m_markerValue_meta.default_value.Equals(this.m_m_markerValue))
+            if (writeAllFields || !global::migration.aggregator.MarkerIndexValue.Schema.m_markerValue_meta.default_value.Equals(this.m_m_markerValue))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT32, 2, global::migration.aggregator.MarkerIndexValue.Schema.m_markerValue_meta);
                 writer.WriteUInt32(this.m_m_markerValue);

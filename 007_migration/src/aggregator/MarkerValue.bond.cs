@@ -278,10 +278,10 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             // Begin writing the struct
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || !Schema.m_filterSetStatisticsMarkerName_meta.default_value.Equals(m_m_filterSetStatisticsMarkerName))
+            if (writeAllFields || !Schema.m_filterSetStatisticsMarkerName_meta.default_value.Equals(m_m_filterSetStatisticsMarkerName))
             {
                 // Write the field begin
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 1, Schema.m_filterSetStatisticsMarkerName_meta);
@@ -294,7 +294,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 1, Schema.m_filterSetStatisticsMarkerName_meta);
             }
             uint _sizeField = (uint) m_m_markerValues.Count;
-            if (omitFields || _sizeField != 0)
+            if (writeAllFields || _sizeField != 0)
             {
                 // Write the field begin
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_markerValues_meta);

@@ -755,128 +755,128 @@ namespace migration.aggregator
 
 		protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
 		{
-			bool omitFields = !writer.MayOmitFields;
+			bool writeAllFields = !writer.MayOmitFields;
 			writer.WriteStructBegin(MaxAggregatePathStatistics.Schema.meta, !isTopLevel, true);
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumElapsedTime))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumElapsedTime))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumElapsedTime_meta);
 				writer.WriteFloat(this.m_m_queryMaximumElapsedTime);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumElapsedTime_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumQueueElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumQueueElapsedTime))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumQueueElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumQueueElapsedTime))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumQueueElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumQueueElapsedTime_meta);
 				writer.WriteFloat(this.m_m_queryMaximumQueueElapsedTime);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumQueueElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumQueueElapsedTime_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumRankerElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumRankerElapsedTime))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumRankerElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumRankerElapsedTime))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumRankerElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumRankerElapsedTime_meta);
 				writer.WriteFloat(this.m_m_queryMaximumRankerElapsedTime);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumRankerElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumRankerElapsedTime_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumPagesReturned_meta.default_value.Equals(this.m_m_queryMaximumPagesReturned))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumPagesReturned_meta.default_value.Equals(this.m_m_queryMaximumPagesReturned))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_queryMaximumPagesReturned, MaxAggregatePathStatistics.Schema.m_queryMaximumPagesReturned_meta);
 				writer.WriteUInt32(this.m_m_queryMaximumPagesReturned);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_queryMaximumPagesReturned, MaxAggregatePathStatistics.Schema.m_queryMaximumPagesReturned_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumPagesMatched_meta.default_value.Equals(this.m_m_queryMaximumPagesMatched))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumPagesMatched_meta.default_value.Equals(this.m_m_queryMaximumPagesMatched))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_queryMaximumPagesMatched, MaxAggregatePathStatistics.Schema.m_queryMaximumPagesMatched_meta);
 				writer.WriteUInt64(this.m_m_queryMaximumPagesMatched);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_queryMaximumPagesMatched, MaxAggregatePathStatistics.Schema.m_queryMaximumPagesMatched_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumEstimatedMatches_meta.default_value.Equals(this.m_m_queryMaximumEstimatedMatches))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumEstimatedMatches_meta.default_value.Equals(this.m_m_queryMaximumEstimatedMatches))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_queryMaximumEstimatedMatches, MaxAggregatePathStatistics.Schema.m_queryMaximumEstimatedMatches_meta);
 				writer.WriteUInt64(this.m_m_queryMaximumEstimatedMatches);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_queryMaximumEstimatedMatches, MaxAggregatePathStatistics.Schema.m_queryMaximumEstimatedMatches_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumPagesScored_meta.default_value.Equals(this.m_m_queryMaximumPagesScored))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumPagesScored_meta.default_value.Equals(this.m_m_queryMaximumPagesScored))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_queryMaximumPagesScored, MaxAggregatePathStatistics.Schema.m_queryMaximumPagesScored_meta);
 				writer.WriteUInt64(this.m_m_queryMaximumPagesScored);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_queryMaximumPagesScored, MaxAggregatePathStatistics.Schema.m_queryMaximumPagesScored_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumPagesInCorpus_meta.default_value.Equals(this.m_m_queryMaximumPagesInCorpus))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumPagesInCorpus_meta.default_value.Equals(this.m_m_queryMaximumPagesInCorpus))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_queryMaximumPagesInCorpus, MaxAggregatePathStatistics.Schema.m_queryMaximumPagesInCorpus_meta);
 				writer.WriteUInt64(this.m_m_queryMaximumPagesInCorpus);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_queryMaximumPagesInCorpus, MaxAggregatePathStatistics.Schema.m_queryMaximumPagesInCorpus_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumAverageQueueLength_meta.default_value.Equals(this.m_m_queryMaximumAverageQueueLength))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumAverageQueueLength_meta.default_value.Equals(this.m_m_queryMaximumAverageQueueLength))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumAverageQueueLength, MaxAggregatePathStatistics.Schema.m_queryMaximumAverageQueueLength_meta);
 				writer.WriteFloat(this.m_m_queryMaximumAverageQueueLength);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumAverageQueueLength, MaxAggregatePathStatistics.Schema.m_queryMaximumAverageQueueLength_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumPiggybackedSmoothedQP_meta.default_value.Equals(this.m_m_queryMaximumPiggybackedSmoothedQP))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumPiggybackedSmoothedQP_meta.default_value.Equals(this.m_m_queryMaximumPiggybackedSmoothedQP))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumPiggybackedSmoothedQP, MaxAggregatePathStatistics.Schema.m_queryMaximumPiggybackedSmoothedQP_meta);
 				writer.WriteFloat(this.m_m_queryMaximumPiggybackedSmoothedQP);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumPiggybackedSmoothedQP, MaxAggregatePathStatistics.Schema.m_queryMaximumPiggybackedSmoothedQP_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumAboutToMerge_meta.default_value.Equals(this.m_m_queryMaximumAboutToMerge))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumAboutToMerge_meta.default_value.Equals(this.m_m_queryMaximumAboutToMerge))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_queryMaximumAboutToMerge, MaxAggregatePathStatistics.Schema.m_queryMaximumAboutToMerge_meta);
 				writer.WriteUInt32(this.m_m_queryMaximumAboutToMerge);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_queryMaximumAboutToMerge, MaxAggregatePathStatistics.Schema.m_queryMaximumAboutToMerge_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumAboutToStop_meta.default_value.Equals(this.m_m_queryMaximumAboutToStop))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumAboutToStop_meta.default_value.Equals(this.m_m_queryMaximumAboutToStop))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_queryMaximumAboutToStop, MaxAggregatePathStatistics.Schema.m_queryMaximumAboutToStop_meta);
 				writer.WriteUInt32(this.m_m_queryMaximumAboutToStop);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_queryMaximumAboutToStop, MaxAggregatePathStatistics.Schema.m_queryMaximumAboutToStop_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_ifmResponseLatency_meta.default_value.Equals(this.m_m_ifmResponseLatency))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_ifmResponseLatency_meta.default_value.Equals(this.m_m_ifmResponseLatency))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_ifmResponseLatency, MaxAggregatePathStatistics.Schema.m_ifmResponseLatency_meta);
 				writer.WriteFloat(this.m_m_ifmResponseLatency);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_ifmResponseLatency, MaxAggregatePathStatistics.Schema.m_ifmResponseLatency_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_mlaResponseLatency_meta.default_value.Equals(this.m_m_mlaResponseLatency))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_mlaResponseLatency_meta.default_value.Equals(this.m_m_mlaResponseLatency))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_mlaResponseLatency, MaxAggregatePathStatistics.Schema.m_mlaResponseLatency_meta);
 				writer.WriteFloat(this.m_m_mlaResponseLatency);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_mlaResponseLatency, MaxAggregatePathStatistics.Schema.m_mlaResponseLatency_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_tlaResponseLatency_meta.default_value.Equals(this.m_m_tlaResponseLatency))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_tlaResponseLatency_meta.default_value.Equals(this.m_m_tlaResponseLatency))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_tlaResponseLatency, MaxAggregatePathStatistics.Schema.m_tlaResponseLatency_meta);
 				writer.WriteFloat(this.m_m_tlaResponseLatency);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_tlaResponseLatency, MaxAggregatePathStatistics.Schema.m_tlaResponseLatency_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_ifmRequestLatency_meta.default_value.Equals(this.m_m_ifmRequestLatency))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_ifmRequestLatency_meta.default_value.Equals(this.m_m_ifmRequestLatency))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_ifmRequestLatency, MaxAggregatePathStatistics.Schema.m_ifmRequestLatency_meta);
 				writer.WriteFloat(this.m_m_ifmRequestLatency);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_ifmRequestLatency, MaxAggregatePathStatistics.Schema.m_ifmRequestLatency_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_mlaRequestLatency_meta.default_value.Equals(this.m_m_mlaRequestLatency))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_mlaRequestLatency_meta.default_value.Equals(this.m_m_mlaRequestLatency))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_mlaRequestLatency, MaxAggregatePathStatistics.Schema.m_mlaRequestLatency_meta);
 				writer.WriteFloat(this.m_m_mlaRequestLatency);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_mlaRequestLatency, MaxAggregatePathStatistics.Schema.m_mlaRequestLatency_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_tlaRequestLatency_meta.default_value.Equals(this.m_m_tlaRequestLatency))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_tlaRequestLatency_meta.default_value.Equals(this.m_m_tlaRequestLatency))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_tlaRequestLatency, MaxAggregatePathStatistics.Schema.m_tlaRequestLatency_meta);
 				writer.WriteFloat(this.m_m_tlaRequestLatency);
@@ -886,35 +886,35 @@ namespace migration.aggregator
 			writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRUCT, __ordinals.m_subIFMRequestTime, MaxAggregatePathStatistics.Schema.m_subIFMRequestTime_meta);
 			this.m_m_subIFMRequestTime.Write(writer, true);
 			writer.WriteFieldEnd();
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumFirstMatchElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumFirstMatchElapsedTime))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumFirstMatchElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumFirstMatchElapsedTime))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumFirstMatchElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumFirstMatchElapsedTime_meta);
 				writer.WriteFloat(this.m_m_queryMaximumFirstMatchElapsedTime);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumFirstMatchElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumFirstMatchElapsedTime_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumRestMatchElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumRestMatchElapsedTime))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumRestMatchElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumRestMatchElapsedTime))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumRestMatchElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumRestMatchElapsedTime_meta);
 				writer.WriteFloat(this.m_m_queryMaximumRestMatchElapsedTime);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumRestMatchElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumRestMatchElapsedTime_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumL2PreparationElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumL2PreparationElapsedTime))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumL2PreparationElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumL2PreparationElapsedTime))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumL2PreparationElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumL2PreparationElapsedTime_meta);
 				writer.WriteFloat(this.m_m_queryMaximumL2PreparationElapsedTime);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumL2PreparationElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumL2PreparationElapsedTime_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumL2RankElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumL2RankElapsedTime))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryMaximumL2RankElapsedTime_meta.default_value.Equals(this.m_m_queryMaximumL2RankElapsedTime))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumL2RankElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumL2RankElapsedTime_meta);
 				writer.WriteFloat(this.m_m_queryMaximumL2RankElapsedTime);
 				writer.WriteFieldEnd();
 			}
 			else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryMaximumL2RankElapsedTime, MaxAggregatePathStatistics.Schema.m_queryMaximumL2RankElapsedTime_meta); }
-			if (omitFields || !MaxAggregatePathStatistics.Schema.m_queryL0RankElapsedTime_meta.default_value.Equals(this.m_m_queryL0RankElapsedTime))
+			if (writeAllFields || !MaxAggregatePathStatistics.Schema.m_queryL0RankElapsedTime_meta.default_value.Equals(this.m_m_queryL0RankElapsedTime))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_queryL0RankElapsedTime, MaxAggregatePathStatistics.Schema.m_queryL0RankElapsedTime_meta);
 				writer.WriteFloat(this.m_m_queryL0RankElapsedTime);

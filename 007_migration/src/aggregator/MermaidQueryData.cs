@@ -201,10 +201,10 @@ namespace migration.aggregator
  
         protected void WriteInternal(IProtocolWriter writer, Boolean isTopLevel) 
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             uint count_userID = this.m_m_userID.GetCount();
-            if( omitFields || count_userID != 0) {
+            if( writeAllFields || count_userID != 0) {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_userID, Schema.m_userID_metadata);
                 writer.WriteContainerBegin(count_userID, BondDataType.BT_INT8);
                 writer.WriteBlob(this.m_m_userID.GetData());
@@ -214,7 +214,7 @@ namespace migration.aggregator
             else {
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, __ordinals.m_userID, Schema.m_userID_metadata);
             }
-            if (omitFields || !Schema.m_subgroupID_metadata.default_value.Equals(this.m_m_subgroupID))
+            if (writeAllFields || !Schema.m_subgroupID_metadata.default_value.Equals(this.m_m_subgroupID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_subgroupID, Schema.m_subgroupID_metadata);
                 writer.WriteUInt32(this.m_m_subgroupID);
@@ -693,10 +693,10 @@ namespace migration.aggregator
  
         protected void WriteInternal(IProtocolWriter writer, Boolean isTopLevel) 
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             uint count_m_dataBucketList = (uint) this.m_m_dataBucketList.Count;
-            if( omitFields || count_m_dataBucketList != 0) {
+            if( writeAllFields || count_m_dataBucketList != 0) {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_dataBucketList, Schema.m_dataBucketList_metadata);
                 writer.WriteContainerBegin(count_m_dataBucketList, BondDataType.BT_UINT64);
                 for (int _i21 = 0; _i21 < count_m_dataBucketList; _i21++)
@@ -710,7 +710,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, __ordinals.m_dataBucketList, Schema.m_dataBucketList_metadata);
             }
             uint count_m_personalIDList = (uint) this.m_m_personalIDList.Count;
-            if( omitFields || count_m_personalIDList != 0) {
+            if( writeAllFields || count_m_personalIDList != 0) {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_personalIDList, Schema.m_personalIDList_metadata);
                 writer.WriteContainerBegin(count_m_personalIDList, BondDataType.BT_STRUCT);
                 for (int _i22 = 0; _i22 < count_m_personalIDList; _i22++)

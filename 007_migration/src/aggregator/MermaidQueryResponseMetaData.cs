@@ -284,10 +284,10 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitDefaultFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             uint size_m_completedDataBucketList = (uint)m_m_completedDataBucketList.Count;
-            if (omitDefaultFields || (size_m_completedDataBucketList != 0))
+            if (writeAllFields || (size_m_completedDataBucketList != 0))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 1, Schema.m_completedDataBucketList_meta);
                 writer.WriteContainerBegin(size_m_completedDataBucketList, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -304,7 +304,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 1, Schema.m_completedDataBucketList_meta);
             }
             uint size_m_completedPersonalIDList = (uint)m_m_completedPersonalIDList.Count;
-            if (omitDefaultFields || (size_m_completedPersonalIDList != 0))
+            if (writeAllFields || (size_m_completedPersonalIDList != 0))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 2, Schema.m_completedPersonalIDList_meta);
                 writer.WriteContainerBegin(size_m_completedPersonalIDList, Microsoft.Bond.BondDataType.BT_STRUCT);

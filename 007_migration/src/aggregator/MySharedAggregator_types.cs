@@ -253,13 +253,13 @@ namespace migration.aggregator {
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // m_serviceType
             {
-                if (omitFields || !Schema.m_serviceType_meta.default_value.Equals(this.m_m_serviceType))
+                if (writeAllFields || !Schema.m_serviceType_meta.default_value.Equals(this.m_m_serviceType))
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 1, Schema.m_serviceType_meta);
                     writer.WriteUInt32(this.m_m_serviceType);
@@ -273,7 +273,7 @@ namespace migration.aggregator {
 
             // m_machineStatus
             {
-                if (omitFields || !Schema.m_machineStatus_meta.default_value.Equals(this.m_m_machineStatus))
+                if (writeAllFields || !Schema.m_machineStatus_meta.default_value.Equals(this.m_m_machineStatus))
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 2, Schema.m_machineStatus_meta);
                     writer.WriteUInt32(this.m_m_machineStatus);
@@ -779,13 +779,13 @@ namespace migration.aggregator {
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // m_machineName
             {
-                if (omitFields || !Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName))
+                if (writeAllFields || !Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName))
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 1, Schema.m_machineName_meta);
                     writer.WriteString(this.m_m_machineName);
@@ -799,7 +799,7 @@ namespace migration.aggregator {
 
             // m_machineStatus
             {
-                if (omitFields || !Schema.m_machineStatus_meta.default_value.Equals(this.m_m_machineStatus))
+                if (writeAllFields || !Schema.m_machineStatus_meta.default_value.Equals(this.m_m_machineStatus))
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 2, Schema.m_machineStatus_meta);
                     writer.WriteUInt32(this.m_m_machineStatus);
@@ -813,7 +813,7 @@ namespace migration.aggregator {
 
             // m_machineType
             {
-                if (omitFields || !Schema.m_machineType_meta.default_value.Equals(this.m_m_machineType))
+                if (writeAllFields || !Schema.m_machineType_meta.default_value.Equals(this.m_m_machineType))
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 3, Schema.m_machineType_meta);
                     writer.WriteUInt32(this.m_m_machineType);
@@ -828,7 +828,7 @@ namespace migration.aggregator {
             // m_machineFailureStatusArray
             {
                 var count = (uint)m_m_machineFailureStatusArray.Count;
-                if (omitFields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 4, Schema.m_machineFailureStatusArray_meta);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRUCT);

@@ -297,12 +297,12 @@ namespace migration.aggregator
         
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(
                 Schema.meta,
                 !isTopLevel,
                 true);
-            if (omitFields || !Schema.m_queryID_meta.default_value.Equals(m_m_queryID))
+            if (writeAllFields || !Schema.m_queryID_meta.default_value.Equals(m_m_queryID))
             {
                 writer.WriteFieldBegin(
                     BondDataType.BT_UINT64,
@@ -318,7 +318,7 @@ namespace migration.aggregator
                     1,
                     Schema.m_queryID_meta);
             }
-            if (omitFields || !Schema.m_resultCount_meta.default_value.Equals(m_m_resultCount))
+            if (writeAllFields || !Schema.m_resultCount_meta.default_value.Equals(m_m_resultCount))
             {
                 writer.WriteFieldBegin(
                     BondDataType.BT_UINT32,
@@ -334,7 +334,7 @@ namespace migration.aggregator
                     2,
                     Schema.m_resultCount_meta);
             }
-            if (omitFields || !Schema.m_instantSave_meta.default_value.Equals(m_m_instantSave))
+            if (writeAllFields || !Schema.m_instantSave_meta.default_value.Equals(m_m_instantSave))
             {
                 writer.WriteFieldBegin(
                     BondDataType.BT_BOOL,
@@ -350,7 +350,7 @@ namespace migration.aggregator
                     3,
                     Schema.m_instantSave_meta);
             }
-            if (omitFields || !Schema.m_xOfeVersionTag_meta.default_value.Equals(m_m_xOfeVersionTag))
+            if (writeAllFields || !Schema.m_xOfeVersionTag_meta.default_value.Equals(m_m_xOfeVersionTag))
             {
                 writer.WriteFieldBegin(
                     BondDataType.BT_UINT32,
@@ -366,7 +366,7 @@ namespace migration.aggregator
                     4,
                     Schema.m_xOfeVersionTag_meta);
             }
-            if (omitFields || !Schema.m_instantSaveToSecondLogger_meta.default_value.Equals(m_m_instantSaveToSecondLogger))
+            if (writeAllFields || !Schema.m_instantSaveToSecondLogger_meta.default_value.Equals(m_m_instantSaveToSecondLogger))
             {
                 writer.WriteFieldBegin(
                     BondDataType.BT_BOOL,

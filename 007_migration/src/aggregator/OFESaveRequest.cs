@@ -312,13 +312,13 @@ namespace migration.aggregator
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin((Schema.meta), !isTopLevel, true);
 
             // optional std::vector<migration::aggregator::OFESource> m_sources
             {
                 uint cSub = (uint)this.m_m_sources.Count; // Type: System.Collections.Generic.List<migration.aggregator.OFESource>
-                if (omitFields || cSub != 0)
+                if (writeAllFields || cSub != 0)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 1, Schema.m_sources_metadata);
                     writer.WriteContainerBegin(cSub, Bond.BondDataType.BT_STRUCT);
@@ -341,7 +341,7 @@ namespace migration.aggregator
 
 
             // optional bool m_isIncludedInResponse
-            if (omitFields || !Schema.m_isIncludedInResponse_metadata.default_value.Equals(this.m_m_isIncludedInResponse))
+            if (writeAllFields || !Schema.m_isIncludedInResponse_metadata.default_value.Equals(this.m_m_isIncludedInResponse))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_BOOL, 2, Schema.m_isIncludedInResponse_metadata);
                 writer.WriteBool(this.m_m_isIncludedInResponse);
@@ -357,7 +357,7 @@ namespace migration.aggregator
             // optional migration::aggregator::AggregatorHeader m_aggregatorHeader
             {
                 uint cSub = (uint)(this.m_m_aggregatorHeader == null ? 0 : 1); // Type: migration.aggregator.AggregatorHeader
-                if (omitFields || cSub != 0)
+                if (writeAllFields || cSub != 0)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 3, Schema.m_aggregatorHeader_metadata);
                     writer.WriteContainerBegin(cSub, Bond.BondDataType.BT_STRUCT);

@@ -325,10 +325,10 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool mayOmitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             uint length = (uint)m_m_sources.Count;
-            if (mayOmitFields || length != 0)
+            if (writeAllFields || length != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 1, Schema.m_sources_meta);
                 writer.WriteContainerBegin(length, BondDataType.BT_STRUCT);
@@ -346,7 +346,7 @@ namespace migration.aggregator
             writer.WriteFieldBegin(BondDataType.BT_STRUCT, 2, Schema.m_aggregatorHeader_meta);
             m_m_aggregatorHeader.Write(writer, true);
             writer.WriteFieldEnd();
-            if (mayOmitFields || !Schema.m_errorMsg_meta.default_value.Equals(m_m_errorMsg))
+            if (writeAllFields || !Schema.m_errorMsg_meta.default_value.Equals(m_m_errorMsg))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 3, Schema.m_errorMsg_meta);
                 writer.WriteString(m_m_errorMsg);

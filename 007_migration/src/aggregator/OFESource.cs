@@ -282,14 +282,14 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            // Despite its name, omitFields is true when the writer may not omit, which forces
+            // writeAllFields is true when the writer may not omit, which forces
             // every field out; otherwise only values differing from the default of 0 are written.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             // A zero address compares equal to the default and is sent as omitted; on reading, it
             // comes back as zero through Reset.
-            if (omitFields || !Schema.m_ifmMachineIPAddress_meta.default_value.Equals(m_m_ifmMachineIPAddress))
+            if (writeAllFields || !Schema.m_ifmMachineIPAddress_meta.default_value.Equals(m_m_ifmMachineIPAddress))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_ifmMachineIPAddress, Schema.m_ifmMachineIPAddress_meta);
                 writer.WriteUInt32(this.m_m_ifmMachineIPAddress);
@@ -299,7 +299,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_ifmMachineIPAddress, Schema.m_ifmMachineIPAddress_meta);
             }
-            if (omitFields || !Schema.m_lookupID_meta.default_value.Equals(m_m_lookupID))
+            if (writeAllFields || !Schema.m_lookupID_meta.default_value.Equals(m_m_lookupID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_lookupID, Schema.m_lookupID_meta);
                 writer.WriteUInt64(this.m_m_lookupID);
@@ -309,7 +309,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, __ordinals.m_lookupID, Schema.m_lookupID_meta);
             }
-            if (omitFields || !Schema.m_docID_meta.default_value.Equals(m_m_docID))
+            if (writeAllFields || !Schema.m_docID_meta.default_value.Equals(m_m_docID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_docID, Schema.m_docID_meta);
                 writer.WriteUInt64(this.m_m_docID);
@@ -319,7 +319,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, __ordinals.m_docID, Schema.m_docID_meta);
             }
-            if (omitFields || !Schema.m_ifmMachineServicePort_meta.default_value.Equals(m_m_ifmMachineServicePort))
+            if (writeAllFields || !Schema.m_ifmMachineServicePort_meta.default_value.Equals(m_m_ifmMachineServicePort))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, __ordinals.m_ifmMachineServicePort, Schema.m_ifmMachineServicePort_meta);
                 writer.WriteUInt16(this.m_m_ifmMachineServicePort);

@@ -411,12 +411,12 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {                        
-            bool mayOmitfields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             // Write struct begin
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (mayOmitfields || !Schema.m_typeOrdinal_meta.default_value.Equals(m_m_typeOrdinal))
+            if (writeAllFields || !Schema.m_typeOrdinal_meta.default_value.Equals(m_m_typeOrdinal))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 1, Schema.m_typeOrdinal_meta);
                 writer.WriteUInt8(m_m_typeOrdinal);
@@ -427,7 +427,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT8, 1, Schema.m_typeOrdinal_meta);
             }
             var emit_m_intValue = (uint) (m_m_intValue.HasValue ? 1 : 0);
-            if (mayOmitfields || emit_m_intValue != 0)
+            if (writeAllFields || emit_m_intValue != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 2, Schema.m_intValue_meta);
                 writer.WriteContainerBegin(emit_m_intValue, Microsoft.Bond.BondDataType.BT_INT32);
@@ -443,7 +443,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 2, Schema.m_intValue_meta);
             }
             var emit_m_int64Value = (uint)(m_m_int64Value.HasValue ? 1 : 0);
-            if (mayOmitfields || emit_m_int64Value != 0)
+            if (writeAllFields || emit_m_int64Value != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 3, Schema.m_int64Value_meta);
                 writer.WriteContainerBegin(emit_m_int64Value, Microsoft.Bond.BondDataType.BT_INT64);
@@ -459,7 +459,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 3, Schema.m_int64Value_meta);
             }
             var emit_m_boolValue = (uint)(m_m_boolValue.HasValue ? 1 : 0);
-            if (mayOmitfields || emit_m_boolValue != 0)
+            if (writeAllFields || emit_m_boolValue != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 4, Schema.m_boolValue_meta);
                 writer.WriteContainerBegin(emit_m_boolValue, Microsoft.Bond.BondDataType.BT_BOOL);
@@ -476,7 +476,7 @@ namespace migration.aggregator
             }
 
             var emit_m_stringValue = (uint)(m_m_stringValue == null ? 0 : 1);
-            if (mayOmitfields || emit_m_stringValue != 0)
+            if (writeAllFields || emit_m_stringValue != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 5, Schema.m_stringValue_meta);
                 writer.WriteContainerBegin(emit_m_stringValue, Microsoft.Bond.BondDataType.BT_STRING);

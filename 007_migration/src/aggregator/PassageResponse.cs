@@ -302,11 +302,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool oldCompatVersion = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (oldCompatVersion || !Schema.m_docId_meta.default_value.Equals(this.m_m_docId))
+            if (writeAllFields || !Schema.m_docId_meta.default_value.Equals(this.m_m_docId))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_docId, Schema.m_docId_meta);
                 writer.WriteUInt64(this.m_m_docId);
@@ -317,7 +317,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, __ordinals.m_docId, Schema.m_docId_meta);
             }
 
-            if (oldCompatVersion || !Schema.m_passageId_meta.default_value.Equals(this.m_m_passageId))
+            if (writeAllFields || !Schema.m_passageId_meta.default_value.Equals(this.m_m_passageId))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_passageId, Schema.m_passageId_meta);
                 writer.WriteUInt64(this.m_m_passageId);
@@ -328,7 +328,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, __ordinals.m_passageId, Schema.m_passageId_meta);
             }
 
-            if (oldCompatVersion || !Schema.m_content_meta.default_value.Equals(this.m_m_content))
+            if (writeAllFields || !Schema.m_content_meta.default_value.Equals(this.m_m_content))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_content, Schema.m_content_meta);
                 writer.WriteString(this.m_m_content);
@@ -339,7 +339,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_content, Schema.m_content_meta);
             }
 
-            if (oldCompatVersion || !Schema.m_url_meta.default_value.Equals(this.m_m_url))
+            if (writeAllFields || !Schema.m_url_meta.default_value.Equals(this.m_m_url))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_url, Schema.m_url_meta);
                 writer.WriteString(this.m_m_url);
@@ -350,7 +350,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_url, Schema.m_url_meta);
             }
 
-            if (oldCompatVersion || !Schema.m_title_meta.default_value.Equals(this.m_m_title))
+            if (writeAllFields || !Schema.m_title_meta.default_value.Equals(this.m_m_title))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_title, Schema.m_title_meta);
                 writer.WriteString(this.m_m_title);
@@ -361,7 +361,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_title, Schema.m_title_meta);
             }
 
-            if (oldCompatVersion || !Schema.m_indexTier_meta.default_value.Equals(this.m_m_indexTier))
+            if (writeAllFields || !Schema.m_indexTier_meta.default_value.Equals(this.m_m_indexTier))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_indexTier, Schema.m_indexTier_meta);
                 writer.WriteString(this.m_m_indexTier);
@@ -372,7 +372,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_indexTier, Schema.m_indexTier_meta);
             }
 
-            if (oldCompatVersion || !Schema.m_drScore_meta.default_value.Equals(this.m_m_drScore))
+            if (writeAllFields || !Schema.m_drScore_meta.default_value.Equals(this.m_m_drScore))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, __ordinals.m_drScore, Schema.m_drScore_meta);
                 writer.WriteFloat(this.m_m_drScore);
@@ -383,7 +383,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, __ordinals.m_drScore, Schema.m_drScore_meta);
             }
 
-            if (oldCompatVersion || !Schema.m_urlHash_meta.default_value.Equals(this.m_m_urlHash))
+            if (writeAllFields || !Schema.m_urlHash_meta.default_value.Equals(this.m_m_urlHash))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_urlHash, Schema.m_urlHash_meta);
                 writer.WriteString(this.m_m_urlHash);

@@ -336,12 +336,12 @@ namespace migration.aggregator
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
             var output = writer;
-            bool base_or_derived = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             output.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             var count_m_docRankResults = (UInt32)m_m_docRankResults.Count;
-            if (base_or_derived || count_m_docRankResults > 0)
+            if (writeAllFields || count_m_docRankResults > 0)
             {
                 output.WriteFieldBegin(BondDataType.BT_MAP, 1, Schema.m_docRankResults_metadata);
                 output.WriteContainerBegin(count_m_docRankResults, BondDataType.BT_UINT64, BondDataType.BT_STRUCT);
@@ -357,7 +357,7 @@ namespace migration.aggregator
                 output.WriteFieldOmitted(BondDataType.BT_MAP, 1, Schema.m_docRankResults_metadata);
 
             var count_m_docRankResultsUrlHash16B = (UInt32)m_m_docRankResultsUrlHash16B.Count;
-            if (base_or_derived || count_m_docRankResultsUrlHash16B > 0)
+            if (writeAllFields || count_m_docRankResultsUrlHash16B > 0)
             {
                 output.WriteFieldBegin(BondDataType.BT_MAP, 2, Schema.m_docRankResultsUrlHash16B_metadata);
                 output.WriteContainerBegin(count_m_docRankResultsUrlHash16B, BondDataType.BT_STRING, BondDataType.BT_STRUCT);
@@ -373,7 +373,7 @@ namespace migration.aggregator
                 output.WriteFieldOmitted(BondDataType.BT_MAP, 2, Schema.m_docRankResultsUrlHash16B_metadata);
 
             var count_m_docExtendedRankResults = (UInt32)m_m_docExtendedRankResults.Count;
-            if (base_or_derived || count_m_docExtendedRankResults > 0)
+            if (writeAllFields || count_m_docExtendedRankResults > 0)
             {
                 output.WriteFieldBegin(BondDataType.BT_MAP, 3, Schema.m_docExtendedRankResults_metadata);
                 output.WriteContainerBegin(count_m_docExtendedRankResults, BondDataType.BT_UINT64, BondDataType.BT_STRUCT);

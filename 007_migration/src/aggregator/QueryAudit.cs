@@ -399,9 +399,9 @@ namespace migration.aggregator
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
             bool is_base = !isTopLevel;
-            bool omit_fields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, is_base, true);
-                if (omit_fields || !Schema.m_queryLocalAddr_meta.default_value.Equals(this.m_m_queryLocalAddr))
+                if (writeAllFields || !Schema.m_queryLocalAddr_meta.default_value.Equals(this.m_m_queryLocalAddr))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_queryLocalAddr_meta);
                     writer.WriteUInt32(this.m_m_queryLocalAddr);
@@ -411,7 +411,7 @@ namespace migration.aggregator
                 {
                     writer.WriteFieldOmitted(BondDataType.BT_UINT32, 1, Schema.m_queryLocalAddr_meta);
                 }
-                if (omit_fields || !Schema.m_queryLocalPort_meta.default_value.Equals(this.m_m_queryLocalPort))
+                if (writeAllFields || !Schema.m_queryLocalPort_meta.default_value.Equals(this.m_m_queryLocalPort))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT16, 2, Schema.m_queryLocalPort_meta);
                     writer.WriteUInt16(this.m_m_queryLocalPort);
@@ -421,7 +421,7 @@ namespace migration.aggregator
                 {
                     writer.WriteFieldOmitted(BondDataType.BT_UINT16, 2, Schema.m_queryLocalPort_meta);
                 }
-                if (omit_fields || !Schema.m_environmentName_meta.default_value.Equals(this.m_m_environmentName))
+                if (writeAllFields || !Schema.m_environmentName_meta.default_value.Equals(this.m_m_environmentName))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_STRING, 3, Schema.m_environmentName_meta);
                     writer.WriteString(this.m_m_environmentName);
@@ -431,7 +431,7 @@ namespace migration.aggregator
                 {
                     writer.WriteFieldOmitted(BondDataType.BT_STRING, 3, Schema.m_environmentName_meta);
                 }
-                if (omit_fields || !Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName))
+                if (writeAllFields || !Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_machineName_meta);
                     writer.WriteString(this.m_m_machineName);
@@ -441,7 +441,7 @@ namespace migration.aggregator
                 {
                     writer.WriteFieldOmitted(BondDataType.BT_STRING, 4, Schema.m_machineName_meta);
                 }
-                if (omit_fields || !Schema.m_serviceType_meta.default_value.Equals(this.m_m_serviceType))
+                if (writeAllFields || !Schema.m_serviceType_meta.default_value.Equals(this.m_m_serviceType))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT32, 5, Schema.m_serviceType_meta);
                     writer.WriteUInt32(this.m_m_serviceType);
@@ -451,7 +451,7 @@ namespace migration.aggregator
                 {
                     writer.WriteFieldOmitted(BondDataType.BT_UINT32, 5, Schema.m_serviceType_meta);
                 }
-                if (omit_fields || !Schema.m_queryLocalStartTime_meta.default_value.Equals(this.m_m_queryLocalStartTime))
+                if (writeAllFields || !Schema.m_queryLocalStartTime_meta.default_value.Equals(this.m_m_queryLocalStartTime))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT64, 6, Schema.m_queryLocalStartTime_meta);
                     writer.WriteUInt64(this.m_m_queryLocalStartTime);
@@ -461,7 +461,7 @@ namespace migration.aggregator
                 {
                     writer.WriteFieldOmitted(BondDataType.BT_UINT64, 6, Schema.m_queryLocalStartTime_meta);
                 }
-                if (omit_fields || !Schema.m_queryLocalLatency_meta.default_value.Equals(this.m_m_queryLocalLatency))
+                if (writeAllFields || !Schema.m_queryLocalLatency_meta.default_value.Equals(this.m_m_queryLocalLatency))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT64, 7, Schema.m_queryLocalLatency_meta);
                     writer.WriteUInt64(this.m_m_queryLocalLatency);
@@ -472,7 +472,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(BondDataType.BT_UINT64, 7, Schema.m_queryLocalLatency_meta);
                 }
                 uint _cnt_m_queryChildArray = (uint)(this.m_m_queryChildArray.Count);
-                if (omit_fields || _cnt_m_queryChildArray != 0)
+                if (writeAllFields || _cnt_m_queryChildArray != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, 8, Schema.m_queryChildArray_meta);
                     writer.WriteContainerBegin(_cnt_m_queryChildArray, BondDataType.BT_STRUCT);

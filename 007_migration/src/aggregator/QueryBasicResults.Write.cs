@@ -25,12 +25,12 @@ namespace migration.aggregator
             // empty containers. When it can, each field equal to its schema default, or each empty
             // container, is reported through WriteFieldOmitted instead of being left out silently,
             // so the writer still sees every field id in order.
-            bool b1 = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             // Comparing against the schema default, not against zero, means a value equal to the
             // declared default is dropped when omission is allowed. A reader that lacks the field
             // falls back to that same default, so the value is not lost.
-            if (b1 || !Schema.m_doc_ID_meta.default_value.Equals(m_m_doc_ID))
+            if (writeAllFields || !Schema.m_doc_ID_meta.default_value.Equals(m_m_doc_ID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 1, Schema.m_doc_ID_meta);
                 writer.WriteUInt64(m_m_doc_ID);
@@ -43,7 +43,7 @@ namespace migration.aggregator
             // An empty list is omitted when omission is allowed. An empty list and a list never
             // set therefore cannot be told apart on the wire in that mode.
             uint u2 = (uint)(m_m_doc_ShinglePrint.Count);
-            if (b1 || u2 != 0)
+            if (writeAllFields || u2 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_doc_ShinglePrint_meta);
                 writer.WriteContainerBegin(u2, BondDataType.BT_UINT16);
@@ -66,7 +66,7 @@ namespace migration.aggregator
             // followed by 7. A missing value becomes an empty list, or is omitted outright when
             // the writer allows it. Readers must treat an empty list as absent, not as zero.
             uint u4 = (uint)(m_m_doc_Crc32.HasValue ? 1 : 0);
-            if (b1 || u4 != 0)
+            if (writeAllFields || u4 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_doc_Crc32_meta);
                 writer.WriteContainerBegin(u4, BondDataType.BT_UINT32);
@@ -82,7 +82,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 3, Schema.m_doc_Crc32_meta);
             }
             uint u5 = (uint)(m_m_doc_FacetsBitmask.HasValue ? 1 : 0);
-            if (b1 || u5 != 0)
+            if (writeAllFields || u5 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 4, Schema.m_doc_FacetsBitmask_meta);
                 writer.WriteContainerBegin(u5, BondDataType.BT_UINT32);
@@ -98,7 +98,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 4, Schema.m_doc_FacetsBitmask_meta);
             }
             uint u6 = (uint)(m_m_doc_EntityCategory.HasValue ? 1 : 0);
-            if (b1 || u6 != 0)
+            if (writeAllFields || u6 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 5, Schema.m_doc_EntityCategory_meta);
                 writer.WriteContainerBegin(u6, BondDataType.BT_UINT32);
@@ -114,7 +114,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 5, Schema.m_doc_EntityCategory_meta);
             }
             uint u7 = (uint)(m_m_doc_FilterData.Count);
-            if (b1 || u7 != 0)
+            if (writeAllFields || u7 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 6, Schema.m_doc_FilterData_meta);
                 writer.WriteContainerBegin(u7, BondDataType.BT_UINT16);
@@ -131,7 +131,7 @@ namespace migration.aggregator
             }
             // This is field 7, written as a 16-bit number. The string field named m_documentType
             // at id 131 further down is a separate field and must not be confused with this one.
-            if (b1 || !Schema.m_doc_DocumentType_meta.default_value.Equals(m_m_doc_DocumentType))
+            if (writeAllFields || !Schema.m_doc_DocumentType_meta.default_value.Equals(m_m_doc_DocumentType))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 7, Schema.m_doc_DocumentType_meta);
                 writer.WriteUInt16(m_m_doc_DocumentType);
@@ -141,7 +141,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 7, Schema.m_doc_DocumentType_meta);
             }
-            if (b1 || !Schema.m_doc_FinalRank_meta.default_value.Equals(m_m_doc_FinalRank))
+            if (writeAllFields || !Schema.m_doc_FinalRank_meta.default_value.Equals(m_m_doc_FinalRank))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 8, Schema.m_doc_FinalRank_meta);
                 writer.WriteFloat(m_m_doc_FinalRank);
@@ -152,7 +152,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 8, Schema.m_doc_FinalRank_meta);
             }
             uint u9 = (uint)(m_m_doc_FinalDoubleRank.HasValue ? 1 : 0);
-            if (b1 || u9 != 0)
+            if (writeAllFields || u9 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 9, Schema.m_doc_FinalDoubleRank_meta);
                 writer.WriteContainerBegin(u9, BondDataType.BT_DOUBLE);
@@ -167,7 +167,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 9, Schema.m_doc_FinalDoubleRank_meta);
             }
-            if (b1 || !Schema.m_doc_HostID_meta.default_value.Equals(m_m_doc_HostID))
+            if (writeAllFields || !Schema.m_doc_HostID_meta.default_value.Equals(m_m_doc_HostID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 10, Schema.m_doc_HostID_meta);
                 writer.WriteUInt32(m_m_doc_HostID);
@@ -178,7 +178,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 10, Schema.m_doc_HostID_meta);
             }
             uint u10 = (uint)(m_m_doc_WordBreakerVersion.HasValue ? 1 : 0);
-            if (b1 || u10 != 0)
+            if (writeAllFields || u10 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 11, Schema.m_doc_WordBreakerVersion_meta);
                 writer.WriteContainerBegin(u10, BondDataType.BT_UINT8);
@@ -193,7 +193,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 11, Schema.m_doc_WordBreakerVersion_meta);
             }
-            if (b1 || !Schema.m_doc_IsShingleClusterRoot_meta.default_value.Equals(m_m_doc_IsShingleClusterRoot))
+            if (writeAllFields || !Schema.m_doc_IsShingleClusterRoot_meta.default_value.Equals(m_m_doc_IsShingleClusterRoot))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 12, Schema.m_doc_IsShingleClusterRoot_meta);
                 writer.WriteUInt8(m_m_doc_IsShingleClusterRoot);
@@ -203,7 +203,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 12, Schema.m_doc_IsShingleClusterRoot_meta);
             }
-            if (b1 || !Schema.m_doc_ParentDocID_meta.default_value.Equals(m_m_doc_ParentDocID))
+            if (writeAllFields || !Schema.m_doc_ParentDocID_meta.default_value.Equals(m_m_doc_ParentDocID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 13, Schema.m_doc_ParentDocID_meta);
                 writer.WriteUInt64(m_m_doc_ParentDocID);
@@ -213,7 +213,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 13, Schema.m_doc_ParentDocID_meta);
             }
-            if (b1 || !Schema.m_doc_HostClusterSize_meta.default_value.Equals(m_m_doc_HostClusterSize))
+            if (writeAllFields || !Schema.m_doc_HostClusterSize_meta.default_value.Equals(m_m_doc_HostClusterSize))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 14, Schema.m_doc_HostClusterSize_meta);
                 writer.WriteUInt32(m_m_doc_HostClusterSize);
@@ -224,7 +224,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 14, Schema.m_doc_HostClusterSize_meta);
             }
             uint u11 = (uint)(m_m_queryLatitudeID.Count);
-            if (b1 || u11 != 0)
+            if (writeAllFields || u11 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 15, Schema.m_queryLatitudeID_meta);
                 writer.WriteContainerBegin(u11, BondDataType.BT_UINT8);
@@ -240,7 +240,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 15, Schema.m_queryLatitudeID_meta);
             }
             uint u13 = (uint)(m_m_queryLongitudeID.Count);
-            if (b1 || u13 != 0)
+            if (writeAllFields || u13 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 16, Schema.m_queryLongitudeID_meta);
                 writer.WriteContainerBegin(u13, BondDataType.BT_UINT8);
@@ -255,7 +255,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 16, Schema.m_queryLongitudeID_meta);
             }
-            if (b1 || !Schema.m_doc_Title_Hash_meta.default_value.Equals(m_m_doc_Title_Hash))
+            if (writeAllFields || !Schema.m_doc_Title_Hash_meta.default_value.Equals(m_m_doc_Title_Hash))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 17, Schema.m_doc_Title_Hash_meta);
                 writer.WriteUInt32(m_m_doc_Title_Hash);
@@ -266,7 +266,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 17, Schema.m_doc_Title_Hash_meta);
             }
             uint u15 = (uint)(m_m_doc_NthPageMatched.HasValue ? 1 : 0);
-            if (b1 || u15 != 0)
+            if (writeAllFields || u15 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 18, Schema.m_doc_NthPageMatched_meta);
                 writer.WriteContainerBegin(u15, BondDataType.BT_UINT64);
@@ -281,7 +281,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 18, Schema.m_doc_NthPageMatched_meta);
             }
-            if (b1 || !Schema.m_doc_NthPageScored_meta.default_value.Equals(m_m_doc_NthPageScored))
+            if (writeAllFields || !Schema.m_doc_NthPageScored_meta.default_value.Equals(m_m_doc_NthPageScored))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 19, Schema.m_doc_NthPageScored_meta);
                 writer.WriteUInt64(m_m_doc_NthPageScored);
@@ -291,7 +291,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 19, Schema.m_doc_NthPageScored_meta);
             }
-            if (b1 || !Schema.m_doc_JunkPage_meta.default_value.Equals(m_m_doc_JunkPage))
+            if (writeAllFields || !Schema.m_doc_JunkPage_meta.default_value.Equals(m_m_doc_JunkPage))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 20, Schema.m_doc_JunkPage_meta);
                 writer.WriteUInt8(m_m_doc_JunkPage);
@@ -301,7 +301,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 20, Schema.m_doc_JunkPage_meta);
             }
-            if (b1 || !Schema.m_doc_SpamPage_meta.default_value.Equals(m_m_doc_SpamPage))
+            if (writeAllFields || !Schema.m_doc_SpamPage_meta.default_value.Equals(m_m_doc_SpamPage))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 21, Schema.m_doc_SpamPage_meta);
                 writer.WriteUInt8(m_m_doc_SpamPage);
@@ -312,7 +312,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 21, Schema.m_doc_SpamPage_meta);
             }
             uint u16 = (uint)(m_m_doc_TotalAnchor.HasValue ? 1 : 0);
-            if (b1 || u16 != 0)
+            if (writeAllFields || u16 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 22, Schema.m_doc_TotalAnchor_meta);
                 writer.WriteContainerBegin(u16, BondDataType.BT_UINT8);
@@ -327,7 +327,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 22, Schema.m_doc_TotalAnchor_meta);
             }
-            if (b1 || !Schema.m_doc_NumberOfEntiresInODP_IsPorn_meta.default_value.Equals(m_m_doc_NumberOfEntiresInODP_IsPorn))
+            if (writeAllFields || !Schema.m_doc_NumberOfEntiresInODP_IsPorn_meta.default_value.Equals(m_m_doc_NumberOfEntiresInODP_IsPorn))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 23, Schema.m_doc_NumberOfEntiresInODP_IsPorn_meta);
                 writer.WriteUInt8(m_m_doc_NumberOfEntiresInODP_IsPorn);
@@ -337,7 +337,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 23, Schema.m_doc_NumberOfEntiresInODP_IsPorn_meta);
             }
-            if (b1 || !Schema.m_doc_DomainId_meta.default_value.Equals(m_m_doc_DomainId))
+            if (writeAllFields || !Schema.m_doc_DomainId_meta.default_value.Equals(m_m_doc_DomainId))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 24, Schema.m_doc_DomainId_meta);
                 writer.WriteUInt32(m_m_doc_DomainId);
@@ -347,7 +347,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 24, Schema.m_doc_DomainId_meta);
             }
-            if (b1 || !Schema.m_doc_StaticRank16_meta.default_value.Equals(m_m_doc_StaticRank16))
+            if (writeAllFields || !Schema.m_doc_StaticRank16_meta.default_value.Equals(m_m_doc_StaticRank16))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 25, Schema.m_doc_StaticRank16_meta);
                 writer.WriteUInt16(m_m_doc_StaticRank16);
@@ -357,7 +357,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 25, Schema.m_doc_StaticRank16_meta);
             }
-            if (b1 || !Schema.m_doc_AnchorUniqueTermCount_meta.default_value.Equals(m_m_doc_AnchorUniqueTermCount))
+            if (writeAllFields || !Schema.m_doc_AnchorUniqueTermCount_meta.default_value.Equals(m_m_doc_AnchorUniqueTermCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 26, Schema.m_doc_AnchorUniqueTermCount_meta);
                 writer.WriteUInt8(m_m_doc_AnchorUniqueTermCount);
@@ -367,7 +367,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 26, Schema.m_doc_AnchorUniqueTermCount_meta);
             }
-            if (b1 || !Schema.m_doc_AnchorTotalPhraseCount_meta.default_value.Equals(m_m_doc_AnchorTotalPhraseCount))
+            if (writeAllFields || !Schema.m_doc_AnchorTotalPhraseCount_meta.default_value.Equals(m_m_doc_AnchorTotalPhraseCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 27, Schema.m_doc_AnchorTotalPhraseCount_meta);
                 writer.WriteUInt8(m_m_doc_AnchorTotalPhraseCount);
@@ -377,7 +377,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 27, Schema.m_doc_AnchorTotalPhraseCount_meta);
             }
-            if (b1 || !Schema.m_doc_AnchorUniquePhraseCount_meta.default_value.Equals(m_m_doc_AnchorUniquePhraseCount))
+            if (writeAllFields || !Schema.m_doc_AnchorUniquePhraseCount_meta.default_value.Equals(m_m_doc_AnchorUniquePhraseCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 28, Schema.m_doc_AnchorUniquePhraseCount_meta);
                 writer.WriteUInt8(m_m_doc_AnchorUniquePhraseCount);
@@ -387,7 +387,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 28, Schema.m_doc_AnchorUniquePhraseCount_meta);
             }
-            if (b1 || !Schema.m_doc_AnchorMostFrequent_meta.default_value.Equals(m_m_doc_AnchorMostFrequent))
+            if (writeAllFields || !Schema.m_doc_AnchorMostFrequent_meta.default_value.Equals(m_m_doc_AnchorMostFrequent))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 29, Schema.m_doc_AnchorMostFrequent_meta);
                 writer.WriteUInt8(m_m_doc_AnchorMostFrequent);
@@ -397,7 +397,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 29, Schema.m_doc_AnchorMostFrequent_meta);
             }
-            if (b1 || !Schema.m_doc_BodyTermCount_meta.default_value.Equals(m_m_doc_BodyTermCount))
+            if (writeAllFields || !Schema.m_doc_BodyTermCount_meta.default_value.Equals(m_m_doc_BodyTermCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 30, Schema.m_doc_BodyTermCount_meta);
                 writer.WriteUInt8(m_m_doc_BodyTermCount);
@@ -407,7 +407,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 30, Schema.m_doc_BodyTermCount_meta);
             }
-            if (b1 || !Schema.m_doc_BodyUniqueTermCount_meta.default_value.Equals(m_m_doc_BodyUniqueTermCount))
+            if (writeAllFields || !Schema.m_doc_BodyUniqueTermCount_meta.default_value.Equals(m_m_doc_BodyUniqueTermCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 31, Schema.m_doc_BodyUniqueTermCount_meta);
                 writer.WriteUInt8(m_m_doc_BodyUniqueTermCount);
@@ -417,7 +417,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 31, Schema.m_doc_BodyUniqueTermCount_meta);
             }
-            if (b1 || !Schema.m_doc_BodyMostFrequent_meta.default_value.Equals(m_m_doc_BodyMostFrequent))
+            if (writeAllFields || !Schema.m_doc_BodyMostFrequent_meta.default_value.Equals(m_m_doc_BodyMostFrequent))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 32, Schema.m_doc_BodyMostFrequent_meta);
                 writer.WriteUInt8(m_m_doc_BodyMostFrequent);
@@ -430,7 +430,7 @@ namespace migration.aggregator
             // Map entries are written in the dictionary's enumeration order, with each key
             // followed by its value. Readers must not rely on the entries being sorted by key.
             uint u17 = (uint)(m_m_doc_FirstMarker.Count);
-            if (b1 || u17 != 0)
+            if (writeAllFields || u17 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_MAP, 33, Schema.m_doc_FirstMarker_meta);
                 writer.WriteContainerBegin(u17, BondDataType.BT_UINT8, BondDataType.BT_UINT32);
@@ -447,7 +447,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_MAP, 33, Schema.m_doc_FirstMarker_meta);
             }
             uint u19 = (uint)(m_m_doc_FirstMarkerSecondary.Count);
-            if (b1 || u19 != 0)
+            if (writeAllFields || u19 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_MAP, 34, Schema.m_doc_FirstMarkerSecondary_meta);
                 writer.WriteContainerBegin(u19, BondDataType.BT_UINT8, BondDataType.BT_UINT32);
@@ -464,7 +464,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_MAP, 34, Schema.m_doc_FirstMarkerSecondary_meta);
             }
             uint u21 = (uint)(m_m_doc_ThirdMarkerFlatArray.Count);
-            if (b1 || u21 != 0)
+            if (writeAllFields || u21 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 35, Schema.m_doc_ThirdMarkerFlatArray_meta);
                 // Structs inside a list are written with isTopLevel true, so they are framed as
@@ -482,7 +482,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 35, Schema.m_doc_ThirdMarkerFlatArray_meta);
             }
             uint u23 = (uint)(m_m_doc_FirstExtraRanker.Count);
-            if (b1 || u23 != 0)
+            if (writeAllFields || u23 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_MAP, 36, Schema.m_doc_FirstExtraRanker_meta);
                 writer.WriteContainerBegin(u23, BondDataType.BT_UINT8, BondDataType.BT_FLOAT);
@@ -498,7 +498,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_MAP, 36, Schema.m_doc_FirstExtraRanker_meta);
             }
-            if (b1 || !Schema.m_Doc_NewsClusterID_meta.default_value.Equals(m_m_Doc_NewsClusterID))
+            if (writeAllFields || !Schema.m_Doc_NewsClusterID_meta.default_value.Equals(m_m_Doc_NewsClusterID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 37, Schema.m_Doc_NewsClusterID_meta);
                 writer.WriteUInt32(m_m_Doc_NewsClusterID);
@@ -508,7 +508,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 37, Schema.m_Doc_NewsClusterID_meta);
             }
-            if (b1 || !Schema.m_doc_ParallelQueryNumber_meta.default_value.Equals(m_m_doc_ParallelQueryNumber))
+            if (writeAllFields || !Schema.m_doc_ParallelQueryNumber_meta.default_value.Equals(m_m_doc_ParallelQueryNumber))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 38, Schema.m_doc_ParallelQueryNumber_meta);
                 writer.WriteUInt32(m_m_doc_ParallelQueryNumber);
@@ -518,7 +518,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 38, Schema.m_doc_ParallelQueryNumber_meta);
             }
-            if (b1 || !Schema.m_doc_tlaModelFailsOnIFM_meta.default_value.Equals(m_m_doc_tlaModelFailsOnIFM))
+            if (writeAllFields || !Schema.m_doc_tlaModelFailsOnIFM_meta.default_value.Equals(m_m_doc_tlaModelFailsOnIFM))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 39, Schema.m_doc_tlaModelFailsOnIFM_meta);
                 writer.WriteUInt8(m_m_doc_tlaModelFailsOnIFM);
@@ -531,7 +531,7 @@ namespace migration.aggregator
             // A nullable struct uses the same zero-or-one list encoding. A null reference gives
             // count 0, so no nested Write call is made on it.
             uint u25 = (uint)(m_m_urlHash16B == null ? 0 : 1);
-            if (b1 || u25 != 0)
+            if (writeAllFields || u25 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 40, Schema.m_urlHash16B_meta);
                 writer.WriteContainerBegin(u25, BondDataType.BT_STRUCT);
@@ -552,7 +552,7 @@ namespace migration.aggregator
             writer.WriteFieldBegin(BondDataType.BT_STRUCT, 41, Schema.m_adResultInfo_meta);
             m_m_adResultInfo.Write(writer, true);
             writer.WriteFieldEnd();
-            if (b1 || !Schema.m_resultTimestamp_meta.default_value.Equals(m_m_resultTimestamp))
+            if (writeAllFields || !Schema.m_resultTimestamp_meta.default_value.Equals(m_m_resultTimestamp))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 42, Schema.m_resultTimestamp_meta);
                 writer.WriteUInt64(m_m_resultTimestamp);
@@ -563,7 +563,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 42, Schema.m_resultTimestamp_meta);
             }
             uint u26 = (uint)(m_m_ofeSource == null ? 0 : 1);
-            if (b1 || u26 != 0)
+            if (writeAllFields || u26 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 43, Schema.m_ofeSource_meta);
                 writer.WriteContainerBegin(u26, BondDataType.BT_STRUCT);
@@ -578,7 +578,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 43, Schema.m_ofeSource_meta);
             }
-            if (b1 || !Schema.m_minidoc_ID_meta.default_value.Equals(m_m_minidoc_ID))
+            if (writeAllFields || !Schema.m_minidoc_ID_meta.default_value.Equals(m_m_minidoc_ID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 44, Schema.m_minidoc_ID_meta);
                 writer.WriteUInt32(m_m_minidoc_ID);
@@ -589,7 +589,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 44, Schema.m_minidoc_ID_meta);
             }
             uint u27 = (uint)(m_m_doc_DedupId.HasValue ? 1 : 0);
-            if (b1 || u27 != 0)
+            if (writeAllFields || u27 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 45, Schema.m_doc_DedupId_meta);
                 writer.WriteContainerBegin(u27, BondDataType.BT_UINT64);
@@ -605,7 +605,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 45, Schema.m_doc_DedupId_meta);
             }
             uint u28 = (uint)(m_m_doc_MatchConfidence.HasValue ? 1 : 0);
-            if (b1 || u28 != 0)
+            if (writeAllFields || u28 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 46, Schema.m_doc_MatchConfidence_meta);
                 writer.WriteContainerBegin(u28, BondDataType.BT_FLOAT);
@@ -626,7 +626,7 @@ namespace migration.aggregator
             m_m_Doc_RerankResult.Write(writer, true);
             writer.WriteFieldEnd();
             uint u29 = (uint)(m_m_taggedEvaluatorValues.Count);
-            if (b1 || u29 != 0)
+            if (writeAllFields || u29 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 48, Schema.m_taggedEvaluatorValues_meta);
                 writer.WriteContainerBegin(u29, BondDataType.BT_STRUCT);
@@ -642,7 +642,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 48, Schema.m_taggedEvaluatorValues_meta);
             }
             uint u31 = (uint)(m_m_doc_ExtraRanker.Count);
-            if (b1 || u31 != 0)
+            if (writeAllFields || u31 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 49, Schema.m_doc_ExtraRanker_meta);
                 writer.WriteContainerBegin(u31, BondDataType.BT_STRUCT);
@@ -658,7 +658,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 49, Schema.m_doc_ExtraRanker_meta);
             }
             uint u33 = (uint)(m_m_icuid == null ? 0 : 1);
-            if (b1 || u33 != 0)
+            if (writeAllFields || u33 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 50, Schema.m_icuid_meta);
                 writer.WriteContainerBegin(u33, BondDataType.BT_STRUCT);
@@ -676,7 +676,7 @@ namespace migration.aggregator
             uint u34 = (uint)(m_m_doc_MarkerValueArray.Count);
             // This map holds lists as values. Each entry's value carries its own container header,
             // count and end marker, nested inside the outer map.
-            if (b1 || u34 != 0)
+            if (writeAllFields || u34 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_MAP, 51, Schema.m_doc_MarkerValueArray_meta);
                 writer.WriteContainerBegin(u34, BondDataType.BT_UINT8, BondDataType.BT_LIST);
@@ -702,7 +702,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_MAP, 51, Schema.m_doc_MarkerValueArray_meta);
             }
             uint u38 = (uint)(m_m_segmentScores.Count);
-            if (b1 || u38 != 0)
+            if (writeAllFields || u38 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 52, Schema.m_segmentScores_meta);
                 writer.WriteContainerBegin(u38, BondDataType.BT_STRUCT);
@@ -718,7 +718,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 52, Schema.m_segmentScores_meta);
             }
             uint u40 = (uint)(m_m_QueryResultDataBlob.Count);
-            if (b1 || u40 != 0)
+            if (writeAllFields || u40 != 0)
             {
                 // Field ids jump from 52 to 100 here. Ids only need to rise in order, so gaps are
                 // allowed, but an id that is already in use must never be reused for another
@@ -751,7 +751,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_MAP, 100, Schema.m_QueryResultDataBlob_meta);
             }
             uint u43 = (uint)(m_m_docVersion.HasValue ? 1 : 0);
-            if (b1 || u43 != 0)
+            if (writeAllFields || u43 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 110, Schema.m_docVersion_meta);
                 writer.WriteContainerBegin(u43, BondDataType.BT_UINT32);
@@ -766,7 +766,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 110, Schema.m_docVersion_meta);
             }
-            if (b1 || !Schema.m_doc_Fingerprint_meta.default_value.Equals(m_m_doc_Fingerprint))
+            if (writeAllFields || !Schema.m_doc_Fingerprint_meta.default_value.Equals(m_m_doc_Fingerprint))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 120, Schema.m_doc_Fingerprint_meta);
                 writer.WriteUInt64(m_m_doc_Fingerprint);
@@ -780,7 +780,7 @@ namespace migration.aggregator
             // element. The header count taken from GetCount must match the bytes written, since
             // the reader relies on it to find where the next field starts.
             uint u44 = (uint)(m_m_documentKey.GetCount());
-            if (b1 || u44 != 0)
+            if (writeAllFields || u44 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 130, Schema.m_documentKey_meta);
                 writer.WriteContainerBegin(u44, BondDataType.BT_INT8);
@@ -795,7 +795,7 @@ namespace migration.aggregator
             // String fields are compared to the schema default with Equals, which is called on the
             // default value, so the field value itself may be null at this point. Whether
             // WriteString accepts null depends on the writer, not on this check.
-            if (b1 || !Schema.m_documentType_meta.default_value.Equals(m_m_documentType))
+            if (writeAllFields || !Schema.m_documentType_meta.default_value.Equals(m_m_documentType))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 131, Schema.m_documentType_meta);
                 writer.WriteString(m_m_documentType);
@@ -806,7 +806,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 131, Schema.m_documentType_meta);
             }
             uint u45 = (uint)(m_m_substrateCaption == null ? 0 : 1);
-            if (b1 || u45 != 0)
+            if (writeAllFields || u45 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 132, Schema.m_substrateCaption_meta);
                 writer.WriteContainerBegin(u45, BondDataType.BT_STRUCT);
@@ -823,7 +823,7 @@ namespace migration.aggregator
             }
             // The bool is omitted only when it equals the schema default, so a value matching that
             // default never appears on the wire when omission is allowed.
-            if (b1 || !Schema.m_isPruned_meta.default_value.Equals(m_m_isPruned))
+            if (writeAllFields || !Schema.m_isPruned_meta.default_value.Equals(m_m_isPruned))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 140, Schema.m_isPruned_meta);
                 writer.WriteBool(m_m_isPruned);
@@ -833,7 +833,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 140, Schema.m_isPruned_meta);
             }
-            if (b1 || !Schema.m_primaryKey_meta.default_value.Equals(m_m_primaryKey))
+            if (writeAllFields || !Schema.m_primaryKey_meta.default_value.Equals(m_m_primaryKey))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 141, Schema.m_primaryKey_meta);
                 writer.WriteString(m_m_primaryKey);
@@ -844,7 +844,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 141, Schema.m_primaryKey_meta);
             }
             uint u46 = (uint)(m_m_matchedMetastreamNames.Count);
-            if (b1 || u46 != 0)
+            if (writeAllFields || u46 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 142, Schema.m_matchedMetastreamNames_meta);
                 writer.WriteContainerBegin(u46, BondDataType.BT_STRING);
@@ -862,7 +862,7 @@ namespace migration.aggregator
             // This value is stored as an optional 32-bit number in a list of zero or one element.
             // Only its presence is signalled, not its form.
             uint u48 = (uint)(m_m_rankingServingMachineIPAddress.HasValue ? 1 : 0);
-            if (b1 || u48 != 0)
+            if (writeAllFields || u48 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 143, Schema.m_rankingServingMachineIPAddress_meta);
                 writer.WriteContainerBegin(u48, BondDataType.BT_UINT32);
@@ -878,7 +878,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 143, Schema.m_rankingServingMachineIPAddress_meta);
             }
             uint u49 = (uint)(m_m_joQueryPaths.Count);
-            if (b1 || u49 != 0)
+            if (writeAllFields || u49 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 144, Schema.m_joQueryPaths_meta);
                 writer.WriteContainerBegin(u49, BondDataType.BT_UINT32);
@@ -894,7 +894,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 144, Schema.m_joQueryPaths_meta);
             }
             uint u51 = (uint)(m_m_rerankResultsForModel.Count);
-            if (b1 || u51 != 0)
+            if (writeAllFields || u51 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 150, Schema.m_rerankResultsForModel_meta);
                 writer.WriteContainerBegin(u51, BondDataType.BT_STRUCT);
@@ -910,7 +910,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 150, Schema.m_rerankResultsForModel_meta);
             }
             uint u53 = (uint)(m_m_selectionServingMachineIPAddress.HasValue ? 1 : 0);
-            if (b1 || u53 != 0)
+            if (writeAllFields || u53 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 151, Schema.m_selectionServingMachineIPAddress_meta);
                 writer.WriteContainerBegin(u53, BondDataType.BT_UINT32);
@@ -926,7 +926,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 151, Schema.m_selectionServingMachineIPAddress_meta);
             }
             uint u54 = (uint)(m_m_urlTracingHashOverride == null ? 0 : 1);
-            if (b1 || u54 != 0)
+            if (writeAllFields || u54 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 152, Schema.m_urlTracingHashOverride_meta);
                 writer.WriteContainerBegin(u54, BondDataType.BT_STRUCT);
@@ -942,7 +942,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 152, Schema.m_urlTracingHashOverride_meta);
             }
             uint u55 = (uint)(m_m_contentIndexSecondKey == null ? 0 : 1);
-            if (b1 || u55 != 0)
+            if (writeAllFields || u55 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 160, Schema.m_contentIndexSecondKey_meta);
                 writer.WriteContainerBegin(u55, BondDataType.BT_STRUCT);

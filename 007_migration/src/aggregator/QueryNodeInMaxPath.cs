@@ -280,11 +280,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var didOmitFields = ! writer.MayOmitFields;
+            var writeAllFields = ! writer.MayOmitFields;
             
             writer.WriteStructBegin(Schema.meta, ! isTopLevel, true);
 
-            if (didOmitFields || ! Schema.m_name_meta.default_value.Equals(this.m_name))
+            if (writeAllFields || ! Schema.m_name_meta.default_value.Equals(this.m_name))
             {
                 writer.WriteFieldBegin(BT.BT_STRING, 1, Schema.m_name_meta);
                 writer.WriteString(this.m_name);
@@ -295,7 +295,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BT.BT_STRING, 1, Schema.m_name_meta);
             }
 
-            if (didOmitFields || ! Schema.m_serviceType_meta.default_value.Equals(this.m_serviceType))
+            if (writeAllFields || ! Schema.m_serviceType_meta.default_value.Equals(this.m_serviceType))
             {
                 writer.WriteFieldBegin(BT.BT_UINT32, 2, Schema.m_serviceType_meta);
                 writer.WriteUInt32(this.m_serviceType);
@@ -306,7 +306,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BT.BT_UINT32, 2, Schema.m_serviceType_meta);
             }
 
-            if (didOmitFields || ! Schema.m_isTimeout_meta.default_value.Equals(this.m_isTimeout))
+            if (writeAllFields || ! Schema.m_isTimeout_meta.default_value.Equals(this.m_isTimeout))
             {
                 writer.WriteFieldBegin(BT.BT_BOOL, 3, Schema.m_isTimeout_meta);
                 writer.WriteBool(this.m_isTimeout);
@@ -317,7 +317,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BT.BT_BOOL, 3, Schema.m_isTimeout_meta);
             }
 
-            if (didOmitFields || ! Schema.m_isIncomplete_meta.default_value.Equals(this.m_isIncomplete))
+            if (writeAllFields || ! Schema.m_isIncomplete_meta.default_value.Equals(this.m_isIncomplete))
             {
                 writer.WriteFieldBegin(BT.BT_BOOL, 4, Schema.m_isIncomplete_meta);
                 writer.WriteBool(this.m_isIncomplete);
@@ -328,7 +328,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BT.BT_BOOL, 4, Schema.m_isIncomplete_meta);
             }
 
-            if (didOmitFields || ! Schema.m_latency_meta.default_value.Equals(this.m_latency))
+            if (writeAllFields || ! Schema.m_latency_meta.default_value.Equals(this.m_latency))
             {
                 writer.WriteFieldBegin(BT.BT_FLOAT, 5, Schema.m_latency_meta);
                 writer.WriteFloat(this.m_latency);
@@ -339,7 +339,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BT.BT_FLOAT, 5, Schema.m_latency_meta);
             }
 
-            if (didOmitFields || ! Schema.m_networkLatency_meta.default_value.Equals(this.m_networkLatency))
+            if (writeAllFields || ! Schema.m_networkLatency_meta.default_value.Equals(this.m_networkLatency))
             {
                 writer.WriteFieldBegin(BT.BT_FLOAT, 6, Schema.m_networkLatency_meta);
                 writer.WriteFloat(this.m_networkLatency);

@@ -15,7 +15,7 @@ namespace migration.aggregator
                 // written in full, whether or not it holds its default. When the writer may omit
                 // fields, scalars equal to their schema default and empty containers are sent as
                 // omitted markers instead.
-                bool canWriteBinary = !writer.MayOmitFields;
+                bool writeAllFields = !writer.MayOmitFields;
                 // The second argument is the inverse of isTopLevel, and WriteStructEnd at the end
                 // gets the same inverse. The begin and end calls must stay paired with matching
                 // arguments.
@@ -31,7 +31,7 @@ namespace migration.aggregator
                 // schema default_value, and only a differing value is written when omission is
                 // allowed. The wire type in WriteFieldBegin and WriteFieldOmitted must match the
                 // Write call used for the value.
-                if (canWriteBinary || !Schema.m_queryIsDomainCollapsing_meta.default_value.Equals(m_m_queryIsDomainCollapsing))
+                if (writeAllFields || !Schema.m_queryIsDomainCollapsing_meta.default_value.Equals(m_m_queryIsDomainCollapsing))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_queryIsDomainCollapsing_meta);
                     writer.WriteUInt32(m_m_queryIsDomainCollapsing);
@@ -47,7 +47,7 @@ namespace migration.aggregator
                 // 0 with no elements. For example, three row ids produce a count of 3 followed by
                 // three UInt32 values.
                 var m_m_queryRowIDArray_size = (uint)m_m_queryRowIDArray.Count;
-                if (canWriteBinary || m_m_queryRowIDArray_size != 0)
+                if (writeAllFields || m_m_queryRowIDArray_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 3, Schema.m_queryRowIDArray_meta);
                     writer.WriteContainerBegin(m_m_queryRowIDArray_size, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -66,7 +66,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 3, Schema.m_queryRowIDArray_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryRowID_meta.default_value.Equals(m_m_queryRowID))
+                if (writeAllFields || !Schema.m_queryRowID_meta.default_value.Equals(m_m_queryRowID))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_queryRowID_meta);
                     writer.WriteUInt32(m_m_queryRowID);
@@ -77,7 +77,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_queryRowID_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryTierName_meta.default_value.Equals(m_m_queryTierName))
+                if (writeAllFields || !Schema.m_queryTierName_meta.default_value.Equals(m_m_queryTierName))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_queryTierName_meta);
                     writer.WriteString(m_m_queryTierName);
@@ -88,7 +88,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_queryTierName_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_aggregatorBackendQueryDebug_meta.default_value.Equals(m_m_aggregatorBackendQueryDebug))
+                if (writeAllFields || !Schema.m_aggregatorBackendQueryDebug_meta.default_value.Equals(m_m_aggregatorBackendQueryDebug))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 6, Schema.m_aggregatorBackendQueryDebug_meta);
                     writer.WriteUInt32(m_m_aggregatorBackendQueryDebug);
@@ -99,7 +99,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 6, Schema.m_aggregatorBackendQueryDebug_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_isChunkListRequest_meta.default_value.Equals(m_m_isChunkListRequest))
+                if (writeAllFields || !Schema.m_isChunkListRequest_meta.default_value.Equals(m_m_isChunkListRequest))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 7, Schema.m_isChunkListRequest_meta);
                     writer.WriteBool(m_m_isChunkListRequest);
@@ -110,7 +110,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 7, Schema.m_isChunkListRequest_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryString_meta.default_value.Equals(m_m_queryString))
+                if (writeAllFields || !Schema.m_queryString_meta.default_value.Equals(m_m_queryString))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 8, Schema.m_queryString_meta);
                     writer.WriteString(m_m_queryString);
@@ -121,7 +121,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 8, Schema.m_queryString_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryMinTotalResults_meta.default_value.Equals(m_m_queryMinTotalResults))
+                if (writeAllFields || !Schema.m_queryMinTotalResults_meta.default_value.Equals(m_m_queryMinTotalResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 9, Schema.m_queryMinTotalResults_meta);
                     writer.WriteUInt32(m_m_queryMinTotalResults);
@@ -132,7 +132,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 9, Schema.m_queryMinTotalResults_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryMinMachineResults_meta.default_value.Equals(m_m_queryMinMachineResults))
+                if (writeAllFields || !Schema.m_queryMinMachineResults_meta.default_value.Equals(m_m_queryMinMachineResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 10, Schema.m_queryMinMachineResults_meta);
                     writer.WriteUInt32(m_m_queryMinMachineResults);
@@ -143,7 +143,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 10, Schema.m_queryMinMachineResults_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryMaxMLAResults_meta.default_value.Equals(m_m_queryMaxMLAResults))
+                if (writeAllFields || !Schema.m_queryMaxMLAResults_meta.default_value.Equals(m_m_queryMaxMLAResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 11, Schema.m_queryMaxMLAResults_meta);
                     writer.WriteUInt32(m_m_queryMaxMLAResults);
@@ -154,7 +154,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 11, Schema.m_queryMaxMLAResults_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryForceToBigIndex_meta.default_value.Equals(m_m_queryForceToBigIndex))
+                if (writeAllFields || !Schema.m_queryForceToBigIndex_meta.default_value.Equals(m_m_queryForceToBigIndex))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 12, Schema.m_queryForceToBigIndex_meta);
                     writer.WriteBool(m_m_queryForceToBigIndex);
@@ -165,7 +165,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 12, Schema.m_queryForceToBigIndex_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryNoSpillInTLA_meta.default_value.Equals(m_m_queryNoSpillInTLA))
+                if (writeAllFields || !Schema.m_queryNoSpillInTLA_meta.default_value.Equals(m_m_queryNoSpillInTLA))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 13, Schema.m_queryNoSpillInTLA_meta);
                     writer.WriteBool(m_m_queryNoSpillInTLA);
@@ -176,7 +176,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 13, Schema.m_queryNoSpillInTLA_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryNoRetries_meta.default_value.Equals(m_m_queryNoRetries))
+                if (writeAllFields || !Schema.m_queryNoRetries_meta.default_value.Equals(m_m_queryNoRetries))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 14, Schema.m_queryNoRetries_meta);
                     writer.WriteBool(m_m_queryNoRetries);
@@ -187,7 +187,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 14, Schema.m_queryNoRetries_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_isHeartBeat_meta.default_value.Equals(m_m_isHeartBeat))
+                if (writeAllFields || !Schema.m_isHeartBeat_meta.default_value.Equals(m_m_isHeartBeat))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 15, Schema.m_isHeartBeat_meta);
                     writer.WriteBool(m_m_isHeartBeat);
@@ -198,7 +198,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 15, Schema.m_isHeartBeat_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_isReliableHeartBeat_meta.default_value.Equals(m_m_isReliableHeartBeat))
+                if (writeAllFields || !Schema.m_isReliableHeartBeat_meta.default_value.Equals(m_m_isReliableHeartBeat))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 16, Schema.m_isReliableHeartBeat_meta);
                     writer.WriteBool(m_m_isReliableHeartBeat);
@@ -209,7 +209,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 16, Schema.m_isReliableHeartBeat_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryNoOutlier_meta.default_value.Equals(m_m_queryNoOutlier))
+                if (writeAllFields || !Schema.m_queryNoOutlier_meta.default_value.Equals(m_m_queryNoOutlier))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 17, Schema.m_queryNoOutlier_meta);
                     writer.WriteBool(m_m_queryNoOutlier);
@@ -220,7 +220,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 17, Schema.m_queryNoOutlier_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_waitForSoftfailed_meta.default_value.Equals(m_m_waitForSoftfailed))
+                if (writeAllFields || !Schema.m_waitForSoftfailed_meta.default_value.Equals(m_m_waitForSoftfailed))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 18, Schema.m_waitForSoftfailed_meta);
                     writer.WriteBool(m_m_waitForSoftfailed);
@@ -231,7 +231,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 18, Schema.m_waitForSoftfailed_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_returnRowId_meta.default_value.Equals(m_m_returnRowId))
+                if (writeAllFields || !Schema.m_returnRowId_meta.default_value.Equals(m_m_returnRowId))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 19, Schema.m_returnRowId_meta);
                     writer.WriteBool(m_m_returnRowId);
@@ -242,7 +242,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 19, Schema.m_returnRowId_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryMaxResultsFromHost_meta.default_value.Equals(m_m_queryMaxResultsFromHost))
+                if (writeAllFields || !Schema.m_queryMaxResultsFromHost_meta.default_value.Equals(m_m_queryMaxResultsFromHost))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 20, Schema.m_queryMaxResultsFromHost_meta);
                     writer.WriteUInt32(m_m_queryMaxResultsFromHost);
@@ -253,7 +253,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 20, Schema.m_queryMaxResultsFromHost_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryMaxTLAResults_meta.default_value.Equals(m_m_queryMaxTLAResults))
+                if (writeAllFields || !Schema.m_queryMaxTLAResults_meta.default_value.Equals(m_m_queryMaxTLAResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 21, Schema.m_queryMaxTLAResults_meta);
                     writer.WriteUInt32(m_m_queryMaxTLAResults);
@@ -264,7 +264,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 21, Schema.m_queryMaxTLAResults_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxResultsPerHostMla_meta.default_value.Equals(m_m_maxResultsPerHostMla))
+                if (writeAllFields || !Schema.m_maxResultsPerHostMla_meta.default_value.Equals(m_m_maxResultsPerHostMla))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 22, Schema.m_maxResultsPerHostMla_meta);
                     writer.WriteUInt32(m_m_maxResultsPerHostMla);
@@ -275,7 +275,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 22, Schema.m_maxResultsPerHostMla_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxResultsPerHostIfm_meta.default_value.Equals(m_m_maxResultsPerHostIfm))
+                if (writeAllFields || !Schema.m_maxResultsPerHostIfm_meta.default_value.Equals(m_m_maxResultsPerHostIfm))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 23, Schema.m_maxResultsPerHostIfm_meta);
                     writer.WriteUInt32(m_m_maxResultsPerHostIfm);
@@ -286,7 +286,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 23, Schema.m_maxResultsPerHostIfm_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_fcsShingleOptions_meta.default_value.Equals(m_m_fcsShingleOptions))
+                if (writeAllFields || !Schema.m_fcsShingleOptions_meta.default_value.Equals(m_m_fcsShingleOptions))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 24, Schema.m_fcsShingleOptions_meta);
                     writer.WriteUInt32(m_m_fcsShingleOptions);
@@ -297,7 +297,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 24, Schema.m_fcsShingleOptions_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_fcsClusterShingleValueHigh_meta.default_value.Equals(m_m_fcsClusterShingleValueHigh))
+                if (writeAllFields || !Schema.m_fcsClusterShingleValueHigh_meta.default_value.Equals(m_m_fcsClusterShingleValueHigh))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 25, Schema.m_fcsClusterShingleValueHigh_meta);
                     writer.WriteUInt64(m_m_fcsClusterShingleValueHigh);
@@ -308,7 +308,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 25, Schema.m_fcsClusterShingleValueHigh_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_fcsClusterShingleValueLow_meta.default_value.Equals(m_m_fcsClusterShingleValueLow))
+                if (writeAllFields || !Schema.m_fcsClusterShingleValueLow_meta.default_value.Equals(m_m_fcsClusterShingleValueLow))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 26, Schema.m_fcsClusterShingleValueLow_meta);
                     writer.WriteUInt64(m_m_fcsClusterShingleValueLow);
@@ -319,7 +319,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 26, Schema.m_fcsClusterShingleValueLow_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryTitleCollapse_meta.default_value.Equals(m_m_queryTitleCollapse))
+                if (writeAllFields || !Schema.m_queryTitleCollapse_meta.default_value.Equals(m_m_queryTitleCollapse))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 27, Schema.m_queryTitleCollapse_meta);
                     writer.WriteBool(m_m_queryTitleCollapse);
@@ -330,7 +330,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 27, Schema.m_queryTitleCollapse_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_prunePageByStaticRank_meta.default_value.Equals(m_m_prunePageByStaticRank))
+                if (writeAllFields || !Schema.m_prunePageByStaticRank_meta.default_value.Equals(m_m_prunePageByStaticRank))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 28, Schema.m_prunePageByStaticRank_meta);
                     writer.WriteBool(m_m_prunePageByStaticRank);
@@ -341,7 +341,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 28, Schema.m_prunePageByStaticRank_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_fcsFingerprintThreshold_meta.default_value.Equals(m_m_fcsFingerprintThreshold))
+                if (writeAllFields || !Schema.m_fcsFingerprintThreshold_meta.default_value.Equals(m_m_fcsFingerprintThreshold))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 29, Schema.m_fcsFingerprintThreshold_meta);
                     writer.WriteUInt32(m_m_fcsFingerprintThreshold);
@@ -352,7 +352,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 29, Schema.m_fcsFingerprintThreshold_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryTotalTimeOut_meta.default_value.Equals(m_m_queryTotalTimeOut))
+                if (writeAllFields || !Schema.m_queryTotalTimeOut_meta.default_value.Equals(m_m_queryTotalTimeOut))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 30, Schema.m_queryTotalTimeOut_meta);
                     writer.WriteUInt32(m_m_queryTotalTimeOut);
@@ -363,7 +363,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 30, Schema.m_queryTotalTimeOut_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_backendSystemTimestamp_meta.default_value.Equals(m_m_backendSystemTimestamp))
+                if (writeAllFields || !Schema.m_backendSystemTimestamp_meta.default_value.Equals(m_m_backendSystemTimestamp))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 31, Schema.m_backendSystemTimestamp_meta);
                     writer.WriteUInt64(m_m_backendSystemTimestamp);
@@ -374,7 +374,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 31, Schema.m_backendSystemTimestamp_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_backendVirtualPodMembers_meta.default_value.Equals(m_m_backendVirtualPodMembers))
+                if (writeAllFields || !Schema.m_backendVirtualPodMembers_meta.default_value.Equals(m_m_backendVirtualPodMembers))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 32, Schema.m_backendVirtualPodMembers_meta);
                     writer.WriteString(m_m_backendVirtualPodMembers);
@@ -385,7 +385,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 32, Schema.m_backendVirtualPodMembers_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryEnableSpiritCore_meta.default_value.Equals(m_m_queryEnableSpiritCore))
+                if (writeAllFields || !Schema.m_queryEnableSpiritCore_meta.default_value.Equals(m_m_queryEnableSpiritCore))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 33, Schema.m_queryEnableSpiritCore_meta);
                     writer.WriteBool(m_m_queryEnableSpiritCore);
@@ -396,7 +396,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 33, Schema.m_queryEnableSpiritCore_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryStringAltWb_meta.default_value.Equals(m_m_queryStringAltWb))
+                if (writeAllFields || !Schema.m_queryStringAltWb_meta.default_value.Equals(m_m_queryStringAltWb))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 34, Schema.m_queryStringAltWb_meta);
                     writer.WriteString(m_m_queryStringAltWb);
@@ -410,7 +410,7 @@ namespace migration.aggregator
                 // The element type is BT_UINT8, so each element takes one byte and the count
                 // equals the number of bytes that follow.
                 var m_m_queryColumnsBitVector_size = (uint)m_m_queryColumnsBitVector.Count;
-                if (canWriteBinary || m_m_queryColumnsBitVector_size != 0)
+                if (writeAllFields || m_m_queryColumnsBitVector_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 35, Schema.m_queryColumnsBitVector_meta);
                     writer.WriteContainerBegin(m_m_queryColumnsBitVector_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -426,7 +426,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 35, Schema.m_queryColumnsBitVector_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryMaxIndexSeeks_meta.default_value.Equals(m_m_queryMaxIndexSeeks))
+                if (writeAllFields || !Schema.m_queryMaxIndexSeeks_meta.default_value.Equals(m_m_queryMaxIndexSeeks))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 36, Schema.m_queryMaxIndexSeeks_meta);
                     writer.WriteUInt32(m_m_queryMaxIndexSeeks);
@@ -437,7 +437,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 36, Schema.m_queryMaxIndexSeeks_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_DVIVersion_meta.default_value.Equals(m_m_DVIVersion))
+                if (writeAllFields || !Schema.m_DVIVersion_meta.default_value.Equals(m_m_DVIVersion))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 37, Schema.m_DVIVersion_meta);
                     writer.WriteUInt64(m_m_DVIVersion);
@@ -448,7 +448,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 37, Schema.m_DVIVersion_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_virtualIndexType_meta.default_value.Equals(m_m_virtualIndexType))
+                if (writeAllFields || !Schema.m_virtualIndexType_meta.default_value.Equals(m_m_virtualIndexType))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 38, Schema.m_virtualIndexType_meta);
                     writer.WriteString(m_m_virtualIndexType);
@@ -459,7 +459,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 38, Schema.m_virtualIndexType_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryMaxMatchedPages_meta.default_value.Equals(m_m_queryMaxMatchedPages))
+                if (writeAllFields || !Schema.m_queryMaxMatchedPages_meta.default_value.Equals(m_m_queryMaxMatchedPages))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 39, Schema.m_queryMaxMatchedPages_meta);
                     writer.WriteUInt32(m_m_queryMaxMatchedPages);
@@ -470,7 +470,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 39, Schema.m_queryMaxMatchedPages_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryStringWbVersion_meta.default_value.Equals(m_m_queryStringWbVersion))
+                if (writeAllFields || !Schema.m_queryStringWbVersion_meta.default_value.Equals(m_m_queryStringWbVersion))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 40, Schema.m_queryStringWbVersion_meta);
                     writer.WriteUInt8(m_m_queryStringWbVersion);
@@ -481,7 +481,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT8, 40, Schema.m_queryStringWbVersion_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryShingleCollapse_meta.default_value.Equals(m_m_queryShingleCollapse))
+                if (writeAllFields || !Schema.m_queryShingleCollapse_meta.default_value.Equals(m_m_queryShingleCollapse))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 41, Schema.m_queryShingleCollapse_meta);
                     writer.WriteBool(m_m_queryShingleCollapse);
@@ -492,7 +492,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 41, Schema.m_queryShingleCollapse_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryCrc32Collapse_meta.default_value.Equals(m_m_queryCrc32Collapse))
+                if (writeAllFields || !Schema.m_queryCrc32Collapse_meta.default_value.Equals(m_m_queryCrc32Collapse))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 42, Schema.m_queryCrc32Collapse_meta);
                     writer.WriteBool(m_m_queryCrc32Collapse);
@@ -503,7 +503,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 42, Schema.m_queryCrc32Collapse_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryGetYahooFacets_meta.default_value.Equals(m_m_queryGetYahooFacets))
+                if (writeAllFields || !Schema.m_queryGetYahooFacets_meta.default_value.Equals(m_m_queryGetYahooFacets))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 43, Schema.m_queryGetYahooFacets_meta);
                     writer.WriteBool(m_m_queryGetYahooFacets);
@@ -514,7 +514,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 43, Schema.m_queryGetYahooFacets_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryGetEntityCategory_meta.default_value.Equals(m_m_queryGetEntityCategory))
+                if (writeAllFields || !Schema.m_queryGetEntityCategory_meta.default_value.Equals(m_m_queryGetEntityCategory))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 44, Schema.m_queryGetEntityCategory_meta);
                     writer.WriteBool(m_m_queryGetEntityCategory);
@@ -525,7 +525,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 44, Schema.m_queryGetEntityCategory_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryIgnoreNthPageMatchedScored_meta.default_value.Equals(m_m_queryIgnoreNthPageMatchedScored))
+                if (writeAllFields || !Schema.m_queryIgnoreNthPageMatchedScored_meta.default_value.Equals(m_m_queryIgnoreNthPageMatchedScored))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 45, Schema.m_queryIgnoreNthPageMatchedScored_meta);
                     writer.WriteBool(m_m_queryIgnoreNthPageMatchedScored);
@@ -536,7 +536,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 45, Schema.m_queryIgnoreNthPageMatchedScored_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryIgnoreRarelyUsedFeatures_meta.default_value.Equals(m_m_queryIgnoreRarelyUsedFeatures))
+                if (writeAllFields || !Schema.m_queryIgnoreRarelyUsedFeatures_meta.default_value.Equals(m_m_queryIgnoreRarelyUsedFeatures))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 46, Schema.m_queryIgnoreRarelyUsedFeatures_meta);
                     writer.WriteBool(m_m_queryIgnoreRarelyUsedFeatures);
@@ -547,7 +547,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 46, Schema.m_queryIgnoreRarelyUsedFeatures_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_doc_ID_UnPacked_meta.default_value.Equals(m_m_doc_ID_UnPacked))
+                if (writeAllFields || !Schema.m_doc_ID_UnPacked_meta.default_value.Equals(m_m_doc_ID_UnPacked))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 47, Schema.m_doc_ID_UnPacked_meta);
                     writer.WriteBool(m_m_doc_ID_UnPacked);
@@ -558,7 +558,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 47, Schema.m_doc_ID_UnPacked_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_ifmReturnDoubleRank_meta.default_value.Equals(m_m_ifmReturnDoubleRank))
+                if (writeAllFields || !Schema.m_ifmReturnDoubleRank_meta.default_value.Equals(m_m_ifmReturnDoubleRank))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 48, Schema.m_ifmReturnDoubleRank_meta);
                     writer.WriteUInt32(m_m_ifmReturnDoubleRank);
@@ -569,7 +569,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 48, Schema.m_ifmReturnDoubleRank_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryGetFilter_meta.default_value.Equals(m_m_queryGetFilter))
+                if (writeAllFields || !Schema.m_queryGetFilter_meta.default_value.Equals(m_m_queryGetFilter))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 49, Schema.m_queryGetFilter_meta);
                     writer.WriteUInt32(m_m_queryGetFilter);
@@ -580,7 +580,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 49, Schema.m_queryGetFilter_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_markDroppedBigIndexQueries_meta.default_value.Equals(m_m_markDroppedBigIndexQueries))
+                if (writeAllFields || !Schema.m_markDroppedBigIndexQueries_meta.default_value.Equals(m_m_markDroppedBigIndexQueries))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 50, Schema.m_markDroppedBigIndexQueries_meta);
                     writer.WriteBool(m_m_markDroppedBigIndexQueries);
@@ -591,7 +591,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 50, Schema.m_markDroppedBigIndexQueries_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryNoSpilling_meta.default_value.Equals(m_m_queryNoSpilling))
+                if (writeAllFields || !Schema.m_queryNoSpilling_meta.default_value.Equals(m_m_queryNoSpilling))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 51, Schema.m_queryNoSpilling_meta);
                     writer.WriteBool(m_m_queryNoSpilling);
@@ -602,7 +602,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 51, Schema.m_queryNoSpilling_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxQueryTimeInFastQueue_meta.default_value.Equals(m_m_maxQueryTimeInFastQueue))
+                if (writeAllFields || !Schema.m_maxQueryTimeInFastQueue_meta.default_value.Equals(m_m_maxQueryTimeInFastQueue))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 52, Schema.m_maxQueryTimeInFastQueue_meta);
                     writer.WriteUInt32(m_m_maxQueryTimeInFastQueue);
@@ -613,7 +613,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 52, Schema.m_maxQueryTimeInFastQueue_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxQueryTimeInExpQueueIfEnoughResults_meta.default_value.Equals(m_m_maxQueryTimeInExpQueueIfEnoughResults))
+                if (writeAllFields || !Schema.m_maxQueryTimeInExpQueueIfEnoughResults_meta.default_value.Equals(m_m_maxQueryTimeInExpQueueIfEnoughResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 53, Schema.m_maxQueryTimeInExpQueueIfEnoughResults_meta);
                     writer.WriteUInt32(m_m_maxQueryTimeInExpQueueIfEnoughResults);
@@ -624,7 +624,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 53, Schema.m_maxQueryTimeInExpQueueIfEnoughResults_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxQueryTimeInExpensiveQueue_meta.default_value.Equals(m_m_maxQueryTimeInExpensiveQueue))
+                if (writeAllFields || !Schema.m_maxQueryTimeInExpensiveQueue_meta.default_value.Equals(m_m_maxQueryTimeInExpensiveQueue))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 54, Schema.m_maxQueryTimeInExpensiveQueue_meta);
                     writer.WriteUInt32(m_m_maxQueryTimeInExpensiveQueue);
@@ -635,7 +635,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 54, Schema.m_maxQueryTimeInExpensiveQueue_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxQueryTimeInExperimentalQueue_meta.default_value.Equals(m_m_maxQueryTimeInExperimentalQueue))
+                if (writeAllFields || !Schema.m_maxQueryTimeInExperimentalQueue_meta.default_value.Equals(m_m_maxQueryTimeInExperimentalQueue))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 55, Schema.m_maxQueryTimeInExperimentalQueue_meta);
                     writer.WriteUInt32(m_m_maxQueryTimeInExperimentalQueue);
@@ -646,7 +646,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 55, Schema.m_maxQueryTimeInExperimentalQueue_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_paliQueryString_meta.default_value.Equals(m_m_paliQueryString))
+                if (writeAllFields || !Schema.m_paliQueryString_meta.default_value.Equals(m_m_paliQueryString))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 56, Schema.m_paliQueryString_meta);
                     writer.WriteString(m_m_paliQueryString);
@@ -658,7 +658,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_paliQueryBinary_size = (uint)m_m_paliQueryBinary.Count;
-                if (canWriteBinary || m_m_paliQueryBinary_size != 0)
+                if (writeAllFields || m_m_paliQueryBinary_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 57, Schema.m_paliQueryBinary_meta);
                     writer.WriteContainerBegin(m_m_paliQueryBinary_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -674,7 +674,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 57, Schema.m_paliQueryBinary_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_virtualIndexName_meta.default_value.Equals(m_m_virtualIndexName))
+                if (writeAllFields || !Schema.m_virtualIndexName_meta.default_value.Equals(m_m_virtualIndexName))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 58, Schema.m_virtualIndexName_meta);
                     writer.WriteString(m_m_virtualIndexName);
@@ -685,7 +685,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 58, Schema.m_virtualIndexName_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_partition2TiersMappingStr_meta.default_value.Equals(m_m_partition2TiersMappingStr))
+                if (writeAllFields || !Schema.m_partition2TiersMappingStr_meta.default_value.Equals(m_m_partition2TiersMappingStr))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 59, Schema.m_partition2TiersMappingStr_meta);
                     writer.WriteString(m_m_partition2TiersMappingStr);
@@ -696,7 +696,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 59, Schema.m_partition2TiersMappingStr_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_ExtractTitleHash_meta.default_value.Equals(m_m_ExtractTitleHash))
+                if (writeAllFields || !Schema.m_ExtractTitleHash_meta.default_value.Equals(m_m_ExtractTitleHash))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 60, Schema.m_ExtractTitleHash_meta);
                     writer.WriteBool(m_m_ExtractTitleHash);
@@ -707,7 +707,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 60, Schema.m_ExtractTitleHash_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_MaxNewsClusterResults_meta.default_value.Equals(m_m_MaxNewsClusterResults))
+                if (writeAllFields || !Schema.m_MaxNewsClusterResults_meta.default_value.Equals(m_m_MaxNewsClusterResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 61, Schema.m_MaxNewsClusterResults_meta);
                     writer.WriteUInt32(m_m_MaxNewsClusterResults);
@@ -718,7 +718,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 61, Schema.m_MaxNewsClusterResults_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_PartitionTiersStr_meta.default_value.Equals(m_m_PartitionTiersStr))
+                if (writeAllFields || !Schema.m_PartitionTiersStr_meta.default_value.Equals(m_m_PartitionTiersStr))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 62, Schema.m_PartitionTiersStr_meta);
                     writer.WriteString(m_m_PartitionTiersStr);
@@ -729,7 +729,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 62, Schema.m_PartitionTiersStr_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_tierIFMBinaryMappingStr_meta.default_value.Equals(m_m_tierIFMBinaryMappingStr))
+                if (writeAllFields || !Schema.m_tierIFMBinaryMappingStr_meta.default_value.Equals(m_m_tierIFMBinaryMappingStr))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 63, Schema.m_tierIFMBinaryMappingStr_meta);
                     writer.WriteString(m_m_tierIFMBinaryMappingStr);
@@ -741,7 +741,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_ifmMachineIPAddressesList_size = (uint)m_m_ifmMachineIPAddressesList.Count;
-                if (canWriteBinary || m_m_ifmMachineIPAddressesList_size != 0)
+                if (writeAllFields || m_m_ifmMachineIPAddressesList_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 64, Schema.m_ifmMachineIPAddressesList_meta);
                     writer.WriteContainerBegin(m_m_ifmMachineIPAddressesList_size, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -757,7 +757,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 64, Schema.m_ifmMachineIPAddressesList_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_paliTemplateName_meta.default_value.Equals(m_m_paliTemplateName))
+                if (writeAllFields || !Schema.m_paliTemplateName_meta.default_value.Equals(m_m_paliTemplateName))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 65, Schema.m_paliTemplateName_meta);
                     writer.WriteString(m_m_paliTemplateName);
@@ -768,7 +768,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 65, Schema.m_paliTemplateName_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_generatePali_meta.default_value.Equals(m_m_generatePali))
+                if (writeAllFields || !Schema.m_generatePali_meta.default_value.Equals(m_m_generatePali))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 66, Schema.m_generatePali_meta);
                     writer.WriteBool(m_m_generatePali);
@@ -779,7 +779,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 66, Schema.m_generatePali_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_paliExecutionNode_meta.default_value.Equals(m_m_paliExecutionNode))
+                if (writeAllFields || !Schema.m_paliExecutionNode_meta.default_value.Equals(m_m_paliExecutionNode))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 67, Schema.m_paliExecutionNode_meta);
                     writer.WriteUInt32(m_m_paliExecutionNode);
@@ -793,7 +793,7 @@ namespace migration.aggregator
                 m_m_qosSubCacheKey.Write(writer, true);
                 writer.WriteFieldEnd();
                 
-                if (canWriteBinary || !Schema.m_queryGetUrlHash16B_meta.default_value.Equals(m_m_queryGetUrlHash16B))
+                if (writeAllFields || !Schema.m_queryGetUrlHash16B_meta.default_value.Equals(m_m_queryGetUrlHash16B))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 69, Schema.m_queryGetUrlHash16B_meta);
                     writer.WriteBool(m_m_queryGetUrlHash16B);
@@ -805,7 +805,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_queryRankDocIds_size = (uint)m_m_queryRankDocIds.Count;
-                if (canWriteBinary || m_m_queryRankDocIds_size != 0)
+                if (writeAllFields || m_m_queryRankDocIds_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 70, Schema.m_queryRankDocIds_meta);
                     writer.WriteContainerBegin(m_m_queryRankDocIds_size, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -821,7 +821,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 70, Schema.m_queryRankDocIds_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryForceToExperimentalIndex_meta.default_value.Equals(m_m_queryForceToExperimentalIndex))
+                if (writeAllFields || !Schema.m_queryForceToExperimentalIndex_meta.default_value.Equals(m_m_queryForceToExperimentalIndex))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 71, Schema.m_queryForceToExperimentalIndex_meta);
                     writer.WriteBool(m_m_queryForceToExperimentalIndex);
@@ -836,7 +836,7 @@ namespace migration.aggregator
                 // becomes count 0 and is omitted when allowed. Otherwise an empty list is written,
                 // and Write is never called on null.
                 var m_m_ofeLoadRequest_size = (m_m_ofeLoadRequest == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_ofeLoadRequest_size != 0)
+                if (writeAllFields || m_m_ofeLoadRequest_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 72, Schema.m_ofeLoadRequest_meta);
                     writer.WriteContainerBegin(m_m_ofeLoadRequest_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -855,7 +855,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_ofeSaveRequest_size = (m_m_ofeSaveRequest == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_ofeSaveRequest_size != 0)
+                if (writeAllFields || m_m_ofeSaveRequest_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 73, Schema.m_ofeSaveRequest_meta);
                     writer.WriteContainerBegin(m_m_ofeSaveRequest_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -872,7 +872,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_entityCollapse_size = (m_m_entityCollapse == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_entityCollapse_size != 0)
+                if (writeAllFields || m_m_entityCollapse_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 74, Schema.m_entityCollapse_meta);
                     writer.WriteContainerBegin(m_m_entityCollapse_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -891,7 +891,7 @@ namespace migration.aggregator
                 // The enum is cast to int both for the default comparison and for the write,
                 // because the schema stores the default and the wire type as INT32. Comparing the
                 // enum without the cast would not equal the boxed int default.
-                if (canWriteBinary || !Schema.m_servingCapability_meta.default_value.Equals((int)m_m_servingCapability))
+                if (writeAllFields || !Schema.m_servingCapability_meta.default_value.Equals((int)m_m_servingCapability))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 75, Schema.m_servingCapability_meta);
                     writer.WriteInt32((int)m_m_servingCapability);
@@ -903,7 +903,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_subQuery_size = (m_m_subQuery == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_subQuery_size != 0)
+                if (writeAllFields || m_m_subQuery_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 80, Schema.m_subQuery_meta);
                     writer.WriteContainerBegin(m_m_subQuery_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -919,7 +919,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 80, Schema.m_subQuery_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_fcsNormalizedQuery_meta.default_value.Equals(m_m_fcsNormalizedQuery))
+                if (writeAllFields || !Schema.m_fcsNormalizedQuery_meta.default_value.Equals(m_m_fcsNormalizedQuery))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 85, Schema.m_fcsNormalizedQuery_meta);
                     writer.WriteString(m_m_fcsNormalizedQuery);
@@ -930,7 +930,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 85, Schema.m_fcsNormalizedQuery_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_rawQueryString_meta.default_value.Equals(m_m_rawQueryString))
+                if (writeAllFields || !Schema.m_rawQueryString_meta.default_value.Equals(m_m_rawQueryString))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 86, Schema.m_rawQueryString_meta);
                     writer.WriteString(m_m_rawQueryString);
@@ -941,7 +941,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 86, Schema.m_rawQueryString_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_fcsAdPruningOptions_meta.default_value.Equals(m_m_fcsAdPruningOptions))
+                if (writeAllFields || !Schema.m_fcsAdPruningOptions_meta.default_value.Equals(m_m_fcsAdPruningOptions))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 90, Schema.m_fcsAdPruningOptions_meta);
                     writer.WriteUInt32(m_m_fcsAdPruningOptions);
@@ -956,7 +956,7 @@ namespace migration.aggregator
                 // holding the blob bytes. The outer container declares both the key type and the
                 // value type.
                 var m_m_querySignalBlobs_size = (uint)m_m_querySignalBlobs.Count;
-                if (canWriteBinary || m_m_querySignalBlobs_size != 0)
+                if (writeAllFields || m_m_querySignalBlobs_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 100, Schema.m_querySignalBlobs_meta);
                     writer.WriteContainerBegin(m_m_querySignalBlobs_size, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_LIST);
@@ -984,7 +984,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, 100, Schema.m_querySignalBlobs_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxTLAMarkerResults_meta.default_value.Equals(m_m_maxTLAMarkerResults))
+                if (writeAllFields || !Schema.m_maxTLAMarkerResults_meta.default_value.Equals(m_m_maxTLAMarkerResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 110, Schema.m_maxTLAMarkerResults_meta);
                     writer.WriteUInt32(m_m_maxTLAMarkerResults);
@@ -995,7 +995,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 110, Schema.m_maxTLAMarkerResults_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxMLAMarkerResults_meta.default_value.Equals(m_m_maxMLAMarkerResults))
+                if (writeAllFields || !Schema.m_maxMLAMarkerResults_meta.default_value.Equals(m_m_maxMLAMarkerResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 111, Schema.m_maxMLAMarkerResults_meta);
                     writer.WriteUInt32(m_m_maxMLAMarkerResults);
@@ -1006,7 +1006,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 111, Schema.m_maxMLAMarkerResults_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxLLAMarkerResults_meta.default_value.Equals(m_m_maxLLAMarkerResults))
+                if (writeAllFields || !Schema.m_maxLLAMarkerResults_meta.default_value.Equals(m_m_maxLLAMarkerResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 112, Schema.m_maxLLAMarkerResults_meta);
                     writer.WriteUInt32(m_m_maxLLAMarkerResults);
@@ -1018,7 +1018,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_perMarkerMaxTLAMarkerResults_size = (uint)m_m_perMarkerMaxTLAMarkerResults.Count;
-                if (canWriteBinary || m_m_perMarkerMaxTLAMarkerResults_size != 0)
+                if (writeAllFields || m_m_perMarkerMaxTLAMarkerResults_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 113, Schema.m_perMarkerMaxTLAMarkerResults_meta);
                     // Keys and values are both UInt16, and each WriteUInt16 pair must follow the
@@ -1037,7 +1037,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, 113, Schema.m_perMarkerMaxTLAMarkerResults_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_externalPruningEnabled_meta.default_value.Equals(m_m_externalPruningEnabled))
+                if (writeAllFields || !Schema.m_externalPruningEnabled_meta.default_value.Equals(m_m_externalPruningEnabled))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 120, Schema.m_externalPruningEnabled_meta);
                     writer.WriteBool(m_m_externalPruningEnabled);
@@ -1048,7 +1048,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 120, Schema.m_externalPruningEnabled_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_externalModulesDebugString_meta.default_value.Equals(m_m_externalModulesDebugString))
+                if (writeAllFields || !Schema.m_externalModulesDebugString_meta.default_value.Equals(m_m_externalModulesDebugString))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 125, Schema.m_externalModulesDebugString_meta);
                     writer.WriteString(m_m_externalModulesDebugString);
@@ -1059,7 +1059,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 125, Schema.m_externalModulesDebugString_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxQueryIssues_meta.default_value.Equals(m_m_maxQueryIssues))
+                if (writeAllFields || !Schema.m_maxQueryIssues_meta.default_value.Equals(m_m_maxQueryIssues))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 131, Schema.m_maxQueryIssues_meta);
                     writer.WriteUInt32(m_m_maxQueryIssues);
@@ -1070,7 +1070,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 131, Schema.m_maxQueryIssues_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_RequestPriority_meta.default_value.Equals((int)m_m_RequestPriority))
+                if (writeAllFields || !Schema.m_RequestPriority_meta.default_value.Equals((int)m_m_RequestPriority))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 135, Schema.m_RequestPriority_meta);
                     writer.WriteInt32((int)m_m_RequestPriority);
@@ -1084,7 +1084,7 @@ namespace migration.aggregator
                 // The blob count decides whether the field is omitted and is also the list length.
                 // The data is written as one blob call rather than byte by byte.
                 var m_m_bitFunnelContext_size = Microsoft.Bond.BlobExtension.GetCount(m_m_bitFunnelContext);
-                if (canWriteBinary || m_m_bitFunnelContext_size != 0)
+                if (writeAllFields || m_m_bitFunnelContext_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 140, Schema.m_bitFunnelContext_meta);
                     writer.WriteContainerBegin(m_m_bitFunnelContext_size, Microsoft.Bond.BondDataType.BT_INT8);
@@ -1097,7 +1097,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 140, Schema.m_bitFunnelContext_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_bitFunnelContextVersioningEnabled_meta.default_value.Equals(m_m_bitFunnelContextVersioningEnabled))
+                if (writeAllFields || !Schema.m_bitFunnelContextVersioningEnabled_meta.default_value.Equals(m_m_bitFunnelContextVersioningEnabled))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 141, Schema.m_bitFunnelContextVersioningEnabled_meta);
                     writer.WriteBool(m_m_bitFunnelContextVersioningEnabled);
@@ -1109,7 +1109,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_externalForkRankerDescriptor_size = (m_m_externalForkRankerDescriptor == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_externalForkRankerDescriptor_size != 0)
+                if (writeAllFields || m_m_externalForkRankerDescriptor_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 144, Schema.m_externalForkRankerDescriptor_meta);
                     writer.WriteContainerBegin(m_m_externalForkRankerDescriptor_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1125,7 +1125,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 144, Schema.m_externalForkRankerDescriptor_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_traceType_meta.default_value.Equals((int)m_m_traceType))
+                if (writeAllFields || !Schema.m_traceType_meta.default_value.Equals((int)m_m_traceType))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 145, Schema.m_traceType_meta);
                     writer.WriteInt32((int)m_m_traceType);
@@ -1137,7 +1137,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_resultsToTrace_size = (uint)m_m_resultsToTrace.Count;
-                if (canWriteBinary || m_m_resultsToTrace_size != 0)
+                if (writeAllFields || m_m_resultsToTrace_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 146, Schema.m_resultsToTrace_meta);
                     writer.WriteContainerBegin(m_m_resultsToTrace_size, Microsoft.Bond.BondDataType.BT_STRING);
@@ -1153,7 +1153,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 146, Schema.m_resultsToTrace_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_isDFRequired_meta.default_value.Equals(m_m_isDFRequired))
+                if (writeAllFields || !Schema.m_isDFRequired_meta.default_value.Equals(m_m_isDFRequired))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 147, Schema.m_isDFRequired_meta);
                     writer.WriteBool(m_m_isDFRequired);
@@ -1165,7 +1165,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_metaStreamArray_size = (uint)m_m_metaStreamArray.Count;
-                if (canWriteBinary || m_m_metaStreamArray_size != 0)
+                if (writeAllFields || m_m_metaStreamArray_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 148, Schema.m_metaStreamArray_meta);
                     writer.WriteContainerBegin(m_m_metaStreamArray_size, Microsoft.Bond.BondDataType.BT_STRING);
@@ -1182,7 +1182,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_externalXRankerDescriptor_size = (m_m_externalXRankerDescriptor == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_externalXRankerDescriptor_size != 0)
+                if (writeAllFields || m_m_externalXRankerDescriptor_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 149, Schema.m_externalXRankerDescriptor_meta);
                     writer.WriteContainerBegin(m_m_externalXRankerDescriptor_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1199,7 +1199,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_externalRankerDescriptor_size = (m_m_externalRankerDescriptor == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_externalRankerDescriptor_size != 0)
+                if (writeAllFields || m_m_externalRankerDescriptor_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 150, Schema.m_externalRankerDescriptor_meta);
                     writer.WriteContainerBegin(m_m_externalRankerDescriptor_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1216,7 +1216,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_externalRankerData_size = (m_m_externalRankerData == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_externalRankerData_size != 0)
+                if (writeAllFields || m_m_externalRankerData_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 151, Schema.m_externalRankerData_meta);
                     writer.WriteContainerBegin(m_m_externalRankerData_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1232,7 +1232,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 151, Schema.m_externalRankerData_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_DFAggregationOption_meta.default_value.Equals((int)m_m_DFAggregationOption))
+                if (writeAllFields || !Schema.m_DFAggregationOption_meta.default_value.Equals((int)m_m_DFAggregationOption))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 152, Schema.m_DFAggregationOption_meta);
                     writer.WriteInt32((int)m_m_DFAggregationOption);
@@ -1243,7 +1243,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_INT32, 152, Schema.m_DFAggregationOption_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_externalPruningDLLName_meta.default_value.Equals(m_m_externalPruningDLLName))
+                if (writeAllFields || !Schema.m_externalPruningDLLName_meta.default_value.Equals(m_m_externalPruningDLLName))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 153, Schema.m_externalPruningDLLName_meta);
                     writer.WriteString(m_m_externalPruningDLLName);
@@ -1254,7 +1254,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 153, Schema.m_externalPruningDLLName_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_bizLogicDLLName_meta.default_value.Equals(m_m_bizLogicDLLName))
+                if (writeAllFields || !Schema.m_bizLogicDLLName_meta.default_value.Equals(m_m_bizLogicDLLName))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 154, Schema.m_bizLogicDLLName_meta);
                     writer.WriteString(m_m_bizLogicDLLName);
@@ -1268,7 +1268,7 @@ namespace migration.aggregator
                 // An optional float uses the same 0-or-1 list encoding as an optional struct. A
                 // value without HasValue writes count 0 and no float.
                 var m_m_matchConfidenceThreshold_size = m_m_matchConfidenceThreshold.HasValue ? 1u : 0u;
-                if (canWriteBinary || m_m_matchConfidenceThreshold_size != 0)
+                if (writeAllFields || m_m_matchConfidenceThreshold_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 160, Schema.m_matchConfidenceThreshold_meta);
                     writer.WriteContainerBegin(m_m_matchConfidenceThreshold_size, Microsoft.Bond.BondDataType.BT_FLOAT);
@@ -1287,7 +1287,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_queryDimensions_size = (m_m_queryDimensions == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_queryDimensions_size != 0)
+                if (writeAllFields || m_m_queryDimensions_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 161, Schema.m_queryDimensions_meta);
                     writer.WriteContainerBegin(m_m_queryDimensions_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1304,7 +1304,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_DynamicBla_size = m_m_DynamicBla.HasValue ? 1u : 0u;
-                if (canWriteBinary || m_m_DynamicBla_size != 0)
+                if (writeAllFields || m_m_DynamicBla_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 170, Schema.m_DynamicBla_meta);
                     writer.WriteContainerBegin(m_m_DynamicBla_size, Microsoft.Bond.BondDataType.BT_FLOAT);
@@ -1320,7 +1320,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 170, Schema.m_DynamicBla_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_forcedNumOfThreadsForParallelProcessing_meta.default_value.Equals(m_m_forcedNumOfThreadsForParallelProcessing))
+                if (writeAllFields || !Schema.m_forcedNumOfThreadsForParallelProcessing_meta.default_value.Equals(m_m_forcedNumOfThreadsForParallelProcessing))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 180, Schema.m_forcedNumOfThreadsForParallelProcessing_meta);
                     writer.WriteUInt32(m_m_forcedNumOfThreadsForParallelProcessing);
@@ -1331,7 +1331,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 180, Schema.m_forcedNumOfThreadsForParallelProcessing_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_unforcedNumOfThreadsForParallelProcessing_meta.default_value.Equals(m_m_unforcedNumOfThreadsForParallelProcessing))
+                if (writeAllFields || !Schema.m_unforcedNumOfThreadsForParallelProcessing_meta.default_value.Equals(m_m_unforcedNumOfThreadsForParallelProcessing))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 181, Schema.m_unforcedNumOfThreadsForParallelProcessing_meta);
                     writer.WriteUInt32(m_m_unforcedNumOfThreadsForParallelProcessing);
@@ -1342,7 +1342,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 181, Schema.m_unforcedNumOfThreadsForParallelProcessing_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_segmentSizeForParallelProcessing_meta.default_value.Equals(m_m_segmentSizeForParallelProcessing))
+                if (writeAllFields || !Schema.m_segmentSizeForParallelProcessing_meta.default_value.Equals(m_m_segmentSizeForParallelProcessing))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 182, Schema.m_segmentSizeForParallelProcessing_meta);
                     writer.WriteUInt32(m_m_segmentSizeForParallelProcessing);
@@ -1354,7 +1354,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_mlaStatus_size = (uint)m_m_mlaStatus.Count;
-                if (canWriteBinary || m_m_mlaStatus_size != 0)
+                if (writeAllFields || m_m_mlaStatus_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 190, Schema.m_mlaStatus_meta);
                     writer.WriteContainerBegin(m_m_mlaStatus_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1375,7 +1375,7 @@ namespace migration.aggregator
                 m_m_crashProtectionInfo.Write(writer, true);
                 writer.WriteFieldEnd();
                 
-                if (canWriteBinary || !Schema.m_queryMaxRankingResults_meta.default_value.Equals(m_m_queryMaxRankingResults))
+                if (writeAllFields || !Schema.m_queryMaxRankingResults_meta.default_value.Equals(m_m_queryMaxRankingResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 193, Schema.m_queryMaxRankingResults_meta);
                     writer.WriteUInt32(m_m_queryMaxRankingResults);
@@ -1387,7 +1387,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_externalRankerRequestParameter_size = (m_m_externalRankerRequestParameter == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_externalRankerRequestParameter_size != 0)
+                if (writeAllFields || m_m_externalRankerRequestParameter_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 194, Schema.m_externalRankerRequestParameter_meta);
                     writer.WriteContainerBegin(m_m_externalRankerRequestParameter_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1403,7 +1403,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 194, Schema.m_externalRankerRequestParameter_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_useRequestBasedParallelTimeoutSettings_meta.default_value.Equals(m_m_useRequestBasedParallelTimeoutSettings))
+                if (writeAllFields || !Schema.m_useRequestBasedParallelTimeoutSettings_meta.default_value.Equals(m_m_useRequestBasedParallelTimeoutSettings))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 200, Schema.m_useRequestBasedParallelTimeoutSettings_meta);
                     writer.WriteBool(m_m_useRequestBasedParallelTimeoutSettings);
@@ -1414,7 +1414,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 200, Schema.m_useRequestBasedParallelTimeoutSettings_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_useParallelTimeoutScaleFactor_meta.default_value.Equals(m_m_useParallelTimeoutScaleFactor))
+                if (writeAllFields || !Schema.m_useParallelTimeoutScaleFactor_meta.default_value.Equals(m_m_useParallelTimeoutScaleFactor))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 201, Schema.m_useParallelTimeoutScaleFactor_meta);
                     writer.WriteBool(m_m_useParallelTimeoutScaleFactor);
@@ -1425,7 +1425,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 201, Schema.m_useParallelTimeoutScaleFactor_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_parallelTimeoutScaleFactor_meta.default_value.Equals(m_m_parallelTimeoutScaleFactor))
+                if (writeAllFields || !Schema.m_parallelTimeoutScaleFactor_meta.default_value.Equals(m_m_parallelTimeoutScaleFactor))
                 {
                     // The float default comparison uses Equals on the boxed value, so only an
                     // exactly equal value is treated as the default and omitted.
@@ -1438,7 +1438,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 202, Schema.m_parallelTimeoutScaleFactor_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_useSameTimeoutInExpensiveQueue_meta.default_value.Equals(m_m_useSameTimeoutInExpensiveQueue))
+                if (writeAllFields || !Schema.m_useSameTimeoutInExpensiveQueue_meta.default_value.Equals(m_m_useSameTimeoutInExpensiveQueue))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 203, Schema.m_useSameTimeoutInExpensiveQueue_meta);
                     writer.WriteBool(m_m_useSameTimeoutInExpensiveQueue);
@@ -1449,7 +1449,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 203, Schema.m_useSameTimeoutInExpensiveQueue_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryExpensivenessClassifierId_meta.default_value.Equals(m_m_queryExpensivenessClassifierId))
+                if (writeAllFields || !Schema.m_queryExpensivenessClassifierId_meta.default_value.Equals(m_m_queryExpensivenessClassifierId))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 204, Schema.m_queryExpensivenessClassifierId_meta);
                     writer.WriteUInt32(m_m_queryExpensivenessClassifierId);
@@ -1461,7 +1461,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_debugDocIds_size = (uint)m_m_debugDocIds.Count;
-                if (canWriteBinary || m_m_debugDocIds_size != 0)
+                if (writeAllFields || m_m_debugDocIds_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 205, Schema.m_debugDocIds_meta);
                     writer.WriteContainerBegin(m_m_debugDocIds_size, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -1477,7 +1477,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 205, Schema.m_debugDocIds_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_resultCompositionType_meta.default_value.Equals((int)m_m_resultCompositionType))
+                if (writeAllFields || !Schema.m_resultCompositionType_meta.default_value.Equals((int)m_m_resultCompositionType))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 206, Schema.m_resultCompositionType_meta);
                     writer.WriteInt32((int)m_m_resultCompositionType);
@@ -1489,7 +1489,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_bypassedXini_size = (uint)m_m_bypassedXini.Count;
-                if (canWriteBinary || m_m_bypassedXini_size != 0)
+                if (writeAllFields || m_m_bypassedXini_size != 0)
                 {
                     // This set is written as BT_SET in the collection's enumeration order, and the
                     // count prefix comes from Count taken before the loop.
@@ -1507,7 +1507,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_SET, 207, Schema.m_bypassedXini_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_shouldEnableUrlHashDocVersionDedup_meta.default_value.Equals(m_m_shouldEnableUrlHashDocVersionDedup))
+                if (writeAllFields || !Schema.m_shouldEnableUrlHashDocVersionDedup_meta.default_value.Equals(m_m_shouldEnableUrlHashDocVersionDedup))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 210, Schema.m_shouldEnableUrlHashDocVersionDedup_meta);
                     writer.WriteBool(m_m_shouldEnableUrlHashDocVersionDedup);
@@ -1518,7 +1518,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 210, Schema.m_shouldEnableUrlHashDocVersionDedup_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_shouldEnableUrlHashDedup_meta.default_value.Equals(m_m_shouldEnableUrlHashDedup))
+                if (writeAllFields || !Schema.m_shouldEnableUrlHashDedup_meta.default_value.Equals(m_m_shouldEnableUrlHashDedup))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 211, Schema.m_shouldEnableUrlHashDedup_meta);
                     writer.WriteBool(m_m_shouldEnableUrlHashDedup);
@@ -1529,7 +1529,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 211, Schema.m_shouldEnableUrlHashDedup_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_useUrlHash16BAsKey_meta.default_value.Equals(m_m_useUrlHash16BAsKey))
+                if (writeAllFields || !Schema.m_useUrlHash16BAsKey_meta.default_value.Equals(m_m_useUrlHash16BAsKey))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 212, Schema.m_useUrlHash16BAsKey_meta);
                     writer.WriteBool(m_m_useUrlHash16BAsKey);
@@ -1543,7 +1543,7 @@ namespace migration.aggregator
                 m_m_clusterBasedDedupConfiguration.Write(writer, true);
                 writer.WriteFieldEnd();
                 
-                if (canWriteBinary || !Schema.m_isParallelRequest_meta.default_value.Equals(m_m_isParallelRequest))
+                if (writeAllFields || !Schema.m_isParallelRequest_meta.default_value.Equals(m_m_isParallelRequest))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 214, Schema.m_isParallelRequest_meta);
                     writer.WriteBool(m_m_isParallelRequest);
@@ -1555,7 +1555,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_parallelPeerList_size = (uint)m_m_parallelPeerList.Count;
-                if (canWriteBinary || m_m_parallelPeerList_size != 0)
+                if (writeAllFields || m_m_parallelPeerList_size != 0)
                 {
                     // The peer map is keyed by string with a UInt16 value for each peer.
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 215, Schema.m_parallelPeerList_meta);
@@ -1573,7 +1573,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, 215, Schema.m_parallelPeerList_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_forceInstabilityLogging_meta.default_value.Equals(m_m_forceInstabilityLogging))
+                if (writeAllFields || !Schema.m_forceInstabilityLogging_meta.default_value.Equals(m_m_forceInstabilityLogging))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 216, Schema.m_forceInstabilityLogging_meta);
                     writer.WriteBool(m_m_forceInstabilityLogging);
@@ -1585,7 +1585,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_parallelPeerIPList_size = (uint)m_m_parallelPeerIPList.Count;
-                if (canWriteBinary || m_m_parallelPeerIPList_size != 0)
+                if (writeAllFields || m_m_parallelPeerIPList_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 217, Schema.m_parallelPeerIPList_meta);
                     // This map is keyed by UInt32 with a UInt16 value, in the same layout as the
@@ -1604,7 +1604,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, 217, Schema.m_parallelPeerIPList_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_useMLALoadBalance_meta.default_value.Equals(m_m_useMLALoadBalance))
+                if (writeAllFields || !Schema.m_useMLALoadBalance_meta.default_value.Equals(m_m_useMLALoadBalance))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 218, Schema.m_useMLALoadBalance_meta);
                     writer.WriteBool(m_m_useMLALoadBalance);
@@ -1615,7 +1615,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 218, Schema.m_useMLALoadBalance_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_sendParallelRequest_meta.default_value.Equals(m_m_sendParallelRequest))
+                if (writeAllFields || !Schema.m_sendParallelRequest_meta.default_value.Equals(m_m_sendParallelRequest))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 219, Schema.m_sendParallelRequest_meta);
                     writer.WriteBool(m_m_sendParallelRequest);
@@ -1626,7 +1626,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 219, Schema.m_sendParallelRequest_meta);
                 }
                 var m_m_searchByImageRequest_size = (m_m_searchByImageRequest == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_searchByImageRequest_size != 0)
+                if (writeAllFields || m_m_searchByImageRequest_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 220, Schema.m_searchByImageRequest_meta);
                     writer.WriteContainerBegin(m_m_searchByImageRequest_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1642,7 +1642,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 220, Schema.m_searchByImageRequest_meta);
                 }
                 var m_m_mermaidQueryRequestData_size = (m_m_mermaidQueryRequestData == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_mermaidQueryRequestData_size != 0)
+                if (writeAllFields || m_m_mermaidQueryRequestData_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 221, Schema.m_mermaidQueryRequestData_meta);
                     writer.WriteContainerBegin(m_m_mermaidQueryRequestData_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1658,7 +1658,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 221, Schema.m_mermaidQueryRequestData_meta);
                 }
                 var m_m_stagedSelectionReturnConfiguration_size = (m_m_stagedSelectionReturnConfiguration == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_stagedSelectionReturnConfiguration_size != 0)
+                if (writeAllFields || m_m_stagedSelectionReturnConfiguration_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 222, Schema.m_stagedSelectionReturnConfiguration_meta);
                     writer.WriteContainerBegin(m_m_stagedSelectionReturnConfiguration_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1675,7 +1675,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_disablePruning_size = (uint)m_m_disablePruning.Count;
-                if (canWriteBinary || m_m_disablePruning_size != 0)
+                if (writeAllFields || m_m_disablePruning_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_SET, 223, Schema.m_disablePruning_meta);
                     writer.WriteContainerBegin(m_m_disablePruning_size, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -1691,7 +1691,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_SET, 223, Schema.m_disablePruning_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_querySource_meta.default_value.Equals(m_m_querySource))
+                if (writeAllFields || !Schema.m_querySource_meta.default_value.Equals(m_m_querySource))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 224, Schema.m_querySource_meta);
                     writer.WriteString(m_m_querySource);
@@ -1702,7 +1702,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 224, Schema.m_querySource_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_impressionID_meta.default_value.Equals(m_m_impressionID))
+                if (writeAllFields || !Schema.m_impressionID_meta.default_value.Equals(m_m_impressionID))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 225, Schema.m_impressionID_meta);
                     writer.WriteString(m_m_impressionID);
@@ -1713,7 +1713,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 225, Schema.m_impressionID_meta);
                 }
                 var m_m_satoriPlatformTablePartitions_size = (m_m_satoriPlatformTablePartitions == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_satoriPlatformTablePartitions_size != 0)
+                if (writeAllFields || m_m_satoriPlatformTablePartitions_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 226, Schema.m_satoriPlatformTablePartitions_meta);
                     writer.WriteContainerBegin(m_m_satoriPlatformTablePartitions_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1729,7 +1729,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 226, Schema.m_satoriPlatformTablePartitions_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_querySegmentRootTimeoutOverride_meta.default_value.Equals(m_m_querySegmentRootTimeoutOverride))
+                if (writeAllFields || !Schema.m_querySegmentRootTimeoutOverride_meta.default_value.Equals(m_m_querySegmentRootTimeoutOverride))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 227, Schema.m_querySegmentRootTimeoutOverride_meta);
                     writer.WriteUInt32(m_m_querySegmentRootTimeoutOverride);
@@ -1740,7 +1740,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 227, Schema.m_querySegmentRootTimeoutOverride_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_enforceOldestIndexVersion_meta.default_value.Equals(m_m_enforceOldestIndexVersion))
+                if (writeAllFields || !Schema.m_enforceOldestIndexVersion_meta.default_value.Equals(m_m_enforceOldestIndexVersion))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 228, Schema.m_enforceOldestIndexVersion_meta);
                     writer.WriteBool(m_m_enforceOldestIndexVersion);
@@ -1751,7 +1751,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 228, Schema.m_enforceOldestIndexVersion_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_sendToXSaaS_meta.default_value.Equals(m_m_sendToXSaaS))
+                if (writeAllFields || !Schema.m_sendToXSaaS_meta.default_value.Equals(m_m_sendToXSaaS))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 229, Schema.m_sendToXSaaS_meta);
                     writer.WriteBool(m_m_sendToXSaaS);
@@ -1765,7 +1765,7 @@ namespace migration.aggregator
                 // Both quota maps are UInt32 to UInt32 and follow the same omit-when-empty rule as
                 // other containers.
                 var m_m_queryTypeBasedWinndowingQuotaHost_size = (uint)m_m_queryTypeBasedWinndowingQuotaHost.Count;
-                if (canWriteBinary || m_m_queryTypeBasedWinndowingQuotaHost_size != 0)
+                if (writeAllFields || m_m_queryTypeBasedWinndowingQuotaHost_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 230, Schema.m_queryTypeBasedWinndowingQuotaHost_meta);
                     writer.WriteContainerBegin(m_m_queryTypeBasedWinndowingQuotaHost_size, Microsoft.Bond.BondDataType.BT_UINT32, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -1783,7 +1783,7 @@ namespace migration.aggregator
                 }
                 
                 var m_m_queryTypeBasedWinndowingQuotaExtra_size = (uint)m_m_queryTypeBasedWinndowingQuotaExtra.Count;
-                if (canWriteBinary || m_m_queryTypeBasedWinndowingQuotaExtra_size != 0)
+                if (writeAllFields || m_m_queryTypeBasedWinndowingQuotaExtra_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 231, Schema.m_queryTypeBasedWinndowingQuotaExtra_meta);
                     writer.WriteContainerBegin(m_m_queryTypeBasedWinndowingQuotaExtra_size, Microsoft.Bond.BondDataType.BT_UINT32, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -1800,7 +1800,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, 231, Schema.m_queryTypeBasedWinndowingQuotaExtra_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_queryTypeBasedWinnowingPlan_meta.default_value.Equals(m_m_queryTypeBasedWinnowingPlan))
+                if (writeAllFields || !Schema.m_queryTypeBasedWinnowingPlan_meta.default_value.Equals(m_m_queryTypeBasedWinnowingPlan))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 232, Schema.m_queryTypeBasedWinnowingPlan_meta);
                     writer.WriteString(m_m_queryTypeBasedWinnowingPlan);
@@ -1811,7 +1811,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 232, Schema.m_queryTypeBasedWinnowingPlan_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_maxQueryTypeBasedWinnowingResults_meta.default_value.Equals(m_m_maxQueryTypeBasedWinnowingResults))
+                if (writeAllFields || !Schema.m_maxQueryTypeBasedWinnowingResults_meta.default_value.Equals(m_m_maxQueryTypeBasedWinnowingResults))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 233, Schema.m_maxQueryTypeBasedWinnowingResults_meta);
                     writer.WriteUInt32(m_m_maxQueryTypeBasedWinnowingResults);
@@ -1822,7 +1822,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 233, Schema.m_maxQueryTypeBasedWinnowingResults_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_enableSaasForMermaid_meta.default_value.Equals(m_m_enableSaasForMermaid))
+                if (writeAllFields || !Schema.m_enableSaasForMermaid_meta.default_value.Equals(m_m_enableSaasForMermaid))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 234, Schema.m_enableSaasForMermaid_meta);
                     writer.WriteBool(m_m_enableSaasForMermaid);
@@ -1833,7 +1833,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 234, Schema.m_enableSaasForMermaid_meta);
                 }
                 var m_m_mermaidData_size = (m_m_mermaidData == null) ? 0u : 1u;
-                if (canWriteBinary || m_m_mermaidData_size != 0)
+                if (writeAllFields || m_m_mermaidData_size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 235, Schema.m_mermaidData_meta);
                     writer.WriteContainerBegin(m_m_mermaidData_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1849,7 +1849,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 235, Schema.m_mermaidData_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_skipL2RankingForIFM_meta.default_value.Equals(m_m_skipL2RankingForIFM))
+                if (writeAllFields || !Schema.m_skipL2RankingForIFM_meta.default_value.Equals(m_m_skipL2RankingForIFM))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 236, Schema.m_skipL2RankingForIFM_meta);
                     writer.WriteBool(m_m_skipL2RankingForIFM);
@@ -1860,7 +1860,7 @@ namespace migration.aggregator
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 236, Schema.m_skipL2RankingForIFM_meta);
                 }
                 
-                if (canWriteBinary || !Schema.m_requireL1ToL2Logging_meta.default_value.Equals(m_m_requireL1ToL2Logging))
+                if (writeAllFields || !Schema.m_requireL1ToL2Logging_meta.default_value.Equals(m_m_requireL1ToL2Logging))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 237, Schema.m_requireL1ToL2Logging_meta);
                     writer.WriteBool(m_m_requireL1ToL2Logging);

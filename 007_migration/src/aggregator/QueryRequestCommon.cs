@@ -1236,14 +1236,14 @@ namespace migration.aggregator
         /// </summary>
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRUCT, 1, Schema.m_aggregatorHeader_meta);
             m_m_aggregatorHeader.Write(writer, true);
             writer.WriteFieldEnd();
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_aggregatorBackendQueryDebug_meta.default_value.Equals(m_m_aggregatorBackendQueryDebug))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 6, Schema.m_aggregatorBackendQueryDebug_meta);
@@ -1255,7 +1255,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 6, Schema.m_aggregatorBackendQueryDebug_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryString_meta.default_value.Equals(m_m_queryString))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 8, Schema.m_queryString_meta);
@@ -1267,7 +1267,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 8, Schema.m_queryString_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryNoSpillInTLA_meta.default_value.Equals(m_m_queryNoSpillInTLA))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 13, Schema.m_queryNoSpillInTLA_meta);
@@ -1279,7 +1279,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 13, Schema.m_queryNoSpillInTLA_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryNoRetries_meta.default_value.Equals(m_m_queryNoRetries))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 14, Schema.m_queryNoRetries_meta);
@@ -1291,7 +1291,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 14, Schema.m_queryNoRetries_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_isHeartBeat_meta.default_value.Equals(m_m_isHeartBeat))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 15, Schema.m_isHeartBeat_meta);
@@ -1303,7 +1303,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 15, Schema.m_isHeartBeat_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_isReliableHeartBeat_meta.default_value.Equals(m_m_isReliableHeartBeat))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 16, Schema.m_isReliableHeartBeat_meta);
@@ -1315,7 +1315,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 16, Schema.m_isReliableHeartBeat_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryNoOutlier_meta.default_value.Equals(m_m_queryNoOutlier))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 17, Schema.m_queryNoOutlier_meta);
@@ -1327,7 +1327,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 17, Schema.m_queryNoOutlier_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_waitForSoftfailed_meta.default_value.Equals(m_m_waitForSoftfailed))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 18, Schema.m_waitForSoftfailed_meta);
@@ -1339,7 +1339,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 18, Schema.m_waitForSoftfailed_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryTotalTimeOut_meta.default_value.Equals(m_m_queryTotalTimeOut))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 30, Schema.m_queryTotalTimeOut_meta);
@@ -1351,7 +1351,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 30, Schema.m_queryTotalTimeOut_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_backendSystemTimestamp_meta.default_value.Equals(m_m_backendSystemTimestamp))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 31, Schema.m_backendSystemTimestamp_meta);
@@ -1363,7 +1363,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 31, Schema.m_backendSystemTimestamp_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_backendVirtualPodMembers_meta.default_value.Equals(m_m_backendVirtualPodMembers))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 32, Schema.m_backendVirtualPodMembers_meta);
@@ -1375,7 +1375,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 32, Schema.m_backendVirtualPodMembers_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryEnableSpiritCore_meta.default_value.Equals(m_m_queryEnableSpiritCore))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 33, Schema.m_queryEnableSpiritCore_meta);
@@ -1387,7 +1387,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 33, Schema.m_queryEnableSpiritCore_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryStringAltWb_meta.default_value.Equals(m_m_queryStringAltWb))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 34, Schema.m_queryStringAltWb_meta);
@@ -1401,7 +1401,7 @@ namespace migration.aggregator
 
             {
                 uint columnsCount = (uint)m_m_queryColumnsBitVector.Count;
-                if (omitFields ||
+                if (writeAllFields ||
                     columnsCount > 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 35, Schema.m_queryColumnsBitVector_meta);
@@ -1421,7 +1421,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_DVIVersion_meta.default_value.Equals(m_m_DVIVersion))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 37, Schema.m_DVIVersion_meta);
@@ -1433,7 +1433,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 37, Schema.m_DVIVersion_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_virtualIndexType_meta.default_value.Equals(m_m_virtualIndexType))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 38, Schema.m_virtualIndexType_meta);
@@ -1445,7 +1445,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 38, Schema.m_virtualIndexType_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryStringWbVersion_meta.default_value.Equals(m_m_queryStringWbVersion))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 40, Schema.m_queryStringWbVersion_meta);
@@ -1457,7 +1457,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT8, 40, Schema.m_queryStringWbVersion_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryIgnoreRarelyUsedFeatures_meta.default_value.Equals(m_m_queryIgnoreRarelyUsedFeatures))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 46, Schema.m_queryIgnoreRarelyUsedFeatures_meta);
@@ -1469,7 +1469,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 46, Schema.m_queryIgnoreRarelyUsedFeatures_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryNoSpilling_meta.default_value.Equals(m_m_queryNoSpilling))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 51, Schema.m_queryNoSpilling_meta);
@@ -1481,7 +1481,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 51, Schema.m_queryNoSpilling_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_virtualIndexName_meta.default_value.Equals(m_m_virtualIndexName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 58, Schema.m_virtualIndexName_meta);
@@ -1495,7 +1495,7 @@ namespace migration.aggregator
 
             {
                 uint addressCount = (uint)m_m_ifmMachineIPAddressesList.Count;
-                if (omitFields ||
+                if (writeAllFields ||
                     addressCount > 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 64, Schema.m_ifmMachineIPAddressesList_meta);
@@ -1519,7 +1519,7 @@ namespace migration.aggregator
             m_m_qosSubCacheKey.Write(writer, true);
             writer.WriteFieldEnd();
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_queryGetUrlHash16B_meta.default_value.Equals(m_m_queryGetUrlHash16B))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 69, Schema.m_queryGetUrlHash16B_meta);
@@ -1531,7 +1531,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 69, Schema.m_queryGetUrlHash16B_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_servingCapability_meta.default_value.Equals(System.Convert.ToInt32(m_m_servingCapability)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 75, Schema.m_servingCapability_meta);
@@ -1545,7 +1545,7 @@ namespace migration.aggregator
 
             {
                 uint subQueryCount = (uint)(m_m_subQuery == null ? 0 : 1);
-                if (omitFields ||
+                if (writeAllFields ||
                     subQueryCount != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 80, Schema.m_subQuery_meta);
@@ -1563,7 +1563,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_fcsNormalizedQuery_meta.default_value.Equals(m_m_fcsNormalizedQuery))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 85, Schema.m_fcsNormalizedQuery_meta);
@@ -1575,7 +1575,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 85, Schema.m_fcsNormalizedQuery_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_rawQueryString_meta.default_value.Equals(m_m_rawQueryString))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 86, Schema.m_rawQueryString_meta);
@@ -1589,7 +1589,7 @@ namespace migration.aggregator
 
             {
                 uint blobsCount = (uint)m_m_querySignalBlobs.Count;
-                if (omitFields ||
+                if (writeAllFields ||
                     blobsCount > 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 100, Schema.m_querySignalBlobs_meta);
@@ -1616,7 +1616,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_maxQueryIssues_meta.default_value.Equals(m_m_maxQueryIssues))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 131, Schema.m_maxQueryIssues_meta);
@@ -1628,7 +1628,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 131, Schema.m_maxQueryIssues_meta);
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_RequestPriority_meta.default_value.Equals(System.Convert.ToInt32(m_m_RequestPriority)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 135, Schema.m_RequestPriority_meta);
@@ -1642,7 +1642,7 @@ namespace migration.aggregator
 
             {
                 uint treeCount = (uint)m_m_serializedQueryTree.Count;
-                if (omitFields ||
+                if (writeAllFields ||
                     treeCount > 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 140, Schema.m_serializedQueryTree_meta);
@@ -1662,7 +1662,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (omitFields ||
+            if (writeAllFields ||
                  !Schema.m_traceType_meta.default_value.Equals(System.Convert.ToInt32(m_m_traceType)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 145, Schema.m_traceType_meta);

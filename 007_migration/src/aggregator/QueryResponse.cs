@@ -334,7 +334,7 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, Boolean isTopLevel)
         {
-            Boolean includeFieldBounds = !writer.MayOmitFields;
+            Boolean writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             writer.WriteFieldBegin(BondDataType.BT_STRUCT, 1, Schema.m_aggregatorHeader_meta);
@@ -346,7 +346,7 @@ namespace migration.aggregator
             writer.WriteFieldEnd();
 
             UInt32 perColSize = (UInt32)m_m_perfInfoBlob.Count;
-            if (includeFieldBounds || perColSize > 0)
+            if (writeAllFields || perColSize > 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_perfInfoBlob_meta);
                 writer.WriteContainerBegin(perColSize, BondDataType.BT_INT8);
@@ -361,7 +361,7 @@ namespace migration.aggregator
 
 
             UInt32 perSize = m_m_resourceUsageData == null ? 0 : 1U;
-            if (includeFieldBounds || perSize > 0)
+            if (writeAllFields || perSize > 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 4, Schema.m_resourceUsageData_meta);
                 writer.WriteContainerBegin(perSize, BondDataType.BT_STRUCT);

@@ -844,11 +844,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool isUntaggedProtocol = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (isUntaggedProtocol || !Schema.m_statusOffline_metadata.default_value.Equals(this.m_m_statusOffline))
+            if (writeAllFields || !Schema.m_statusOffline_metadata.default_value.Equals(this.m_m_statusOffline))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 2, Schema.m_statusOffline_metadata);
                 writer.WriteBool(this.m_m_statusOffline);
@@ -859,7 +859,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 2, Schema.m_statusOffline_metadata);
             }
 
-            if (isUntaggedProtocol || !Schema.m_queryBasicResultsVersion_metadata.default_value.Equals(this.m_m_queryBasicResultsVersion))
+            if (writeAllFields || !Schema.m_queryBasicResultsVersion_metadata.default_value.Equals(this.m_m_queryBasicResultsVersion))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_queryBasicResultsVersion_metadata);
                 writer.WriteUInt32(this.m_m_queryBasicResultsVersion);
@@ -871,7 +871,7 @@ namespace migration.aggregator
             }
 
             uint count = (uint)this.m_m_queryBasicResultsArray.Count;
-            if (isUntaggedProtocol || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 4, Schema.m_queryBasicResultsArray_metadata);
                 writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -892,7 +892,7 @@ namespace migration.aggregator
             writer.WriteFieldEnd();
 
             uint count0 = (uint)this.m_m_resultSetMarkerValues.Count;
-            if (isUntaggedProtocol || count0 != 0)
+            if (writeAllFields || count0 != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 7, Schema.m_resultSetMarkerValues_metadata);
                 writer.WriteContainerBegin(count0, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -909,7 +909,7 @@ namespace migration.aggregator
             }
 
             uint count1 = (uint)this.m_m_rankerResultsArray.Count;
-            if (isUntaggedProtocol || count1 != 0)
+            if (writeAllFields || count1 != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 8, Schema.m_rankerResultsArray_metadata);
                 writer.WriteContainerBegin(count1, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -926,7 +926,7 @@ namespace migration.aggregator
             }
 
             uint count2 = (uint)((this.m_m_rankerStatistics == null) ? 0 : 1);
-            if (isUntaggedProtocol || count2 != 0)
+            if (writeAllFields || count2 != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 9, Schema.m_rankerStatistics_metadata);
                 writer.WriteContainerBegin(count2, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -943,7 +943,7 @@ namespace migration.aggregator
             }
 
             uint count3 = (uint)this.m_m_responseRowIDArray.Count;
-            if (isUntaggedProtocol || count3 != 0)
+            if (writeAllFields || count3 != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 11, Schema.m_responseRowIDArray_metadata);
                 writer.WriteContainerBegin(count3, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -960,7 +960,7 @@ namespace migration.aggregator
             }
 
             uint count4 = (uint)this.m_m_documentDropStatistics.Count;
-            if (isUntaggedProtocol || count4 != 0)
+            if (writeAllFields || count4 != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 15, Schema.m_documentDropStatistics_metadata);
                 writer.WriteContainerBegin(count4, Microsoft.Bond.BondDataType.BT_UINT64, Microsoft.Bond.BondDataType.BT_INT32);
@@ -978,7 +978,7 @@ namespace migration.aggregator
             }
 
             uint count5 = (uint)this.m_m_documentFrequencyArray.Count;
-            if (isUntaggedProtocol || count5 != 0)
+            if (writeAllFields || count5 != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 20, Schema.m_documentFrequencyArray_metadata);
                 writer.WriteContainerBegin(count5, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -995,7 +995,7 @@ namespace migration.aggregator
             }
 
             uint count6 = (uint)this.m_m_QueryResponseDataBlob.Count;
-            if (isUntaggedProtocol || count6 != 0)
+            if (writeAllFields || count6 != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 100, Schema.m_QueryResponseDataBlob_metadata);
                 writer.WriteContainerBegin(count6, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_LIST);
@@ -1018,7 +1018,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, 100, Schema.m_QueryResponseDataBlob_metadata);
             }
 
-            if (isUntaggedProtocol || !Schema.m_traceType_metadata.default_value.Equals(System.Convert.ToInt32(this.m_m_traceType)))
+            if (writeAllFields || !Schema.m_traceType_metadata.default_value.Equals(System.Convert.ToInt32(this.m_m_traceType)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 105, Schema.m_traceType_metadata);
                 writer.WriteInt32((int)this.m_m_traceType);
@@ -1030,7 +1030,7 @@ namespace migration.aggregator
             }
 
             uint count8 = (uint)this.m_m_resultsTraced.Count;
-            if (isUntaggedProtocol || count8 != 0)
+            if (writeAllFields || count8 != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 106, Schema.m_resultsTraced_metadata);
                 writer.WriteContainerBegin(count8, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1051,7 +1051,7 @@ namespace migration.aggregator
             this.m_m_flatDocumentFrequencyArray.Write(writer, true);
             writer.WriteFieldEnd();
 
-            if (isUntaggedProtocol || !Schema.m_isStagedSelectionResponse_metadata.default_value.Equals(this.m_m_isStagedSelectionResponse))
+            if (writeAllFields || !Schema.m_isStagedSelectionResponse_metadata.default_value.Equals(this.m_m_isStagedSelectionResponse))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 108, Schema.m_isStagedSelectionResponse_metadata);
                 writer.WriteBool(this.m_m_isStagedSelectionResponse);

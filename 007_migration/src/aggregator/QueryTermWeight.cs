@@ -192,11 +192,11 @@ namespace migration.aggregator                                                  
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var fieldOutput = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !(isTopLevel), true);
 
-            if (fieldOutput || !Schema.m_qlfTermWeight_meta.default_value.Equals(m_m_qlfTermWeight))
+            if (writeAllFields || !Schema.m_qlfTermWeight_meta.default_value.Equals(m_m_qlfTermWeight))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, __ordinals.m_qlfTermWeight, Schema.m_qlfTermWeight_meta);
                 writer.WriteUInt16(this.m_m_qlfTermWeight);
@@ -206,7 +206,7 @@ namespace migration.aggregator                                                  
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, __ordinals.m_qlfTermWeight, Schema.m_qlfTermWeight_meta);
             }
-            if (fieldOutput || !Schema.m_df_meta.default_value.Equals(m_m_df))
+            if (writeAllFields || !Schema.m_df_meta.default_value.Equals(m_m_df))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_df, Schema.m_df_meta);
                 writer.WriteUInt64(this.m_m_df);
@@ -216,7 +216,7 @@ namespace migration.aggregator                                                  
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, __ordinals.m_df, Schema.m_df_meta);
             }
-            if (fieldOutput || !Schema.m_qh_meta.default_value.Equals(m_m_qh))
+            if (writeAllFields || !Schema.m_qh_meta.default_value.Equals(m_m_qh))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, __ordinals.m_qh, Schema.m_qh_meta);
                 writer.WriteUInt16(this.m_m_qh);
@@ -226,7 +226,7 @@ namespace migration.aggregator                                                  
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, __ordinals.m_qh, Schema.m_qh_meta);
             }
-            if (fieldOutput || !Schema.m_qlfTermWeight64_meta.default_value.Equals(m_m_qlfTermWeight64))
+            if (writeAllFields || !Schema.m_qlfTermWeight64_meta.default_value.Equals(m_m_qlfTermWeight64))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_qlfTermWeight64, Schema.m_qlfTermWeight64_meta);
                 writer.WriteUInt64(this.m_m_qlfTermWeight64);

@@ -266,10 +266,10 @@ namespace migration.aggregator
         }
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var capOmitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (capOmitFields || !Schema.m_TierName_meta.default_value.Equals(this.m_m_TierName))
+            if (writeAllFields || !Schema.m_TierName_meta.default_value.Equals(this.m_m_TierName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_TierName_meta);
                 writer.WriteString(this.m_m_TierName);
@@ -279,7 +279,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_TierName_meta);
             }
-            if (capOmitFields || !Schema.m_QueryTieringType_meta.default_value.Equals(this.m_m_QueryTieringType))
+            if (writeAllFields || !Schema.m_QueryTieringType_meta.default_value.Equals(this.m_m_QueryTieringType))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 2, Schema.m_QueryTieringType_meta);
                 writer.WriteUInt8(this.m_m_QueryTieringType);
@@ -289,7 +289,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT8, 2, Schema.m_QueryTieringType_meta);
             }
-            if (capOmitFields || !Schema.m_QueryTieringRound_meta.default_value.Equals(this.m_m_QueryTieringRound))
+            if (writeAllFields || !Schema.m_QueryTieringRound_meta.default_value.Equals(this.m_m_QueryTieringRound))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 3, Schema.m_QueryTieringRound_meta);
                 writer.WriteUInt8(this.m_m_QueryTieringRound);
@@ -299,7 +299,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT8, 3, Schema.m_QueryTieringRound_meta);
             }
-            if (capOmitFields || !Schema.m_QueryTierLatency_meta.default_value.Equals(this.m_m_QueryTierLatency))
+            if (writeAllFields || !Schema.m_QueryTierLatency_meta.default_value.Equals(this.m_m_QueryTierLatency))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 4, Schema.m_QueryTierLatency_meta);
                 writer.WriteFloat(this.m_m_QueryTierLatency);
@@ -309,7 +309,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 4, Schema.m_QueryTierLatency_meta);
             }
-            if (capOmitFields || !Schema.m_creationTime_meta.default_value.Equals(this.m_m_creationTime))
+            if (writeAllFields || !Schema.m_creationTime_meta.default_value.Equals(this.m_m_creationTime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 5, Schema.m_creationTime_meta);
                 writer.WriteUInt64(this.m_m_creationTime);
@@ -319,7 +319,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 5, Schema.m_creationTime_meta);
             }
-            if (capOmitFields || !Schema.m_expirationTime_meta.default_value.Equals(this.m_m_expirationTime))
+            if (writeAllFields || !Schema.m_expirationTime_meta.default_value.Equals(this.m_m_expirationTime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_expirationTime_meta);
                 writer.WriteUInt64(this.m_m_expirationTime);

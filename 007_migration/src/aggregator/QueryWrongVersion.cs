@@ -663,8 +663,8 @@ namespace migration.aggregator {
         }
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel) {
-            bool omitFields = !writer.MayOmitFields;
-            // Inverted name: omitFields is true when the writer may NOT omit fields, and then
+            bool writeAllFields = !writer.MayOmitFields;
+            // writeAllFields is true when the writer may NOT omit fields, and then
             // every field is written in full. When the writer may omit fields, empty or null
             // values go out as WriteFieldOmitted markers. The untagged reader depends on these
             // markers to keep its positional order.
@@ -672,7 +672,7 @@ namespace migration.aggregator {
             // The machine name is compared to the schema default so an unchanged value can be
             // omitted. The Equals call is made on the metadata default, so a null m_m_machineName
             // reaches it only as the argument.
-            if (omitFields || !Schema.m_machineName_meta.default_value.Equals(m_m_machineName))
+            if (writeAllFields || !Schema.m_machineName_meta.default_value.Equals(m_m_machineName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_machineName_meta);
                 writer.WriteString(m_m_machineName);
@@ -686,7 +686,7 @@ namespace migration.aggregator {
             // of 42 is written as count 1 followed by 42, and null is written as count 0. The
             // matching reader throws on any count above 1.
             var value_m_queryIndexVersion = m_m_queryIndexVersion.HasValue ? 1u : 0u;
-            if (omitFields || value_m_queryIndexVersion != 0)
+            if (writeAllFields || value_m_queryIndexVersion != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 11, Schema.m_queryIndexVersion_meta);
                 writer.WriteContainerBegin(value_m_queryIndexVersion, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -702,7 +702,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 11, Schema.m_queryIndexVersion_meta);
             }
             var value_m_queryRankVersion = m_m_queryRankVersion.HasValue ? 1u : 0u;
-            if (omitFields || value_m_queryRankVersion != 0)
+            if (writeAllFields || value_m_queryRankVersion != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 12, Schema.m_queryRankVersion_meta);
                 writer.WriteContainerBegin(value_m_queryRankVersion, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -718,7 +718,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 12, Schema.m_queryRankVersion_meta);
             }
             var value_m_queryCDVersion = m_m_queryCDVersion.HasValue ? 1u : 0u;
-            if (omitFields || value_m_queryCDVersion != 0)
+            if (writeAllFields || value_m_queryCDVersion != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 13, Schema.m_queryCDVersion_meta);
                 writer.WriteContainerBegin(value_m_queryCDVersion, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -734,7 +734,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 13, Schema.m_queryCDVersion_meta);
             }
             var value_m_queryCDVersionMachineCount = m_m_queryCDVersionMachineCount.HasValue ? 1u : 0u;
-            if (omitFields || value_m_queryCDVersionMachineCount != 0)
+            if (writeAllFields || value_m_queryCDVersionMachineCount != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 14, Schema.m_queryCDVersionMachineCount_meta);
                 writer.WriteContainerBegin(value_m_queryCDVersionMachineCount, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -753,7 +753,7 @@ namespace migration.aggregator {
             // string stay distinct on the wire. The machine name, by contrast, is a plain string
             // field.
             var value_m_queryPartitionName = m_m_queryPartitionName == null ? 0u : 1u;
-            if (omitFields || value_m_queryPartitionName != 0)
+            if (writeAllFields || value_m_queryPartitionName != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 15, Schema.m_queryPartitionName_meta);
                 writer.WriteContainerBegin(value_m_queryPartitionName, Microsoft.Bond.BondDataType.BT_STRING);
@@ -768,7 +768,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 15, Schema.m_queryPartitionName_meta);
             }
             var value_m_queryColumnId = m_m_queryColumnId.HasValue ? 1u : 0u;
-            if (omitFields || value_m_queryColumnId != 0)
+            if (writeAllFields || value_m_queryColumnId != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 16, Schema.m_queryColumnId_meta);
                 writer.WriteContainerBegin(value_m_queryColumnId, Microsoft.Bond.BondDataType.BT_UINT16);
@@ -786,7 +786,7 @@ namespace migration.aggregator {
             // m_m_tierNames is dereferenced here without a null check, so a null set assigned
             // through the property makes Write throw. Reset and Read always leave a non-null set.
             var value_m_tierNames = (uint)m_m_tierNames.Count;
-            if (omitFields || value_m_tierNames != 0)
+            if (writeAllFields || value_m_tierNames != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_SET, 17, Schema.m_tierNames_meta);
                 writer.WriteContainerBegin(value_m_tierNames, Microsoft.Bond.BondDataType.BT_STRING);
@@ -801,7 +801,7 @@ namespace migration.aggregator {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_SET, 17, Schema.m_tierNames_meta);
             }
             var value_m_queryMetadataSubversion = m_m_queryMetadataSubversion.HasValue ? 1u : 0u;
-            if (omitFields || value_m_queryMetadataSubversion != 0)
+            if (writeAllFields || value_m_queryMetadataSubversion != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 18, Schema.m_queryMetadataSubversion_meta);
                 writer.WriteContainerBegin(value_m_queryMetadataSubversion, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -820,7 +820,7 @@ namespace migration.aggregator {
             // assigned through the property, or copied from a source whose map is null, makes this
             // line throw.
             var value_m_tierIndexVersions = (uint)m_m_tierIndexVersions.Count;
-            if (omitFields || value_m_tierIndexVersions != 0)
+            if (writeAllFields || value_m_tierIndexVersions != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 19, Schema.m_tierIndexVersions_meta);
                 writer.WriteContainerBegin(value_m_tierIndexVersions, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_UINT64);

@@ -343,10 +343,10 @@ namespace migration.aggregator
         /// </summary>
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool fastBinary = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(RankerBucketMap.Schema.meta, !isTopLevel, true);
 
-            if (fastBinary || !(RankerBucketMap.Schema.m_version_meta.default_value.Equals(m_m_version)))
+            if (writeAllFields || !(RankerBucketMap.Schema.m_version_meta.default_value.Equals(m_m_version)))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 1, RankerBucketMap.Schema.m_version_meta);
                 writer.WriteUInt64(m_m_version);
@@ -357,7 +357,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 1, RankerBucketMap.Schema.m_version_meta);
             }
             uint count_m_bucketMap = (uint)m_m_bucketMap.Count;
-            if (fastBinary || !(count_m_bucketMap == 0))
+            if (writeAllFields || !(count_m_bucketMap == 0))
             {
                 writer.WriteFieldBegin(BondDataType.BT_MAP, 2, RankerBucketMap.Schema.m_bucketMap_meta);
                 writer.WriteContainerBegin(count_m_bucketMap, BondDataType.BT_STRING, BondDataType.BT_MAP);

@@ -423,9 +423,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool fieldOutputGuard = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (fieldOutputGuard || !Schema.m_queryChildAddr_meta.default_value.Equals(this.m_m_queryChildAddr))
+            if (writeAllFields || !Schema.m_queryChildAddr_meta.default_value.Equals(this.m_m_queryChildAddr))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_queryChildAddr_meta);
                 writer.WriteUInt32(this.m_m_queryChildAddr);
@@ -436,7 +436,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 1, Schema.m_queryChildAddr_meta);
             }
 
-            if (fieldOutputGuard || !Schema.m_queryChildPort_meta.default_value.Equals(this.m_m_queryChildPort))
+            if (writeAllFields || !Schema.m_queryChildPort_meta.default_value.Equals(this.m_m_queryChildPort))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 2, Schema.m_queryChildPort_meta);
                 writer.WriteUInt16(this.m_m_queryChildPort);
@@ -447,7 +447,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, 2, Schema.m_queryChildPort_meta);
             }
 
-            if (fieldOutputGuard || !Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName))
+            if (writeAllFields || !Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 3, Schema.m_machineName_meta);
                 writer.WriteString(this.m_m_machineName);
@@ -458,7 +458,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 3, Schema.m_machineName_meta);
             }
 
-            if (fieldOutputGuard || !Schema.m_serviceType_meta.default_value.Equals(this.m_m_serviceType))
+            if (writeAllFields || !Schema.m_serviceType_meta.default_value.Equals(this.m_m_serviceType))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 4, Schema.m_serviceType_meta);
                 writer.WriteUInt32(this.m_m_serviceType);
@@ -469,7 +469,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 4, Schema.m_serviceType_meta);
             }
 
-            if (fieldOutputGuard || !Schema.m_machineStatus_meta.default_value.Equals(this.m_m_machineStatus))
+            if (writeAllFields || !Schema.m_machineStatus_meta.default_value.Equals(this.m_m_machineStatus))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 5, Schema.m_machineStatus_meta);
                 writer.WriteUInt32(this.m_m_machineStatus);
@@ -480,7 +480,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 5, Schema.m_machineStatus_meta);
             }
 
-            if (fieldOutputGuard || !Schema.m_queryChildLatency_meta.default_value.Equals(this.m_m_queryChildLatency))
+            if (writeAllFields || !Schema.m_queryChildLatency_meta.default_value.Equals(this.m_m_queryChildLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 6, Schema.m_queryChildLatency_meta);
                 writer.WriteUInt64(this.m_m_queryChildLatency);
@@ -491,7 +491,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 6, Schema.m_queryChildLatency_meta);
             }
 
-            if (fieldOutputGuard || !Schema.m_queryChildStartTime_meta.default_value.Equals(this.m_m_queryChildStartTime))
+            if (writeAllFields || !Schema.m_queryChildStartTime_meta.default_value.Equals(this.m_m_queryChildStartTime))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 7, Schema.m_queryChildStartTime_meta);
                 writer.WriteUInt64(this.m_m_queryChildStartTime);
@@ -503,7 +503,7 @@ namespace migration.aggregator
             }
 
             uint container_element_count_m_queryAudit = (uint)(m_m_queryAudit == null ? 0 : 1);
-            if (fieldOutputGuard || container_element_count_m_queryAudit != 0)
+            if (writeAllFields || container_element_count_m_queryAudit != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 8, Schema.m_queryAudit_meta);
                 writer.WriteContainerBegin(container_element_count_m_queryAudit, BondDataType.BT_STRUCT);
@@ -520,7 +520,7 @@ namespace migration.aggregator
             }
 
             uint container_element_count_m_documentStatus = (uint)m_m_documentStatus.Count;
-            if (fieldOutputGuard || container_element_count_m_documentStatus != 0)
+            if (writeAllFields || container_element_count_m_documentStatus != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_MAP, 9, Schema.m_documentStatus_meta);
                 writer.WriteContainerBegin(container_element_count_m_documentStatus, BondDataType.BT_UINT64, BondDataType.BT_UINT64);

@@ -534,9 +534,9 @@ public class RankerLoadInfo : global::Microsoft.Bond.IBondSerializable , global:
 
     protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
     {
-        var omitFields = !writer.MayOmitFields;
+        var writeAllFields = !writer.MayOmitFields;
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-        if (omitFields || !Schema.m_rankerLoadFileTypeName_meta.default_value.Equals(m_m_rankerLoadFileTypeName))
+        if (writeAllFields || !Schema.m_rankerLoadFileTypeName_meta.default_value.Equals(m_m_rankerLoadFileTypeName))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 1, (Schema.m_rankerLoadFileTypeName_meta));
             writer.WriteString(m_m_rankerLoadFileTypeName);
@@ -548,7 +548,7 @@ public class RankerLoadInfo : global::Microsoft.Bond.IBondSerializable , global:
         }
 
         uint m_rankerLoadErrorMessages_size = (uint)m_m_rankerLoadErrorMessages.Count;
-        if (omitFields || m_rankerLoadErrorMessages_size > 0)
+        if (writeAllFields || m_rankerLoadErrorMessages_size > 0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 2, (Schema.m_rankerLoadErrorMessages_meta));
             writer.WriteContainerBegin(m_rankerLoadErrorMessages_size, global::Microsoft.Bond.BondDataType.BT_STRING);
@@ -565,7 +565,7 @@ public class RankerLoadInfo : global::Microsoft.Bond.IBondSerializable , global:
         }
 
         uint m_rankerLoadWarningMessages_size = (uint)m_m_rankerLoadWarningMessages.Count;
-        if (omitFields || m_rankerLoadWarningMessages_size > 0)
+        if (writeAllFields || m_rankerLoadWarningMessages_size > 0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 3, (Schema.m_rankerLoadWarningMessages_meta));
             writer.WriteContainerBegin(m_rankerLoadWarningMessages_size, global::Microsoft.Bond.BondDataType.BT_STRING);
@@ -582,7 +582,7 @@ public class RankerLoadInfo : global::Microsoft.Bond.IBondSerializable , global:
         }
 
         uint m_rankerLoadInfoMessages_size = (uint)m_m_rankerLoadInfoMessages.Count;
-        if (omitFields || m_rankerLoadInfoMessages_size > 0)
+        if (writeAllFields || m_rankerLoadInfoMessages_size > 0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 4, (Schema.m_rankerLoadInfoMessages_meta));
             writer.WriteContainerBegin(m_rankerLoadInfoMessages_size, global::Microsoft.Bond.BondDataType.BT_STRING);
@@ -598,7 +598,7 @@ public class RankerLoadInfo : global::Microsoft.Bond.IBondSerializable , global:
             writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_LIST, 4, (Schema.m_rankerLoadInfoMessages_meta));
         }
 
-        if (omitFields || !Schema.m_rankerFileLoadStatus_meta.default_value.Equals(Convert.ToInt32(m_m_rankerFileLoadStatus)))
+        if (writeAllFields || !Schema.m_rankerFileLoadStatus_meta.default_value.Equals(Convert.ToInt32(m_m_rankerFileLoadStatus)))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_INT32, 5, (Schema.m_rankerFileLoadStatus_meta));
             writer.WriteInt32((int)m_m_rankerFileLoadStatus);

@@ -207,9 +207,9 @@ namespace migration.aggregator {
 
 		protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
 		{
-			bool omitFields = !writer.MayOmitFields;
+			bool writeAllFields = !writer.MayOmitFields;
 			writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-			if (omitFields || !Schema.m_machineName_meta.default_value.Equals(m_m_machineName))
+			if (writeAllFields || !Schema.m_machineName_meta.default_value.Equals(m_m_machineName))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_machineName_meta);
 				writer.WriteString(m_m_machineName);
@@ -219,7 +219,7 @@ namespace migration.aggregator {
 			{
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_machineName_meta);
 			}
-			if (omitFields || !Schema.m_Latency_meta.default_value.Equals(m_m_Latency))
+			if (writeAllFields || !Schema.m_Latency_meta.default_value.Equals(m_m_Latency))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 2, Schema.m_Latency_meta);
 				writer.WriteFloat(m_m_Latency);

@@ -1522,11 +1522,11 @@ namespace migration.aggregator
         /// <param name="isTopLevel">parameter of type bool</param> isTopLevel.
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitOptionalMembers = ! writer.MayOmitFields;
+            var writeAllFields = ! writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if ( omitOptionalMembers || ! Schema.m_query_meta.default_value.Equals(m_m_query) )
+            if ( writeAllFields || ! Schema.m_query_meta.default_value.Equals(m_m_query) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_query_meta);
                 writer.WriteString(this.m_m_query);
@@ -1537,7 +1537,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_query_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_tierName_meta.default_value.Equals(m_m_tierName) )
+            if ( writeAllFields || ! Schema.m_tierName_meta.default_value.Equals(m_m_tierName) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_tierName_meta);
                 writer.WriteString(this.m_m_tierName);
@@ -1548,7 +1548,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_tierName_meta);
             }
             uint _66_size = (uint)(this.m_m_docIds.Count);
-            if ( omitOptionalMembers || _66_size != 0 )
+            if ( writeAllFields || _66_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 3, Schema.m_docIds_meta);
 
@@ -1566,7 +1566,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 3, Schema.m_docIds_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_useSlowQueue_meta.default_value.Equals(m_m_useSlowQueue) )
+            if ( writeAllFields || ! Schema.m_useSlowQueue_meta.default_value.Equals(m_m_useSlowQueue) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 4, Schema.m_useSlowQueue_meta);
                 writer.WriteBool(this.m_m_useSlowQueue);
@@ -1577,7 +1577,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 4, Schema.m_useSlowQueue_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_getUrlHash16B_meta.default_value.Equals(m_m_getUrlHash16B) )
+            if ( writeAllFields || ! Schema.m_getUrlHash16B_meta.default_value.Equals(m_m_getUrlHash16B) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 5, Schema.m_getUrlHash16B_meta);
                 writer.WriteBool(this.m_m_getUrlHash16B);
@@ -1588,7 +1588,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 5, Schema.m_getUrlHash16B_meta);
             }
             uint _68_size = (uint)(this.m_m_documentFrequencyArray.Count);
-            if ( omitOptionalMembers || _68_size != 0 )
+            if ( writeAllFields || _68_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 6, Schema.m_documentFrequencyArray_meta);
 
@@ -1606,7 +1606,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 6, Schema.m_documentFrequencyArray_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_isRankHeartbeat_meta.default_value.Equals(m_m_isRankHeartbeat) )
+            if ( writeAllFields || ! Schema.m_isRankHeartbeat_meta.default_value.Equals(m_m_isRankHeartbeat) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 7, Schema.m_isRankHeartbeat_meta);
                 writer.WriteBool(this.m_m_isRankHeartbeat);
@@ -1624,7 +1624,7 @@ namespace migration.aggregator
             int _70_isSet = (this.m_m_ofeLoadRequest == null) ? 0 : 1;
             uint _71_size = (uint)(_70_isSet);
 
-            if ( omitOptionalMembers || _71_size != 0 )
+            if ( writeAllFields || _71_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 9, Schema.m_ofeLoadRequest_meta);
 
@@ -1642,7 +1642,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 9, Schema.m_ofeLoadRequest_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_maxTLAMarkerResults_meta.default_value.Equals(m_m_maxTLAMarkerResults) )
+            if ( writeAllFields || ! Schema.m_maxTLAMarkerResults_meta.default_value.Equals(m_m_maxTLAMarkerResults) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 11, Schema.m_maxTLAMarkerResults_meta);
                 writer.WriteUInt32(this.m_m_maxTLAMarkerResults);
@@ -1653,7 +1653,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 11, Schema.m_maxTLAMarkerResults_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_maxMLAMarkerResults_meta.default_value.Equals(m_m_maxMLAMarkerResults) )
+            if ( writeAllFields || ! Schema.m_maxMLAMarkerResults_meta.default_value.Equals(m_m_maxMLAMarkerResults) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 12, Schema.m_maxMLAMarkerResults_meta);
                 writer.WriteUInt32(this.m_m_maxMLAMarkerResults);
@@ -1664,7 +1664,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 12, Schema.m_maxMLAMarkerResults_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_maxLLAMarkerResults_meta.default_value.Equals(m_m_maxLLAMarkerResults) )
+            if ( writeAllFields || ! Schema.m_maxLLAMarkerResults_meta.default_value.Equals(m_m_maxLLAMarkerResults) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 13, Schema.m_maxLLAMarkerResults_meta);
                 writer.WriteUInt32(this.m_m_maxLLAMarkerResults);
@@ -1684,7 +1684,7 @@ namespace migration.aggregator
             writer.WriteFieldEnd();
             uint _72_size = (uint)(this.m_m_L2map.Count);
 
-            if ( omitOptionalMembers || _72_size != 0 )
+            if ( writeAllFields || _72_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 16, Schema.m_L2map_meta);
 
@@ -1702,7 +1702,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, 16, Schema.m_L2map_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_isForked_meta.default_value.Equals(m_m_isForked) )
+            if ( writeAllFields || ! Schema.m_isForked_meta.default_value.Equals(m_m_isForked) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 17, Schema.m_isForked_meta);
                 writer.WriteBool(this.m_m_isForked);
@@ -1716,7 +1716,7 @@ namespace migration.aggregator
             int _74_isSet = (this.m_m_queryDimensions == null) ? 0 : 1;
             uint _75_size = (uint)(_74_isSet);
 
-            if ( omitOptionalMembers || _75_size != 0 )
+            if ( writeAllFields || _75_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 18, Schema.m_queryDimensions_meta);
 
@@ -1734,7 +1734,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 18, Schema.m_queryDimensions_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_disableRetries_meta.default_value.Equals(m_m_disableRetries) )
+            if ( writeAllFields || ! Schema.m_disableRetries_meta.default_value.Equals(m_m_disableRetries) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 19, Schema.m_disableRetries_meta);
                 writer.WriteBool(this.m_m_disableRetries);
@@ -1746,7 +1746,7 @@ namespace migration.aggregator
             }
             uint _76_size = (uint)(this.m_m_locationMap.Count);
 
-            if ( omitOptionalMembers || _76_size != 0 )
+            if ( writeAllFields || _76_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 20, Schema.m_locationMap_meta);
 
@@ -1770,7 +1770,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, 20, Schema.m_locationMap_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_TTL_meta.default_value.Equals(m_m_TTL) )
+            if ( writeAllFields || ! Schema.m_TTL_meta.default_value.Equals(m_m_TTL) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 21, Schema.m_TTL_meta);
                 writer.WriteInt32(this.m_m_TTL);
@@ -1788,7 +1788,7 @@ namespace migration.aggregator
             int _80_isSet = (this.m_m_requestParameter == null) ? 0 : 1;
             uint _81_size = (uint)(_80_isSet);
 
-            if ( omitOptionalMembers || _81_size != 0 )
+            if ( writeAllFields || _81_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 23, Schema.m_requestParameter_meta);
 
@@ -1809,7 +1809,7 @@ namespace migration.aggregator
             int _82_isSet = (this.m_m_externalPDIDescriptor == null) ? 0 : 1;
             uint _83_size = (uint)(_82_isSet);
 
-            if ( omitOptionalMembers || _83_size != 0 )
+            if ( writeAllFields || _83_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 24, Schema.m_externalPDIDescriptor_meta);
 
@@ -1828,7 +1828,7 @@ namespace migration.aggregator
             }
             uint _84_size = (uint)(this.m_m_PDILocationMap.Count);
 
-            if ( omitOptionalMembers || _84_size != 0 )
+            if ( writeAllFields || _84_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 25, Schema.m_PDILocationMap_meta);
 
@@ -1853,7 +1853,7 @@ namespace migration.aggregator
             }
             uint _88_size = (uint)(this.m_m_bypassedXini.Count);
 
-            if ( omitOptionalMembers || _88_size != 0 )
+            if ( writeAllFields || _88_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_SET, 26, Schema.m_bypassedXini_meta);
 
@@ -1871,7 +1871,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_SET, 26, Schema.m_bypassedXini_meta);
             }
             uint _90_size = (uint)(this.m_m_docInfos.Count);
-            if ( omitOptionalMembers || _90_size != 0 )
+            if ( writeAllFields || _90_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 27, Schema.m_docInfos_meta);
 
@@ -1889,7 +1889,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 27, Schema.m_docInfos_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_forceInstabilityLogging_meta.default_value.Equals(m_m_forceInstabilityLogging) )
+            if ( writeAllFields || ! Schema.m_forceInstabilityLogging_meta.default_value.Equals(m_m_forceInstabilityLogging) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 28, Schema.m_forceInstabilityLogging_meta);
                 writer.WriteBool(this.m_m_forceInstabilityLogging);
@@ -1900,7 +1900,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 28, Schema.m_forceInstabilityLogging_meta);
             }
 
-            if ( omitOptionalMembers || ! Schema.m_source_meta.default_value.Equals(m_m_source) )
+            if ( writeAllFields || ! Schema.m_source_meta.default_value.Equals(m_m_source) )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 29, Schema.m_source_meta);
                 writer.WriteString(this.m_m_source);
@@ -1912,7 +1912,7 @@ namespace migration.aggregator
             }
             uint _92_size = (uint)(this.m_m_l2Documents.Count);
 
-            if ( omitOptionalMembers || _92_size != 0 )
+            if ( writeAllFields || _92_size != 0 )
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 30, Schema.m_l2Documents_meta);
 

@@ -751,11 +751,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var mayOmitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(RankerResponse.Schema.meta, !isTopLevel, true);
             {
                 var count = (uint)this.m_m_docRankResults.Count;
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 1, RankerResponse.Schema.m_docRankResults_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRUCT);
@@ -774,7 +774,7 @@ namespace migration.aggregator
             }
 
             
-            if (mayOmitFields || !RankerResponse.Schema.m_errorMsg_metadata.default_value.Equals(this.m_m_errorMsg))
+            if (writeAllFields || !RankerResponse.Schema.m_errorMsg_metadata.default_value.Equals(this.m_m_errorMsg))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 2, RankerResponse.Schema.m_errorMsg_metadata);
                 writer.WriteString(this.m_m_errorMsg);
@@ -786,7 +786,7 @@ namespace migration.aggregator
             }
 
             
-            if (mayOmitFields || !RankerResponse.Schema.m_rankerLatency_metadata.default_value.Equals(this.m_m_rankerLatency))
+            if (writeAllFields || !RankerResponse.Schema.m_rankerLatency_metadata.default_value.Equals(this.m_m_rankerLatency))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 3, RankerResponse.Schema.m_rankerLatency_metadata);
                 writer.WriteUInt32(this.m_m_rankerLatency);
@@ -798,7 +798,7 @@ namespace migration.aggregator
             }
 
             
-            if (mayOmitFields || !RankerResponse.Schema.m_numDocs_metadata.default_value.Equals(this.m_m_numDocs))
+            if (writeAllFields || !RankerResponse.Schema.m_numDocs_metadata.default_value.Equals(this.m_m_numDocs))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 4, RankerResponse.Schema.m_numDocs_metadata);
                 writer.WriteUInt64(this.m_m_numDocs);
@@ -814,7 +814,7 @@ namespace migration.aggregator
             writer.WriteFieldEnd();
             {
                 var count = (uint)(this.m_m_audit == null ? 0 : 1);
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 6, RankerResponse.Schema.m_audit_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRUCT);
@@ -834,7 +834,7 @@ namespace migration.aggregator
 
             {
                 var count = (uint)this.m_m_rankerResultsArray.Count;
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 7, RankerResponse.Schema.m_rankerResultsArray_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRUCT);
@@ -854,7 +854,7 @@ namespace migration.aggregator
 
             {
                 var count = (uint)this.m_m_maxRankerNodeLatency.Count;
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_MAP, 8, RankerResponse.Schema.m_maxRankerNodeLatency_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_UINT32, Bond.BondDataType.BT_STRUCT);
@@ -878,7 +878,7 @@ namespace migration.aggregator
             writer.WriteFieldEnd();
             {
                 var count = (uint)(this.m_m_serviceState == null ? 0 : 1);
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 10, RankerResponse.Schema.m_serviceState_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRUCT);
@@ -898,7 +898,7 @@ namespace migration.aggregator
 
             {
                 var count = (uint)this.m_m_droppedDocumentsByDesign.Count;
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 11, RankerResponse.Schema.m_droppedDocumentsByDesign_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_UINT64);
@@ -918,7 +918,7 @@ namespace migration.aggregator
 
             {
                 var count = (uint)this.m_m_nodesInMaxPath.Count;
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 12, RankerResponse.Schema.m_nodesInMaxPath_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRUCT);
@@ -938,7 +938,7 @@ namespace migration.aggregator
 
             {
                 var count = (uint)this.m_m_rankingMetastreamList.Count;
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 13, RankerResponse.Schema.m_rankingMetastreamList_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRING);
@@ -958,7 +958,7 @@ namespace migration.aggregator
 
             {
                 var count = (uint)this.m_m_droppedUrlHash16BDocumentsByDesign.Count;
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 14, RankerResponse.Schema.m_droppedUrlHash16BDocumentsByDesign_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRUCT);
@@ -978,7 +978,7 @@ namespace migration.aggregator
 
             {
                 var count = (uint)this.m_m_perfInfoBlob.Count;
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 15, RankerResponse.Schema.m_perfInfoBlob_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_INT8);
@@ -998,7 +998,7 @@ namespace migration.aggregator
 
             {
                 var count = (uint)(this.m_m_rerankResultsDebugInfo == null ? 0 : 1);
-                if (mayOmitFields || 0 != count)
+                if (writeAllFields || 0 != count)
                 {
                     writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 16, RankerResponse.Schema.m_rerankResultsDebugInfo_metadata);
                     writer.WriteContainerBegin(count, Bond.BondDataType.BT_STRUCT);

@@ -469,9 +469,9 @@ namespace migration.aggregator
         }
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool flag = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(RankerResults.Schema.meta, !isTopLevel, true);
-            if (flag || !RankerResults.Schema.m_rankerDebugString_meta.default_value.Equals(this.m_m_rankerDebugString))
+            if (writeAllFields || !RankerResults.Schema.m_rankerDebugString_meta.default_value.Equals(this.m_m_rankerDebugString))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, (ushort)1, RankerResults.Schema.m_rankerDebugString_meta);
                 writer.WriteString(this.m_m_rankerDebugString);
@@ -481,7 +481,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, (ushort)1, RankerResults.Schema.m_rankerDebugString_meta);
             }
-            if (flag || !RankerResults.Schema.m_rankerAbortedEarly_meta.default_value.Equals(this.m_m_rankerAbortedEarly))
+            if (writeAllFields || !RankerResults.Schema.m_rankerAbortedEarly_meta.default_value.Equals(this.m_m_rankerAbortedEarly))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, (ushort)2, RankerResults.Schema.m_rankerAbortedEarly_meta);
                 writer.WriteBool(this.m_m_rankerAbortedEarly);
@@ -492,7 +492,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, (ushort)2, RankerResults.Schema.m_rankerAbortedEarly_meta);
             }
             uint num = (uint)this.m_m_rankerExtendedResults.Count;
-            if (flag || num != 0u)
+            if (writeAllFields || num != 0u)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, (ushort)3, RankerResults.Schema.m_rankerExtendedResults_meta);
                 writer.WriteContainerBegin(num, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -508,7 +508,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, (ushort)3, RankerResults.Schema.m_rankerExtendedResults_meta);
             }
             uint num2 = (uint)this.m_m_indexTierChunkArray.Count;
-            if (flag || num2 != 0u)
+            if (writeAllFields || num2 != 0u)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, (ushort)4, RankerResults.Schema.m_indexTierChunkArray_meta);
                 writer.WriteContainerBegin(num2, Microsoft.Bond.BondDataType.BT_LIST);
@@ -530,7 +530,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, (ushort)4, RankerResults.Schema.m_indexTierChunkArray_meta);
             }
-            if (flag || !RankerResults.Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName))
+            if (writeAllFields || !RankerResults.Schema.m_machineName_meta.default_value.Equals(this.m_m_machineName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, (ushort)5, RankerResults.Schema.m_machineName_meta);
                 writer.WriteString(this.m_m_machineName);
@@ -541,7 +541,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, (ushort)5, RankerResults.Schema.m_machineName_meta);
             }
             uint num4 = (uint)this.m_m_rankerLoadInfo.Count;
-            if (flag || num4 != 0u)
+            if (writeAllFields || num4 != 0u)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, (ushort)6, RankerResults.Schema.m_rankerLoadInfo_meta);
                 writer.WriteContainerBegin(num4, Microsoft.Bond.BondDataType.BT_STRUCT);

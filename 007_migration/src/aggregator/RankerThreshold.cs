@@ -270,11 +270,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFieldTags = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // m_rankThreshold_XS
-            if (omitFieldTags || !Schema.m_rankThreshold_XS_meta.default_value.Equals(m_m_rankThreshold_XS))
+            if (writeAllFields || !Schema.m_rankThreshold_XS_meta.default_value.Equals(m_m_rankThreshold_XS))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 1, Schema.m_rankThreshold_XS_meta);
                 writer.WriteFloat(m_m_rankThreshold_XS);
@@ -287,7 +287,7 @@ namespace migration.aggregator
             }
 
             // m_rankThreshold_S
-            if (omitFieldTags || !Schema.m_rankThreshold_S_meta.default_value.Equals(m_m_rankThreshold_S))
+            if (writeAllFields || !Schema.m_rankThreshold_S_meta.default_value.Equals(m_m_rankThreshold_S))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 2, Schema.m_rankThreshold_S_meta);
                 writer.WriteFloat(m_m_rankThreshold_S);
@@ -300,7 +300,7 @@ namespace migration.aggregator
             }
 
             // m_rankThreshold_M
-            if (omitFieldTags || !Schema.m_rankThreshold_M_meta.default_value.Equals(m_m_rankThreshold_M))
+            if (writeAllFields || !Schema.m_rankThreshold_M_meta.default_value.Equals(m_m_rankThreshold_M))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 3, Schema.m_rankThreshold_M_meta);
                 writer.WriteFloat(m_m_rankThreshold_M);
@@ -313,7 +313,7 @@ namespace migration.aggregator
             }
 
             // m_rankThreshold_L
-            if (omitFieldTags || !Schema.m_rankThreshold_L_meta.default_value.Equals(m_m_rankThreshold_L))
+            if (writeAllFields || !Schema.m_rankThreshold_L_meta.default_value.Equals(m_m_rankThreshold_L))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 4, Schema.m_rankThreshold_L_meta);
                 writer.WriteFloat(m_m_rankThreshold_L);
@@ -326,7 +326,7 @@ namespace migration.aggregator
             }
 
             // m_rankThreshold_XL
-            if (omitFieldTags || !Schema.m_rankThreshold_XL_meta.default_value.Equals(m_m_rankThreshold_XL))
+            if (writeAllFields || !Schema.m_rankThreshold_XL_meta.default_value.Equals(m_m_rankThreshold_XL))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 5, Schema.m_rankThreshold_XL_meta);
                 writer.WriteFloat(m_m_rankThreshold_XL);

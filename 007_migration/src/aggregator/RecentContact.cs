@@ -246,13 +246,13 @@ namespace migration.aggregator
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
             // When the writer cannot omit fields, every field is written, whatever its value.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             
             // An address of 0 equals the schema default and is marked omitted; a reader then
             // resets it to 0, so the value still round-trips.
-            if (omitFields || !Schema.m_aggregatorRequestAddr_meta.default_value.Equals(m_m_aggregatorRequestAddr))
+            if (writeAllFields || !Schema.m_aggregatorRequestAddr_meta.default_value.Equals(m_m_aggregatorRequestAddr))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_aggregatorRequestAddr_meta);
                 writer.WriteUInt32(m_m_aggregatorRequestAddr);
@@ -264,7 +264,7 @@ namespace migration.aggregator
             }
             
             // A port of 0 is likewise omitted and read back as 0.
-            if (omitFields || !Schema.m_aggregatorRequestPort_meta.default_value.Equals(m_m_aggregatorRequestPort))
+            if (writeAllFields || !Schema.m_aggregatorRequestPort_meta.default_value.Equals(m_m_aggregatorRequestPort))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 2, Schema.m_aggregatorRequestPort_meta);
                 writer.WriteUInt16(m_m_aggregatorRequestPort);

@@ -222,9 +222,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || !Schema.m_featureName_meta.default_value.Equals(m_m_featureName))
+            if (writeAllFields || !Schema.m_featureName_meta.default_value.Equals(m_m_featureName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, (ushort)__ordinals.m_featureName, Schema.m_featureName_meta);
                 writer.WriteString(m_m_featureName);
@@ -234,7 +234,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, (ushort)__ordinals.m_featureName, Schema.m_featureName_meta);
             }
-            if (omitFields || !Schema.m_featureValue_meta.default_value.Equals(m_m_featureValue))
+            if (writeAllFields || !Schema.m_featureValue_meta.default_value.Equals(m_m_featureValue))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, (ushort)__ordinals.m_featureValue, Schema.m_featureValue_meta);
                 writer.WriteUInt32(m_m_featureValue);
@@ -686,9 +686,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || !Schema.m_modelName_meta.default_value.Equals(m_m_modelName))
+            if (writeAllFields || !Schema.m_modelName_meta.default_value.Equals(m_m_modelName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, (ushort)__ordinals.m_modelName, Schema.m_modelName_meta);
                 writer.WriteString(m_m_modelName);
@@ -699,7 +699,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, (ushort)__ordinals.m_modelName, Schema.m_modelName_meta);
             }
             uint m_m_rerankFeatureValues_cnt = (uint)m_m_rerankFeatureValues.Count;
-            if (omitFields || m_m_rerankFeatureValues_cnt != 0)
+            if (writeAllFields || m_m_rerankFeatureValues_cnt != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, (ushort)__ordinals.m_rerankFeatureValues, Schema.m_rerankFeatureValues_meta);
                 writer.WriteContainerBegin(m_m_rerankFeatureValues_cnt, BondDataType.BT_STRUCT);

@@ -381,13 +381,13 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omit_fields_allowed = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             var _m_l2FeatureNames_count = (uint)m_m_l2FeatureNames.Count;
-            if (omit_fields_allowed || (_m_l2FeatureNames_count != 0))
+            if (writeAllFields || (_m_l2FeatureNames_count != 0))
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 1, Schema.m_l2FeatureNames_meta);
                 writer.WriteContainerBegin(_m_l2FeatureNames_count, BondDataType.BT_STRING);
@@ -404,7 +404,7 @@ namespace migration.aggregator
             }
 
             var _m_rerankWorkflowLoadInfo_count = (uint)m_m_rerankWorkflowLoadInfo.Count;
-            if (omit_fields_allowed || (_m_rerankWorkflowLoadInfo_count != 0))
+            if (writeAllFields || (_m_rerankWorkflowLoadInfo_count != 0))
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_rerankWorkflowLoadInfo_meta);
                 writer.WriteContainerBegin(_m_rerankWorkflowLoadInfo_count, BondDataType.BT_STRUCT);
@@ -421,7 +421,7 @@ namespace migration.aggregator
             }
 
             var _m_rerankerLoadInfo_count = (uint)m_m_rerankerLoadInfo.Count;
-            if (omit_fields_allowed || (_m_rerankerLoadInfo_count != 0))
+            if (writeAllFields || (_m_rerankerLoadInfo_count != 0))
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_rerankerLoadInfo_meta);
                 writer.WriteContainerBegin(_m_rerankerLoadInfo_count, BondDataType.BT_STRUCT);

@@ -492,15 +492,15 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            // The name reads backwards here. omitFields is true when the writer may NOT omit
+            // writeAllFields is true when the writer may NOT omit
             // fields, and then every field is written in full whatever its value.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // The string is written in full when omitting is not allowed or when it differs from
             // the schema default. Otherwise only an omitted marker goes out, so the reader keeps
             // what Reset set.
-            if (omitFields || !Schema.m_resultSetStatisticsError_meta.default_value.Equals(this.m_m_resultSetStatisticsError))
+            if (writeAllFields || !Schema.m_resultSetStatisticsError_meta.default_value.Equals(this.m_m_resultSetStatisticsError))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_resultSetStatisticsError_meta);
                 writer.WriteString(m_m_resultSetStatisticsError);
@@ -515,7 +515,7 @@ namespace migration.aggregator
             uint m_resultSetStatisticsHistogram_count = (uint)this.m_m_resultSetStatisticsHistogram.Count;
             // An empty list is written only when the writer cannot omit fields. Otherwise it is
             // marked omitted, and a reader gets an empty list back through Reset.
-            if (omitFields || m_resultSetStatisticsHistogram_count != 0)
+            if (writeAllFields || m_resultSetStatisticsHistogram_count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_resultSetStatisticsHistogram_meta);
                 writer.WriteContainerBegin(m_resultSetStatisticsHistogram_count, BondDataType.BT_STRUCT);
@@ -533,7 +533,7 @@ namespace migration.aggregator
 
             // A DocCount equal to the metadata default of 0 is marked omitted when the writer
             // allows it, so a count of zero costs no value bytes.
-            if (omitFields || !Schema.m_resultSetStatisticsDocCount_meta.default_value.Equals(this.m_m_resultSetStatisticsDocCount))
+            if (writeAllFields || !Schema.m_resultSetStatisticsDocCount_meta.default_value.Equals(this.m_m_resultSetStatisticsDocCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 3, Schema.m_resultSetStatisticsDocCount_meta);
                 writer.WriteUInt32(m_m_resultSetStatisticsDocCount);
@@ -546,7 +546,7 @@ namespace migration.aggregator
 
             // Optimized for write performance rather than readability/conciseness, using copy/paste for the blocks of code associated with a field.
             uint m_resultSetStatisticsAverage_count = (uint)this.m_m_resultSetStatisticsAverage.Count;
-            if (omitFields || m_resultSetStatisticsAverage_count != 0)
+            if (writeAllFields || m_resultSetStatisticsAverage_count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 4, Schema.m_resultSetStatisticsAverage_meta);
                 writer.WriteContainerBegin(m_resultSetStatisticsAverage_count, BondDataType.BT_STRUCT);
@@ -564,7 +564,7 @@ namespace migration.aggregator
 
             // Optimized for write performance rather than readability/conciseness, using copy/paste for the blocks of code associated with a field.
             uint m_resultSetStatisticsMaximum_count = (uint)this.m_m_resultSetStatisticsMaximum.Count;
-            if (omitFields || m_resultSetStatisticsMaximum_count != 0)
+            if (writeAllFields || m_resultSetStatisticsMaximum_count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 5, Schema.m_resultSetStatisticsMaximum_meta);
                 writer.WriteContainerBegin(m_resultSetStatisticsMaximum_count, BondDataType.BT_STRUCT);
@@ -582,7 +582,7 @@ namespace migration.aggregator
 
             // Optimized for write performance rather than readability/conciseness, using copy/paste for the blocks of code associated with a field.
             uint m_resultSetStatisticsMinimum_count = (uint)this.m_m_resultSetStatisticsMinimum.Count;
-            if (omitFields || m_resultSetStatisticsMinimum_count != 0)
+            if (writeAllFields || m_resultSetStatisticsMinimum_count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 6, Schema.m_resultSetStatisticsMinimum_meta);
                 writer.WriteContainerBegin(m_resultSetStatisticsMinimum_count, BondDataType.BT_STRUCT);

@@ -461,14 +461,14 @@ namespace migration.aggregator
         /// <param name="writer">Protocol writer object</param>
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            // omitFields is true when the writer cannot omit fields. In that case every field is
+            // writeAllFields is true when the writer cannot omit fields. In that case every field is
             // written in full. Otherwise fields equal to their default are written as omitted
             // markers.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(RowVersion.Schema.meta, !isTopLevel, /*evenWhenBuffering=*/true);
             // A row id of 0 matches the schema default and is marked as omitted when the writer
             // allows it.
-            if (omitFields || !Schema.m_aggregatorRowID_meta.default_value.Equals(m_m_aggregatorRowID))
+            if (writeAllFields || !Schema.m_aggregatorRowID_meta.default_value.Equals(m_m_aggregatorRowID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_aggregatorRowID_meta);
                 writer.WriteUInt32(m_m_aggregatorRowID);
@@ -481,7 +481,7 @@ namespace migration.aggregator
             // An empty list counts as the default, so it is omitted rather than written as a
             // zero-length container. The list must not be null here.
             uint size1 = (uint)m_m_queryWrongVersionArray.Count;
-            if (omitFields || size1 != 0)
+            if (writeAllFields || size1 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_queryWrongVersionArray_meta);
                 writer.WriteContainerBegin(size1, BondDataType.BT_STRUCT);
@@ -505,7 +505,7 @@ namespace migration.aggregator
             writer.WriteFieldEnd();
             // A service type of 0 matches the default and is omitted in the same way as the row
             // id.
-            if (omitFields || !Schema.m_serviceType_meta.default_value.Equals(m_m_serviceType))
+            if (writeAllFields || !Schema.m_serviceType_meta.default_value.Equals(m_m_serviceType))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 4, Schema.m_serviceType_meta);
                 writer.WriteUInt32(m_m_serviceType);

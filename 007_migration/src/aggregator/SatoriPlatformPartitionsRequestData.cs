@@ -213,7 +213,7 @@ namespace migration.aggregator
         protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
             // For this struct the flag is computed but not used; field 1 is always written.
-            bool mayOmitMissingFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 

@@ -314,13 +314,13 @@ namespace migration.aggregator
         {
             // When the writer cannot omit fields, every field is written whatever its value;
             // otherwise fields equal to their defaults are written as omitted.
-            bool mayOmitMissingFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // For example, a tableId of 0 is omitted on such writers and reads back as 0 from
             // Reset.
-            if (mayOmitMissingFields || !Schema.tableId_meta.default_value.Equals(this.m_tableId))
+            if (writeAllFields || !Schema.tableId_meta.default_value.Equals(this.m_tableId))
             {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT64, 1, Schema.tableId_meta);
             writer.WriteUInt64(this.m_tableId);
@@ -330,7 +330,7 @@ namespace migration.aggregator
             {
             writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT64, 1, Schema.tableId_meta);
             }
-            if (mayOmitMissingFields || !Schema.snapshotVersion_meta.default_value.Equals(this.m_snapshotVersion))
+            if (writeAllFields || !Schema.snapshotVersion_meta.default_value.Equals(this.m_snapshotVersion))
             {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT64, 2, Schema.snapshotVersion_meta);
             writer.WriteUInt64(this.m_snapshotVersion);
@@ -345,7 +345,7 @@ namespace migration.aggregator
     // checking.
     uint size = (uint)this.m_partitions.Count;
     // An empty set counts as the default and is omitted when the writer allows it.
-    if (mayOmitMissingFields || size != 0)
+    if (writeAllFields || size != 0)
     {
         writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_SET, 3, Schema.partitions_meta);
             writer.WriteContainerBegin(size, global::Microsoft.Bond.BondDataType.BT_UINT32);

@@ -776,7 +776,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
     {
         // True when the writer may not omit fields, in which case every field is written even at
         // its default. Despite the name, true means "write all".
-        var omit_fields = !writer.MayOmitFields;
+        var writeAllFields = !writer.MayOmitFields;
 
         // The second argument marks a base struct. It is the inverse of isTopLevel.
         writer.WriteStructBegin(SearchByImageRequest.Schema.meta, !isTopLevel, true);
@@ -785,7 +785,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
         uint m_m_visualWords__list_size = (uint)m_m_visualWords.Count;
         // A list is omitted only when empty and the writer allows omission. Omission still records
         // the field, which keeps positional protocols aligned.
-        if (omit_fields || m_m_visualWords__list_size != 0)
+        if (writeAllFields || m_m_visualWords__list_size != 0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, (ushort)1, SearchByImageRequest.Schema.m_visualWords_meta);
 
@@ -803,7 +803,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
         }
 
         // field 2: m_visualWordsMetastream
-        if (omit_fields || !SearchByImageRequest.Schema.m_visualWordsMetastream_meta.default_value.Equals(m_m_visualWordsMetastream))
+        if (writeAllFields || !SearchByImageRequest.Schema.m_visualWordsMetastream_meta.default_value.Equals(m_m_visualWordsMetastream))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, (ushort)2, SearchByImageRequest.Schema.m_visualWordsMetastream_meta);
             writer.WriteString(m_m_visualWordsMetastream);
@@ -815,7 +815,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
         }
 
         // field 3: m_visualWordsMatchThreshold
-        if (omit_fields || !SearchByImageRequest.Schema.m_visualWordsMatchThreshold_meta.default_value.Equals(m_m_visualWordsMatchThreshold))
+        if (writeAllFields || !SearchByImageRequest.Schema.m_visualWordsMatchThreshold_meta.default_value.Equals(m_m_visualWordsMatchThreshold))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT16, (ushort)3, SearchByImageRequest.Schema.m_visualWordsMatchThreshold_meta);
             writer.WriteUInt16(m_m_visualWordsMatchThreshold);
@@ -828,7 +828,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
 
         // field 4: m_imageFeatures
         uint m_m_imageFeatures__list_size = (uint)m_m_imageFeatures.Count;
-        if (omit_fields || m_m_imageFeatures__list_size != 0)
+        if (writeAllFields || m_m_imageFeatures__list_size != 0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, (ushort)4, SearchByImageRequest.Schema.m_imageFeatures_meta);
 
@@ -846,7 +846,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
         }
 
         // field 5: m_distanceModel
-        if (omit_fields || !SearchByImageRequest.Schema.m_distanceModel_meta.default_value.Equals(m_m_distanceModel))
+        if (writeAllFields || !SearchByImageRequest.Schema.m_distanceModel_meta.default_value.Equals(m_m_distanceModel))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, (ushort)5, SearchByImageRequest.Schema.m_distanceModel_meta);
             writer.WriteString(m_m_distanceModel);
@@ -858,7 +858,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
         }
 
         // field 6: m_useDistanceModelAsL0
-        if (omit_fields || !SearchByImageRequest.Schema.m_useDistanceModelAsL0_meta.default_value.Equals(m_m_useDistanceModelAsL0))
+        if (writeAllFields || !SearchByImageRequest.Schema.m_useDistanceModelAsL0_meta.default_value.Equals(m_m_useDistanceModelAsL0))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_BOOL, (ushort)6, SearchByImageRequest.Schema.m_useDistanceModelAsL0_meta);
             writer.WriteBool(m_m_useDistanceModelAsL0);
@@ -870,7 +870,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
         }
 
         // field 7: m_numberOfCandidates
-        if (omit_fields || !SearchByImageRequest.Schema.m_numberOfCandidates_meta.default_value.Equals(m_m_numberOfCandidates))
+        if (writeAllFields || !SearchByImageRequest.Schema.m_numberOfCandidates_meta.default_value.Equals(m_m_numberOfCandidates))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT16, (ushort)7, SearchByImageRequest.Schema.m_numberOfCandidates_meta);
             writer.WriteUInt16(m_m_numberOfCandidates);
@@ -882,7 +882,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
         }
 
         // field 8: m_discardDistanceLowThreshold
-        if (omit_fields || !SearchByImageRequest.Schema.m_discardDistanceLowThreshold_meta.default_value.Equals(m_m_discardDistanceLowThreshold))
+        if (writeAllFields || !SearchByImageRequest.Schema.m_discardDistanceLowThreshold_meta.default_value.Equals(m_m_discardDistanceLowThreshold))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_DOUBLE, (ushort)8, SearchByImageRequest.Schema.m_discardDistanceLowThreshold_meta);
             writer.WriteDouble(m_m_discardDistanceLowThreshold);
@@ -894,7 +894,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
         }
 
         // field 9: m_discardDistanceHighThreshold
-        if (omit_fields || !SearchByImageRequest.Schema.m_discardDistanceHighThreshold_meta.default_value.Equals(m_m_discardDistanceHighThreshold))
+        if (writeAllFields || !SearchByImageRequest.Schema.m_discardDistanceHighThreshold_meta.default_value.Equals(m_m_discardDistanceHighThreshold))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_DOUBLE, (ushort)9, SearchByImageRequest.Schema.m_discardDistanceHighThreshold_meta);
             writer.WriteDouble(m_m_discardDistanceHighThreshold);
@@ -906,7 +906,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
         }
 
         // field 10: m_visualWordsTextCombinedMatch
-        if (omit_fields || !SearchByImageRequest.Schema.m_visualWordsTextCombinedMatch_meta.default_value.Equals(m_m_visualWordsTextCombinedMatch))
+        if (writeAllFields || !SearchByImageRequest.Schema.m_visualWordsTextCombinedMatch_meta.default_value.Equals(m_m_visualWordsTextCombinedMatch))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_BOOL, (ushort)10, SearchByImageRequest.Schema.m_visualWordsTextCombinedMatch_meta);
             writer.WriteBool(m_m_visualWordsTextCombinedMatch);
@@ -918,7 +918,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
         }
 
         // field 11: m_visualWordsMatchCountThreshold
-        if (omit_fields || !SearchByImageRequest.Schema.m_visualWordsMatchCountThreshold_meta.default_value.Equals(m_m_visualWordsMatchCountThreshold))
+        if (writeAllFields || !SearchByImageRequest.Schema.m_visualWordsMatchCountThreshold_meta.default_value.Equals(m_m_visualWordsMatchCountThreshold))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT16, (ushort)11, SearchByImageRequest.Schema.m_visualWordsMatchCountThreshold_meta);
             writer.WriteUInt16(m_m_visualWordsMatchCountThreshold);
@@ -931,7 +931,7 @@ public class SearchByImageRequest : global::Microsoft.Bond.IBondSerializable, gl
 
         // field 12: m_rankingFeatures
         uint m_m_rankingFeatures__list_size = (uint)m_m_rankingFeatures.Count;
-        if (omit_fields || m_m_rankingFeatures__list_size != 0)
+        if (writeAllFields || m_m_rankingFeatures__list_size != 0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, (ushort)12, SearchByImageRequest.Schema.m_rankingFeatures_meta);
 

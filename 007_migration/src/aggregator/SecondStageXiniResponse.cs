@@ -319,14 +319,14 @@ namespace migration.aggregator
         /// </summary>
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool canOmitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // Throws if the list was set to null. The cast is safe because Count is never
             // negative.
             uint size_m_secondStageXiniArray = (uint)(m_m_secondStageXiniArray.Count);
 
-            if (canOmitFields
+            if (writeAllFields
                 || size_m_secondStageXiniArray != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 1, Schema.m_secondStageXiniArray_meta);

@@ -391,10 +391,10 @@ namespace migration.aggregator
         {
             // The name reads inverted: when the writer cannot omit fields, every field is written.
             // Omission only happens when MayOmitFields is true and the value equals its default.
-            bool canOmitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (canOmitFields
+            if (writeAllFields
                 || !Schema.m_docID_meta.default_value.Equals(m_m_docID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 1, Schema.m_docID_meta);
@@ -411,7 +411,7 @@ namespace migration.aggregator
             // because Count is never negative.
             uint size_m_secondStageXiniMap = (uint)(m_m_secondStageXiniMap.Count);
 
-            if (canOmitFields
+            if (writeAllFields
                 || size_m_secondStageXiniMap != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_MAP, 2, Schema.m_secondStageXiniMap_meta);

@@ -355,14 +355,14 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
     
             
             {
             
-                if (omitFields || !Schema.m_parsedQueryTree_meta.default_value.Equals(m_m_parsedQueryTree))
+                if (writeAllFields || !Schema.m_parsedQueryTree_meta.default_value.Equals(m_m_parsedQueryTree))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_parsedQueryTree_meta);
 
@@ -381,7 +381,7 @@ namespace migration.aggregator
             
             {
                 uint size = (uint)m_m_debugStatus.Count;
-                if (omitFields || size != 0)
+                if (writeAllFields || size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 2, Schema.m_debugStatus_meta);
                     writer.WriteContainerBegin(size, Microsoft.Bond.BondDataType.BT_UINT8);

@@ -248,13 +248,13 @@ namespace migration.aggregator
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
             // When the writer cannot omit fields, every field is written, whatever its value.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             
             // A score equal to the schema default of 0 is marked omitted, and a reader falls back
             // to its own default of 0.
-            if (omitFields || !Schema.m_score_meta.default_value.Equals(m_m_score))
+            if (writeAllFields || !Schema.m_score_meta.default_value.Equals(m_m_score))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_score_meta);
                 writer.WriteUInt32(m_m_score);
@@ -267,7 +267,7 @@ namespace migration.aggregator
             
             // The text is compared with this metadata's default_value, which the Schema class
             // never sets for a string.
-            if (omitFields || !Schema.m_debugString_meta.default_value.Equals(m_m_debugString))
+            if (writeAllFields || !Schema.m_debugString_meta.default_value.Equals(m_m_debugString))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_debugString_meta);
                 writer.WriteString(m_m_debugString);

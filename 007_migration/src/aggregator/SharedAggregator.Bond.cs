@@ -343,11 +343,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omit_field = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             uint sampleCountSize = this.m_m_sampleCount.HasValue ? 1 : 0u;
-            if (omit_field || sampleCountSize != 0)
+            if (writeAllFields || sampleCountSize != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_sampleCount, Schema.m_sampleCount_meta);
                 writer.WriteContainerBegin(sampleCountSize, BondDataType.BT_UINT32);
@@ -360,7 +360,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, __ordinals.m_sampleCount, Schema.m_sampleCount_meta);
             }
 
-            if (omit_field || !Schema.m_total_meta.default_value.Equals(this.m_m_total))
+            if (writeAllFields || !Schema.m_total_meta.default_value.Equals(this.m_m_total))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_total, Schema.m_total_meta);
                 writer.WriteUInt32(this.m_m_total);
@@ -371,7 +371,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_total, Schema.m_total_meta);
             }
 
-            if (omit_field || !Schema.m_minimum_meta.default_value.Equals(this.m_m_minimum))
+            if (writeAllFields || !Schema.m_minimum_meta.default_value.Equals(this.m_m_minimum))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_minimum, Schema.m_minimum_meta);
                 writer.WriteUInt32(this.m_m_minimum);
@@ -382,7 +382,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_minimum, Schema.m_minimum_meta);
             }
 
-            if (omit_field || !Schema.m_maximum_meta.default_value.Equals(this.m_m_maximum))
+            if (writeAllFields || !Schema.m_maximum_meta.default_value.Equals(this.m_m_maximum))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_maximum, Schema.m_maximum_meta);
                 writer.WriteUInt32(this.m_m_maximum);
@@ -393,7 +393,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_maximum, Schema.m_maximum_meta);
             }
 
-            if (omit_field || !Schema.m_maxMachineName_meta.default_value.Equals(this.m_m_maxMachineName))
+            if (writeAllFields || !Schema.m_maxMachineName_meta.default_value.Equals(this.m_m_maxMachineName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_maxMachineName, Schema.m_maxMachineName_meta);
                 writer.WriteString(this.m_m_maxMachineName);
@@ -404,7 +404,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_maxMachineName, Schema.m_maxMachineName_meta);
             }
 
-            if (omit_field || !Schema.m_maxMachineStartTime_meta.default_value.Equals(this.m_m_maxMachineStartTime))
+            if (writeAllFields || !Schema.m_maxMachineStartTime_meta.default_value.Equals(this.m_m_maxMachineStartTime))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_maxMachineStartTime, Schema.m_maxMachineStartTime_meta);
                 writer.WriteUInt64(this.m_m_maxMachineStartTime);

@@ -264,10 +264,10 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitBaseFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitBaseFields || !Schema.m_defaultContextTotalTimeOut_meta.default_value.Equals(m_m_defaultContextTotalTimeOut))
+            if (writeAllFields || !Schema.m_defaultContextTotalTimeOut_meta.default_value.Equals(m_m_defaultContextTotalTimeOut))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_defaultContextTotalTimeOut, Schema.m_defaultContextTotalTimeOut_meta);
                 writer.WriteUInt32(m_m_defaultContextTotalTimeOut);
@@ -278,7 +278,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_defaultContextTotalTimeOut, Schema.m_defaultContextTotalTimeOut_meta);
             }
 
-            if (omitBaseFields || !Schema.m_contextRetryDelayMS_meta.default_value.Equals(m_m_contextRetryDelayMS))
+            if (writeAllFields || !Schema.m_contextRetryDelayMS_meta.default_value.Equals(m_m_contextRetryDelayMS))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_contextRetryDelayMS, Schema.m_contextRetryDelayMS_meta);
                 writer.WriteUInt32(m_m_contextRetryDelayMS);
@@ -289,7 +289,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_contextRetryDelayMS, Schema.m_contextRetryDelayMS_meta);
             }
 
-            if (omitBaseFields || !Schema.m_maxRetryTimes_meta.default_value.Equals(m_m_maxRetryTimes))
+            if (writeAllFields || !Schema.m_maxRetryTimes_meta.default_value.Equals(m_m_maxRetryTimes))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_maxRetryTimes, Schema.m_maxRetryTimes_meta);
                 writer.WriteUInt32(m_m_maxRetryTimes);
@@ -745,10 +745,10 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitBaseFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitBaseFields || !Schema.m_tlaTimeout_meta.default_value.Equals(m_m_tlaTimeout))
+            if (writeAllFields || !Schema.m_tlaTimeout_meta.default_value.Equals(m_m_tlaTimeout))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_tlaTimeout, Schema.m_tlaTimeout_meta);
                 writer.WriteUInt32(m_m_tlaTimeout);
@@ -759,7 +759,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_tlaTimeout, Schema.m_tlaTimeout_meta);
             }
 
-            if (omitBaseFields || !Schema.m_reissueCount_meta.default_value.Equals(m_m_reissueCount))
+            if (writeAllFields || !Schema.m_reissueCount_meta.default_value.Equals(m_m_reissueCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_reissueCount, Schema.m_reissueCount_meta);
                 writer.WriteUInt32(m_m_reissueCount);

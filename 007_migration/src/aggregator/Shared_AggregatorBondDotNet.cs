@@ -384,11 +384,11 @@ namespace migration.aggregator
             // When the writer may omit fields, a field equal to its schema default is written as
             // omitted. For example, m_queryRowID = 0 produces WriteFieldOmitted for id 2.
             // Otherwise every field is written.
-            var hasFieldIds = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             
-            if (hasFieldIds || !Schema.m_queryIndexUnitName_meta.default_value.Equals(m_m_queryIndexUnitName))
+            if (writeAllFields || !Schema.m_queryIndexUnitName_meta.default_value.Equals(m_m_queryIndexUnitName))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_queryIndexUnitName_meta);
                 writer.WriteString(m_m_queryIndexUnitName);
@@ -398,7 +398,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_queryIndexUnitName_meta);
             }
-            if (hasFieldIds || !Schema.m_queryRowID_meta.default_value.Equals(m_m_queryRowID))
+            if (writeAllFields || !Schema.m_queryRowID_meta.default_value.Equals(m_m_queryRowID))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_queryRowID_meta);
                 writer.WriteUInt32(m_m_queryRowID);
@@ -408,7 +408,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_queryRowID_meta);
             }
-            if (hasFieldIds || !Schema.m_queryPartitionIncomplete_meta.default_value.Equals(m_m_queryPartitionIncomplete))
+            if (writeAllFields || !Schema.m_queryPartitionIncomplete_meta.default_value.Equals(m_m_queryPartitionIncomplete))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_FLOAT, 3, Schema.m_queryPartitionIncomplete_meta);
                 writer.WriteFloat(m_m_queryPartitionIncomplete);
@@ -422,7 +422,7 @@ namespace migration.aggregator
                 var count = ((uint)m_m_queryColumnsBitVector.Count);
                 // For the list, being empty counts as the default, so a list with Count 0 is
                 // omitted when omission is allowed.
-                if (count > 0 || hasFieldIds)
+                if (count > 0 || writeAllFields)
                 {
                     writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 4, Schema.m_queryColumnsBitVector_meta);
                     writer.WriteContainerBegin(((uint)m_m_queryColumnsBitVector.Count), global::Microsoft.Bond.BondDataType.BT_UINT8);

@@ -277,12 +277,12 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             uint nullableSizem_sampleCount = this.m_m_sampleCount.HasValue ? 1u : 0u;
-            if (omitFields || nullableSizem_sampleCount != 0)
+            if (writeAllFields || nullableSizem_sampleCount != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 1, Schema.m_sampleCount_meta);
 
@@ -300,7 +300,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 1, Schema.m_sampleCount_meta);
             }
 
-            if (omitFields || !Schema.m_total_meta.default_value.Equals(this.m_m_total))
+            if (writeAllFields || !Schema.m_total_meta.default_value.Equals(this.m_m_total))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 2, Schema.m_total_meta);
                 writer.WriteFloat(this.m_m_total);
@@ -308,7 +308,7 @@ namespace migration.aggregator
             }
             else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 2, Schema.m_total_meta); }
 
-            if (omitFields || !Schema.m_minimum_meta.default_value.Equals(this.m_m_minimum))
+            if (writeAllFields || !Schema.m_minimum_meta.default_value.Equals(this.m_m_minimum))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 3, Schema.m_minimum_meta);
                 writer.WriteFloat(this.m_m_minimum);
@@ -316,7 +316,7 @@ namespace migration.aggregator
             }
             else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 3, Schema.m_minimum_meta); }
 
-            if (omitFields || !Schema.m_maximum_meta.default_value.Equals(this.m_m_maximum))
+            if (writeAllFields || !Schema.m_maximum_meta.default_value.Equals(this.m_m_maximum))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 4, Schema.m_maximum_meta);
                 writer.WriteFloat(this.m_m_maximum);
@@ -324,7 +324,7 @@ namespace migration.aggregator
             }
             else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 4, Schema.m_maximum_meta); }
 
-            if (omitFields || !Schema.m_maxMachineName_meta.default_value.Equals(this.m_m_maxMachineName))
+            if (writeAllFields || !Schema.m_maxMachineName_meta.default_value.Equals(this.m_m_maxMachineName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_maxMachineName_meta);
                 writer.WriteString(this.m_m_maxMachineName);
@@ -332,7 +332,7 @@ namespace migration.aggregator
             }
             else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_maxMachineName_meta); }
 
-            if (omitFields || !Schema.m_maxMachineStartTime_meta.default_value.Equals(this.m_m_maxMachineStartTime))
+            if (writeAllFields || !Schema.m_maxMachineStartTime_meta.default_value.Equals(this.m_m_maxMachineStartTime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_maxMachineStartTime_meta);
                 writer.WriteUInt64(this.m_m_maxMachineStartTime);

@@ -416,14 +416,14 @@ namespace migration.aggregator
         {
             // This is true when the writer may not omit fields. In that case every field below is
             // written in full, even when it holds its default.
-            bool omit_fields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             {
                 // A null sample count becomes an empty list. Unless the writer is barred from
                 // omitting fields, that empty list is sent as an omitted field instead.
                 uint size_m_sampleCount = (this.m_m_sampleCount.HasValue ?  1U : 0U);
-                if (omit_fields || size_m_sampleCount != 0)
+                if (writeAllFields || size_m_sampleCount != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_sampleCount, Schema.m_sampleCount_meta);
                     writer.WriteContainerBegin(size_m_sampleCount, BondDataType.BT_UINT32);
@@ -440,7 +440,7 @@ namespace migration.aggregator
             {
                 // The schema default for m_total is 0, so a zero total is written as omitted. The
                 // reader then keeps the 0 from Reset, and the value still round-trips.
-                if (omit_fields || !Schema.m_total_meta.default_value.Equals(this.m_m_total))
+                if (writeAllFields || !Schema.m_total_meta.default_value.Equals(this.m_m_total))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_total, Schema.m_total_meta);
                     writer.WriteUInt64(this.m_m_total);
@@ -455,7 +455,7 @@ namespace migration.aggregator
             {
                 // A zero minimum is omitted, like the total. After reading, 0 cannot tell "no
                 // samples yet" apart from a real minimum of 0.
-                if (omit_fields || !Schema.m_minimum_meta.default_value.Equals(this.m_m_minimum))
+                if (writeAllFields || !Schema.m_minimum_meta.default_value.Equals(this.m_m_minimum))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_minimum, Schema.m_minimum_meta);
                     writer.WriteUInt64(this.m_m_minimum);
@@ -468,7 +468,7 @@ namespace migration.aggregator
             }
 
             {
-                if (omit_fields || !Schema.m_maximum_meta.default_value.Equals(this.m_m_maximum))
+                if (writeAllFields || !Schema.m_maximum_meta.default_value.Equals(this.m_m_maximum))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_maximum, Schema.m_maximum_meta);
                     writer.WriteUInt64(this.m_m_maximum);
@@ -483,7 +483,7 @@ namespace migration.aggregator
             {
                 // Omission is decided by comparing the name with the schema default value. When
                 // they are equal, the field is written as omitted.
-                if (omit_fields || !Schema.m_maxMachineName_meta.default_value.Equals(this.m_m_maxMachineName))
+                if (writeAllFields || !Schema.m_maxMachineName_meta.default_value.Equals(this.m_m_maxMachineName))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_maxMachineName, Schema.m_maxMachineName_meta);
                     writer.WriteString(this.m_m_maxMachineName);
@@ -497,7 +497,7 @@ namespace migration.aggregator
 
             {
                 // A start time equal to the default of 0 is written as omitted.
-                if (omit_fields || !Schema.m_maxMachineStartTime_meta.default_value.Equals(this.m_m_maxMachineStartTime))
+                if (writeAllFields || !Schema.m_maxMachineStartTime_meta.default_value.Equals(this.m_m_maxMachineStartTime))
                 {
                     writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_maxMachineStartTime, Schema.m_maxMachineStartTime_meta);
                     writer.WriteUInt64(this.m_m_maxMachineStartTime);

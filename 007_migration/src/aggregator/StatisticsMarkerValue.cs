@@ -238,11 +238,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool _omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (_omitFields || !Schema.m_statisticsMarkerValue_meta.default_value.Equals(m_m_statisticsMarkerValue))
+            if (writeAllFields || !Schema.m_statisticsMarkerValue_meta.default_value.Equals(m_m_statisticsMarkerValue))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, @__ordinals.m_statisticsMarkerValue, Schema.m_statisticsMarkerValue_meta);
                 writer.WriteUInt32(m_m_statisticsMarkerValue);
@@ -252,7 +252,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, @__ordinals.m_statisticsMarkerValue, Schema.m_statisticsMarkerValue_meta);
             }
-            if (_omitFields || !Schema.m_statisticsValue_meta.default_value.Equals(m_m_statisticsValue))
+            if (writeAllFields || !Schema.m_statisticsValue_meta.default_value.Equals(m_m_statisticsValue))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, @__ordinals.m_statisticsValue, Schema.m_statisticsValue_meta);
                 writer.WriteUInt32(m_m_statisticsValue);
@@ -262,7 +262,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, @__ordinals.m_statisticsValue, Schema.m_statisticsValue_meta);
             }
-            if (_omitFields || !Schema.m_statisticsWeight_meta.default_value.Equals(m_m_statisticsWeight))
+            if (writeAllFields || !Schema.m_statisticsWeight_meta.default_value.Equals(m_m_statisticsWeight))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, @__ordinals.m_statisticsWeight, Schema.m_statisticsWeight_meta);
                 writer.WriteFloat(m_m_statisticsWeight);

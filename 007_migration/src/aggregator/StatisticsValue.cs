@@ -216,11 +216,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool _omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (_omitFields || !Schema.m_statisticsMarkerName_meta.default_value.Equals(m_m_statisticsMarkerName))
+            if (writeAllFields || !Schema.m_statisticsMarkerName_meta.default_value.Equals(m_m_statisticsMarkerName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, @__ordinals.m_statisticsMarkerName, Schema.m_statisticsMarkerName_meta);
                 writer.WriteUInt16(m_m_statisticsMarkerName);
@@ -230,7 +230,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT16, @__ordinals.m_statisticsMarkerName, Schema.m_statisticsMarkerName_meta);
             }
-            if (_omitFields || !Schema.m_statisticsValue_meta.default_value.Equals(m_m_statisticsValue))
+            if (writeAllFields || !Schema.m_statisticsValue_meta.default_value.Equals(m_m_statisticsValue))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, @__ordinals.m_statisticsValue, Schema.m_statisticsValue_meta);
                 writer.WriteUInt32(m_m_statisticsValue);

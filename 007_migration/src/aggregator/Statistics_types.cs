@@ -200,12 +200,12 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool suppressOptional = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (suppressOptional || !Schema.m_status_meta.default_value.Equals(Convert.ToInt32(m_m_status)))
+            if (writeAllFields || !Schema.m_status_meta.default_value.Equals(Convert.ToInt32(m_m_status)))
             {
                 writer.WriteFieldBegin(BondDataType.BT_INT32, 1, Schema.m_status_meta);
                 writer.WriteInt32((Int32)m_m_status);
@@ -600,12 +600,12 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool suppressOptional = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (suppressOptional || !Schema.m_numActivePartitions_meta.default_value.Equals(m_m_numActivePartitions))
+            if (writeAllFields || !Schema.m_numActivePartitions_meta.default_value.Equals(m_m_numActivePartitions))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_numActivePartitions_meta);
                 writer.WriteUInt32((UInt32)m_m_numActivePartitions);
@@ -616,7 +616,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 1, Schema.m_numActivePartitions_meta);
             }
 
-            if (suppressOptional || !Schema.m_incomingQPS_meta.default_value.Equals(m_m_incomingQPS))
+            if (writeAllFields || !Schema.m_incomingQPS_meta.default_value.Equals(m_m_incomingQPS))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 2, Schema.m_incomingQPS_meta);
                 writer.WriteFloat((Single)m_m_incomingQPS);
@@ -627,7 +627,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 2, Schema.m_incomingQPS_meta);
             }
 
-            if (suppressOptional || !Schema.m_incompleteProportion_meta.default_value.Equals(m_m_incompleteProportion))
+            if (writeAllFields || !Schema.m_incompleteProportion_meta.default_value.Equals(m_m_incompleteProportion))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 3, Schema.m_incompleteProportion_meta);
                 writer.WriteFloat((Single)m_m_incompleteProportion);

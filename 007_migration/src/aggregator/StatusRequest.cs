@@ -266,10 +266,10 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_aggregatorPacketID_meta.default_value.Equals(m_m_aggregatorPacketID)) {
+            if (writeAllFields || !Schema.m_aggregatorPacketID_meta.default_value.Equals(m_m_aggregatorPacketID)) {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_aggregatorPacketID, Schema.m_aggregatorPacketID_meta);
                 writer.WriteUInt32(m_m_aggregatorPacketID);
                 writer.WriteFieldEnd();
@@ -277,7 +277,7 @@ namespace migration.aggregator
             else {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_aggregatorPacketID, Schema.m_aggregatorPacketID_meta);
             }
-            if (omitFields || !Schema.m_statusPingIntervalHint_meta.default_value.Equals(m_m_statusPingIntervalHint)) {
+            if (writeAllFields || !Schema.m_statusPingIntervalHint_meta.default_value.Equals(m_m_statusPingIntervalHint)) {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_statusPingIntervalHint, Schema.m_statusPingIntervalHint_meta);
                 writer.WriteUInt32(m_m_statusPingIntervalHint);
                 writer.WriteFieldEnd();
@@ -285,7 +285,7 @@ namespace migration.aggregator
             else {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_statusPingIntervalHint, Schema.m_statusPingIntervalHint_meta);
             }
-            if (omitFields || !Schema.m_statusWantsProactiveStateChanges_meta.default_value.Equals(m_m_statusWantsProactiveStateChanges)) {
+            if (writeAllFields || !Schema.m_statusWantsProactiveStateChanges_meta.default_value.Equals(m_m_statusWantsProactiveStateChanges)) {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_statusWantsProactiveStateChanges, Schema.m_statusWantsProactiveStateChanges_meta);
                 writer.WriteBool(m_m_statusWantsProactiveStateChanges);
                 writer.WriteFieldEnd();
@@ -293,7 +293,7 @@ namespace migration.aggregator
             else {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_statusWantsProactiveStateChanges, Schema.m_statusWantsProactiveStateChanges_meta);
             }
-            if (omitFields || !Schema.m_statusIsHeartBeat_meta.default_value.Equals(m_m_statusIsHeartBeat)) {
+            if (writeAllFields || !Schema.m_statusIsHeartBeat_meta.default_value.Equals(m_m_statusIsHeartBeat)) {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_statusIsHeartBeat, Schema.m_statusIsHeartBeat_meta);
                 writer.WriteBool(m_m_statusIsHeartBeat);
                 writer.WriteFieldEnd();
@@ -301,7 +301,7 @@ namespace migration.aggregator
             else {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_statusIsHeartBeat, Schema.m_statusIsHeartBeat_meta);
             }
-            if (omitFields || !Schema.m_serviceType_meta.default_value.Equals(m_m_serviceType)) {
+            if (writeAllFields || !Schema.m_serviceType_meta.default_value.Equals(m_m_serviceType)) {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_serviceType, Schema.m_serviceType_meta);
                 writer.WriteUInt32(m_m_serviceType);
                 writer.WriteFieldEnd();

@@ -810,10 +810,10 @@ namespace migration.aggregator
 
 
             var writeBase_ = !isTopLevel;
-            var omitFields_ = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, writeBase_, true);
-            if (omitFields_ || !Schema.m_aggregatorPacketID_meta.default_value.Equals(m_m_aggregatorPacketID))
+            if (writeAllFields || !Schema.m_aggregatorPacketID_meta.default_value.Equals(m_m_aggregatorPacketID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_aggregatorPacketID_meta);
                 writer.WriteUInt32(m_m_aggregatorPacketID);
@@ -824,7 +824,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 1, Schema.m_aggregatorPacketID_meta);
             }
 
-            if (omitFields_ || !Schema.m_serverStartupTimestamp_meta.default_value.Equals(m_m_serverStartupTimestamp))
+            if (writeAllFields || !Schema.m_serverStartupTimestamp_meta.default_value.Equals(m_m_serverStartupTimestamp))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 2, Schema.m_serverStartupTimestamp_meta);
                 writer.WriteUInt64(m_m_serverStartupTimestamp);
@@ -835,7 +835,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 2, Schema.m_serverStartupTimestamp_meta);
             }
 
-            if (omitFields_ || !Schema.m_serverFirstStartupTimestamp_meta.default_value.Equals(m_m_serverFirstStartupTimestamp))
+            if (writeAllFields || !Schema.m_serverFirstStartupTimestamp_meta.default_value.Equals(m_m_serverFirstStartupTimestamp))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 3, Schema.m_serverFirstStartupTimestamp_meta);
                 writer.WriteUInt64(m_m_serverFirstStartupTimestamp);
@@ -846,7 +846,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 3, Schema.m_serverFirstStartupTimestamp_meta);
             }
 
-            if (omitFields_ || !Schema.m_dummyResponse_meta.default_value.Equals(m_m_dummyResponse))
+            if (writeAllFields || !Schema.m_dummyResponse_meta.default_value.Equals(m_m_dummyResponse))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 4, Schema.m_dummyResponse_meta);
                 writer.WriteBool(m_m_dummyResponse);
@@ -858,7 +858,7 @@ namespace migration.aggregator
             }
 
             var count_m_serviceStatusResponse = (uint)m_m_serviceStatusResponse.Count;
-            if (omitFields_ || count_m_serviceStatusResponse != 0)
+            if (writeAllFields || count_m_serviceStatusResponse != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_SET, 5, Schema.m_serviceStatusResponse_meta);
                 writer.WriteContainerBegin(
@@ -879,7 +879,7 @@ namespace migration.aggregator
             }
 
             var count_m_machineStatusArray = (uint)m_m_machineStatusArray.Count;
-            if (omitFields_ || count_m_machineStatusArray != 0)
+            if (writeAllFields || count_m_machineStatusArray != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 6, Schema.m_machineStatusArray_meta);
                 writer.WriteContainerBegin(
@@ -899,7 +899,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 6, Schema.m_machineStatusArray_meta);
             }
 
-            if (omitFields_ || !Schema.m_statusOffline_meta.default_value.Equals(m_m_statusOffline))
+            if (writeAllFields || !Schema.m_statusOffline_meta.default_value.Equals(m_m_statusOffline))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 7, Schema.m_statusOffline_meta);
                 writer.WriteBool(m_m_statusOffline);
@@ -911,7 +911,7 @@ namespace migration.aggregator
             }
 
             var count_m_recentContactArray = (uint)m_m_recentContactArray.Count;
-            if (omitFields_ || count_m_recentContactArray != 0)
+            if (writeAllFields || count_m_recentContactArray != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 8, Schema.m_recentContactArray_meta);
                 writer.WriteContainerBegin(
@@ -932,7 +932,7 @@ namespace migration.aggregator
             }
 
             var count_m_disruptiveMachineArray = (uint)m_m_disruptiveMachineArray.Count;
-            if (omitFields_ || count_m_disruptiveMachineArray != 0)
+            if (writeAllFields || count_m_disruptiveMachineArray != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 9, Schema.m_disruptiveMachineArray_meta);
                 writer.WriteContainerBegin(
@@ -953,7 +953,7 @@ namespace migration.aggregator
             }
 
             var count_m_contextMachineStatus = (uint)m_m_contextMachineStatus.Count;
-            if (omitFields_ || count_m_contextMachineStatus != 0)
+            if (writeAllFields || count_m_contextMachineStatus != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 10, Schema.m_contextMachineStatus_meta);
                 writer.WriteContainerBegin(
@@ -973,7 +973,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 10, Schema.m_contextMachineStatus_meta);
             }
 
-            if (omitFields_ || !Schema.m_backendSystemTimestamp_meta.default_value.Equals(m_m_backendSystemTimestamp))
+            if (writeAllFields || !Schema.m_backendSystemTimestamp_meta.default_value.Equals(m_m_backendSystemTimestamp))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 11, Schema.m_backendSystemTimestamp_meta);
                 writer.WriteUInt64(m_m_backendSystemTimestamp);
@@ -985,7 +985,7 @@ namespace migration.aggregator
             }
 
             var count_m_rowVersionArray = (uint)m_m_rowVersionArray.Count;
-            if (omitFields_ || count_m_rowVersionArray != 0)
+            if (writeAllFields || count_m_rowVersionArray != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 12, Schema.m_rowVersionArray_meta);
                 writer.WriteContainerBegin(
@@ -1006,7 +1006,7 @@ namespace migration.aggregator
             }
 
             var count_m_TLABRSSet = (uint)(m_m_TLABRSSet == null ? 0 : 1);
-            if (omitFields_ || count_m_TLABRSSet != 0)
+            if (writeAllFields || count_m_TLABRSSet != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 13, Schema.m_TLABRSSet_meta);
                 writer.WriteContainerBegin(
@@ -1026,7 +1026,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 13, Schema.m_TLABRSSet_meta);
             }
 
-            if (omitFields_ || !Schema.m_watchListExistenceOverdueTime_meta.default_value.Equals(m_m_watchListExistenceOverdueTime))
+            if (writeAllFields || !Schema.m_watchListExistenceOverdueTime_meta.default_value.Equals(m_m_watchListExistenceOverdueTime))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 14, Schema.m_watchListExistenceOverdueTime_meta);
                 writer.WriteUInt64(m_m_watchListExistenceOverdueTime);
@@ -1037,7 +1037,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 14, Schema.m_watchListExistenceOverdueTime_meta);
             }
 
-            if (omitFields_ || !Schema.m_watchListFailureOverdueTime_meta.default_value.Equals(m_m_watchListFailureOverdueTime))
+            if (writeAllFields || !Schema.m_watchListFailureOverdueTime_meta.default_value.Equals(m_m_watchListFailureOverdueTime))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 15, Schema.m_watchListFailureOverdueTime_meta);
                 writer.WriteUInt64(m_m_watchListFailureOverdueTime);
@@ -1048,7 +1048,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 15, Schema.m_watchListFailureOverdueTime_meta);
             }
 
-            if (omitFields_ || !Schema.m_minorityComplaintOverdueTime_meta.default_value.Equals(m_m_minorityComplaintOverdueTime))
+            if (writeAllFields || !Schema.m_minorityComplaintOverdueTime_meta.default_value.Equals(m_m_minorityComplaintOverdueTime))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 16, Schema.m_minorityComplaintOverdueTime_meta);
                 writer.WriteUInt64(m_m_minorityComplaintOverdueTime);
@@ -1060,7 +1060,7 @@ namespace migration.aggregator
             }
 
             var count_m_watchListArray = (uint)m_m_watchListArray.Count;
-            if (omitFields_ || count_m_watchListArray != 0)
+            if (writeAllFields || count_m_watchListArray != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 17, Schema.m_watchListArray_meta);
                 writer.WriteContainerBegin(
@@ -1080,7 +1080,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 17, Schema.m_watchListArray_meta);
             }
 
-            if (omitFields_ || !Schema.m_ISAAgentState_meta.default_value.Equals(m_m_ISAAgentState))
+            if (writeAllFields || !Schema.m_ISAAgentState_meta.default_value.Equals(m_m_ISAAgentState))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 18, Schema.m_ISAAgentState_meta);
                 writer.WriteUInt32(m_m_ISAAgentState);
@@ -1091,7 +1091,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 18, Schema.m_ISAAgentState_meta);
             }
 
-            if (omitFields_ || !Schema.m_watchDogServerStatus_meta.default_value.Equals(m_m_watchDogServerStatus))
+            if (writeAllFields || !Schema.m_watchDogServerStatus_meta.default_value.Equals(m_m_watchDogServerStatus))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 19, Schema.m_watchDogServerStatus_meta);
                 writer.WriteUInt32(m_m_watchDogServerStatus);
@@ -1102,7 +1102,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 19, Schema.m_watchDogServerStatus_meta);
             }
 
-            if (omitFields_ || !Schema.m_watchDogServerMessage_meta.default_value.Equals(m_m_watchDogServerMessage))
+            if (writeAllFields || !Schema.m_watchDogServerMessage_meta.default_value.Equals(m_m_watchDogServerMessage))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 20, Schema.m_watchDogServerMessage_meta);
                 writer.WriteString(m_m_watchDogServerMessage);

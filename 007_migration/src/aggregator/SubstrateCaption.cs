@@ -518,10 +518,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            // omitFields is true when the writer may not omit fields; then every field is written
-            // even at its default. The name reads opposite to its meaning, so check both branches
-            // before editing.
-            bool omitFields = !writer.MayOmitFields;
+            // writeAllFields is true when the writer may not omit fields; then every field is written
+            // even at its default.
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             
@@ -529,7 +528,7 @@ namespace migration.aggregator
             // A bool is skipped only when it matches the schema default: false for m_encrypted and
             // m_bodyCompressed, true for m_bodyEncoded. Those defaults must agree with ResetImpl
             // and GetStructDef.
-            if (omitFields || !Schema.m_encrypted_meta.default_value.Equals(m_m_encrypted))
+            if (writeAllFields || !Schema.m_encrypted_meta.default_value.Equals(m_m_encrypted))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 1, Schema.m_encrypted_meta);
                 writer.WriteBool(m_m_encrypted);
@@ -544,7 +543,7 @@ namespace migration.aggregator
 
             // Blobs are skipped when empty, so an empty blob and an absent field read back the
             // same, as the reset value.
-            if (omitFields || body_count != 0)
+            if (writeAllFields || body_count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_body_meta);
                 writer.WriteContainerBegin(body_count, BondDataType.BT_INT8);
@@ -561,7 +560,7 @@ namespace migration.aggregator
             // both leave it null, and writing then throws NullReferenceException.
             uint headerMap_count = (uint)m_m_headerMap.Count;
 
-            if (omitFields || headerMap_count != 0)
+            if (writeAllFields || headerMap_count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_MAP, 3, Schema.m_headerMap_meta);
                 writer.WriteContainerBegin(headerMap_count, BondDataType.BT_STRING, BondDataType.BT_LIST);
@@ -586,7 +585,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_MAP, 3, Schema.m_headerMap_meta);
             }
 
-            if (omitFields || !Schema.m_bodyCompressed_meta.default_value.Equals(m_m_bodyCompressed))
+            if (writeAllFields || !Schema.m_bodyCompressed_meta.default_value.Equals(m_m_bodyCompressed))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 4, Schema.m_bodyCompressed_meta);
                 writer.WriteBool(m_m_bodyCompressed);
@@ -599,7 +598,7 @@ namespace migration.aggregator
 
             uint bodySchemaIdentity_count = BlobExtension.GetCount(m_m_bodySchemaIdentity);
 
-            if (omitFields || bodySchemaIdentity_count != 0)
+            if (writeAllFields || bodySchemaIdentity_count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 5, Schema.m_bodySchemaIdentity_meta);
                 writer.WriteContainerBegin(bodySchemaIdentity_count, BondDataType.BT_INT8);
@@ -614,7 +613,7 @@ namespace migration.aggregator
 
             uint bodySchema_count = BlobExtension.GetCount(m_m_bodySchema);
 
-            if (omitFields || bodySchema_count != 0)
+            if (writeAllFields || bodySchema_count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 6, Schema.m_bodySchema_meta);
                 writer.WriteContainerBegin(bodySchema_count, BondDataType.BT_INT8);
@@ -627,7 +626,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 6, Schema.m_bodySchema_meta);
             }
 
-            if (omitFields || !Schema.m_bodyEncoded_meta.default_value.Equals(m_m_bodyEncoded))
+            if (writeAllFields || !Schema.m_bodyEncoded_meta.default_value.Equals(m_m_bodyEncoded))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 7, Schema.m_bodyEncoded_meta);
                 writer.WriteBool(m_m_bodyEncoded);
@@ -640,7 +639,7 @@ namespace migration.aggregator
 
             uint preparsedData_count = BlobExtension.GetCount(m_m_preparsedData);
 
-            if (omitFields || preparsedData_count != 0)
+            if (writeAllFields || preparsedData_count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 8, Schema.m_preparsedData_meta);
                 writer.WriteContainerBegin(preparsedData_count, BondDataType.BT_INT8);

@@ -285,11 +285,11 @@ public partial class TLABRS
     {
         // When the writer cannot omit fields, this is true and every scalar is written out in
         // full.
-        var omitFields = !writer.MayOmitFields;
+        var writeAllFields = !writer.MayOmitFields;
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
         // A scalar is written only if it differs from the schema default of 0.0. For example, 0.0f
         // is emitted as an omitted field and 1.5f is written as a float.
-        if (omitFields == true || !Schema.m_TLAQueueLength_meta.default_value.Equals(this.m_m_TLAQueueLength))
+        if (writeAllFields == true || !Schema.m_TLAQueueLength_meta.default_value.Equals(this.m_m_TLAQueueLength))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 1, Schema.m_TLAQueueLength_meta);
             writer.WriteFloat(this.m_m_TLAQueueLength);
@@ -299,7 +299,7 @@ public partial class TLABRS
         {
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 1, Schema.m_TLAQueueLength_meta);
         }
-        if (omitFields == true || !Schema.m_TLALatency_meta.default_value.Equals(this.m_m_TLALatency))
+        if (writeAllFields == true || !Schema.m_TLALatency_meta.default_value.Equals(this.m_m_TLALatency))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 2, Schema.m_TLALatency_meta);
             writer.WriteFloat(this.m_m_TLALatency);
@@ -310,7 +310,7 @@ public partial class TLABRS
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 2, Schema.m_TLALatency_meta);
         }
         // The bool default is stored as uint_value 0, so false is omitted and true is written.
-        if (omitFields == true || !Schema.m_loadFlag_meta.default_value.Equals(this.m_m_loadFlag))
+        if (writeAllFields == true || !Schema.m_loadFlag_meta.default_value.Equals(this.m_m_loadFlag))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 3, Schema.m_loadFlag_meta);
             writer.WriteBool(this.m_m_loadFlag);

@@ -261,16 +261,16 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool mof = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (mof || !Schema.m_queryString_meta.default_value.Equals(this.m_m_queryString)) {
+            if (writeAllFields || !Schema.m_queryString_meta.default_value.Equals(this.m_m_queryString)) {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, (UInt16)1, Schema.m_queryString_meta);
                 writer.WriteString(this.m_m_queryString);
                 writer.WriteFieldEnd();
             }
             else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_queryString_meta); }
 
-            if (mof || !Schema.m_environmentName_meta.default_value.Equals(this.m_m_environmentName)) {
+            if (writeAllFields || !Schema.m_environmentName_meta.default_value.Equals(this.m_m_environmentName)) {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, (UInt16)2, Schema.m_environmentName_meta);
                 writer.WriteString(this.m_m_environmentName);
                 writer.WriteFieldEnd();
@@ -278,7 +278,7 @@ namespace migration.aggregator
             else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_environmentName_meta); }
 
             uint aggregatorPacketID_length = (uint)(this.m_m_aggregatorPacketID == null ? 0 : 1);
-            if (mof || aggregatorPacketID_length != 0) {
+            if (writeAllFields || aggregatorPacketID_length != 0) {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, (UInt16)3, Schema.m_aggregatorPacketID_meta);
                 writer.WriteContainerBegin(aggregatorPacketID_length, Microsoft.Bond.BondDataType.BT_UINT32);
                 if (aggregatorPacketID_length != 0) { writer.WriteUInt32((uint)this.m_m_aggregatorPacketID); }
@@ -287,14 +287,14 @@ namespace migration.aggregator
             }
             else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 3, Schema.m_aggregatorPacketID_meta); }
 
-            if (mof || !Schema.m_retrieveRankerBuckets_meta.default_value.Equals(this.m_m_retrieveRankerBuckets)) {
+            if (writeAllFields || !Schema.m_retrieveRankerBuckets_meta.default_value.Equals(this.m_m_retrieveRankerBuckets)) {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, (UInt16)4, Schema.m_retrieveRankerBuckets_meta);
                 writer.WriteBool(this.m_m_retrieveRankerBuckets);
                 writer.WriteFieldEnd();
             }
             else { writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 4, Schema.m_retrieveRankerBuckets_meta); }
 
-            if (mof || !Schema.m_currentRankerBucketsVersion_meta.default_value.Equals(this.m_m_currentRankerBucketsVersion)) {
+            if (writeAllFields || !Schema.m_currentRankerBucketsVersion_meta.default_value.Equals(this.m_m_currentRankerBucketsVersion)) {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, (UInt16)5, Schema.m_currentRankerBucketsVersion_meta);
                 writer.WriteUInt64(this.m_m_currentRankerBucketsVersion);
                 writer.WriteFieldEnd();

@@ -505,11 +505,11 @@ public class TLAQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond
     {
         // When the writer cannot omit fields, every field is written, even at its default value.
         // This keeps untagged layouts positional.
-        bool isoStruct = !writer.MayOmitFields;
+        bool writeAllFields = !writer.MayOmitFields;
         // Nested structs, where isTopLevel is false, are written as base and end with the matching
         // flag in WriteStructEnd.
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-        if (isoStruct || !Schema.m_aggregatorPacketId_meta.default_value.Equals(m_m_aggregatorPacketId))
+        if (writeAllFields || !Schema.m_aggregatorPacketId_meta.default_value.Equals(m_m_aggregatorPacketId))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_aggregatorPacketId, Schema.m_aggregatorPacketId_meta);
             writer.WriteUInt32(m_m_aggregatorPacketId);
@@ -526,7 +526,7 @@ public class TLAQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond
         writer.WriteFieldEnd();
         // The list fields must not be null when writing. Count is read without a null check.
         uint num_m_queryTierResponseArray = (uint)m_m_queryTierResponseArray.Count;
-        if (isoStruct || num_m_queryTierResponseArray != 0)
+        if (writeAllFields || num_m_queryTierResponseArray != 0)
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_queryTierResponseArray, Schema.m_queryTierResponseArray_meta);
             writer.WriteContainerBegin(num_m_queryTierResponseArray, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -543,7 +543,7 @@ public class TLAQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond
         {
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_queryTierResponseArray, Schema.m_queryTierResponseArray_meta);
         };
-        if (isoStruct || !Schema.m_isnResponseNoResultStatus_meta.default_value.Equals(m_m_isnResponseNoResultStatus))
+        if (writeAllFields || !Schema.m_isnResponseNoResultStatus_meta.default_value.Equals(m_m_isnResponseNoResultStatus))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_isnResponseNoResultStatus, Schema.m_isnResponseNoResultStatus_meta);
             writer.WriteUInt64(m_m_isnResponseNoResultStatus);
@@ -554,7 +554,7 @@ public class TLAQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_isnResponseNoResultStatus, Schema.m_isnResponseNoResultStatus_meta);
         };
         uint num_m_perfInfoBlob = (uint)m_m_perfInfoBlob.Count;
-        if (isoStruct || num_m_perfInfoBlob != 0)
+        if (writeAllFields || num_m_perfInfoBlob != 0)
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_perfInfoBlob, Schema.m_perfInfoBlob_meta);
             writer.WriteContainerBegin(num_m_perfInfoBlob, Microsoft.Bond.BondDataType.BT_INT8);
@@ -570,7 +570,7 @@ public class TLAQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_perfInfoBlob, Schema.m_perfInfoBlob_meta);
         };
         uint num_m_QueryTieringInfoArray = (uint)m_m_QueryTieringInfoArray.Count;
-        if (isoStruct || num_m_QueryTieringInfoArray != 0)
+        if (writeAllFields || num_m_QueryTieringInfoArray != 0)
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_QueryTieringInfoArray, Schema.m_QueryTieringInfoArray_meta);
             writer.WriteContainerBegin(num_m_QueryTieringInfoArray, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -588,7 +588,7 @@ public class TLAQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond
         // Example: an id of 42 is written as a container of one UINT64 element, 42. An id of null
         // is written as a container of zero elements, or omitted.
         uint num_m_ofeQueryID = (uint)(m_m_ofeQueryID.HasValue ? 1 : 0);  // nullable size
-        if (isoStruct || num_m_ofeQueryID != 0)
+        if (writeAllFields || num_m_ofeQueryID != 0)
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_ofeQueryID, Schema.m_ofeQueryID_meta);
             writer.WriteContainerBegin(num_m_ofeQueryID, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -603,7 +603,7 @@ public class TLAQueryResponse : Microsoft.Bond.IBondSerializable, Microsoft.Bond
         {
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_ofeQueryID, Schema.m_ofeQueryID_meta);
         };
-        if (isoStruct || !Schema.m_errorCode_meta.default_value.Equals(Convert.ToInt32(m_m_errorCode)))
+        if (writeAllFields || !Schema.m_errorCode_meta.default_value.Equals(Convert.ToInt32(m_m_errorCode)))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, __ordinals.m_errorCode, Schema.m_errorCode_meta);
             // The enum is written as its underlying int32. Values outside the declared members

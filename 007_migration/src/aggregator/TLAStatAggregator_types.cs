@@ -245,9 +245,9 @@ namespace migration.aggregator
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
             bool isBase = !isTopLevel;
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, isBase, true);
-            if (omitFields || !Schema.m_TLAStatIndexName_meta.default_value.Equals(this.m_m_TLAStatIndexName))
+            if (writeAllFields || !Schema.m_TLAStatIndexName_meta.default_value.Equals(this.m_m_TLAStatIndexName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_TLAStatIndexName_meta);
                 writer.WriteString(m_m_TLAStatIndexName);
@@ -258,7 +258,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_TLAStatIndexName_meta);
             }
             uint cb0 = (uint)m_m_TLAStatTierArray.Count;
-            if (omitFields || (cb0 > 0))
+            if (writeAllFields || (cb0 > 0))
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_TLAStatTierArray_meta);
                 writer.WriteContainerBegin(cb0, BondDataType.BT_STRUCT);
@@ -659,10 +659,10 @@ namespace migration.aggregator
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
             bool isBase = !isTopLevel;
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, isBase, true);
             uint cb0 = (uint)m_m_TLAStatIndexArray.Count;
-            if (omitFields || (cb0 > 0))
+            if (writeAllFields || (cb0 > 0))
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 1, Schema.m_TLAStatIndexArray_meta);
                 writer.WriteContainerBegin(cb0, BondDataType.BT_STRUCT);

@@ -292,11 +292,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, /* inheritanceSupported = */true);
 
-            if (omitFields || !Schema.m_TLAStatIndexUnitName_meta.default_value.Equals(this.m_m_TLAStatIndexUnitName))
+            if (writeAllFields || !Schema.m_TLAStatIndexUnitName_meta.default_value.Equals(this.m_m_TLAStatIndexUnitName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_TLAStatIndexUnitName_meta);
                 writer.WriteString(this.m_m_TLAStatIndexUnitName);
@@ -307,7 +307,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_TLAStatIndexUnitName_meta);
             }
 
-            if (omitFields || !Schema.m_TLAStatSystemState_meta.default_value.Equals(this.m_m_TLAStatSystemState))
+            if (writeAllFields || !Schema.m_TLAStatSystemState_meta.default_value.Equals(this.m_m_TLAStatSystemState))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 2, Schema.m_TLAStatSystemState_meta);
                 writer.WriteUInt32(this.m_m_TLAStatSystemState);
@@ -318,7 +318,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 2, Schema.m_TLAStatSystemState_meta);
             }
 
-            if (omitFields || !Schema.m_TLAStatRequiredLiveRowsProportion_meta.default_value.Equals(this.m_m_TLAStatRequiredLiveRowsProportion))
+            if (writeAllFields || !Schema.m_TLAStatRequiredLiveRowsProportion_meta.default_value.Equals(this.m_m_TLAStatRequiredLiveRowsProportion))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 3, Schema.m_TLAStatRequiredLiveRowsProportion_meta);
                 writer.WriteFloat(this.m_m_TLAStatRequiredLiveRowsProportion);
@@ -329,7 +329,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 3, Schema.m_TLAStatRequiredLiveRowsProportion_meta);
             }
 
-            if (omitFields || !Schema.m_TLAStatAllowPendingRows_meta.default_value.Equals(this.m_m_TLAStatAllowPendingRows))
+            if (writeAllFields || !Schema.m_TLAStatAllowPendingRows_meta.default_value.Equals(this.m_m_TLAStatAllowPendingRows))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 4, Schema.m_TLAStatAllowPendingRows_meta);
                 writer.WriteBool(this.m_m_TLAStatAllowPendingRows);
@@ -341,7 +341,7 @@ namespace migration.aggregator
             }
 
             var count_m_TLAStatRowArray = (uint)this.m_m_TLAStatRowArray.Count;
-            if (omitFields || count_m_TLAStatRowArray != 0)
+            if (writeAllFields || count_m_TLAStatRowArray != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 5, Schema.m_TLAStatRowArray_meta);
                 writer.WriteContainerBegin(count_m_TLAStatRowArray, BondDataType.BT_STRUCT);
@@ -357,7 +357,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 5, Schema.m_TLAStatRowArray_meta);
             }
 
-            if (omitFields || !Schema.m_indexUnitAvailablePartitions_meta.default_value.Equals(this.m_m_indexUnitAvailablePartitions))
+            if (writeAllFields || !Schema.m_indexUnitAvailablePartitions_meta.default_value.Equals(this.m_m_indexUnitAvailablePartitions))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 6, Schema.m_indexUnitAvailablePartitions_meta);
                 writer.WriteUInt32(this.m_m_indexUnitAvailablePartitions);

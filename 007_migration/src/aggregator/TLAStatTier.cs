@@ -437,10 +437,10 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_TLAStatTierName_meta.default_value.Equals(m_TLAStatTierName))
+            if (writeAllFields || !Schema.m_TLAStatTierName_meta.default_value.Equals(m_TLAStatTierName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_TLAStatTierName_meta);
                 writer.WriteString(m_TLAStatTierName);
@@ -451,7 +451,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_TLAStatTierName_meta);
             }
 
-            if (omitFields || !Schema.m_TLAStatDocumentsNumber_meta.default_value.Equals(m_TLAStatDocumentsNumber))
+            if (writeAllFields || !Schema.m_TLAStatDocumentsNumber_meta.default_value.Equals(m_TLAStatDocumentsNumber))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 2, Schema.m_TLAStatDocumentsNumber_meta);
                 writer.WriteUInt64(m_TLAStatDocumentsNumber);
@@ -462,7 +462,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 2, Schema.m_TLAStatDocumentsNumber_meta);
             }
 
-            if (omitFields || !Schema.m_smoothedQueryProcessing_meta.default_value.Equals(m_smoothedQueryProcessing))
+            if (writeAllFields || !Schema.m_smoothedQueryProcessing_meta.default_value.Equals(m_smoothedQueryProcessing))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 3, Schema.m_smoothedQueryProcessing_meta);
                 writer.WriteFloat(m_smoothedQueryProcessing);
@@ -473,7 +473,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 3, Schema.m_smoothedQueryProcessing_meta);
             }
 
-            if (omitFields || !Schema.m_smoothedMaxQueueLength_meta.default_value.Equals(m_smoothedMaxQueueLength))
+            if (writeAllFields || !Schema.m_smoothedMaxQueueLength_meta.default_value.Equals(m_smoothedMaxQueueLength))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 4, Schema.m_smoothedMaxQueueLength_meta);
                 writer.WriteFloat(m_smoothedMaxQueueLength);
@@ -485,7 +485,7 @@ namespace migration.aggregator
             }
 
             uint count55 = (uint)(m_m_TLAStatIndexUnitArray.Count);
-            if (omitFields || count55 != 0)
+            if (writeAllFields || count55 != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 5, Schema.m_TLAStatIndexUnitArray_meta);
                 writer.WriteContainerBegin(count55, BondDataType.BT_STRUCT);
@@ -502,7 +502,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 5, Schema.m_TLAStatIndexUnitArray_meta);
             }
 
-            if (omitFields || !Schema.m_tierAvailableRows_meta.default_value.Equals(m_m_tierAvailableRows))
+            if (writeAllFields || !Schema.m_tierAvailableRows_meta.default_value.Equals(m_m_tierAvailableRows))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 6, Schema.m_tierAvailableRows_meta);
                 writer.WriteUInt32(m_m_tierAvailableRows);

@@ -281,11 +281,11 @@ namespace migration.aggregator
         
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool inheritanceSupported = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (inheritanceSupported || !Schema.m_aggregatorPacketID_meta.default_value.Equals(m_m_aggregatorPacketID))
+            if (writeAllFields || !Schema.m_aggregatorPacketID_meta.default_value.Equals(m_m_aggregatorPacketID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_aggregatorPacketID_meta);
                 writer.WriteUInt32(m_m_aggregatorPacketID);
@@ -296,7 +296,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 1, Schema.m_aggregatorPacketID_meta);
             }
             
-            if (inheritanceSupported || !Schema.m_virtualIndexName_meta.default_value.Equals(m_m_virtualIndexName))
+            if (writeAllFields || !Schema.m_virtualIndexName_meta.default_value.Equals(m_m_virtualIndexName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_virtualIndexName_meta);
                 writer.WriteString(m_m_virtualIndexName);
@@ -307,7 +307,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 2, Schema.m_virtualIndexName_meta);
             }
             
-            if (inheritanceSupported || !Schema.m_queryIndexName_meta.default_value.Equals(m_m_queryIndexName))
+            if (writeAllFields || !Schema.m_queryIndexName_meta.default_value.Equals(m_m_queryIndexName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 3, Schema.m_queryIndexName_meta);
                 writer.WriteString(m_m_queryIndexName);
@@ -318,7 +318,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 3, Schema.m_queryIndexName_meta);
             }
             
-            if (inheritanceSupported || !Schema.m_queryTierName_meta.default_value.Equals(m_m_queryTierName))
+            if (writeAllFields || !Schema.m_queryTierName_meta.default_value.Equals(m_m_queryTierName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_queryTierName_meta);
                 writer.WriteString(m_m_queryTierName);
@@ -329,7 +329,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 4, Schema.m_queryTierName_meta);
             }
             
-            if (inheritanceSupported || !Schema.m_minComplete_meta.default_value.Equals(m_m_minComplete))
+            if (writeAllFields || !Schema.m_minComplete_meta.default_value.Equals(m_m_minComplete))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 5, Schema.m_minComplete_meta);
                 writer.WriteFloat(m_m_minComplete);

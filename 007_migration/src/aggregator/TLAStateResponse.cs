@@ -224,12 +224,12 @@ namespace migration.aggregator
         protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
             // Writers that cannot omit fields always get the packet id, even at its default of 0.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // A packet id equal to the schema default of 0 is marked omitted instead of written
             // when the writer allows it.
-            if (omitFields || !Schema.m_aggregatorPacketID_meta.default_value.Equals(this.m_m_aggregatorPacketID))
+            if (writeAllFields || !Schema.m_aggregatorPacketID_meta.default_value.Equals(this.m_m_aggregatorPacketID))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_aggregatorPacketID_meta);
                 writer.WriteUInt32(this.m_m_aggregatorPacketID);

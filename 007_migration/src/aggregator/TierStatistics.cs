@@ -345,9 +345,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(TierStatistics.Schema.meta, !isTopLevel, true);
-            if (omitFields || !(TierStatistics.Schema.m_tierName_meta.default_value.Equals(this.m_m_tierName)))
+            if (writeAllFields || !(TierStatistics.Schema.m_tierName_meta.default_value.Equals(this.m_m_tierName)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, TierStatistics.Schema.m_tierName_meta);
                 writer.WriteString(this.m_m_tierName);
@@ -357,7 +357,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, TierStatistics.Schema.m_tierName_meta);
             }
-            if (omitFields || !(TierStatistics.Schema.m_canExpireForTier_meta.default_value.Equals(this.m_m_canExpireForTier)))
+            if (writeAllFields || !(TierStatistics.Schema.m_canExpireForTier_meta.default_value.Equals(this.m_m_canExpireForTier)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 2, TierStatistics.Schema.m_canExpireForTier_meta);
                 writer.WriteBool(this.m_m_canExpireForTier);
@@ -367,7 +367,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 2, TierStatistics.Schema.m_canExpireForTier_meta);
             }
-            if (omitFields || !(TierStatistics.Schema.m_queryIndexVersion_meta.default_value.Equals(this.m_m_queryIndexVersion)))
+            if (writeAllFields || !(TierStatistics.Schema.m_queryIndexVersion_meta.default_value.Equals(this.m_m_queryIndexVersion)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 3, TierStatistics.Schema.m_queryIndexVersion_meta);
                 writer.WriteUInt64(this.m_m_queryIndexVersion);
@@ -377,7 +377,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 3, TierStatistics.Schema.m_queryIndexVersion_meta);
             }
-            if (omitFields || !(TierStatistics.Schema.m_tierIncomingQPS_meta.default_value.Equals(this.m_m_tierIncomingQPS)))
+            if (writeAllFields || !(TierStatistics.Schema.m_tierIncomingQPS_meta.default_value.Equals(this.m_m_tierIncomingQPS)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 4, TierStatistics.Schema.m_tierIncomingQPS_meta);
                 writer.WriteFloat(this.m_m_tierIncomingQPS);
@@ -387,7 +387,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 4, TierStatistics.Schema.m_tierIncomingQPS_meta);
             }
-            if (omitFields || !(TierStatistics.Schema.m_tierIndexDocuments_meta.default_value.Equals(this.m_m_tierIndexDocuments)))
+            if (writeAllFields || !(TierStatistics.Schema.m_tierIndexDocuments_meta.default_value.Equals(this.m_m_tierIndexDocuments)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 5, TierStatistics.Schema.m_tierIndexDocuments_meta);
                 writer.WriteUInt64(this.m_m_tierIndexDocuments);
@@ -398,7 +398,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 5, TierStatistics.Schema.m_tierIndexDocuments_meta);
             }
             var m_virtualIndexRowStatisticsArray_size = (UInt32)m_m_virtualIndexRowStatisticsArray.Count;
-            if (omitFields || m_virtualIndexRowStatisticsArray_size != 0)
+            if (writeAllFields || m_virtualIndexRowStatisticsArray_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 6, TierStatistics.Schema.m_virtualIndexRowStatisticsArray_meta);
                 writer.WriteContainerBegin(m_virtualIndexRowStatisticsArray_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -413,7 +413,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 6, TierStatistics.Schema.m_virtualIndexRowStatisticsArray_meta);
             }
-            if (omitFields || !(TierStatistics.Schema.m_smoothedQueryProcessing_meta.default_value.Equals(this.m_m_smoothedQueryProcessing)))
+            if (writeAllFields || !(TierStatistics.Schema.m_smoothedQueryProcessing_meta.default_value.Equals(this.m_m_smoothedQueryProcessing)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 7, TierStatistics.Schema.m_smoothedQueryProcessing_meta);
                 writer.WriteFloat(this.m_m_smoothedQueryProcessing);
@@ -423,7 +423,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 7, TierStatistics.Schema.m_smoothedQueryProcessing_meta);
             }
-            if (omitFields || !(TierStatistics.Schema.m_smoothedMaxQueueLength_meta.default_value.Equals(this.m_m_smoothedMaxQueueLength)))
+            if (writeAllFields || !(TierStatistics.Schema.m_smoothedMaxQueueLength_meta.default_value.Equals(this.m_m_smoothedMaxQueueLength)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 8, TierStatistics.Schema.m_smoothedMaxQueueLength_meta);
                 writer.WriteFloat(this.m_m_smoothedMaxQueueLength);
@@ -434,7 +434,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 8, TierStatistics.Schema.m_smoothedMaxQueueLength_meta);
             }
             var m_activeIndexVersions_size = (UInt32)m_m_activeIndexVersions.Count;
-            if (omitFields || m_activeIndexVersions_size != 0)
+            if (writeAllFields || m_activeIndexVersions_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_SET, 9, TierStatistics.Schema.m_activeIndexVersions_meta);
                 writer.WriteContainerBegin(m_activeIndexVersions_size, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -449,7 +449,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_SET, 9, TierStatistics.Schema.m_activeIndexVersions_meta);
             }
-            if (omitFields || !(TierStatistics.Schema.m_servingCapability_meta.default_value.Equals(Convert.ToInt32(this.m_m_servingCapability))))
+            if (writeAllFields || !(TierStatistics.Schema.m_servingCapability_meta.default_value.Equals(Convert.ToInt32(this.m_m_servingCapability))))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 10, TierStatistics.Schema.m_servingCapability_meta);
                 writer.WriteInt32((Int32)this.m_m_servingCapability);
@@ -459,7 +459,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_INT32, 10, TierStatistics.Schema.m_servingCapability_meta);
             }
-            if (omitFields || !(TierStatistics.Schema.m_isnLatency_meta.default_value.Equals(this.m_m_isnLatency)))
+            if (writeAllFields || !(TierStatistics.Schema.m_isnLatency_meta.default_value.Equals(this.m_m_isnLatency)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 11, TierStatistics.Schema.m_isnLatency_meta);
                 writer.WriteFloat(this.m_m_isnLatency);
@@ -469,7 +469,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 11, TierStatistics.Schema.m_isnLatency_meta);
             }
-            if (omitFields || !(TierStatistics.Schema.m_cdgLatency_meta.default_value.Equals(this.m_m_cdgLatency)))
+            if (writeAllFields || !(TierStatistics.Schema.m_cdgLatency_meta.default_value.Equals(this.m_m_cdgLatency)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 12, TierStatistics.Schema.m_cdgLatency_meta);
                 writer.WriteFloat(this.m_m_cdgLatency);

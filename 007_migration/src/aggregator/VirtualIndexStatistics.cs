@@ -462,11 +462,11 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
 
     protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
     {
-        bool omitFields = !writer.MayOmitFields;
+        bool writeAllFields = !writer.MayOmitFields;
 
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-        if (omitFields || !Schema.m_virtualIndexName_meta.default_value.Equals(this.m_m_virtualIndexName))
+        if (writeAllFields || !Schema.m_virtualIndexName_meta.default_value.Equals(this.m_m_virtualIndexName))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_virtualIndexName_meta);
             writer.WriteString(this.m_m_virtualIndexName);
@@ -477,7 +477,7 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_virtualIndexName_meta);
         }
 
-        if (omitFields || !Schema.m_virtualIndexLocalQPS_meta.default_value.Equals(this.m_m_virtualIndexLocalQPS))
+        if (writeAllFields || !Schema.m_virtualIndexLocalQPS_meta.default_value.Equals(this.m_m_virtualIndexLocalQPS))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 2, Schema.m_virtualIndexLocalQPS_meta);
             writer.WriteFloat(this.m_m_virtualIndexLocalQPS);
@@ -488,7 +488,7 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 2, Schema.m_virtualIndexLocalQPS_meta);
         }
 
-        if (omitFields || !Schema.m_numTCMachines_meta.default_value.Equals(this.m_m_numTCMachines))
+        if (writeAllFields || !Schema.m_numTCMachines_meta.default_value.Equals(this.m_m_numTCMachines))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_numTCMachines_meta);
             writer.WriteUInt32(this.m_m_numTCMachines);
@@ -499,7 +499,7 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_numTCMachines_meta);
         }
 
-        if (omitFields || this.m_m_virtualIndexRowStatisticsArray.Count != 0)
+        if (writeAllFields || this.m_m_virtualIndexRowStatisticsArray.Count != 0)
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 4, Schema.m_virtualIndexRowStatisticsArray_meta);
             writer.WriteContainerBegin((uint) this.m_m_virtualIndexRowStatisticsArray.Count, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -514,7 +514,7 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 4, Schema.m_virtualIndexRowStatisticsArray_meta);
         }
 
-        if (omitFields || this.m_m_queryTiersNameArray.Count != 0)
+        if (writeAllFields || this.m_m_queryTiersNameArray.Count != 0)
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 5, Schema.m_queryTiersNameArray_meta);
             writer.WriteContainerBegin((uint) this.m_m_queryTiersNameArray.Count, Microsoft.Bond.BondDataType.BT_STRING);
@@ -529,7 +529,7 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 5, Schema.m_queryTiersNameArray_meta);
         }
 
-        if (omitFields || this.m_m_tierStatisticsSetArray.Count != 0)
+        if (writeAllFields || this.m_m_tierStatisticsSetArray.Count != 0)
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 6, Schema.m_tierStatisticsSetArray_meta);
             writer.WriteContainerBegin((uint) this.m_m_tierStatisticsSetArray.Count, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -544,7 +544,7 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 6, Schema.m_tierStatisticsSetArray_meta);
         }
 
-        if (omitFields || !Schema.m_captionDPSErrorRatio_meta.default_value.Equals(this.m_m_captionDPSErrorRatio))
+        if (writeAllFields || !Schema.m_captionDPSErrorRatio_meta.default_value.Equals(this.m_m_captionDPSErrorRatio))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 7, Schema.m_captionDPSErrorRatio_meta);
             writer.WriteFloat(this.m_m_captionDPSErrorRatio);
@@ -555,7 +555,7 @@ public class VirtualIndexStatistics : Microsoft.Bond.IBondSerializable, Microsof
             writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, 7, Schema.m_captionDPSErrorRatio_meta);
         }
 
-        if (omitFields || !Schema.m_zeroResultRatio_meta.default_value.Equals(this.m_m_zeroResultRatio))
+        if (writeAllFields || !Schema.m_zeroResultRatio_meta.default_value.Equals(this.m_m_zeroResultRatio))
         {
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, 8, Schema.m_zeroResultRatio_meta);
             writer.WriteFloat(this.m_m_zeroResultRatio);

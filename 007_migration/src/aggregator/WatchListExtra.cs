@@ -296,9 +296,9 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var fieldOutput = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (fieldOutput || !Schema.m_aggregatorRowID_meta.default_value.Equals(m_m_aggregatorRowID))
+            if (writeAllFields || !Schema.m_aggregatorRowID_meta.default_value.Equals(m_m_aggregatorRowID))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_aggregatorRowID_meta);
                 writer.WriteUInt32(m_m_aggregatorRowID);
@@ -308,7 +308,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 1, Schema.m_aggregatorRowID_meta);
             }
-            if (fieldOutput || !Schema.m_minorityComplaintTime_meta.default_value.Equals(m_m_minorityComplaintTime))
+            if (writeAllFields || !Schema.m_minorityComplaintTime_meta.default_value.Equals(m_m_minorityComplaintTime))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 2, Schema.m_minorityComplaintTime_meta);
                 writer.WriteUInt64(m_m_minorityComplaintTime);
@@ -319,7 +319,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 2, Schema.m_minorityComplaintTime_meta);
             }
             var m_m_TLABRSSetSize = (uint)(this.m_m_TLABRSSet == null ? 0 : 1);
-            if (fieldOutput || (m_m_TLABRSSetSize != 0))
+            if (writeAllFields || (m_m_TLABRSSetSize != 0))
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_TLABRSSet_meta);
                 writer.WriteContainerBegin(m_m_TLABRSSetSize, BondDataType.BT_STRUCT);
@@ -337,7 +337,7 @@ namespace migration.aggregator
             writer.WriteFieldBegin(BondDataType.BT_STRUCT, 4, Schema.m_version_meta);
             this.m_m_version.Write(writer, true);
             writer.WriteFieldEnd();
-            if (fieldOutput || !Schema.m_serviceType_meta.default_value.Equals(m_m_serviceType))
+            if (writeAllFields || !Schema.m_serviceType_meta.default_value.Equals(m_m_serviceType))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 5, Schema.m_serviceType_meta);
                 writer.WriteUInt32(m_m_serviceType);

@@ -344,10 +344,10 @@ namespace migration.aggregator
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || !Schema.m_machineName_meta.default_value.Equals(m_m_machineName))
+            if (writeAllFields || !Schema.m_machineName_meta.default_value.Equals(m_m_machineName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_machineName, Schema.m_machineName_meta);
                 writer.WriteString(m_m_machineName);
@@ -358,7 +358,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_machineName, Schema.m_machineName_meta);
             }
         
-            if (omitFields || !Schema.m_watchList_WitnessName_meta.default_value.Equals(m_m_watchList_WitnessName))
+            if (writeAllFields || !Schema.m_watchList_WitnessName_meta.default_value.Equals(m_m_watchList_WitnessName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_watchList_WitnessName, Schema.m_watchList_WitnessName_meta);
                 writer.WriteString(m_m_watchList_WitnessName);
@@ -369,7 +369,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_watchList_WitnessName, Schema.m_watchList_WitnessName_meta);
             }
         
-            if (omitFields || !Schema.m_watchList_WitnessStatus_meta.default_value.Equals(m_m_watchList_WitnessStatus))
+            if (writeAllFields || !Schema.m_watchList_WitnessStatus_meta.default_value.Equals(m_m_watchList_WitnessStatus))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_watchList_WitnessStatus, Schema.m_watchList_WitnessStatus_meta);
                 writer.WriteUInt32(m_m_watchList_WitnessStatus);
@@ -380,7 +380,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_watchList_WitnessStatus, Schema.m_watchList_WitnessStatus_meta);
             }
         
-            if (omitFields || !Schema.m_watchList_PodWitnessStatus_meta.default_value.Equals(m_m_watchList_PodWitnessStatus))
+            if (writeAllFields || !Schema.m_watchList_PodWitnessStatus_meta.default_value.Equals(m_m_watchList_PodWitnessStatus))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_watchList_PodWitnessStatus, Schema.m_watchList_PodWitnessStatus_meta);
                 writer.WriteUInt32(m_m_watchList_PodWitnessStatus);
@@ -391,7 +391,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_watchList_PodWitnessStatus, Schema.m_watchList_PodWitnessStatus_meta);
             }
         
-            if (omitFields || !Schema.m_machineStatus_meta.default_value.Equals(m_m_machineStatus))
+            if (writeAllFields || !Schema.m_machineStatus_meta.default_value.Equals(m_m_machineStatus))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_machineStatus, Schema.m_machineStatus_meta);
                 writer.WriteUInt32(m_m_machineStatus);

@@ -318,11 +318,11 @@ namespace migration.aggregator
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool canOmitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel /* base */, true /* hasBase */);
 
-            if (canOmitFields || !Schema.m_witnessListSize_meta.default_value.Equals(m_m_witnessListSize))
+            if (writeAllFields || !Schema.m_witnessListSize_meta.default_value.Equals(m_m_witnessListSize))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_witnessListSize_meta);
                 writer.WriteUInt32(m_m_witnessListSize);
@@ -332,7 +332,7 @@ namespace migration.aggregator
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 1, Schema.m_witnessListSize_meta);
             }
-            if (canOmitFields || !Schema.m_witnessListFilled_meta.default_value.Equals(m_m_witnessListFilled))
+            if (writeAllFields || !Schema.m_witnessListFilled_meta.default_value.Equals(m_m_witnessListFilled))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 2, Schema.m_witnessListFilled_meta);
                 writer.WriteUInt32(m_m_witnessListFilled);
@@ -343,7 +343,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 2, Schema.m_witnessListFilled_meta);
             }
             uint m_witnessArrayNumElements = (uint) m_m_witnessArray.Count;
-            if (canOmitFields || m_witnessArrayNumElements != 0)
+            if (writeAllFields || m_witnessArrayNumElements != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_witnessArray_meta);
                 writer.WriteContainerBegin(m_witnessArrayNumElements, BondDataType.BT_STRUCT);

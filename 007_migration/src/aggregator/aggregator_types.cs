@@ -229,13 +229,13 @@ namespace migration.aggregator
         /// Actual serialization
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool canOmit = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, /*isBase=*/!isTopLevel, /*hasBase=*/true);
 
             uint _size;
             _size = (uint)this.m_m_array.Count;
 
-            if (canOmit || _size != 0)
+            if (writeAllFields || _size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 1, Schema.m_array_meta);
                 writer.WriteContainerBegin(_size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -630,10 +630,10 @@ namespace migration.aggregator
         /// Actual serialization
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool canOmit = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, /*isBase=*/!isTopLevel, /*hasBase=*/true);
 
-            if (canOmit || !Schema.m_data1_meta.default_value.Equals(this.m_m_data1))
+            if (writeAllFields || !Schema.m_data1_meta.default_value.Equals(this.m_m_data1))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 1, Schema.m_data1_meta);
                 writer.WriteUInt64(this.m_m_data1);
@@ -642,7 +642,7 @@ namespace migration.aggregator
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 1, Schema.m_data1_meta);
 
-            if (canOmit || !Schema.m_data2_meta.default_value.Equals(this.m_m_data2))
+            if (writeAllFields || !Schema.m_data2_meta.default_value.Equals(this.m_m_data2))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 2, Schema.m_data2_meta);
                 writer.WriteUInt64(this.m_m_data2);

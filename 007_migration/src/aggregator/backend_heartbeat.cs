@@ -310,11 +310,11 @@ namespace migration.aggregator
         }
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_indexUnitKeyName_meta.default_value.Equals(this.m_m_indexUnitKeyName))
+            if (writeAllFields || !Schema.m_indexUnitKeyName_meta.default_value.Equals(this.m_m_indexUnitKeyName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_indexUnitKeyName, Schema.m_indexUnitKeyName_meta);
                 writer.WriteString(this.m_m_indexUnitKeyName);
@@ -329,7 +329,7 @@ namespace migration.aggregator
             this.m_m_indexUnitStatistics.Write(writer, true);
             writer.WriteFieldEnd();
 
-            if (omitFields || !Schema.m_latestHeartbeatLatency_meta.default_value.Equals(this.m_m_latestHeartbeatLatency))
+            if (writeAllFields || !Schema.m_latestHeartbeatLatency_meta.default_value.Equals(this.m_m_latestHeartbeatLatency))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_latestHeartbeatLatency, Schema.m_latestHeartbeatLatency_meta);
                 writer.WriteFloat(this.m_m_latestHeartbeatLatency);
@@ -341,7 +341,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_latestHeartbeatLatency, Schema.m_latestHeartbeatLatency_meta);
             }
 
-            if (omitFields || !Schema.m_smoothedHeartbeatLatency_meta.default_value.Equals(this.m_m_smoothedHeartbeatLatency))
+            if (writeAllFields || !Schema.m_smoothedHeartbeatLatency_meta.default_value.Equals(this.m_m_smoothedHeartbeatLatency))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_smoothedHeartbeatLatency, Schema.m_smoothedHeartbeatLatency_meta);
                 writer.WriteFloat(this.m_m_smoothedHeartbeatLatency);
@@ -738,11 +738,11 @@ namespace migration.aggregator
         }
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_aggregatorPacketID_meta.default_value.Equals(this.m_m_aggregatorPacketID))
+            if (writeAllFields || !Schema.m_aggregatorPacketID_meta.default_value.Equals(this.m_m_aggregatorPacketID))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_aggregatorPacketID, Schema.m_aggregatorPacketID_meta);
                 writer.WriteUInt32(this.m_m_aggregatorPacketID);
@@ -754,7 +754,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_aggregatorPacketID, Schema.m_aggregatorPacketID_meta);
             }
 
-            if (omitFields || !Schema.m_tierName_meta.default_value.Equals(this.m_m_tierName))
+            if (writeAllFields || !Schema.m_tierName_meta.default_value.Equals(this.m_m_tierName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_tierName, Schema.m_tierName_meta);
                 writer.WriteString(this.m_m_tierName);

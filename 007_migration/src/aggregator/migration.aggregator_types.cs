@@ -13,7 +13,7 @@ namespace migration.aggregator
             // that case every field below is written in full, even when it holds its default
             // value. When it is false, a field that equals its schema default, an empty list or a
             // null nullable is only announced through WriteFieldOmitted.
-            var __mayOmit = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             // The struct header goes first, and every field write below depends on it. The second
             // argument is true only when this call writes a base part rather than the top-level
@@ -23,7 +23,7 @@ namespace migration.aggregator
             // A scalar is omitted only when it equals the schema default stored in the field
             // metadata. Comparing against the metadata, rather than a literal, keeps writer and
             // schema in agreement if the default changes.
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_ID_meta.default_value.Equals(m_m_Doc_ID))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_ID_meta.default_value.Equals(m_m_Doc_ID))
             {
                 // The field id (1) and the Bond type passed to WriteFieldBegin and to
                 // WriteFieldOmitted must be identical. Readers match fields by id, so a type
@@ -41,7 +41,7 @@ namespace migration.aggregator
 
             // String fields follow the same rule: they are omitted only when they equal the string
             // default in the schema metadata.
-            if (__mayOmit || !CDCaptionSet.Schema.m_CDSectionName_meta.default_value.Equals(m_m_CDSectionName))
+            if (writeAllFields || !CDCaptionSet.Schema.m_CDSectionName_meta.default_value.Equals(m_m_CDSectionName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 2, CDCaptionSet.Schema.m_CDSectionName_meta);
                 writer.WriteString((System.String)m_m_CDSectionName);
@@ -52,7 +52,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 2, CDCaptionSet.Schema.m_CDSectionName_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_CDRequestOptions_meta.default_value.Equals(m_m_CDRequestOptions))
+            if (writeAllFields || !CDCaptionSet.Schema.m_CDRequestOptions_meta.default_value.Equals(m_m_CDRequestOptions))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 3, CDCaptionSet.Schema.m_CDRequestOptions_meta);
                 writer.WriteUInt64((System.UInt64)m_m_CDRequestOptions);
@@ -68,7 +68,7 @@ namespace migration.aggregator
                 // value becomes a count of 0, so it can be omitted like any empty list. Readers
                 // must treat field 4 as a list, not as a bare UInt64.
                 var __value = m_m_CDCaptionStatus.HasValue ? 1u : 0u;
-                if (__mayOmit || __value != 0u)
+                if (writeAllFields || __value != 0u)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 4, CDCaptionSet.Schema.m_CDCaptionStatus_meta);
                     // When all fields are forced out, an unset value is still written as an empty
@@ -88,7 +88,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_CDLanguage_meta.default_value.Equals(m_m_CDLanguage))
+            if (writeAllFields || !CDCaptionSet.Schema.m_CDLanguage_meta.default_value.Equals(m_m_CDLanguage))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 5, CDCaptionSet.Schema.m_CDLanguage_meta);
                 writer.WriteString((System.String)m_m_CDLanguage);
@@ -99,7 +99,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 5, CDCaptionSet.Schema.m_CDLanguage_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_Title_meta.default_value.Equals(m_m_Doc_Title))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_Title_meta.default_value.Equals(m_m_Doc_Title))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 6, CDCaptionSet.Schema.m_Doc_Title_meta);
                 writer.WriteString((System.String)m_m_Doc_Title);
@@ -110,7 +110,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 6, CDCaptionSet.Schema.m_Doc_Title_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_NormalizedTitle_meta.default_value.Equals(m_m_Doc_NormalizedTitle))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_NormalizedTitle_meta.default_value.Equals(m_m_Doc_NormalizedTitle))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 7, CDCaptionSet.Schema.m_Doc_NormalizedTitle_meta);
                 writer.WriteString((System.String)m_m_Doc_NormalizedTitle);
@@ -121,7 +121,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 7, CDCaptionSet.Schema.m_Doc_NormalizedTitle_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_Snippet_meta.default_value.Equals(m_m_Doc_Snippet))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_Snippet_meta.default_value.Equals(m_m_Doc_Snippet))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 8, CDCaptionSet.Schema.m_Doc_Snippet_meta);
                 writer.WriteString((System.String)m_m_Doc_Snippet);
@@ -132,7 +132,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 8, CDCaptionSet.Schema.m_Doc_Snippet_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_LongSnippet_meta.default_value.Equals(m_m_Doc_LongSnippet))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_LongSnippet_meta.default_value.Equals(m_m_Doc_LongSnippet))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 9, CDCaptionSet.Schema.m_Doc_LongSnippet_meta);
                 writer.WriteString((System.String)m_m_Doc_LongSnippet);
@@ -143,7 +143,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 9, CDCaptionSet.Schema.m_Doc_LongSnippet_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_Size_meta.default_value.Equals(m_m_Doc_Size))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_Size_meta.default_value.Equals(m_m_Doc_Size))
             {
                 // A UInt32 field is written with WriteUInt32. Changing the field's wire type
                 // without changing its id would break readers that already decode id 10 as UInt32.
@@ -156,7 +156,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 10, CDCaptionSet.Schema.m_Doc_Size_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_PreParsedSize_meta.default_value.Equals(m_m_Doc_PreParsedSize))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_PreParsedSize_meta.default_value.Equals(m_m_Doc_PreParsedSize))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 11, CDCaptionSet.Schema.m_Doc_PreParsedSize_meta);
                 writer.WriteUInt32((System.UInt32)m_m_Doc_PreParsedSize);
@@ -167,7 +167,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 11, CDCaptionSet.Schema.m_Doc_PreParsedSize_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_URL_meta.default_value.Equals(m_m_Doc_URL))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_URL_meta.default_value.Equals(m_m_Doc_URL))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 12, CDCaptionSet.Schema.m_Doc_URL_meta);
                 writer.WriteString((System.String)m_m_Doc_URL);
@@ -178,7 +178,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 12, CDCaptionSet.Schema.m_Doc_URL_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_BrokenUrl_meta.default_value.Equals(m_m_Doc_BrokenUrl))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_BrokenUrl_meta.default_value.Equals(m_m_Doc_BrokenUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 13, CDCaptionSet.Schema.m_Doc_BrokenUrl_meta);
                 writer.WriteString((System.String)m_m_Doc_BrokenUrl);
@@ -189,7 +189,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 13, CDCaptionSet.Schema.m_Doc_BrokenUrl_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_OriginalDisplayURL_meta.default_value.Equals(m_m_Doc_OriginalDisplayURL))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_OriginalDisplayURL_meta.default_value.Equals(m_m_Doc_OriginalDisplayURL))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 14, CDCaptionSet.Schema.m_Doc_OriginalDisplayURL_meta);
                 writer.WriteString((System.String)m_m_Doc_OriginalDisplayURL);
@@ -200,7 +200,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 14, CDCaptionSet.Schema.m_Doc_OriginalDisplayURL_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_BrokenUrlExperimental_meta.default_value.Equals(m_m_Doc_BrokenUrlExperimental))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_BrokenUrlExperimental_meta.default_value.Equals(m_m_Doc_BrokenUrlExperimental))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 15, CDCaptionSet.Schema.m_Doc_BrokenUrlExperimental_meta);
                 writer.WriteString((System.String)m_m_Doc_BrokenUrlExperimental);
@@ -211,7 +211,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 15, CDCaptionSet.Schema.m_Doc_BrokenUrlExperimental_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaURL_meta.default_value.Equals(m_m_Doc_MediaURL))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaURL_meta.default_value.Equals(m_m_Doc_MediaURL))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 16, CDCaptionSet.Schema.m_Doc_MediaURL_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaURL);
@@ -222,7 +222,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 16, CDCaptionSet.Schema.m_Doc_MediaURL_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_VideoPlayUrl_meta.default_value.Equals(m_m_VideoPlayUrl))
+            if (writeAllFields || !CDCaptionSet.Schema.m_VideoPlayUrl_meta.default_value.Equals(m_m_VideoPlayUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 17, CDCaptionSet.Schema.m_VideoPlayUrl_meta);
                 writer.WriteString((System.String)m_m_VideoPlayUrl);
@@ -233,7 +233,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 17, CDCaptionSet.Schema.m_VideoPlayUrl_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_CDIsCaptionCached_meta.default_value.Equals(m_m_CDIsCaptionCached))
+            if (writeAllFields || !CDCaptionSet.Schema.m_CDIsCaptionCached_meta.default_value.Equals(m_m_CDIsCaptionCached))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 18, CDCaptionSet.Schema.m_CDIsCaptionCached_meta);
                 // A byte-typed field is cast to Byte before writing, so its value must fit in 0 to
@@ -246,7 +246,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT8, 18, CDCaptionSet.Schema.m_CDIsCaptionCached_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_CDRichCaptionArray_meta.default_value.Equals(m_m_CDRichCaptionArray))
+            if (writeAllFields || !CDCaptionSet.Schema.m_CDRichCaptionArray_meta.default_value.Equals(m_m_CDRichCaptionArray))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 19, CDCaptionSet.Schema.m_CDRichCaptionArray_meta);
                 writer.WriteString((System.String)m_m_CDRichCaptionArray);
@@ -257,7 +257,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 19, CDCaptionSet.Schema.m_CDRichCaptionArray_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_CachedContent_meta.default_value.Equals(m_m_Doc_CachedContent))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_CachedContent_meta.default_value.Equals(m_m_Doc_CachedContent))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 20, CDCaptionSet.Schema.m_Doc_CachedContent_meta);
                 writer.WriteString((System.String)m_m_Doc_CachedContent);
@@ -268,7 +268,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 20, CDCaptionSet.Schema.m_Doc_CachedContent_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_HighlightedCachedContent_meta.default_value.Equals(m_m_Doc_HighlightedCachedContent))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_HighlightedCachedContent_meta.default_value.Equals(m_m_Doc_HighlightedCachedContent))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 21, CDCaptionSet.Schema.m_Doc_HighlightedCachedContent_meta);
                 writer.WriteString((System.String)m_m_Doc_HighlightedCachedContent);
@@ -279,7 +279,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 21, CDCaptionSet.Schema.m_Doc_HighlightedCachedContent_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_IPAddressesReturned_meta.default_value.Equals(m_m_Doc_IPAddressesReturned))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_IPAddressesReturned_meta.default_value.Equals(m_m_Doc_IPAddressesReturned))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 22, CDCaptionSet.Schema.m_Doc_IPAddressesReturned_meta);
                 writer.WriteString((System.String)m_m_Doc_IPAddressesReturned);
@@ -290,7 +290,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 22, CDCaptionSet.Schema.m_Doc_IPAddressesReturned_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_UrlExcluded_meta.default_value.Equals(m_m_Doc_UrlExcluded))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_UrlExcluded_meta.default_value.Equals(m_m_Doc_UrlExcluded))
             {
                 // A bool is omitted when it equals its schema default, and the same comparison
                 // rule applies as for the numeric fields.
@@ -303,7 +303,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 23, CDCaptionSet.Schema.m_Doc_UrlExcluded_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_UrlCacheExcluded_meta.default_value.Equals(m_m_Doc_UrlCacheExcluded))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_UrlCacheExcluded_meta.default_value.Equals(m_m_Doc_UrlCacheExcluded))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 24, CDCaptionSet.Schema.m_Doc_UrlCacheExcluded_meta);
                 writer.WriteBool((System.Boolean)m_m_Doc_UrlCacheExcluded);
@@ -314,7 +314,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 24, CDCaptionSet.Schema.m_Doc_UrlCacheExcluded_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_UrlExclusionType_meta.default_value.Equals(m_m_Doc_UrlExclusionType))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_UrlExclusionType_meta.default_value.Equals(m_m_Doc_UrlExclusionType))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 25, CDCaptionSet.Schema.m_Doc_UrlExclusionType_meta);
                 writer.WriteUInt32((System.UInt32)m_m_Doc_UrlExclusionType);
@@ -332,7 +332,7 @@ namespace migration.aggregator
                 var __size = (UInt32)m_m_Doc_CategoryArray.Count;
                 // An empty list counts as the default and is omitted unless all fields are forced
                 // out. In that case an empty list with count 0 is written.
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 26, CDCaptionSet.Schema.m_Doc_CategoryArray_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRING);
@@ -351,7 +351,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_LargeShingleHistory_meta.default_value.Equals(m_m_Doc_LargeShingleHistory))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_LargeShingleHistory_meta.default_value.Equals(m_m_Doc_LargeShingleHistory))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 27, CDCaptionSet.Schema.m_Doc_LargeShingleHistory_meta);
                 writer.WriteString((System.String)m_m_Doc_LargeShingleHistory);
@@ -362,7 +362,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 27, CDCaptionSet.Schema.m_Doc_LargeShingleHistory_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_LastDownloadTimeHistory_meta.default_value.Equals(m_m_Doc_LastDownloadTimeHistory))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_LastDownloadTimeHistory_meta.default_value.Equals(m_m_Doc_LastDownloadTimeHistory))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 28, CDCaptionSet.Schema.m_Doc_LastDownloadTimeHistory_meta);
                 writer.WriteString((System.String)m_m_Doc_LastDownloadTimeHistory);
@@ -375,7 +375,7 @@ namespace migration.aggregator
 
             {
                 var __size = (UInt32)m_m_Doc_RedirectSourceHashArray.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 29, CDCaptionSet.Schema.m_Doc_RedirectSourceHashArray_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRING);
@@ -392,7 +392,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_CDMsnBotContentStatusType_meta.default_value.Equals(m_m_CDMsnBotContentStatusType))
+            if (writeAllFields || !CDCaptionSet.Schema.m_CDMsnBotContentStatusType_meta.default_value.Equals(m_m_CDMsnBotContentStatusType))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 30, CDCaptionSet.Schema.m_CDMsnBotContentStatusType_meta);
                 writer.WriteString((System.String)m_m_CDMsnBotContentStatusType);
@@ -403,7 +403,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 30, CDCaptionSet.Schema.m_CDMsnBotContentStatusType_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_URLInfoBackendBlob_meta.default_value.Equals(m_m_URLInfoBackendBlob))
+            if (writeAllFields || !CDCaptionSet.Schema.m_URLInfoBackendBlob_meta.default_value.Equals(m_m_URLInfoBackendBlob))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 31, CDCaptionSet.Schema.m_URLInfoBackendBlob_meta);
                 writer.WriteString((System.String)m_m_URLInfoBackendBlob);
@@ -419,7 +419,7 @@ namespace migration.aggregator
                 // reference becomes a count of 0 and writes no element, so null never reaches the
                 // Write call below.
                 var __size = m_m_CDDocumentStatisticsSet != null ? 1u : 0u;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 32, CDCaptionSet.Schema.m_CDDocumentStatisticsSet_meta);
                     // The container is declared as holding structs, so the nested Write call below
@@ -443,7 +443,7 @@ namespace migration.aggregator
 
             {
                 var __size = m_m_CDDebugInfoSet != null ? 1u : 0u;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 33, CDCaptionSet.Schema.m_CDDebugInfoSet_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -460,7 +460,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_DominantImageURL_meta.default_value.Equals(m_m_Doc_DominantImageURL))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_DominantImageURL_meta.default_value.Equals(m_m_Doc_DominantImageURL))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 34, CDCaptionSet.Schema.m_Doc_DominantImageURL_meta);
                 writer.WriteString((System.String)m_m_Doc_DominantImageURL);
@@ -475,7 +475,7 @@ namespace migration.aggregator
                 // Each element of a struct list is written as a complete struct. Every element
                 // must be non-null, because the loop calls Write on each one without a check.
                 var __size = (UInt32)m_m_CDResultPartList.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 35, CDCaptionSet.Schema.m_CDResultPartList_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -494,7 +494,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_DisplayURL_meta.default_value.Equals(m_m_Doc_DisplayURL))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_DisplayURL_meta.default_value.Equals(m_m_Doc_DisplayURL))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 36, CDCaptionSet.Schema.m_Doc_DisplayURL_meta);
                 writer.WriteString((System.String)m_m_Doc_DisplayURL);
@@ -517,7 +517,7 @@ namespace migration.aggregator
 
             // Ids are not contiguous here: 37 is followed by 39. Readers match fields by id, so
             // each id must keep its type, and a new field needs an id not used before.
-            if (__mayOmit || !CDCaptionSet.Schema.m_ResponseTimeStamp_meta.default_value.Equals(m_m_ResponseTimeStamp))
+            if (writeAllFields || !CDCaptionSet.Schema.m_ResponseTimeStamp_meta.default_value.Equals(m_m_ResponseTimeStamp))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 39, CDCaptionSet.Schema.m_ResponseTimeStamp_meta);
                 writer.WriteUInt64((System.UInt64)m_m_ResponseTimeStamp);
@@ -530,7 +530,7 @@ namespace migration.aggregator
 
             {
                 var __size = m_m_Doc_UrlHash != null ? 1u : 0u;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 40, CDCaptionSet.Schema.m_Doc_UrlHash_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -547,7 +547,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_AgeTimestamp_meta.default_value.Equals(m_m_Doc_AgeTimestamp))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_AgeTimestamp_meta.default_value.Equals(m_m_Doc_AgeTimestamp))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 41, CDCaptionSet.Schema.m_Doc_AgeTimestamp_meta);
                 writer.WriteUInt64((System.UInt64)m_m_Doc_AgeTimestamp);
@@ -558,7 +558,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 41, CDCaptionSet.Schema.m_Doc_AgeTimestamp_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_UrlMalwareExcluded_meta.default_value.Equals(m_m_Doc_UrlMalwareExcluded))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_UrlMalwareExcluded_meta.default_value.Equals(m_m_Doc_UrlMalwareExcluded))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 42, CDCaptionSet.Schema.m_Doc_UrlMalwareExcluded_meta);
                 writer.WriteBool((System.Boolean)m_m_Doc_UrlMalwareExcluded);
@@ -571,7 +571,7 @@ namespace migration.aggregator
 
             // The ids jump again, from 42 to 45. Gaps in the id sequence are allowed, because ids,
             // not positions, identify fields on the wire.
-            if (__mayOmit || !CDCaptionSet.Schema.m_environmentName_meta.default_value.Equals(m_m_environmentName))
+            if (writeAllFields || !CDCaptionSet.Schema.m_environmentName_meta.default_value.Equals(m_m_environmentName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 45, CDCaptionSet.Schema.m_environmentName_meta);
                 writer.WriteString((System.String)m_m_environmentName);
@@ -582,7 +582,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 45, CDCaptionSet.Schema.m_environmentName_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_SnippetTierName_meta.default_value.Equals(m_m_Doc_SnippetTierName))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_SnippetTierName_meta.default_value.Equals(m_m_Doc_SnippetTierName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 46, CDCaptionSet.Schema.m_Doc_SnippetTierName_meta);
                 writer.WriteString((System.String)m_m_Doc_SnippetTierName);
@@ -595,7 +595,7 @@ namespace migration.aggregator
 
             {
                 var __size = (UInt32)m_m_Doc_BrokenTitleWords.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 47, CDCaptionSet.Schema.m_Doc_BrokenTitleWords_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRING);
@@ -614,7 +614,7 @@ namespace migration.aggregator
 
             {
                 var __size = (UInt32)m_m_Doc_BrokenSnippetWords.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 48, CDCaptionSet.Schema.m_Doc_BrokenSnippetWords_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRING);
@@ -635,7 +635,7 @@ namespace migration.aggregator
                 // This is the same zero-or-one list encoding as field 4, applied to a second
                 // nullable UInt64.
                 var __value = m_m_ISN_Doc_ID.HasValue ? 1u : 0u;
-                if (__mayOmit || __value != 0u)
+                if (writeAllFields || __value != 0u)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 50, CDCaptionSet.Schema.m_ISN_Doc_ID_meta);
                     writer.WriteContainerBegin(__value, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -656,7 +656,7 @@ namespace migration.aggregator
                 // A null sub-response gives a count of 0 and is omitted. Otherwise it is written
                 // as a single struct element.
                 var __size = m_m_globalFeatureResponse != null ? 1u : 0u;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 60, CDCaptionSet.Schema.m_globalFeatureResponse_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -675,7 +675,7 @@ namespace migration.aggregator
 
             // The ids jump to 100 here. The gap is permitted for the same reason as the earlier
             // gaps.
-            if (__mayOmit || !CDCaptionSet.Schema.m_CDFeedCaptionDataExt_meta.default_value.Equals(m_m_CDFeedCaptionDataExt))
+            if (writeAllFields || !CDCaptionSet.Schema.m_CDFeedCaptionDataExt_meta.default_value.Equals(m_m_CDFeedCaptionDataExt))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 100, CDCaptionSet.Schema.m_CDFeedCaptionDataExt_meta);
                 writer.WriteString((System.String)m_m_CDFeedCaptionDataExt);
@@ -686,7 +686,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 100, CDCaptionSet.Schema.m_CDFeedCaptionDataExt_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_RedirectedToUrl_meta.default_value.Equals(m_m_Doc_RedirectedToUrl))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_RedirectedToUrl_meta.default_value.Equals(m_m_Doc_RedirectedToUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 101, CDCaptionSet.Schema.m_Doc_RedirectedToUrl_meta);
                 writer.WriteString((System.String)m_m_Doc_RedirectedToUrl);
@@ -697,7 +697,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 101, CDCaptionSet.Schema.m_Doc_RedirectedToUrl_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_CDCountry_meta.default_value.Equals(m_m_CDCountry))
+            if (writeAllFields || !CDCaptionSet.Schema.m_CDCountry_meta.default_value.Equals(m_m_CDCountry))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 102, CDCaptionSet.Schema.m_CDCountry_meta);
                 writer.WriteString((System.String)m_m_CDCountry);
@@ -708,7 +708,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 102, CDCaptionSet.Schema.m_CDCountry_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_TbUrlHits_meta.default_value.Equals(m_m_Doc_TbUrlHits))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_TbUrlHits_meta.default_value.Equals(m_m_Doc_TbUrlHits))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 103, CDCaptionSet.Schema.m_Doc_TbUrlHits_meta);
                 writer.WriteString((System.String)m_m_Doc_TbUrlHits);
@@ -719,7 +719,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 103, CDCaptionSet.Schema.m_Doc_TbUrlHits_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_TbUrlUsers_meta.default_value.Equals(m_m_Doc_TbUrlUsers))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_TbUrlUsers_meta.default_value.Equals(m_m_Doc_TbUrlUsers))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 104, CDCaptionSet.Schema.m_Doc_TbUrlUsers_meta);
                 writer.WriteString((System.String)m_m_Doc_TbUrlUsers);
@@ -730,7 +730,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 104, CDCaptionSet.Schema.m_Doc_TbUrlUsers_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_TbDomainHits_meta.default_value.Equals(m_m_Doc_TbDomainHits))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_TbDomainHits_meta.default_value.Equals(m_m_Doc_TbDomainHits))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 105, CDCaptionSet.Schema.m_Doc_TbDomainHits_meta);
                 writer.WriteString((System.String)m_m_Doc_TbDomainHits);
@@ -741,7 +741,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 105, CDCaptionSet.Schema.m_Doc_TbDomainHits_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_TbDomainUsers_meta.default_value.Equals(m_m_Doc_TbDomainUsers))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_TbDomainUsers_meta.default_value.Equals(m_m_Doc_TbDomainUsers))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 106, CDCaptionSet.Schema.m_Doc_TbDomainUsers_meta);
                 writer.WriteString((System.String)m_m_Doc_TbDomainUsers);
@@ -752,7 +752,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 106, CDCaptionSet.Schema.m_Doc_TbDomainUsers_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_DocumentCRC32_meta.default_value.Equals(m_m_Doc_DocumentCRC32))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_DocumentCRC32_meta.default_value.Equals(m_m_Doc_DocumentCRC32))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 107, CDCaptionSet.Schema.m_Doc_DocumentCRC32_meta);
                 writer.WriteString((System.String)m_m_Doc_DocumentCRC32);
@@ -763,7 +763,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 107, CDCaptionSet.Schema.m_Doc_DocumentCRC32_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_CanonicalRedirectedToUrl_meta.default_value.Equals(m_m_Doc_CanonicalRedirectedToUrl))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_CanonicalRedirectedToUrl_meta.default_value.Equals(m_m_Doc_CanonicalRedirectedToUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 108, CDCaptionSet.Schema.m_Doc_CanonicalRedirectedToUrl_meta);
                 writer.WriteString((System.String)m_m_Doc_CanonicalRedirectedToUrl);
@@ -774,7 +774,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 108, CDCaptionSet.Schema.m_Doc_CanonicalRedirectedToUrl_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_Scraping_meta.default_value.Equals(m_m_Doc_Scraping))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_Scraping_meta.default_value.Equals(m_m_Doc_Scraping))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 109, CDCaptionSet.Schema.m_Doc_Scraping_meta);
                 writer.WriteString((System.String)m_m_Doc_Scraping);
@@ -785,7 +785,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 109, CDCaptionSet.Schema.m_Doc_Scraping_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_LastLargeShinglePrint_meta.default_value.Equals(m_m_Doc_LastLargeShinglePrint))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_LastLargeShinglePrint_meta.default_value.Equals(m_m_Doc_LastLargeShinglePrint))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 110, CDCaptionSet.Schema.m_Doc_LastLargeShinglePrint_meta);
                 writer.WriteString((System.String)m_m_Doc_LastLargeShinglePrint);
@@ -798,7 +798,7 @@ namespace migration.aggregator
 
             // The ids start again at 150 for the next group of fields. Gaps between groups do not
             // affect how readers decode the fields.
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaSourceTitle_meta.default_value.Equals(m_m_Doc_MediaSourceTitle))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaSourceTitle_meta.default_value.Equals(m_m_Doc_MediaSourceTitle))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 150, CDCaptionSet.Schema.m_Doc_MediaSourceTitle_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaSourceTitle);
@@ -809,7 +809,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 150, CDCaptionSet.Schema.m_Doc_MediaSourceTitle_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_MediaFileFormat_meta.default_value.Equals(m_m_MediaFileFormat))
+            if (writeAllFields || !CDCaptionSet.Schema.m_MediaFileFormat_meta.default_value.Equals(m_m_MediaFileFormat))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 151, CDCaptionSet.Schema.m_MediaFileFormat_meta);
                 writer.WriteString((System.String)m_m_MediaFileFormat);
@@ -820,7 +820,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 151, CDCaptionSet.Schema.m_MediaFileFormat_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaDAPublicationDate_meta.default_value.Equals(m_m_Doc_MediaDAPublicationDate))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaDAPublicationDate_meta.default_value.Equals(m_m_Doc_MediaDAPublicationDate))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 152, CDCaptionSet.Schema.m_Doc_MediaDAPublicationDate_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaDAPublicationDate);
@@ -831,7 +831,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 152, CDCaptionSet.Schema.m_Doc_MediaDAPublicationDate_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaDATimeLength_meta.default_value.Equals(m_m_Doc_MediaDATimeLength))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaDATimeLength_meta.default_value.Equals(m_m_Doc_MediaDATimeLength))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 153, CDCaptionSet.Schema.m_Doc_MediaDATimeLength_meta);
                 writer.WriteUInt32((System.UInt32)m_m_Doc_MediaDATimeLength);
@@ -842,7 +842,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 153, CDCaptionSet.Schema.m_Doc_MediaDATimeLength_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaTimeLength_meta.default_value.Equals(m_m_Doc_MediaTimeLength))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaTimeLength_meta.default_value.Equals(m_m_Doc_MediaTimeLength))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 154, CDCaptionSet.Schema.m_Doc_MediaTimeLength_meta);
                 writer.WriteUInt32((System.UInt32)m_m_Doc_MediaTimeLength);
@@ -853,7 +853,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 154, CDCaptionSet.Schema.m_Doc_MediaTimeLength_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaRealtime_meta.default_value.Equals(m_m_Doc_MediaRealtime))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaRealtime_meta.default_value.Equals(m_m_Doc_MediaRealtime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 155, CDCaptionSet.Schema.m_Doc_MediaRealtime_meta);
                 writer.WriteUInt8((System.Byte)m_m_Doc_MediaRealtime);
@@ -864,7 +864,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT8, 155, CDCaptionSet.Schema.m_Doc_MediaRealtime_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_JsFrameBreaker_meta.default_value.Equals(m_m_JsFrameBreaker))
+            if (writeAllFields || !CDCaptionSet.Schema.m_JsFrameBreaker_meta.default_value.Equals(m_m_JsFrameBreaker))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT8, 156, CDCaptionSet.Schema.m_JsFrameBreaker_meta);
                 writer.WriteUInt8((System.Byte)m_m_JsFrameBreaker);
@@ -875,7 +875,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT8, 156, CDCaptionSet.Schema.m_JsFrameBreaker_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_MediaUniqueId_meta.default_value.Equals(m_m_MediaUniqueId))
+            if (writeAllFields || !CDCaptionSet.Schema.m_MediaUniqueId_meta.default_value.Equals(m_m_MediaUniqueId))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 157, CDCaptionSet.Schema.m_MediaUniqueId_meta);
                 writer.WriteString((System.String)m_m_MediaUniqueId);
@@ -888,7 +888,7 @@ namespace migration.aggregator
 
             {
                 var __size = (UInt32)m_m_ThumbnailArray.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 158, CDCaptionSet.Schema.m_ThumbnailArray_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -905,7 +905,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaMD5Hash_meta.default_value.Equals(m_m_Doc_MediaMD5Hash))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaMD5Hash_meta.default_value.Equals(m_m_Doc_MediaMD5Hash))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 159, CDCaptionSet.Schema.m_Doc_MediaMD5Hash_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaMD5Hash);
@@ -916,7 +916,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 159, CDCaptionSet.Schema.m_Doc_MediaMD5Hash_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_FoundDate_meta.default_value.Equals(m_m_Doc_FoundDate))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_FoundDate_meta.default_value.Equals(m_m_Doc_FoundDate))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 160, CDCaptionSet.Schema.m_Doc_FoundDate_meta);
                 writer.WriteString((System.String)m_m_Doc_FoundDate);
@@ -927,7 +927,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 160, CDCaptionSet.Schema.m_Doc_FoundDate_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_FoundTime_meta.default_value.Equals(m_m_Doc_FoundTime))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_FoundTime_meta.default_value.Equals(m_m_Doc_FoundTime))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 161, CDCaptionSet.Schema.m_Doc_FoundTime_meta);
                 writer.WriteString((System.String)m_m_Doc_FoundTime);
@@ -938,7 +938,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 161, CDCaptionSet.Schema.m_Doc_FoundTime_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaColorWaveletLLFingerPrint_meta.default_value.Equals(m_m_Doc_MediaColorWaveletLLFingerPrint))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaColorWaveletLLFingerPrint_meta.default_value.Equals(m_m_Doc_MediaColorWaveletLLFingerPrint))
             {
                 // The fields from id 200 onward are written in ascending id order, like every
                 // group before them in this method.
@@ -951,7 +951,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 200, CDCaptionSet.Schema.m_Doc_MediaColorWaveletLLFingerPrint_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaFaceVector_meta.default_value.Equals(m_m_Doc_MediaFaceVector))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaFaceVector_meta.default_value.Equals(m_m_Doc_MediaFaceVector))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 201, CDCaptionSet.Schema.m_Doc_MediaFaceVector_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaFaceVector);
@@ -962,7 +962,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 201, CDCaptionSet.Schema.m_Doc_MediaFaceVector_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaEOH_meta.default_value.Equals(m_m_Doc_MediaEOH))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaEOH_meta.default_value.Equals(m_m_Doc_MediaEOH))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 202, CDCaptionSet.Schema.m_Doc_MediaEOH_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaEOH);
@@ -973,7 +973,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 202, CDCaptionSet.Schema.m_Doc_MediaEOH_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaHOG_meta.default_value.Equals(m_m_Doc_MediaHOG))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaHOG_meta.default_value.Equals(m_m_Doc_MediaHOG))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 203, CDCaptionSet.Schema.m_Doc_MediaHOG_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaHOG);
@@ -984,7 +984,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 203, CDCaptionSet.Schema.m_Doc_MediaHOG_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaColorCell_meta.default_value.Equals(m_m_Doc_MediaColorCell))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaColorCell_meta.default_value.Equals(m_m_Doc_MediaColorCell))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 204, CDCaptionSet.Schema.m_Doc_MediaColorCell_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaColorCell);
@@ -995,7 +995,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 204, CDCaptionSet.Schema.m_Doc_MediaColorCell_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaColorSignature_meta.default_value.Equals(m_m_Doc_MediaColorSignature))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaColorSignature_meta.default_value.Equals(m_m_Doc_MediaColorSignature))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 205, CDCaptionSet.Schema.m_Doc_MediaColorSignature_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaColorSignature);
@@ -1008,7 +1008,7 @@ namespace migration.aggregator
 
             {
                 var __size = (UInt32)m_m_Doc_MediaFaceRecogGlobalFea.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 206, CDCaptionSet.Schema.m_Doc_MediaFaceRecogGlobalFea_meta);
                     // A byte list written through this path emits one UInt8 per element. It
@@ -1030,7 +1030,7 @@ namespace migration.aggregator
 
             {
                 var __size = (UInt32)m_m_Doc_MediaT2S2.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 207, CDCaptionSet.Schema.m_Doc_MediaT2S2_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1047,7 +1047,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaSIFTVector_meta.default_value.Equals(m_m_Doc_MediaSIFTVector))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaSIFTVector_meta.default_value.Equals(m_m_Doc_MediaSIFTVector))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 208, CDCaptionSet.Schema.m_Doc_MediaSIFTVector_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaSIFTVector);
@@ -1060,7 +1060,7 @@ namespace migration.aggregator
 
             {
                 var __size = (UInt32)m_m_Doc_MediaColorStructure.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 209, CDCaptionSet.Schema.m_Doc_MediaColorStructure_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1077,7 +1077,7 @@ namespace migration.aggregator
                 }
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaBlackWhiteForSimilarity_meta.default_value.Equals(m_m_Doc_MediaBlackWhiteForSimilarity))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaBlackWhiteForSimilarity_meta.default_value.Equals(m_m_Doc_MediaBlackWhiteForSimilarity))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 210, CDCaptionSet.Schema.m_Doc_MediaBlackWhiteForSimilarity_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaBlackWhiteForSimilarity);
@@ -1088,7 +1088,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 210, CDCaptionSet.Schema.m_Doc_MediaBlackWhiteForSimilarity_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaIntentionType_meta.default_value.Equals(m_m_Doc_MediaIntentionType))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaIntentionType_meta.default_value.Equals(m_m_Doc_MediaIntentionType))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 211, CDCaptionSet.Schema.m_Doc_MediaIntentionType_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaIntentionType);
@@ -1099,7 +1099,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 211, CDCaptionSet.Schema.m_Doc_MediaIntentionType_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_MediaColorEntropy_meta.default_value.Equals(m_m_MediaColorEntropy))
+            if (writeAllFields || !CDCaptionSet.Schema.m_MediaColorEntropy_meta.default_value.Equals(m_m_MediaColorEntropy))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 212, CDCaptionSet.Schema.m_MediaColorEntropy_meta);
                 writer.WriteString((System.String)m_m_MediaColorEntropy);
@@ -1110,7 +1110,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 212, CDCaptionSet.Schema.m_MediaColorEntropy_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaAudioFingerPrint_meta.default_value.Equals(m_m_Doc_MediaAudioFingerPrint))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaAudioFingerPrint_meta.default_value.Equals(m_m_Doc_MediaAudioFingerPrint))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 213, CDCaptionSet.Schema.m_Doc_MediaAudioFingerPrint_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaAudioFingerPrint);
@@ -1121,7 +1121,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 213, CDCaptionSet.Schema.m_Doc_MediaAudioFingerPrint_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaDADescription_meta.default_value.Equals(m_m_Doc_MediaDADescription))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaDADescription_meta.default_value.Equals(m_m_Doc_MediaDADescription))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 214, CDCaptionSet.Schema.m_Doc_MediaDADescription_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaDADescription);
@@ -1132,7 +1132,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 214, CDCaptionSet.Schema.m_Doc_MediaDADescription_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaSourceHost_meta.default_value.Equals(m_m_Doc_MediaSourceHost))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaSourceHost_meta.default_value.Equals(m_m_Doc_MediaSourceHost))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 215, CDCaptionSet.Schema.m_Doc_MediaSourceHost_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaSourceHost);
@@ -1143,7 +1143,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 215, CDCaptionSet.Schema.m_Doc_MediaSourceHost_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaDescription_meta.default_value.Equals(m_m_Doc_MediaDescription))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaDescription_meta.default_value.Equals(m_m_Doc_MediaDescription))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 216, CDCaptionSet.Schema.m_Doc_MediaDescription_meta);
                 writer.WriteString((System.String)m_m_Doc_MediaDescription);
@@ -1154,7 +1154,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 216, CDCaptionSet.Schema.m_Doc_MediaDescription_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_MediaFileSize_meta.default_value.Equals(m_m_Doc_MediaFileSize))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_MediaFileSize_meta.default_value.Equals(m_m_Doc_MediaFileSize))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 217, CDCaptionSet.Schema.m_Doc_MediaFileSize_meta);
                 writer.WriteUInt32((System.UInt32)m_m_Doc_MediaFileSize);
@@ -1165,7 +1165,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 217, CDCaptionSet.Schema.m_Doc_MediaFileSize_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_VideoPageUrl_meta.default_value.Equals(m_m_VideoPageUrl))
+            if (writeAllFields || !CDCaptionSet.Schema.m_VideoPageUrl_meta.default_value.Equals(m_m_VideoPageUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 218, CDCaptionSet.Schema.m_VideoPageUrl_meta);
                 writer.WriteString((System.String)m_m_VideoPageUrl);
@@ -1176,7 +1176,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 218, CDCaptionSet.Schema.m_VideoPageUrl_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_RedirectSpam_meta.default_value.Equals(m_m_Doc_RedirectSpam))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_RedirectSpam_meta.default_value.Equals(m_m_Doc_RedirectSpam))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 219, CDCaptionSet.Schema.m_Doc_RedirectSpam_meta);
                 writer.WriteString((System.String)m_m_Doc_RedirectSpam);
@@ -1187,7 +1187,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 219, CDCaptionSet.Schema.m_Doc_RedirectSpam_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_ParkedDomain_meta.default_value.Equals(m_m_Doc_ParkedDomain))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_ParkedDomain_meta.default_value.Equals(m_m_Doc_ParkedDomain))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 220, CDCaptionSet.Schema.m_Doc_ParkedDomain_meta);
                 writer.WriteString((System.String)m_m_Doc_ParkedDomain);
@@ -1198,7 +1198,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 220, CDCaptionSet.Schema.m_Doc_ParkedDomain_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_Doc_DriveByDownloadURL_meta.default_value.Equals(m_m_Doc_DriveByDownloadURL))
+            if (writeAllFields || !CDCaptionSet.Schema.m_Doc_DriveByDownloadURL_meta.default_value.Equals(m_m_Doc_DriveByDownloadURL))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 221, CDCaptionSet.Schema.m_Doc_DriveByDownloadURL_meta);
                 writer.WriteString((System.String)m_m_Doc_DriveByDownloadURL);
@@ -1214,7 +1214,7 @@ namespace migration.aggregator
                 // collection's Count property. An empty list is omitted unless all fields are
                 // forced out.
                 var __size = (UInt32)m_m_Doc_MediaPCASimImgFeature600.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 222, CDCaptionSet.Schema.m_Doc_MediaPCASimImgFeature600_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_UINT8);
@@ -1235,7 +1235,7 @@ namespace migration.aggregator
                 // Blob fields take their element count from the blob itself. An empty blob gives 0
                 // and is omitted unless fields are forced out.
                 var __size = Microsoft.Bond.BlobExtension.GetCount(m_m_Doc_SearchByImageFeatures);
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 223, CDCaptionSet.Schema.m_Doc_SearchByImageFeatures_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_INT8);
@@ -1254,7 +1254,7 @@ namespace migration.aggregator
 
             // The ids jump to 300 here, following the same rule of unique ids that each keep their
             // type.
-            if (__mayOmit || !CDCaptionSet.Schema.m_CDL3TestProperty1_meta.default_value.Equals(m_m_CDL3TestProperty1))
+            if (writeAllFields || !CDCaptionSet.Schema.m_CDL3TestProperty1_meta.default_value.Equals(m_m_CDL3TestProperty1))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 300, CDCaptionSet.Schema.m_CDL3TestProperty1_meta);
                 writer.WriteString((System.String)m_m_CDL3TestProperty1);
@@ -1265,7 +1265,7 @@ namespace migration.aggregator
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 300, CDCaptionSet.Schema.m_CDL3TestProperty1_meta);
             }
 
-            if (__mayOmit || !CDCaptionSet.Schema.m_CDL3TestProperty2_meta.default_value.Equals(m_m_CDL3TestProperty2))
+            if (writeAllFields || !CDCaptionSet.Schema.m_CDL3TestProperty2_meta.default_value.Equals(m_m_CDL3TestProperty2))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 301, CDCaptionSet.Schema.m_CDL3TestProperty2_meta);
                 writer.WriteString((System.String)m_m_CDL3TestProperty2);
@@ -1280,7 +1280,7 @@ namespace migration.aggregator
                 // This follows the same blob rule as field 223: count and data both come from the
                 // blob, and an empty blob is omitted unless fields are forced out.
                 var __size = Microsoft.Bond.BlobExtension.GetCount(m_m_Doc_CachedContentBlob);
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     // The blob is declared as an INT8 list, and its single bulk write must supply
                     // exactly __size bytes.
@@ -1300,7 +1300,7 @@ namespace migration.aggregator
                 // A null reference here gives a count of 0, so the field is omitted. A non-null
                 // reference is written as a list holding one struct.
                 var __size = m_m_CDSocialFeatures != null ? 1u : 0u;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 400, CDCaptionSet.Schema.m_CDSocialFeatures_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1320,7 +1320,7 @@ namespace migration.aggregator
             {
                 // This is the same zero-or-one struct list encoding as field 400.
                 var __size = m_m_dralatiaDocument != null ? 1u : 0u;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 500, CDCaptionSet.Schema.m_dralatiaDocument_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1341,7 +1341,7 @@ namespace migration.aggregator
                 // This uses the same nullable struct encoding. The Write call runs only when the
                 // reference is non-null.
                 var __size = m_m_napaResponse != null ? 1u : 0u;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 510, CDCaptionSet.Schema.m_napaResponse_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1362,7 +1362,7 @@ namespace migration.aggregator
                 // Each card is written as a full struct. All entries must be non-null, since the
                 // loop does not check them.
                 var __size = (UInt32)m_m_documentCardList.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 600, CDCaptionSet.Schema.m_documentCardList_meta);
                     writer.WriteContainerBegin(__size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -1384,7 +1384,7 @@ namespace migration.aggregator
                 // under a list header of that length, and an empty list is omitted unless all
                 // fields are forced out.
                 var __size = (UInt32)m_m_Passthrough.Count;
-                if (__mayOmit || __size != 0)
+                if (writeAllFields || __size != 0)
                 {
                     // The id 8191 lies far above the other ids. Any id used for a new field must
                     // not collide with it.

@@ -296,11 +296,11 @@ namespace migration.aggregator
         // Serializes the fields defined in this struct.
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             
 
-            if (omitFields || !Schema.m_aggregatorPacketId_meta.default_value.Equals(m_m_aggregatorPacketId))
+            if (writeAllFields || !Schema.m_aggregatorPacketId_meta.default_value.Equals(m_m_aggregatorPacketId))
             {
 
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_aggregatorPacketId_meta);
@@ -314,7 +314,7 @@ namespace migration.aggregator
             }
 
             uint count_prop_1 = (uint)this.m_m_perfInfoBlob.Count;
-            if (omitFields || count_prop_1 != 0)
+            if (writeAllFields || count_prop_1 != 0)
             {
 
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 4, Schema.m_perfInfoBlob_meta);
@@ -800,11 +800,11 @@ namespace migration.aggregator
         // Serializes the fields defined in this struct.
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             
 
-            if (omitFields || !Schema.m_priority_meta.default_value.Equals(m_m_priority))
+            if (writeAllFields || !Schema.m_priority_meta.default_value.Equals(m_m_priority))
             {
 
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_priority_meta);
@@ -818,7 +818,7 @@ namespace migration.aggregator
             }
 
 
-            if (omitFields || !Schema.m_isnCacheKey_meta.default_value.Equals(m_m_isnCacheKey))
+            if (writeAllFields || !Schema.m_isnCacheKey_meta.default_value.Equals(m_m_isnCacheKey))
             {
 
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_isnCacheKey_meta);
@@ -832,7 +832,7 @@ namespace migration.aggregator
             }
 
 
-            if (omitFields || !Schema.m_cdgCacheKey_meta.default_value.Equals(m_m_cdgCacheKey))
+            if (writeAllFields || !Schema.m_cdgCacheKey_meta.default_value.Equals(m_m_cdgCacheKey))
             {
 
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_cdgCacheKey_meta);

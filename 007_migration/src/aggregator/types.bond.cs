@@ -759,7 +759,7 @@ namespace migration.aggregator {
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Globalization", "CA1300:SpecifyMessageBoxOptions", MessageId="2")]
     protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
     {
-      bool __hasOmittableFields = !writer.MayOmitFields;
+      bool writeAllFields = !writer.MayOmitFields;
       writer.WriteStructBegin(Schema.meta, !isTopLevel, /* write base as such */ true);
 
       {
@@ -768,7 +768,7 @@ namespace migration.aggregator {
         writer.WriteFieldEnd();
       }
 
-      if (__hasOmittableFields || !(Schema.m_EnvironmentName_meta.default_value.Equals(m_m_EnvironmentName)))
+      if (writeAllFields || !(Schema.m_EnvironmentName_meta.default_value.Equals(m_m_EnvironmentName)))
       {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_EnvironmentName_meta);
         writer.WriteString(m_m_EnvironmentName);
@@ -780,7 +780,7 @@ namespace migration.aggregator {
       }
 
       uint m_m_FcsResponseStatus_size = m_m_FcsResponseStatus.HasValue ? 1U : 0;
-      if (__hasOmittableFields || (m_m_FcsResponseStatus_size != 0))
+      if (writeAllFields || (m_m_FcsResponseStatus_size != 0))
       {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 3, Schema.m_FcsResponseStatus_meta);
         writer.WriteContainerBegin(m_m_FcsResponseStatus_size, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -797,7 +797,7 @@ namespace migration.aggregator {
       }
 
       uint m_m_FcsPacketID_size = m_m_FcsPacketID.HasValue ? 1U : 0;
-      if (__hasOmittableFields || (m_m_FcsPacketID_size != 0))
+      if (writeAllFields || (m_m_FcsPacketID_size != 0))
       {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 4, Schema.m_FcsPacketID_meta);
         writer.WriteContainerBegin(m_m_FcsPacketID_size, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -814,7 +814,7 @@ namespace migration.aggregator {
       }
 
       uint m_m_FCSQueryMultiplierID_size = m_m_FCSQueryMultiplierID.HasValue ? 1U : 0;
-      if (__hasOmittableFields || (m_m_FCSQueryMultiplierID_size != 0))
+      if (writeAllFields || (m_m_FCSQueryMultiplierID_size != 0))
       {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 5, Schema.m_FCSQueryMultiplierID_meta);
         writer.WriteContainerBegin(m_m_FCSQueryMultiplierID_size, Microsoft.Bond.BondDataType.BT_UINT32);
@@ -837,7 +837,7 @@ namespace migration.aggregator {
       }
 
       uint m_m_QueryAuditSet_size = (uint) (m_m_QueryAuditSet == null ? 0 : 1);
-      if (__hasOmittableFields || (m_m_QueryAuditSet_size != 0))
+      if (writeAllFields || (m_m_QueryAuditSet_size != 0))
       {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 10, Schema.m_QueryAuditSet_meta);
         writer.WriteContainerBegin(m_m_QueryAuditSet_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -854,7 +854,7 @@ namespace migration.aggregator {
       }
 
       uint m_m_CDCaptionArray_size = (uint) m_m_CDCaptionArray.Count;
-      if (__hasOmittableFields || (m_m_CDCaptionArray_size != 0))
+      if (writeAllFields || (m_m_CDCaptionArray_size != 0))
       {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 11, Schema.m_CDCaptionArray_meta);
         writer.WriteContainerBegin(m_m_CDCaptionArray_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -872,7 +872,7 @@ namespace migration.aggregator {
         writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 11, Schema.m_CDCaptionArray_meta);
       }
 
-      if (__hasOmittableFields || !(Schema.m_requestPriority_meta.default_value.Equals(((int)m_m_requestPriority))))
+      if (writeAllFields || !(Schema.m_requestPriority_meta.default_value.Equals(((int)m_m_requestPriority))))
       {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 20, Schema.m_requestPriority_meta);
         writer.WriteInt32(((int)m_m_requestPriority));
@@ -884,7 +884,7 @@ namespace migration.aggregator {
       }
 
       uint m_m_cdgPerf_size = (uint) (m_m_cdgPerf == null ? 0 : 1);
-      if (__hasOmittableFields || (m_m_cdgPerf_size != 0))
+      if (writeAllFields || (m_m_cdgPerf_size != 0))
       {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 30, Schema.m_cdgPerf_meta);
         writer.WriteContainerBegin(m_m_cdgPerf_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -901,7 +901,7 @@ namespace migration.aggregator {
       }
 
       uint m_m_resourceUsageData_size = (uint) (m_m_resourceUsageData == null ? 0 : 1);
-      if (__hasOmittableFields || (m_m_resourceUsageData_size != 0))
+      if (writeAllFields || (m_m_resourceUsageData_size != 0))
       {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 40, Schema.m_resourceUsageData_meta);
         writer.WriteContainerBegin(m_m_resourceUsageData_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -918,7 +918,7 @@ namespace migration.aggregator {
       }
 
       uint m_m_Passthrough_size = (uint) m_m_Passthrough.Count;
-      if (__hasOmittableFields || (m_m_Passthrough_size != 0))
+      if (writeAllFields || (m_m_Passthrough_size != 0))
       {
         writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 8191, Schema.m_Passthrough_meta);
         writer.WriteContainerBegin(m_m_Passthrough_size, Microsoft.Bond.BondDataType.BT_UINT8);

@@ -259,11 +259,11 @@ namespace migration.fcslib
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFieldTags = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFieldTags || !Schema.m_AnswerSDResultTitle_meta.default_value.Equals(m_m_AnswerSDResultTitle))
+            if (writeAllFields || !Schema.m_AnswerSDResultTitle_meta.default_value.Equals(m_m_AnswerSDResultTitle))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 10, Schema.m_AnswerSDResultTitle_meta);
                 writer.WriteString(m_m_AnswerSDResultTitle);
@@ -274,7 +274,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 10, Schema.m_AnswerSDResultTitle_meta);
             }
 
-            if (omitFieldTags || !Schema.m_AnswerSDResultCaption_meta.default_value.Equals(m_m_AnswerSDResultCaption))
+            if (writeAllFields || !Schema.m_AnswerSDResultCaption_meta.default_value.Equals(m_m_AnswerSDResultCaption))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 11, Schema.m_AnswerSDResultCaption_meta);
                 writer.WriteString(m_m_AnswerSDResultCaption);
@@ -285,7 +285,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 11, Schema.m_AnswerSDResultCaption_meta);
             }
 
-            if (omitFieldTags || !Schema.m_AnswerSDResultUrl_meta.default_value.Equals(m_m_AnswerSDResultUrl))
+            if (writeAllFields || !Schema.m_AnswerSDResultUrl_meta.default_value.Equals(m_m_AnswerSDResultUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 12, Schema.m_AnswerSDResultUrl_meta);
                 writer.WriteString(m_m_AnswerSDResultUrl);
@@ -296,7 +296,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 12, Schema.m_AnswerSDResultUrl_meta);
             }
 
-            if (omitFieldTags || !Schema.m_AnswerSDResultDisplayUrl_meta.default_value.Equals(m_m_AnswerSDResultDisplayUrl))
+            if (writeAllFields || !Schema.m_AnswerSDResultDisplayUrl_meta.default_value.Equals(m_m_AnswerSDResultDisplayUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 13, Schema.m_AnswerSDResultDisplayUrl_meta);
                 writer.WriteString(m_m_AnswerSDResultDisplayUrl);

@@ -461,9 +461,9 @@ namespace migration.fcslib
         /// <param name="isTopLevel">if set to <c>true</c> [is top level].</param>
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omit_fields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omit_fields || !Schema.m_AnswerSDResultGroupPosition_meta.default_value.Equals(this.m_AnswerSDResultGroupPosition))
+            if (writeAllFields || !Schema.m_AnswerSDResultGroupPosition_meta.default_value.Equals(this.m_AnswerSDResultGroupPosition))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, (ushort)10, Schema.m_AnswerSDResultGroupPosition_meta);
                     
@@ -475,7 +475,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, (ushort)10, Schema.m_AnswerSDResultGroupPosition_meta);
             }
 
-            if (omit_fields || !Schema.m_AnswerSDTotalResults_meta.default_value.Equals(this.m_AnswerSDTotalResults))
+            if (writeAllFields || !Schema.m_AnswerSDTotalResults_meta.default_value.Equals(this.m_AnswerSDTotalResults))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, (ushort)11, Schema.m_AnswerSDTotalResults_meta);
                     
@@ -488,7 +488,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, (ushort)11, Schema.m_AnswerSDTotalResults_meta);
             }
 
-            if (omit_fields || !Schema.m_AnswerSDResultGroupCategory_meta.default_value.Equals(this.m_AnswerSDResultGroupCategory))
+            if (writeAllFields || !Schema.m_AnswerSDResultGroupCategory_meta.default_value.Equals(this.m_AnswerSDResultGroupCategory))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, (ushort)12, Schema.m_AnswerSDResultGroupCategory_meta);
                     
@@ -501,7 +501,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, (ushort)12, Schema.m_AnswerSDResultGroupCategory_meta);
             }
 
-            if (omit_fields || !Schema.m_AnswerSDResultGroupSource_meta.default_value.Equals(this.m_AnswerSDResultGroupSource))
+            if (writeAllFields || !Schema.m_AnswerSDResultGroupSource_meta.default_value.Equals(this.m_AnswerSDResultGroupSource))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, (ushort)13, Schema.m_AnswerSDResultGroupSource_meta);
                     
@@ -513,7 +513,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, (ushort)13, Schema.m_AnswerSDResultGroupSource_meta);
             }
 
-            if (omit_fields || !Schema.m_AnswerSDResultGroupRawquery_meta.default_value.Equals(this.m_AnswerSDResultGroupRawquery))
+            if (writeAllFields || !Schema.m_AnswerSDResultGroupRawquery_meta.default_value.Equals(this.m_AnswerSDResultGroupRawquery))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, (ushort)14, Schema.m_AnswerSDResultGroupRawquery_meta);
                     
@@ -527,7 +527,7 @@ namespace migration.fcslib
 
 
             uint m_AnswerSDResultArray_number_of_items = (uint)this.m_m_AnswerSDResultArray.Count;
-            if (omit_fields || 0 != m_AnswerSDResultArray_number_of_items)
+            if (writeAllFields || 0 != m_AnswerSDResultArray_number_of_items)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, (ushort)20, Schema.m_AnswerSDResultArray_meta);
                 writer.WriteContainerBegin(m_AnswerSDResultArray_number_of_items, Microsoft.Bond.BondDataType.BT_STRUCT);

@@ -477,7 +477,7 @@ namespace migration.fcslib
 #pragma warning disable 162 // Unreachable code
             // Despite the name, this flag is true when the writer may NOT omit fields. In that
             // case every optional field is written out in full, even when it equals its default.
-            bool omitOptionalFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             // A non-top-level write marks this struct as a base section. The matching
             // WriteStructEnd call uses the same flag, so the two must stay paired.
@@ -486,7 +486,7 @@ namespace migration.fcslib
             // A string is skipped only when the writer allows omission and the value equals the
             // schema default. Otherwise it is written in full, and the omitted marker keeps the
             // field's slot for untagged readers.
-            if (omitOptionalFields || !Schema.m_QueryIndexName_meta.default_value.Equals(m_m_QueryIndexName))
+            if (writeAllFields || !Schema.m_QueryIndexName_meta.default_value.Equals(m_m_QueryIndexName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_QueryIndexName_meta);
                 writer.WriteString(m_m_QueryIndexName);
@@ -507,7 +507,7 @@ namespace migration.fcslib
                 writer.WriteFieldEnd();
             }
 
-            if (omitOptionalFields || !Schema.m_FcsMkt_meta.default_value.Equals(m_m_FcsMkt))
+            if (writeAllFields || !Schema.m_FcsMkt_meta.default_value.Equals(m_m_FcsMkt))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 20, Schema.m_FcsMkt_meta);
                 writer.WriteString(m_m_FcsMkt);
@@ -518,7 +518,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 20, Schema.m_FcsMkt_meta);
             }
 
-            if (omitOptionalFields || !Schema.m_FcsFlt_meta.default_value.Equals(m_m_FcsFlt))
+            if (writeAllFields || !Schema.m_FcsFlt_meta.default_value.Equals(m_m_FcsFlt))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 21, Schema.m_FcsFlt_meta);
                 writer.WriteString(m_m_FcsFlt);
@@ -538,7 +538,7 @@ namespace migration.fcslib
                 // An empty list is omitted when the writer allows it. If the writer may not omit
                 // fields, an empty list is still written so that positional readers see every
                 // field.
-                if (omitOptionalFields || num22 != 0u)
+                if (writeAllFields || num22 != 0u)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 22, Schema.m_FCSQueryMultiplierID_meta);
                     writer.WriteContainerBegin(num22, Microsoft.Bond.BondDataType.BT_UINT32);

@@ -247,7 +247,7 @@ namespace migration.fcslib
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omit_fields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
@@ -257,7 +257,7 @@ namespace migration.fcslib
             writer.WriteFieldEnd();
 
             //m_AggregatorPacketID
-            if (omit_fields || !Schema.m_AggregatorPacketID_meta.default_value.Equals(m_m_AggregatorPacketID))
+            if (writeAllFields || !Schema.m_AggregatorPacketID_meta.default_value.Equals(m_m_AggregatorPacketID))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_AggregatorPacketID_meta);
                 writer.WriteUInt32(m_m_AggregatorPacketID);
@@ -269,7 +269,7 @@ namespace migration.fcslib
             }
 
             //m_CompressRemotedCaptions
-            if (omit_fields || !Schema.m_CompressRemotedCaptions_meta.default_value.Equals(m_m_CompressRemotedCaptions))
+            if (writeAllFields || !Schema.m_CompressRemotedCaptions_meta.default_value.Equals(m_m_CompressRemotedCaptions))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 20, Schema.m_CompressRemotedCaptions_meta);
                 writer.WriteBool(m_m_CompressRemotedCaptions);
@@ -281,7 +281,7 @@ namespace migration.fcslib
             }
 
             //m_CDRequestConfig
-            if (omit_fields || !Schema.m_CDRequestConfig_meta.default_value.Equals(m_m_CDRequestConfig))
+            if (writeAllFields || !Schema.m_CDRequestConfig_meta.default_value.Equals(m_m_CDRequestConfig))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 21, Schema.m_CDRequestConfig_meta);
                 writer.WriteString(m_m_CDRequestConfig);

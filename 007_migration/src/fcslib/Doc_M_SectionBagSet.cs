@@ -344,12 +344,12 @@ namespace migration.fcslib
         {
             // The name reads inverted: true means the writer cannot omit fields, so every field is
             // written in full whatever its value.
-            bool isOmitField = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // A name equal to the schema default is written as omitted to save space. ReadUntagged
             // relies on the same omit markers, so they have to stay in step.
-            if (isOmitField || !Schema.m_CDSectionName_meta.default_value.Equals(this.m_m_CDSectionName))
+            if (writeAllFields || !Schema.m_CDSectionName_meta.default_value.Equals(this.m_m_CDSectionName))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_CDSectionName_meta);
                 writer.WriteString(this.m_m_CDSectionName);
@@ -363,7 +363,7 @@ namespace migration.fcslib
             uint size_SectionBag = (uint)this.m_m_SectionBag.Count;
             // An empty list is omitted rather than written as a zero-length list; the reader gives
             // back an empty list in both cases.
-            if (isOmitField || size_SectionBag != 0)
+            if (writeAllFields || size_SectionBag != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 2, Schema.m_SectionBag_meta);
                 writer.WriteContainerBegin(size_SectionBag,  global::Microsoft.Bond.BondDataType.BT_UINT8);
@@ -377,7 +377,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_LIST, 2, Schema.m_SectionBag_meta);
             }
             uint size_Passthrough = (uint)this.m_m_Passthrough.Count;
-            if (isOmitField || size_Passthrough != 0)
+            if (writeAllFields || size_Passthrough != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 8191, Schema.m_Passthrough_meta);
                 writer.WriteContainerBegin(size_Passthrough,  global::Microsoft.Bond.BondDataType.BT_UINT8);

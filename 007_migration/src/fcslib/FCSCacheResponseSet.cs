@@ -595,17 +595,17 @@ namespace migration.fcslib
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            // The name reads backwards: omitFields is true when the writer may not omit fields,
+            // writeAllFields is true when the writer may not omit fields,
             // and then every field is written in full. Fields are skipped only when the writer
             // allows it and the value equals the schema default.
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             // The struct is written as a base struct when it is not top level. The matching flag
             // passed to WriteStructEnd must stay in step with this call.
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // m_FcsResultBase
-            if (omitFields || !Schema.m_FcsResultBase_meta.default_value.Equals(this.m_m_FcsResultBase))
+            if (writeAllFields || !Schema.m_FcsResultBase_meta.default_value.Equals(this.m_m_FcsResultBase))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_FcsResultBase_meta);
                 writer.WriteUInt32(this.m_m_FcsResultBase);
@@ -617,7 +617,7 @@ namespace migration.fcslib
             }
 
             // m_FcsResultCount
-            if (omitFields || !Schema.m_FcsResultCount_meta.default_value.Equals(this.m_m_FcsResultCount))
+            if (writeAllFields || !Schema.m_FcsResultCount_meta.default_value.Equals(this.m_m_FcsResultCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 2, Schema.m_FcsResultCount_meta);
                 writer.WriteUInt32(this.m_m_FcsResultCount);
@@ -629,7 +629,7 @@ namespace migration.fcslib
             }
 
             // m_FcsFcsOptions
-            if (omitFields || !Schema.m_FcsFcsOptions_meta.default_value.Equals(this.m_m_FcsFcsOptions))
+            if (writeAllFields || !Schema.m_FcsFcsOptions_meta.default_value.Equals(this.m_m_FcsFcsOptions))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 3, Schema.m_FcsFcsOptions_meta);
                 writer.WriteUInt64(this.m_m_FcsFcsOptions);
@@ -641,7 +641,7 @@ namespace migration.fcslib
             }
 
             // m_FcsSimDocIDString
-            if (omitFields || !Schema.m_FcsSimDocIDString_meta.default_value.Equals(this.m_m_FcsSimDocIDString))
+            if (writeAllFields || !Schema.m_FcsSimDocIDString_meta.default_value.Equals(this.m_m_FcsSimDocIDString))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_FcsSimDocIDString_meta);
                 writer.WriteString(this.m_m_FcsSimDocIDString);
@@ -653,7 +653,7 @@ namespace migration.fcslib
             }
 
             // m_FcsColorStructureString
-            if (omitFields || !Schema.m_FcsColorStructureString_meta.default_value.Equals(this.m_m_FcsColorStructureString))
+            if (writeAllFields || !Schema.m_FcsColorStructureString_meta.default_value.Equals(this.m_m_FcsColorStructureString))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 5, Schema.m_FcsColorStructureString_meta);
                 writer.WriteString(this.m_m_FcsColorStructureString);
@@ -669,7 +669,7 @@ namespace migration.fcslib
             // empty list is omitted when the writer may omit fields, so a reader sees the same
             // empty default.
             uint m_FcsFCSCacheDocumentsArray_numElements = (uint)(this.m_m_FcsFCSCacheDocumentsArray.Count);
-            if (omitFields || m_FcsFCSCacheDocumentsArray_numElements != 0)
+            if (writeAllFields || m_FcsFCSCacheDocumentsArray_numElements != 0)
             {
 
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 6, Schema.m_FcsFCSCacheDocumentsArray_meta);
@@ -711,7 +711,7 @@ namespace migration.fcslib
             // through the property throws here. An empty list is omitted when the writer may omit
             // fields, so the field costs nothing on the wire.
             uint m_Passthrough_numElements = (uint)(this.m_m_Passthrough.Count);
-            if (omitFields || m_Passthrough_numElements != 0)
+            if (writeAllFields || m_Passthrough_numElements != 0)
             {
 
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 8191, Schema.m_Passthrough_meta);

@@ -289,10 +289,10 @@ namespace migration.fcslib
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var __omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Facet.Schema.meta, !isTopLevel, true);
 
-if (__omitFields || !Facet.Schema.m_FacetID_meta.default_value.Equals(this.m_m_FacetID))
+if (writeAllFields || !Facet.Schema.m_FacetID_meta.default_value.Equals(this.m_m_FacetID))
 {
     writer.WriteFieldBegin(BondDataType.BT_UINT16, 1, Facet.Schema.m_FacetID_meta);
     writer.WriteUInt16(this.m_m_FacetID);
@@ -302,7 +302,7 @@ else
 {
     writer.WriteFieldOmitted(BondDataType.BT_UINT16, 1, Facet.Schema.m_FacetID_meta);
 }
-if (__omitFields || !Facet.Schema.m_FacetConfidence_meta.default_value.Equals(this.m_m_FacetConfidence))
+if (writeAllFields || !Facet.Schema.m_FacetConfidence_meta.default_value.Equals(this.m_m_FacetConfidence))
 {
     writer.WriteFieldBegin(BondDataType.BT_FLOAT, 2, Facet.Schema.m_FacetConfidence_meta);
     writer.WriteFloat(this.m_m_FacetConfidence);
@@ -314,7 +314,7 @@ else
 }
 var field_m_FilterArray = this.m_m_FilterArray;
 var count = (uint)field_m_FilterArray.Count;
-if (__omitFields || count != 0)
+if (writeAllFields || count != 0)
 {
     writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Facet.Schema.m_FilterArray_meta);
     writer.WriteContainerBegin(count, BondDataType.BT_STRUCT);

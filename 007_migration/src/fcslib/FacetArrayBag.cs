@@ -319,10 +319,10 @@ namespace migration.fcslib
         
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             var count_m_SelectedFilterArray = (uint)this.m_m_SelectedFilterArray.Count;
-            if (omitFields || count_m_SelectedFilterArray != 0)
+            if (writeAllFields || count_m_SelectedFilterArray != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 10, Schema.m_SelectedFilterArray_meta);
                 writer.WriteContainerBegin(count_m_SelectedFilterArray, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -338,7 +338,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 10, Schema.m_SelectedFilterArray_meta);
             }
             var count_m_FacetArray = (uint)this.m_m_FacetArray.Count;
-            if (omitFields || count_m_FacetArray != 0)
+            if (writeAllFields || count_m_FacetArray != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 11, Schema.m_FacetArray_meta);
                 writer.WriteContainerBegin(count_m_FacetArray, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -354,7 +354,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 11, Schema.m_FacetArray_meta);
             }
             var count_m_FcsFilterBag = (uint)(this.m_m_FcsFilterBag == null ? 0 : 1);
-            if (omitFields || count_m_FcsFilterBag != 0)
+            if (writeAllFields || count_m_FcsFilterBag != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 12, Schema.m_FcsFilterBag_meta);
                 writer.WriteContainerBegin(count_m_FcsFilterBag, Microsoft.Bond.BondDataType.BT_STRUCT);

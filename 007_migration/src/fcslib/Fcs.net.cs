@@ -208,11 +208,11 @@ namespace migration.fcslib
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             {
                 uint listSize = (uint)m_m_FcsPostProcessCacheResponseArray.Count;
-                if (omitFields || listSize != 0)
+                if (writeAllFields || listSize != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_FcsPostProcessCacheResponseArray, Schema.m_FcsPostProcessCacheResponseArray_meta);
                     writer.WriteContainerBegin(listSize, BondDataType.BT_STRUCT);

@@ -201,7 +201,7 @@ namespace migration.fcslib
 
         protected void WriteInternal (Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool allFieldsMandatory = writer.MayOmitFields;
+            bool canOmitFields = writer.MayOmitFields;
             bool omitBaseStructMarker = !isTopLevel;
             bool omitEndMarker = true;
             writer.WriteStructBegin(Schema.meta, omitBaseStructMarker, omitEndMarker);

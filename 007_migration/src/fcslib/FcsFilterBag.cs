@@ -340,10 +340,10 @@ namespace migration.fcslib
 
     protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
     {
-      bool omit_field = !writer.MayOmitFields;
+      bool writeAllFields = !writer.MayOmitFields;
       writer.WriteStructBegin(FcsFilterBag.Schema.meta, !isTopLevel, true);
 
-      if (omit_field || !FcsFilterBag.Schema.m_AnswerSDTotalResults_meta.default_value.Equals(m_m_AnswerSDTotalResults))
+      if (writeAllFields || !FcsFilterBag.Schema.m_AnswerSDTotalResults_meta.default_value.Equals(m_m_AnswerSDTotalResults))
       {
         writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_AnswerSDTotalResults, FcsFilterBag.Schema.m_AnswerSDTotalResults_meta);
         writer.WriteUInt32(m_m_AnswerSDTotalResults);
@@ -354,7 +354,7 @@ namespace migration.fcslib
         writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_AnswerSDTotalResults, FcsFilterBag.Schema.m_AnswerSDTotalResults_meta);
       }
 
-      if (omit_field || !FcsFilterBag.Schema.m_AnswerSDTotalGroups_meta.default_value.Equals(m_m_AnswerSDTotalGroups))
+      if (writeAllFields || !FcsFilterBag.Schema.m_AnswerSDTotalGroups_meta.default_value.Equals(m_m_AnswerSDTotalGroups))
       {
         writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_AnswerSDTotalGroups, FcsFilterBag.Schema.m_AnswerSDTotalGroups_meta);
         writer.WriteUInt32(m_m_AnswerSDTotalGroups);
@@ -365,7 +365,7 @@ namespace migration.fcslib
         writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_AnswerSDTotalGroups, FcsFilterBag.Schema.m_AnswerSDTotalGroups_meta);
       }
 
-      if (omit_field || !FcsFilterBag.Schema.m_AnswerSDResultGroupConfidence_meta.default_value.Equals(m_m_AnswerSDResultGroupConfidence))
+      if (writeAllFields || !FcsFilterBag.Schema.m_AnswerSDResultGroupConfidence_meta.default_value.Equals(m_m_AnswerSDResultGroupConfidence))
       {
         writer.WriteFieldBegin(BondDataType.BT_FLOAT, __ordinals.m_AnswerSDResultGroupConfidence, FcsFilterBag.Schema.m_AnswerSDResultGroupConfidence_meta);
         writer.WriteFloat(m_m_AnswerSDResultGroupConfidence);
@@ -377,7 +377,7 @@ namespace migration.fcslib
       }
 
       uint size_m_AnswerSDResultGroupArray = (uint)m_m_AnswerSDResultGroupArray.Count;
-      if (omit_field || size_m_AnswerSDResultGroupArray > 0)
+      if (writeAllFields || size_m_AnswerSDResultGroupArray > 0)
         {
           writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_AnswerSDResultGroupArray, FcsFilterBag.Schema.m_AnswerSDResultGroupArray_meta);
           writer.WriteContainerBegin(size_m_AnswerSDResultGroupArray, BondDataType.BT_STRUCT);

@@ -224,10 +224,10 @@ public class ImageSimCaptionSet : Microsoft.Bond.IBondSerializable, Microsoft.Bo
 
     protected void WriteInternal(IProtocolWriter writer, bool isBase)
     {
-        bool omitFields = !writer.MayOmitFields;
+        bool writeAllFields = !writer.MayOmitFields;
 
         writer.WriteStructBegin(Schema.meta, !isBase, true);
-        if (omitFields || !Schema.m_FcsImageSimDocID_meta.default_value.Equals(m_m_FcsImageSimDocID))
+        if (writeAllFields || !Schema.m_FcsImageSimDocID_meta.default_value.Equals(m_m_FcsImageSimDocID))
         {
             writer.WriteFieldBegin(BondDataType.BT_UINT64, (ushort)__ordinals.m_FcsImageSimDocID, Schema.m_FcsImageSimDocID_meta);
             writer.WriteUInt64(m_m_FcsImageSimDocID);
@@ -235,7 +235,7 @@ public class ImageSimCaptionSet : Microsoft.Bond.IBondSerializable, Microsoft.Bo
         }
         else
             writer.WriteFieldOmitted(BondDataType.BT_UINT64, (ushort)__ordinals.m_FcsImageSimDocID, Schema.m_FcsImageSimDocID_meta);
-        if (omitFields || !Schema.m_FcsImageSimDocRank_meta.default_value.Equals(m_m_FcsImageSimDocRank))
+        if (writeAllFields || !Schema.m_FcsImageSimDocRank_meta.default_value.Equals(m_m_FcsImageSimDocRank))
         {
             writer.WriteFieldBegin(BondDataType.BT_FLOAT, (ushort)__ordinals.m_FcsImageSimDocRank, Schema.m_FcsImageSimDocRank_meta);
             writer.WriteFloat(m_m_FcsImageSimDocRank);
@@ -584,13 +584,13 @@ public class FcsImageSimResponse : Microsoft.Bond.IBondSerializable, Microsoft.B
 
     protected void WriteInternal(IProtocolWriter writer, bool isBase)
     {
-        bool omitFields = !writer.MayOmitFields;
+        bool writeAllFields = !writer.MayOmitFields;
         uint count;
 
         writer.WriteStructBegin(Schema.meta, !isBase, true);
 
         count = (uint)m_m_CDCaptionArray.Count;
-        if (omitFields || count != 0)
+        if (writeAllFields || count != 0)
         {
             writer.WriteFieldBegin(BondDataType.BT_LIST, (ushort)__ordinals.m_CDCaptionArray, Schema.m_CDCaptionArray_meta);
 

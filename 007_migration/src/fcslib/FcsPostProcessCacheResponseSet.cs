@@ -278,9 +278,9 @@ public class FcsPostProcessCacheResponseSet : Microsoft.Bond.IBondSerializable, 
 
     protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
     {
-        bool omitFields = !writer.MayOmitFields;
+        bool writeAllFields = !writer.MayOmitFields;
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-        if (omitFields || !Schema.m_FcsResultBase_meta.default_value.Equals(m_m_FcsResultBase))
+        if (writeAllFields || !Schema.m_FcsResultBase_meta.default_value.Equals(m_m_FcsResultBase))
         {
             writer.WriteFieldBegin(BondDataType.BT_UINT32, 1, Schema.m_FcsResultBase_meta);
             writer.WriteUInt32(m_m_FcsResultBase);
@@ -290,7 +290,7 @@ public class FcsPostProcessCacheResponseSet : Microsoft.Bond.IBondSerializable, 
         {
             writer.WriteFieldOmitted(BondDataType.BT_UINT32, 1, Schema.m_FcsResultBase_meta);
         }
-        if (omitFields || !Schema.m_FcsResultCount_meta.default_value.Equals(m_m_FcsResultCount))
+        if (writeAllFields || !Schema.m_FcsResultCount_meta.default_value.Equals(m_m_FcsResultCount))
         {
             writer.WriteFieldBegin(BondDataType.BT_UINT32, 2, Schema.m_FcsResultCount_meta);
             writer.WriteUInt32(m_m_FcsResultCount);
@@ -300,7 +300,7 @@ public class FcsPostProcessCacheResponseSet : Microsoft.Bond.IBondSerializable, 
         {
             writer.WriteFieldOmitted(BondDataType.BT_UINT32, 2, Schema.m_FcsResultCount_meta);
         }
-        if (omitFields || !Schema.m_FcsFcsOptions_meta.default_value.Equals(m_m_FcsFcsOptions))
+        if (writeAllFields || !Schema.m_FcsFcsOptions_meta.default_value.Equals(m_m_FcsFcsOptions))
         {
             writer.WriteFieldBegin(BondDataType.BT_UINT64, 3, Schema.m_FcsFcsOptions_meta);
             writer.WriteUInt64(m_m_FcsFcsOptions);
@@ -310,7 +310,7 @@ public class FcsPostProcessCacheResponseSet : Microsoft.Bond.IBondSerializable, 
         {
             writer.WriteFieldOmitted(BondDataType.BT_UINT64, 3, Schema.m_FcsFcsOptions_meta);
         }
-        if (omitFields || !Schema.m_FcsSimDocIDString_meta.default_value.Equals(m_m_FcsSimDocIDString))
+        if (writeAllFields || !Schema.m_FcsSimDocIDString_meta.default_value.Equals(m_m_FcsSimDocIDString))
         {
             writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_FcsSimDocIDString_meta);
             writer.WriteString(m_m_FcsSimDocIDString);
@@ -320,7 +320,7 @@ public class FcsPostProcessCacheResponseSet : Microsoft.Bond.IBondSerializable, 
         {
             writer.WriteFieldOmitted(BondDataType.BT_STRING, 4, Schema.m_FcsSimDocIDString_meta);
         }
-        if (omitFields || !Schema.m_FcsColorStructureString_meta.default_value.Equals(m_m_FcsColorStructureString))
+        if (writeAllFields || !Schema.m_FcsColorStructureString_meta.default_value.Equals(m_m_FcsColorStructureString))
         {
             writer.WriteFieldBegin(BondDataType.BT_STRING, 5, Schema.m_FcsColorStructureString_meta);
             writer.WriteString(m_m_FcsColorStructureString);
@@ -331,7 +331,7 @@ public class FcsPostProcessCacheResponseSet : Microsoft.Bond.IBondSerializable, 
             writer.WriteFieldOmitted(BondDataType.BT_STRING, 5, Schema.m_FcsColorStructureString_meta);
         }
         var m_CDCaptionArray_count__ = m_m_CDCaptionArray.Count;
-        if (omitFields || m_CDCaptionArray_count__ != 0)
+        if (writeAllFields || m_CDCaptionArray_count__ != 0)
         {
             writer.WriteFieldBegin(BondDataType.BT_LIST, 6, Schema.m_CDCaptionArray_meta);
             writer.WriteContainerBegin((uint)m_CDCaptionArray_count__, BondDataType.BT_UINT64);

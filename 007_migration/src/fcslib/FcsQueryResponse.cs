@@ -286,9 +286,9 @@ public class FcsQueryResponse : global::Microsoft.Bond.IBondSerializable, global
     }
     protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
     {
-        // Despite the name, omitFields true means empty fields must still be written.
-        var omitFields = !writer.MayOmitFields;
-        // MayOmitFields is inverted here: omitFields is true when the writer cannot omit fields,
+        // writeAllFields true means empty fields must still be written.
+        var writeAllFields = !writer.MayOmitFields;
+        // MayOmitFields is inverted here: writeAllFields is true when the writer cannot omit fields,
         // so every field is then written in full even when its list is empty.
         writer.WriteStructBegin(migration.fcslib.FcsQueryResponse.Schema.meta, !isTopLevel, true);
         {
@@ -297,7 +297,7 @@ public class FcsQueryResponse : global::Microsoft.Bond.IBondSerializable, global
             uint count = (uint)m_m_FcsFCSCacheResponsesArray.Count;
             // An empty list is skipped only when the writer allows omission; an untagged reader
             // relies on the WriteFieldOmitted marker below to keep field positions aligned.
-            if (omitFields || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, (System.UInt16)migration.fcslib.FcsQueryResponse.__ordinals.m_FcsFCSCacheResponsesArray, Schema.m_FcsFCSCacheResponsesArray_meta);
                 {
@@ -317,7 +317,7 @@ public class FcsQueryResponse : global::Microsoft.Bond.IBondSerializable, global
         }
         {
             uint count = (uint)m_m_Passthrough.Count;
-            if (omitFields || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, (System.UInt16)migration.fcslib.FcsQueryResponse.__ordinals.m_Passthrough, Schema.m_Passthrough_meta);
                 {

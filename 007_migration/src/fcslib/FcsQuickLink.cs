@@ -255,11 +255,11 @@ namespace migration.fcslib
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_Doc_URL_meta.default_value.Equals(m_m_Doc_URL))
+            if (writeAllFields || !Schema.m_Doc_URL_meta.default_value.Equals(m_m_Doc_URL))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Doc_URL, Schema.m_Doc_URL_meta);
                 writer.WriteString(m_m_Doc_URL);
@@ -270,7 +270,7 @@ namespace migration.fcslib
                  writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Doc_URL, Schema.m_Doc_URL_meta);
             }
 
-            if (omitFields || !Schema.m_Doc_RedirectedToUrl_meta.default_value.Equals(m_m_Doc_RedirectedToUrl))
+            if (writeAllFields || !Schema.m_Doc_RedirectedToUrl_meta.default_value.Equals(m_m_Doc_RedirectedToUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Doc_RedirectedToUrl, Schema.m_Doc_RedirectedToUrl_meta);
                 writer.WriteString(m_m_Doc_RedirectedToUrl);
@@ -281,7 +281,7 @@ namespace migration.fcslib
                  writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Doc_RedirectedToUrl, Schema.m_Doc_RedirectedToUrl_meta);
             }
 
-            if (omitFields || !Schema.m_Doc_Title_meta.default_value.Equals(m_m_Doc_Title))
+            if (writeAllFields || !Schema.m_Doc_Title_meta.default_value.Equals(m_m_Doc_Title))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Doc_Title, Schema.m_Doc_Title_meta);
                 writer.WriteString(m_m_Doc_Title);
@@ -292,7 +292,7 @@ namespace migration.fcslib
                  writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Doc_Title, Schema.m_Doc_Title_meta);
             }
 
-            if (omitFields || !Schema.m_Doc_DisplayURL_meta.default_value.Equals(m_m_Doc_DisplayURL))
+            if (writeAllFields || !Schema.m_Doc_DisplayURL_meta.default_value.Equals(m_m_Doc_DisplayURL))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Doc_DisplayURL, Schema.m_Doc_DisplayURL_meta);
                 writer.WriteString(m_m_Doc_DisplayURL);
@@ -303,7 +303,7 @@ namespace migration.fcslib
                  writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Doc_DisplayURL, Schema.m_Doc_DisplayURL_meta);
             }
 
-            if (omitFields || !Schema.m_Doc_Snippet_meta.default_value.Equals(m_m_Doc_Snippet))
+            if (writeAllFields || !Schema.m_Doc_Snippet_meta.default_value.Equals(m_m_Doc_Snippet))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Doc_Snippet, Schema.m_Doc_Snippet_meta);
                 writer.WriteString(m_m_Doc_Snippet);
@@ -314,7 +314,7 @@ namespace migration.fcslib
                  writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Doc_Snippet, Schema.m_Doc_Snippet_meta);
             }
 
-            if (omitFields || !Schema.m_Doc_FinalRank_meta.default_value.Equals(m_m_Doc_FinalRank))
+            if (writeAllFields || !Schema.m_Doc_FinalRank_meta.default_value.Equals(m_m_Doc_FinalRank))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_Doc_FinalRank, Schema.m_Doc_FinalRank_meta);
                 writer.WriteFloat(m_m_Doc_FinalRank);
@@ -325,7 +325,7 @@ namespace migration.fcslib
                  writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_Doc_FinalRank, Schema.m_Doc_FinalRank_meta);
             }
 
-            if (omitFields || !Schema.m_Doc_FinalDoubleRank_meta.default_value.Equals(m_m_Doc_FinalDoubleRank))
+            if (writeAllFields || !Schema.m_Doc_FinalDoubleRank_meta.default_value.Equals(m_m_Doc_FinalDoubleRank))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_DOUBLE, __ordinals.m_Doc_FinalDoubleRank, Schema.m_Doc_FinalDoubleRank_meta);
                 writer.WriteDouble(m_m_Doc_FinalDoubleRank);

@@ -262,12 +262,12 @@ namespace migration.fcslib
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
             bool isBase = !isTopLevel;
-            bool isOptional = writer.MayOmitFields;
+            bool canOmitFields = writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, isBase, true);
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRUCT, 1, Schema.m_CacheBagsArray_meta);
             this.m_m_CacheBagsArray.Write(writer, true);
             writer.WriteFieldEnd();
-            if (isOptional && Schema.m_CacheConfig_meta.default_value.Equals(this.m_m_CacheConfig))
+            if (canOmitFields && Schema.m_CacheConfig_meta.default_value.Equals(this.m_m_CacheConfig))
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_CacheConfig_meta);
             }
@@ -277,7 +277,7 @@ namespace migration.fcslib
                 writer.WriteString(this.m_m_CacheConfig);
                 writer.WriteFieldEnd();
             }
-            if (isOptional && Schema.m_QueryIndexVersion_meta.default_value.Equals(this.m_m_QueryIndexVersion))
+            if (canOmitFields && Schema.m_QueryIndexVersion_meta.default_value.Equals(this.m_m_QueryIndexVersion))
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 3, Schema.m_QueryIndexVersion_meta);
             }
@@ -287,7 +287,7 @@ namespace migration.fcslib
                 writer.WriteUInt64(this.m_m_QueryIndexVersion);
                 writer.WriteFieldEnd();
             }
-            if (isOptional && Schema.m_QueryTotalEstimatedMatches_meta.default_value.Equals(this.m_m_QueryTotalEstimatedMatches))
+            if (canOmitFields && Schema.m_QueryTotalEstimatedMatches_meta.default_value.Equals(this.m_m_QueryTotalEstimatedMatches))
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 4, Schema.m_QueryTotalEstimatedMatches_meta);
             }
@@ -297,7 +297,7 @@ namespace migration.fcslib
                 writer.WriteUInt64(this.m_m_QueryTotalEstimatedMatches);
                 writer.WriteFieldEnd();
             }
-            if (isOptional && Schema.m_QueryFcsEstimatedMatches_meta.default_value.Equals(this.m_m_QueryFcsEstimatedMatches))
+            if (canOmitFields && Schema.m_QueryFcsEstimatedMatches_meta.default_value.Equals(this.m_m_QueryFcsEstimatedMatches))
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 5, Schema.m_QueryFcsEstimatedMatches_meta);
             }
@@ -307,7 +307,7 @@ namespace migration.fcslib
                 writer.WriteUInt64(this.m_m_QueryFcsEstimatedMatches);
                 writer.WriteFieldEnd();
             }
-            if (isOptional && Schema.m_QueryFcsNumberOfResults_meta.default_value.Equals(this.m_m_QueryFcsNumberOfResults))
+            if (canOmitFields && Schema.m_QueryFcsNumberOfResults_meta.default_value.Equals(this.m_m_QueryFcsNumberOfResults))
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_QueryFcsNumberOfResults_meta);
             }
@@ -317,7 +317,7 @@ namespace migration.fcslib
                 writer.WriteUInt64(this.m_m_QueryFcsNumberOfResults);
                 writer.WriteFieldEnd();
             }
-            if (isOptional && Schema.m_QueryEstimatedDCG_meta.default_value.Equals(this.m_m_QueryEstimatedDCG))
+            if (canOmitFields && Schema.m_QueryEstimatedDCG_meta.default_value.Equals(this.m_m_QueryEstimatedDCG))
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_DOUBLE, 7, Schema.m_QueryEstimatedDCG_meta);
             }

@@ -425,11 +425,11 @@ namespace migration.fcslib
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool writeFieldOmittedIsExpensive = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, /*delayStructMerge =*/ true);
 
-            if (writeFieldOmittedIsExpensive || !Schema.m_AggregatorPacketID_meta.default_value.Equals(this.m_m_AggregatorPacketID))
+            if (writeAllFields || !Schema.m_AggregatorPacketID_meta.default_value.Equals(this.m_m_AggregatorPacketID))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_AggregatorPacketID_meta);
                 writer.WriteUInt32(this.m_m_AggregatorPacketID);
@@ -441,7 +441,7 @@ namespace migration.fcslib
             }
 
 
-            if (writeFieldOmittedIsExpensive || !Schema.m_QueryString_meta.default_value.Equals(this.m_m_QueryString))
+            if (writeAllFields || !Schema.m_QueryString_meta.default_value.Equals(this.m_m_QueryString))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_QueryString_meta);
                 writer.WriteString(this.m_m_QueryString);
@@ -453,7 +453,7 @@ namespace migration.fcslib
             }
 
 
-            if (writeFieldOmittedIsExpensive || !Schema.m_RawQueryString_meta.default_value.Equals(this.m_m_RawQueryString))
+            if (writeAllFields || !Schema.m_RawQueryString_meta.default_value.Equals(this.m_m_RawQueryString))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_RawQueryString_meta);
                 writer.WriteString(this.m_m_RawQueryString);
@@ -465,7 +465,7 @@ namespace migration.fcslib
             }
 
 
-            if (writeFieldOmittedIsExpensive || !Schema.m_FcsMkt_meta.default_value.Equals(this.m_m_FcsMkt))
+            if (writeAllFields || !Schema.m_FcsMkt_meta.default_value.Equals(this.m_m_FcsMkt))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_FcsMkt_meta);
                 writer.WriteString(this.m_m_FcsMkt);
@@ -477,7 +477,7 @@ namespace migration.fcslib
             }
 
 
-            if (writeFieldOmittedIsExpensive || !Schema.m_FcsFcsOptions_meta.default_value.Equals(this.m_m_FcsFcsOptions))
+            if (writeAllFields || !Schema.m_FcsFcsOptions_meta.default_value.Equals(this.m_m_FcsFcsOptions))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_FcsFcsOptions_meta);
                 writer.WriteUInt64(this.m_m_FcsFcsOptions);
@@ -490,7 +490,7 @@ namespace migration.fcslib
 
 
             uint size_of_m_SnippetExtractTimeout = (uint)(this.m_m_SnippetExtractTimeout.HasValue ? 1 : 0);
-            if (writeFieldOmittedIsExpensive || size_of_m_SnippetExtractTimeout != 0)
+            if (writeAllFields || size_of_m_SnippetExtractTimeout != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 7, Schema.m_SnippetExtractTimeout_meta);
                 writer.WriteContainerBegin(size_of_m_SnippetExtractTimeout, Microsoft.Bond.BondDataType.BT_UINT32);

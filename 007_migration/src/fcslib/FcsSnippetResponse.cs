@@ -317,9 +317,9 @@ namespace migration.fcslib
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || !Schema.m_AggregatorPacketID_meta.default_value.Equals(m_m_AggregatorPacketID))
+            if (writeAllFields || !Schema.m_AggregatorPacketID_meta.default_value.Equals(m_m_AggregatorPacketID))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_AggregatorPacketID_meta);
                 writer.WriteUInt32(m_m_AggregatorPacketID);
@@ -329,7 +329,7 @@ namespace migration.fcslib
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_AggregatorPacketID_meta);
             }
-            if (omitFields || !Schema.m_RawQueryString_meta.default_value.Equals(m_m_RawQueryString))
+            if (writeAllFields || !Schema.m_RawQueryString_meta.default_value.Equals(m_m_RawQueryString))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_RawQueryString_meta);
                 writer.WriteString(m_m_RawQueryString);
@@ -340,7 +340,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_RawQueryString_meta);
             }
             var size = (UInt32) m_m_FcsDocumentArray.Count;
-            if (omitFields || size != 0)
+            if (writeAllFields || size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 4, Schema.m_FcsDocumentArray_meta);
                 writer.WriteContainerBegin(size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -355,7 +355,7 @@ namespace migration.fcslib
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 4, Schema.m_FcsDocumentArray_meta);
             }
-            if (omitFields || !Schema.m_QueryFcsNumberOfResults_meta.default_value.Equals(m_m_QueryFcsNumberOfResults))
+            if (writeAllFields || !Schema.m_QueryFcsNumberOfResults_meta.default_value.Equals(m_m_QueryFcsNumberOfResults))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 5, Schema.m_QueryFcsNumberOfResults_meta);
                 writer.WriteUInt64(m_m_QueryFcsNumberOfResults);
@@ -365,7 +365,7 @@ namespace migration.fcslib
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 5, Schema.m_QueryFcsNumberOfResults_meta);
             }
-            if (omitFields || !Schema.m_SnippetExtractCacheHitStatus_meta.default_value.Equals(m_m_SnippetExtractCacheHitStatus))
+            if (writeAllFields || !Schema.m_SnippetExtractCacheHitStatus_meta.default_value.Equals(m_m_SnippetExtractCacheHitStatus))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_SnippetExtractCacheHitStatus_meta);
                 writer.WriteUInt64(m_m_SnippetExtractCacheHitStatus);
@@ -375,7 +375,7 @@ namespace migration.fcslib
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_SnippetExtractCacheHitStatus_meta);
             }
-            if (omitFields || !Schema.m_SnippetExtractCacheAccessLatency_meta.default_value.Equals(m_m_SnippetExtractCacheAccessLatency))
+            if (writeAllFields || !Schema.m_SnippetExtractCacheAccessLatency_meta.default_value.Equals(m_m_SnippetExtractCacheAccessLatency))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 7, Schema.m_SnippetExtractCacheAccessLatency_meta);
                 writer.WriteUInt32(m_m_SnippetExtractCacheAccessLatency);

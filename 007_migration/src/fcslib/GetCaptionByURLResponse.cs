@@ -313,10 +313,10 @@ namespace migration.fcslib
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool base_optional_fields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true  );   // resolve base structs
-            if (base_optional_fields || !Schema.m_FcsPacketID_meta.default_value.Equals(m_m_FcsPacketID))
+            if (writeAllFields || !Schema.m_FcsPacketID_meta.default_value.Equals(m_m_FcsPacketID))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_FcsPacketID_meta);
                 writer.WriteUInt32(m_m_FcsPacketID);
@@ -326,7 +326,7 @@ namespace migration.fcslib
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 1, Schema.m_FcsPacketID_meta);
             }
-            if (base_optional_fields || !Schema.m_EnvironmentName_meta.default_value.Equals(m_m_EnvironmentName))
+            if (writeAllFields || !Schema.m_EnvironmentName_meta.default_value.Equals(m_m_EnvironmentName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_EnvironmentName_meta);
                 writer.WriteString(m_m_EnvironmentName);
@@ -336,7 +336,7 @@ namespace migration.fcslib
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_EnvironmentName_meta);
             }
-            if (base_optional_fields || !Schema.m_FcsResponseStatus_meta.default_value.Equals(m_m_FcsResponseStatus))
+            if (writeAllFields || !Schema.m_FcsResponseStatus_meta.default_value.Equals(m_m_FcsResponseStatus))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 4, Schema.m_FcsResponseStatus_meta);
                 writer.WriteUInt64(m_m_FcsResponseStatus);
@@ -346,7 +346,7 @@ namespace migration.fcslib
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 4, Schema.m_FcsResponseStatus_meta);
             }
-            if (base_optional_fields || !Schema.m_TLADebugString_meta.default_value.Equals(m_m_TLADebugString))
+            if (writeAllFields || !Schema.m_TLADebugString_meta.default_value.Equals(m_m_TLADebugString))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_TLADebugString_meta);
                 writer.WriteString(m_m_TLADebugString);
@@ -360,7 +360,7 @@ namespace migration.fcslib
             m_m_TraceID.Write(writer, true);
             writer.WriteFieldEnd();
             UInt32 __size_m_CDCaptionArray = (UInt32)m_m_CDCaptionArray.Count;
-            if (base_optional_fields || 0 < __size_m_CDCaptionArray)
+            if (writeAllFields || 0 < __size_m_CDCaptionArray)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 20, Schema.m_CDCaptionArray_meta);
                 writer.WriteContainerBegin(__size_m_CDCaptionArray, Microsoft.Bond.BondDataType.BT_STRUCT);

@@ -333,16 +333,16 @@ public class GetUnqualifiedServiceMachineListRequest : global::Microsoft.Bond.IB
 
     protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
     {
-        // The name reads backwards. omitFields is true when the writer may NOT omit fields, so
+        // writeAllFields is true when the writer may NOT omit fields, so
         // every field must be written in full. When it is false, fields that equal their default
         // are sent as omitted markers instead of values.
-        bool omitFields = !writer.MayOmitFields;
+        bool writeAllFields = !writer.MayOmitFields;
 
         writer.WriteStructBegin(GetUnqualifiedServiceMachineListRequest.Schema.meta, !isTopLevel, true);
 
         // The service type is skipped when it equals the schema default of 0. A reader that sees
         // it omitted gets 0 anyway from Reset, so the value round-trips either way.
-        if (omitFields || !GetUnqualifiedServiceMachineListRequest.Schema.m_serviceType_meta.default_value.Equals(this.m_m_serviceType))
+        if (writeAllFields || !GetUnqualifiedServiceMachineListRequest.Schema.m_serviceType_meta.default_value.Equals(this.m_m_serviceType))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT32, (ushort)__ordinals.m_serviceType, GetUnqualifiedServiceMachineListRequest.Schema.m_serviceType_meta);
             writer.WriteUInt32(this.m_m_serviceType);
@@ -355,7 +355,7 @@ public class GetUnqualifiedServiceMachineListRequest : global::Microsoft.Bond.IB
         uint count__0 = (uint)(this.m_m_bucketIdList).Count;
         // An empty bucket list is treated like a default and written as omitted. A reader rebuilds
         // it as an empty list, not null.
-        if (omitFields || count__0 != (uint)0)
+        if (writeAllFields || count__0 != (uint)0)
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, (ushort)__ordinals.m_bucketIdList, GetUnqualifiedServiceMachineListRequest.Schema.m_bucketIdList_meta);
             writer.WriteContainerBegin(count__0, global::Microsoft.Bond.BondDataType.BT_UINT32);
@@ -369,7 +369,7 @@ public class GetUnqualifiedServiceMachineListRequest : global::Microsoft.Bond.IB
         {
             writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_LIST, (ushort)__ordinals.m_bucketIdList, GetUnqualifiedServiceMachineListRequest.Schema.m_bucketIdList_meta);
         }
-        if (omitFields || !GetUnqualifiedServiceMachineListRequest.Schema.m_unqualifiedServiceStateFilter_meta.default_value.Equals(this.m_m_unqualifiedServiceStateFilter))
+        if (writeAllFields || !GetUnqualifiedServiceMachineListRequest.Schema.m_unqualifiedServiceStateFilter_meta.default_value.Equals(this.m_m_unqualifiedServiceStateFilter))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT32, (ushort)__ordinals.m_unqualifiedServiceStateFilter, GetUnqualifiedServiceMachineListRequest.Schema.m_unqualifiedServiceStateFilter_meta);
             writer.WriteUInt32(this.m_m_unqualifiedServiceStateFilter);
@@ -379,7 +379,7 @@ public class GetUnqualifiedServiceMachineListRequest : global::Microsoft.Bond.IB
         {
             writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT32, (ushort)__ordinals.m_unqualifiedServiceStateFilter, GetUnqualifiedServiceMachineListRequest.Schema.m_unqualifiedServiceStateFilter_meta);
         }
-        if (omitFields || !GetUnqualifiedServiceMachineListRequest.Schema.m_indexName_meta.default_value.Equals(this.m_m_indexName))
+        if (writeAllFields || !GetUnqualifiedServiceMachineListRequest.Schema.m_indexName_meta.default_value.Equals(this.m_m_indexName))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, (ushort)__ordinals.m_indexName, GetUnqualifiedServiceMachineListRequest.Schema.m_indexName_meta);
             writer.WriteString(this.m_m_indexName);
@@ -389,7 +389,7 @@ public class GetUnqualifiedServiceMachineListRequest : global::Microsoft.Bond.IB
         {
             writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_STRING, (ushort)__ordinals.m_indexName, GetUnqualifiedServiceMachineListRequest.Schema.m_indexName_meta);
         }
-        if (omitFields || !GetUnqualifiedServiceMachineListRequest.Schema.m_tierName_meta.default_value.Equals(this.m_m_tierName))
+        if (writeAllFields || !GetUnqualifiedServiceMachineListRequest.Schema.m_tierName_meta.default_value.Equals(this.m_m_tierName))
         {
             writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, (ushort)__ordinals.m_tierName, GetUnqualifiedServiceMachineListRequest.Schema.m_tierName_meta);
             writer.WriteString(this.m_m_tierName);

@@ -281,13 +281,13 @@ public class GetUnqualifiedServiceMachineListResponse
 
     protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
     {
-        bool omitFields = !writer.MayOmitFields;
+        bool writeAllFields = !writer.MayOmitFields;
 
         writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
         {
         uint m_m_unqualifiedMachineIPAddressList__size = (uint)m_m_unqualifiedMachineIPAddressList.Count;
 
-            if (omitFields || m_m_unqualifiedMachineIPAddressList__size != 0) // if not empty or if we need to serialize it
+            if (writeAllFields || m_m_unqualifiedMachineIPAddressList__size != 0) // if not empty or if we need to serialize it
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_unqualifiedMachineIPAddressList, Schema.m_unqualifiedMachineIPAddressList_meta);
                 {

@@ -306,11 +306,11 @@ namespace migration.fcslib
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var optional = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (optional || !Schema.m_numSubQueries_meta.default_value.Equals(this.m_m_numSubQueries))
+            if (writeAllFields || !Schema.m_numSubQueries_meta.default_value.Equals(this.m_m_numSubQueries))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 1, Schema.m_numSubQueries_meta);
                 writer.WriteUInt8(this.m_m_numSubQueries);
@@ -321,7 +321,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 1, Schema.m_numSubQueries_meta);
             }
 
-            if (optional || !Schema.m_subQueryIndex_meta.default_value.Equals(this.m_m_subQueryIndex))
+            if (writeAllFields || !Schema.m_subQueryIndex_meta.default_value.Equals(this.m_m_subQueryIndex))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 2, Schema.m_subQueryIndex_meta);
                 writer.WriteUInt8(this.m_m_subQueryIndex);
@@ -332,7 +332,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 2, Schema.m_subQueryIndex_meta);
             }
 
-            if (optional || !Schema.m_querySequenceId_meta.default_value.Equals(this.m_m_querySequenceId))
+            if (writeAllFields || !Schema.m_querySequenceId_meta.default_value.Equals(this.m_m_querySequenceId))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 3, Schema.m_querySequenceId_meta);
                 writer.WriteUInt64(this.m_m_querySequenceId);
@@ -343,7 +343,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 3, Schema.m_querySequenceId_meta);
             }
 
-            if (optional || !Schema.m_querySource_meta.default_value.Equals(this.m_m_querySource))
+            if (writeAllFields || !Schema.m_querySource_meta.default_value.Equals(this.m_m_querySource))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_querySource_meta);
                 writer.WriteString(this.m_m_querySource);

@@ -218,12 +218,12 @@ namespace migration.fcslib
 
         protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool isOmitField = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             // 0 is omitted when omission is allowed. If the default here changes, the schema
             // default must change too, or readers restore a different value.
-            if (isOmitField || !Schema.m_first_meta.default_value.Equals(this.m_m_first))
+            if (writeAllFields || !Schema.m_first_meta.default_value.Equals(this.m_m_first))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT64, 1, Schema.m_first_meta);
                 writer.WriteUInt64(this.m_m_first);
@@ -235,7 +235,7 @@ namespace migration.fcslib
             }
             // Default comparison uses Equals, so a negative zero probably does not match the
             // default of 0 and is written out, whereas 0 is omitted.
-            if (isOmitField || !Schema.m_second_meta.default_value.Equals(this.m_m_second))
+            if (writeAllFields || !Schema.m_second_meta.default_value.Equals(this.m_m_second))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_DOUBLE, 2, Schema.m_second_meta);
                 writer.WriteDouble(this.m_m_second);

@@ -357,7 +357,7 @@ namespace migration.fcslib
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 1, Schema.m_QueryAlterationStatus_meta);
@@ -376,7 +376,7 @@ namespace migration.fcslib
             writer.WriteString(m_m_QueryAlterationRawQuery);
             writer.WriteFieldEnd();
 
-            if (omitFields || !Schema.m_QueryAlterationDisplayQuery_meta.default_value.Equals(m_m_QueryAlterationDisplayQuery))
+            if (writeAllFields || !Schema.m_QueryAlterationDisplayQuery_meta.default_value.Equals(m_m_QueryAlterationDisplayQuery))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 12, Schema.m_QueryAlterationDisplayQuery_meta);
                 writer.WriteString(m_m_QueryAlterationDisplayQuery);
@@ -387,7 +387,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 12, Schema.m_QueryAlterationDisplayQuery_meta);
             }
 
-            if (omitFields || !Schema.m_QueryAlterationRecourseQuery_meta.default_value.Equals(m_m_QueryAlterationRecourseQuery))
+            if (writeAllFields || !Schema.m_QueryAlterationRecourseQuery_meta.default_value.Equals(m_m_QueryAlterationRecourseQuery))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 13, Schema.m_QueryAlterationRecourseQuery_meta);
                 writer.WriteString(m_m_QueryAlterationRecourseQuery);
@@ -398,7 +398,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 13, Schema.m_QueryAlterationRecourseQuery_meta);
             }
 
-            if (omitFields || !Schema.m_QueryAlterationPresentationMethod_meta.default_value.Equals(m_m_QueryAlterationPresentationMethod))
+            if (writeAllFields || !Schema.m_QueryAlterationPresentationMethod_meta.default_value.Equals(m_m_QueryAlterationPresentationMethod))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 14, Schema.m_QueryAlterationPresentationMethod_meta);
                 writer.WriteUInt32(m_m_QueryAlterationPresentationMethod);

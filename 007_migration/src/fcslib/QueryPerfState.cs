@@ -435,9 +435,9 @@ public string ToString(bool valuesOnly, char separator)
 
 protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
 {
-    bool omit_fields = !writer.MayOmitFields;
+    bool writeAllFields = !writer.MayOmitFields;
     writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-    if (omit_fields || !Schema.m_AnswerResponseProfileInfo_meta.default_value.Equals(m_m_AnswerResponseProfileInfo)) 
+    if (writeAllFields || !Schema.m_AnswerResponseProfileInfo_meta.default_value.Equals(m_m_AnswerResponseProfileInfo)) 
     {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_AnswerResponseProfileInfo_meta);
         writer.WriteString(m_m_AnswerResponseProfileInfo);
@@ -451,7 +451,7 @@ protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
     
     {
         uint count_ = (null == m_m_TierRequestPerfSet) ? 0U : 1U;
-        if (omit_fields || (0 != count_))
+        if (writeAllFields || (0 != count_))
         {
             writer.WriteFieldBegin(BondDataType.BT_LIST, 10, Schema.m_TierRequestPerfSet_meta);
             writer.WriteContainerBegin(count_, BondDataType.BT_STRUCT);

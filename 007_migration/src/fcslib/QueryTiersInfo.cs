@@ -510,9 +510,9 @@ namespace migration.fcslib
 
     protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
     {
-      var has_mayOmitFields = !writer.MayOmitFields;
+      var writeAllFields = !writer.MayOmitFields;
       writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-      if ((has_mayOmitFields) || (!Schema.m_QueryTierName_meta.default_value.Equals(m_m_QueryTierName)))
+      if ((writeAllFields) || (!Schema.m_QueryTierName_meta.default_value.Equals(m_m_QueryTierName)))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_QueryTierName_meta);
         writer.WriteString(m_m_QueryTierName);
@@ -522,7 +522,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_QueryTierName_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_ISNServedFromCache_meta.default_value.Equals(m_m_ISNServedFromCache)))
+      if ((writeAllFields) || (!Schema.m_ISNServedFromCache_meta.default_value.Equals(m_m_ISNServedFromCache)))
       {
         writer.WriteFieldBegin(BondDataType.BT_BOOL, 2, Schema.m_ISNServedFromCache_meta);
         writer.WriteBool(m_m_ISNServedFromCache);
@@ -532,7 +532,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_BOOL, 2, Schema.m_ISNServedFromCache_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_machinesComplete_meta.default_value.Equals(m_m_machinesComplete)))
+      if ((writeAllFields) || (!Schema.m_machinesComplete_meta.default_value.Equals(m_m_machinesComplete)))
       {
         writer.WriteFieldBegin(BondDataType.BT_UINT32, 3, Schema.m_machinesComplete_meta);
         writer.WriteUInt32(m_m_machinesComplete);
@@ -542,7 +542,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_UINT32, 3, Schema.m_machinesComplete_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_totalRankerLatency_meta.default_value.Equals(m_m_totalRankerLatency)))
+      if ((writeAllFields) || (!Schema.m_totalRankerLatency_meta.default_value.Equals(m_m_totalRankerLatency)))
       {
         writer.WriteFieldBegin(BondDataType.BT_FLOAT, 4, Schema.m_totalRankerLatency_meta);
         writer.WriteFloat(m_m_totalRankerLatency);
@@ -552,7 +552,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 4, Schema.m_totalRankerLatency_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_maxRankerLatency_meta.default_value.Equals(m_m_maxRankerLatency)))
+      if ((writeAllFields) || (!Schema.m_maxRankerLatency_meta.default_value.Equals(m_m_maxRankerLatency)))
       {
         writer.WriteFieldBegin(BondDataType.BT_FLOAT, 5, Schema.m_maxRankerLatency_meta);
         writer.WriteFloat(m_m_maxRankerLatency);
@@ -562,7 +562,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 5, Schema.m_maxRankerLatency_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_EnvironmentName_meta.default_value.Equals(m_m_EnvironmentName)))
+      if ((writeAllFields) || (!Schema.m_EnvironmentName_meta.default_value.Equals(m_m_EnvironmentName)))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 10, Schema.m_EnvironmentName_meta);
         writer.WriteString(m_m_EnvironmentName);
@@ -572,7 +572,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_STRING, 10, Schema.m_EnvironmentName_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_QueryIndexVersion_meta.default_value.Equals(m_m_QueryIndexVersion)))
+      if ((writeAllFields) || (!Schema.m_QueryIndexVersion_meta.default_value.Equals(m_m_QueryIndexVersion)))
       {
         writer.WriteFieldBegin(BondDataType.BT_UINT64, 11, Schema.m_QueryIndexVersion_meta);
         writer.WriteUInt64(m_m_QueryIndexVersion);
@@ -582,7 +582,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_UINT64, 11, Schema.m_QueryIndexVersion_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_QueryResponseIncomplete_meta.default_value.Equals(m_m_QueryResponseIncomplete)))
+      if ((writeAllFields) || (!Schema.m_QueryResponseIncomplete_meta.default_value.Equals(m_m_QueryResponseIncomplete)))
       {
         writer.WriteFieldBegin(BondDataType.BT_BOOL, 12, Schema.m_QueryResponseIncomplete_meta);
         writer.WriteBool(m_m_QueryResponseIncomplete);
@@ -592,7 +592,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_BOOL, 12, Schema.m_QueryResponseIncomplete_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_TierMissingRows_meta.default_value.Equals(m_m_TierMissingRows)))
+      if ((writeAllFields) || (!Schema.m_TierMissingRows_meta.default_value.Equals(m_m_TierMissingRows)))
       {
         writer.WriteFieldBegin(BondDataType.BT_BOOL, 13, Schema.m_TierMissingRows_meta);
         writer.WriteBool(m_m_TierMissingRows);
@@ -602,7 +602,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_BOOL, 13, Schema.m_TierMissingRows_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_QueryHasMergedVersions_meta.default_value.Equals(m_m_QueryHasMergedVersions)))
+      if ((writeAllFields) || (!Schema.m_QueryHasMergedVersions_meta.default_value.Equals(m_m_QueryHasMergedVersions)))
       {
         writer.WriteFieldBegin(BondDataType.BT_BOOL, 14, Schema.m_QueryHasMergedVersions_meta);
         writer.WriteBool(m_m_QueryHasMergedVersions);
@@ -612,7 +612,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_BOOL, 14, Schema.m_QueryHasMergedVersions_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_QueryTierResendNumber_meta.default_value.Equals(m_m_QueryTierResendNumber)))
+      if ((writeAllFields) || (!Schema.m_QueryTierResendNumber_meta.default_value.Equals(m_m_QueryTierResendNumber)))
       {
         writer.WriteFieldBegin(BondDataType.BT_UINT32, 15, Schema.m_QueryTierResendNumber_meta);
         writer.WriteUInt32(m_m_QueryTierResendNumber);
@@ -622,7 +622,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_UINT32, 15, Schema.m_QueryTierResendNumber_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_QueryCanCacheResponse_meta.default_value.Equals(m_m_QueryCanCacheResponse)))
+      if ((writeAllFields) || (!Schema.m_QueryCanCacheResponse_meta.default_value.Equals(m_m_QueryCanCacheResponse)))
       {
         writer.WriteFieldBegin(BondDataType.BT_BOOL, 16, Schema.m_QueryCanCacheResponse_meta);
         writer.WriteBool(m_m_QueryCanCacheResponse);
@@ -632,7 +632,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_BOOL, 16, Schema.m_QueryCanCacheResponse_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_QueryPartitionIncomplete_meta.default_value.Equals(m_m_QueryPartitionIncomplete)))
+      if ((writeAllFields) || (!Schema.m_QueryPartitionIncomplete_meta.default_value.Equals(m_m_QueryPartitionIncomplete)))
       {
         writer.WriteFieldBegin(BondDataType.BT_FLOAT, 17, Schema.m_QueryPartitionIncomplete_meta);
         writer.WriteFloat(m_m_QueryPartitionIncomplete);
@@ -642,7 +642,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 17, Schema.m_QueryPartitionIncomplete_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_QueryMaximumElapsedTime_meta.default_value.Equals(m_m_QueryMaximumElapsedTime)))
+      if ((writeAllFields) || (!Schema.m_QueryMaximumElapsedTime_meta.default_value.Equals(m_m_QueryMaximumElapsedTime)))
       {
         writer.WriteFieldBegin(BondDataType.BT_FLOAT, 18, Schema.m_QueryMaximumElapsedTime_meta);
         writer.WriteFloat(m_m_QueryMaximumElapsedTime);
@@ -652,7 +652,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 18, Schema.m_QueryMaximumElapsedTime_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_mainVersionMachineCount_meta.default_value.Equals(m_m_mainVersionMachineCount)))
+      if ((writeAllFields) || (!Schema.m_mainVersionMachineCount_meta.default_value.Equals(m_m_mainVersionMachineCount)))
       {
         writer.WriteFieldBegin(BondDataType.BT_UINT32, 19, Schema.m_mainVersionMachineCount_meta);
         writer.WriteUInt32(m_m_mainVersionMachineCount);
@@ -662,7 +662,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_UINT32, 19, Schema.m_mainVersionMachineCount_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_QueryResponseIncompleteRanker_meta.default_value.Equals(m_m_QueryResponseIncompleteRanker)))
+      if ((writeAllFields) || (!Schema.m_QueryResponseIncompleteRanker_meta.default_value.Equals(m_m_QueryResponseIncompleteRanker)))
       {
         writer.WriteFieldBegin(BondDataType.BT_BOOL, 20, Schema.m_QueryResponseIncompleteRanker_meta);
         writer.WriteBool(m_m_QueryResponseIncompleteRanker);
@@ -672,7 +672,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_BOOL, 20, Schema.m_QueryResponseIncompleteRanker_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_QueryResponseIncompleteSelection_meta.default_value.Equals(m_m_QueryResponseIncompleteSelection)))
+      if ((writeAllFields) || (!Schema.m_QueryResponseIncompleteSelection_meta.default_value.Equals(m_m_QueryResponseIncompleteSelection)))
       {
         writer.WriteFieldBegin(BondDataType.BT_BOOL, 21, Schema.m_QueryResponseIncompleteSelection_meta);
         writer.WriteBool(m_m_QueryResponseIncompleteSelection);
@@ -682,7 +682,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_BOOL, 21, Schema.m_QueryResponseIncompleteSelection_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_RankerResponseIncompleteRatio_meta.default_value.Equals(m_m_RankerResponseIncompleteRatio)))
+      if ((writeAllFields) || (!Schema.m_RankerResponseIncompleteRatio_meta.default_value.Equals(m_m_RankerResponseIncompleteRatio)))
       {
         writer.WriteFieldBegin(BondDataType.BT_FLOAT, 22, Schema.m_RankerResponseIncompleteRatio_meta);
         writer.WriteFloat(m_m_RankerResponseIncompleteRatio);
@@ -692,7 +692,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 22, Schema.m_RankerResponseIncompleteRatio_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_creationTime_meta.default_value.Equals(m_m_creationTime)))
+      if ((writeAllFields) || (!Schema.m_creationTime_meta.default_value.Equals(m_m_creationTime)))
       {
         writer.WriteFieldBegin(BondDataType.BT_UINT64, 23, Schema.m_creationTime_meta);
         writer.WriteUInt64(m_m_creationTime);
@@ -702,7 +702,7 @@ namespace migration.fcslib
       {
         writer.WriteFieldOmitted(BondDataType.BT_UINT64, 23, Schema.m_creationTime_meta);
       }
-      if ((has_mayOmitFields) || (!Schema.m_expirationTime_meta.default_value.Equals(m_m_expirationTime)))
+      if ((writeAllFields) || (!Schema.m_expirationTime_meta.default_value.Equals(m_m_expirationTime)))
       {
         writer.WriteFieldBegin(BondDataType.BT_UINT64, 24, Schema.m_expirationTime_meta);
         writer.WriteUInt64(m_m_expirationTime);

@@ -269,12 +269,12 @@ namespace migration.fcslib {
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             {
                 uint elementsCount1 = (uint)m_m_machine2bucketIdMap.Count;
-                if (omitFields ||
+                if (writeAllFields ||
                     elementsCount1 > 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 1, Schema.m_machine2bucketIdMap_meta);
@@ -304,7 +304,7 @@ namespace migration.fcslib {
                 }
             }
             {
-                if (omitFields ||
+                if (writeAllFields ||
                     (true != Schema.m_stamp_meta.default_value.Equals(m_m_stamp)))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 2, Schema.m_stamp_meta);

@@ -419,12 +419,12 @@ namespace migration.fcslib
 			// When the writer may not omit fields, every field is written even if absent, as a
 			// zero-length list or an empty map; otherwise absent fields go out as
 			// WriteFieldOmitted markers.
-			bool wantsOmitFields = !writer.MayOmitFields;
+			bool writeAllFields = !writer.MayOmitFields;
 			writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 			// Presence of an optional scalar becomes the element count: 1 when it has a value, 0
 			// when null.
 			uint wantFields0 = (uint)(m_m_machineListStamp != null ? 1 : 0);
-			if (wantsOmitFields || wantFields0 > 0)
+			if (writeAllFields || wantFields0 > 0)
 			{
 				writer.WriteFieldBegin(BondDataType.BT_LIST, 1, Schema.m_machineListStamp_meta);
 				uint numWritten0 = (uint)wantFields0;
@@ -442,7 +442,7 @@ namespace migration.fcslib
 			}
 
 			uint wantFields1 = (uint)(m_m_dynamicMachineListStamp != null ? 1 : 0);
-			if (wantsOmitFields || wantFields1 > 0)
+			if (writeAllFields || wantFields1 > 0)
 			{
 				writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_dynamicMachineListStamp_meta);
 				uint numWritten1 = (uint)wantFields1;
@@ -460,7 +460,7 @@ namespace migration.fcslib
 			}
 
 			uint wantFields2 = (uint)(m_m_indexName != null ? 1 : 0);
-			if (wantsOmitFields || wantFields2 > 0)
+			if (writeAllFields || wantFields2 > 0)
 			{
 				writer.WriteFieldBegin(BondDataType.BT_LIST, 4, Schema.m_indexName_meta);
 				uint numWritten2 = (uint)wantFields2;
@@ -481,7 +481,7 @@ namespace migration.fcslib
 			// null m_chunkMapPartStamps throws here; Reset and Read always leave it non-null, but
 			// the public setter and CopyTo from a source with a null map can set it to null.
 			uint wantFields3 = (uint)m_m_chunkMapPartStamps.Count;
-			if (wantsOmitFields || wantFields3 > 0)
+			if (writeAllFields || wantFields3 > 0)
 			{
 				writer.WriteFieldBegin(BondDataType.BT_MAP, 5, Schema.m_chunkMapPartStamps_meta);
 				uint numWritten3 = (uint)wantFields3;

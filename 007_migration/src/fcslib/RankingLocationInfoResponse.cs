@@ -301,12 +301,12 @@ namespace migration.fcslib {
         }
         
         protected void WriteInternal(scm::IProtocolWriter writer, bool isTopLevel) {
-            System.Boolean omitFields = !writer.MayOmitFields;
+            System.Boolean writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             
             {
                 System.UInt32 _ = global::Microsoft.Bond.BlobExtension.GetCount(this.m_m_machineList);
-                if (omitFields || _ != 0) {
+                if (writeAllFields || _ != 0) {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_machineList, Schema.m_machineList_meta);
                     writer.WriteContainerBegin(_, Microsoft.Bond.BondDataType.BT_INT8);
                     writer.WriteBlob(Microsoft.Bond.BlobExtension.GetData(this.m_m_machineList));
@@ -320,7 +320,7 @@ namespace migration.fcslib {
             
             {
                 System.UInt32 _ = (System.UInt32)(this.m_m_machineListStamp.HasValue ? 1 : 0);
-                if (omitFields || _ != 0) {
+                if (writeAllFields || _ != 0) {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_machineListStamp, Schema.m_machineListStamp_meta);
                     writer.WriteContainerBegin(_, Microsoft.Bond.BondDataType.BT_UINT64);
                     if (_ != 0)
@@ -335,7 +335,7 @@ namespace migration.fcslib {
             
             {
                 System.UInt32 _ = global::Microsoft.Bond.BlobExtension.GetCount(this.m_m_dynamicMachineList);
-                if (omitFields || _ != 0) {
+                if (writeAllFields || _ != 0) {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_dynamicMachineList, Schema.m_dynamicMachineList_meta);
                     writer.WriteContainerBegin(_, Microsoft.Bond.BondDataType.BT_INT8);
                     writer.WriteBlob(Microsoft.Bond.BlobExtension.GetData(this.m_m_dynamicMachineList));
@@ -349,7 +349,7 @@ namespace migration.fcslib {
             
             {
                 System.UInt32 _ = (System.UInt32)(this.m_m_dynamicMachineListStamp.HasValue ? 1 : 0);
-                if (omitFields || _ != 0) {
+                if (writeAllFields || _ != 0) {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_dynamicMachineListStamp, Schema.m_dynamicMachineListStamp_meta);
                     writer.WriteContainerBegin(_, Microsoft.Bond.BondDataType.BT_UINT64);
                     if (_ != 0)
@@ -364,7 +364,7 @@ namespace migration.fcslib {
             
             {
                 System.UInt32 _ = (System.UInt32)this.m_m_chunkMapParts.Count;
-                if (omitFields || _ != 0) {
+                if (writeAllFields || _ != 0) {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, __ordinals.m_chunkMapParts, Schema.m_chunkMapParts_meta);
                     writer.WriteContainerBegin(_, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_LIST);
                     foreach (var pair in this.m_m_chunkMapParts) {

@@ -212,11 +212,11 @@ namespace migration.fcslib
         protected
          void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitSettableFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitSettableFields || !Schema.m_requesterMachineName_meta.default_value.Equals(m_m_requesterMachineName))
+            if (writeAllFields || !Schema.m_requesterMachineName_meta.default_value.Equals(m_m_requesterMachineName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_requesterMachineName_meta);
                 writer.WriteString(this.m_m_requesterMachineName);
@@ -228,7 +228,7 @@ namespace migration.fcslib
             }
 
             uint m_m_requestTTL_empty = ((m_m_requestTTL == null) ? 0u : 1u);
-            if (omitSettableFields || m_m_requestTTL_empty != 0)
+            if (writeAllFields || m_m_requestTTL_empty != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_requestTTL_meta);
                 writer.WriteContainerBegin(m_m_requestTTL_empty, BondDataType.BT_UINT64);

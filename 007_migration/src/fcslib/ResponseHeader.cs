@@ -1770,7 +1770,7 @@ namespace migration.fcslib {
             // A writer that cannot omit fields needs every field written, even those at their
             // default. With one that can, default-valued fields are written as omitted markers
             // instead.
-            var base_ = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             // The required field is always written, even when it equals its default, because a
@@ -1780,7 +1780,7 @@ namespace migration.fcslib {
             writer.WriteFieldEnd();
             // The value is compared with the schema default, 0. A zero packet id is therefore
             // omitted on protocols that allow omission, and it reads back as 0 from Reset.
-            if (base_ || !Schema.m_FcsPacketID_meta.default_value.Equals(m_m_FcsPacketID)) {
+            if (writeAllFields || !Schema.m_FcsPacketID_meta.default_value.Equals(m_m_FcsPacketID)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 2, Schema.m_FcsPacketID_meta);
                 writer.WriteUInt32(m_m_FcsPacketID);
                 writer.WriteFieldEnd();
@@ -1794,7 +1794,7 @@ namespace migration.fcslib {
             if (m_m_FCSQueryMultiplierID == null) {
                 m_m_FCSQueryMultiplierID_Listsize = 0;
             }
-            if (base_ || !(m_m_FCSQueryMultiplierID_Listsize == 0)) {
+            if (writeAllFields || !(m_m_FCSQueryMultiplierID_Listsize == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 4, Schema.m_FCSQueryMultiplierID_meta);
                 writer.WriteContainerBegin(m_m_FCSQueryMultiplierID_Listsize, Bond.BondDataType.BT_UINT32);
                 if (m_m_FCSQueryMultiplierID_Listsize != 0) {
@@ -1806,7 +1806,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_LIST, 4, Schema.m_FCSQueryMultiplierID_meta);
             }
-            if (base_ || !Schema.m_FcsDedupStatus_meta.default_value.Equals(m_m_FcsDedupStatus)) {
+            if (writeAllFields || !Schema.m_FcsDedupStatus_meta.default_value.Equals(m_m_FcsDedupStatus)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 10, Schema.m_FcsDedupStatus_meta);
                 writer.WriteUInt32(m_m_FcsDedupStatus);
                 writer.WriteFieldEnd();
@@ -1814,7 +1814,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT32, 10, Schema.m_FcsDedupStatus_meta);
             }
-            if (base_ || !Schema.m_FcsSourceISNEnvironment_meta.default_value.Equals(m_m_FcsSourceISNEnvironment)) {
+            if (writeAllFields || !Schema.m_FcsSourceISNEnvironment_meta.default_value.Equals(m_m_FcsSourceISNEnvironment)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 11, Schema.m_FcsSourceISNEnvironment_meta);
                 writer.WriteString(m_m_FcsSourceISNEnvironment);
                 writer.WriteFieldEnd();
@@ -1822,7 +1822,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, 11, Schema.m_FcsSourceISNEnvironment_meta);
             }
-            if (base_ || !Schema.m_FcsSourceCDGEnvironment_meta.default_value.Equals(m_m_FcsSourceCDGEnvironment)) {
+            if (writeAllFields || !Schema.m_FcsSourceCDGEnvironment_meta.default_value.Equals(m_m_FcsSourceCDGEnvironment)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 12, Schema.m_FcsSourceCDGEnvironment_meta);
                 writer.WriteString(m_m_FcsSourceCDGEnvironment);
                 writer.WriteFieldEnd();
@@ -1830,7 +1830,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, 12, Schema.m_FcsSourceCDGEnvironment_meta);
             }
-            if (base_ || !Schema.m_EnvironmentName_meta.default_value.Equals(m_m_EnvironmentName)) {
+            if (writeAllFields || !Schema.m_EnvironmentName_meta.default_value.Equals(m_m_EnvironmentName)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 13, Schema.m_EnvironmentName_meta);
                 writer.WriteString(m_m_EnvironmentName);
                 writer.WriteFieldEnd();
@@ -1838,7 +1838,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, 13, Schema.m_EnvironmentName_meta);
             }
-            if (base_ || !Schema.m_RawQueryString_meta.default_value.Equals(m_m_RawQueryString)) {
+            if (writeAllFields || !Schema.m_RawQueryString_meta.default_value.Equals(m_m_RawQueryString)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 14, Schema.m_RawQueryString_meta);
                 writer.WriteString(m_m_RawQueryString);
                 writer.WriteFieldEnd();
@@ -1846,7 +1846,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, 14, Schema.m_RawQueryString_meta);
             }
-            if (base_ || !Schema.m_QueryString_meta.default_value.Equals(m_m_QueryString)) {
+            if (writeAllFields || !Schema.m_QueryString_meta.default_value.Equals(m_m_QueryString)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 15, Schema.m_QueryString_meta);
                 writer.WriteString(m_m_QueryString);
                 writer.WriteFieldEnd();
@@ -1858,7 +1858,7 @@ namespace migration.fcslib {
             // Reset and the readers always leave it non-null. CopyTo and the setter can set it to
             // null.
             var queryStatisticsCount = (uint) m_m_QueryStatisticsArray.Count;
-            if (base_ || !(queryStatisticsCount == 0)) {
+            if (writeAllFields || !(queryStatisticsCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 20, Schema.m_QueryStatisticsArray_meta);
                 writer.WriteContainerBegin(queryStatisticsCount, Bond.BondDataType.BT_STRUCT);
                 // The loop compares against the count captured above, widened to long, so the
@@ -1875,7 +1875,7 @@ namespace migration.fcslib {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_LIST, 20, Schema.m_QueryStatisticsArray_meta);
             }
             var tlaStatAggregatorCount = (uint) m_m_TLAStatAggregatorArray.Count;
-            if (base_ || !(tlaStatAggregatorCount == 0)) {
+            if (writeAllFields || !(tlaStatAggregatorCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 21, Schema.m_TLAStatAggregatorArray_meta);
                 writer.WriteContainerBegin(tlaStatAggregatorCount, Bond.BondDataType.BT_STRUCT);
                 for (var i = 0; i < (long) tlaStatAggregatorCount; i++) {
@@ -1887,7 +1887,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_LIST, 21, Schema.m_TLAStatAggregatorArray_meta);
             }
-            if (base_ || !Schema.m_QueryInfoBackendBlob_meta.default_value.Equals(m_m_QueryInfoBackendBlob)) {
+            if (writeAllFields || !Schema.m_QueryInfoBackendBlob_meta.default_value.Equals(m_m_QueryInfoBackendBlob)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 22, Schema.m_QueryInfoBackendBlob_meta);
                 writer.WriteString(m_m_QueryInfoBackendBlob);
                 writer.WriteFieldEnd();
@@ -1896,7 +1896,7 @@ namespace migration.fcslib {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, 22, Schema.m_QueryInfoBackendBlob_meta);
             }
             var queryTiersInfoCount = (uint) m_m_QueryTiersInfoArray.Count;
-            if (base_ || !(queryTiersInfoCount == 0)) {
+            if (writeAllFields || !(queryTiersInfoCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 23, Schema.m_QueryTiersInfoArray_meta);
                 writer.WriteContainerBegin(queryTiersInfoCount, Bond.BondDataType.BT_STRUCT);
                 for (var i = 0; i < (long) queryTiersInfoCount; i++) {
@@ -1922,7 +1922,7 @@ namespace migration.fcslib {
             writer.WriteFieldBegin(Bond.BondDataType.BT_STRUCT, 30, Schema.m_TraceID_meta);
             m_m_TraceID.Write(writer, true);
             writer.WriteFieldEnd();
-            if (base_ || !Schema.m_AggregatorDebugString_meta.default_value.Equals(m_m_AggregatorDebugString)) {
+            if (writeAllFields || !Schema.m_AggregatorDebugString_meta.default_value.Equals(m_m_AggregatorDebugString)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 31, Schema.m_AggregatorDebugString_meta);
                 writer.WriteString(m_m_AggregatorDebugString);
                 writer.WriteFieldEnd();
@@ -1930,7 +1930,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, 31, Schema.m_AggregatorDebugString_meta);
             }
-            if (base_ || !Schema.m_FcsDebugInfo_meta.default_value.Equals(m_m_FcsDebugInfo)) {
+            if (writeAllFields || !Schema.m_FcsDebugInfo_meta.default_value.Equals(m_m_FcsDebugInfo)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 32, Schema.m_FcsDebugInfo_meta);
                 writer.WriteString(m_m_FcsDebugInfo);
                 writer.WriteFieldEnd();
@@ -1939,7 +1939,7 @@ namespace migration.fcslib {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_STRING, 32, Schema.m_FcsDebugInfo_meta);
             }
             var debugSetCount = (uint) m_m_FcsDebugSetArray.Count;
-            if (base_ || !(debugSetCount == 0)) {
+            if (writeAllFields || !(debugSetCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 33, Schema.m_FcsDebugSetArray_meta);
                 writer.WriteContainerBegin(debugSetCount, Bond.BondDataType.BT_INT8);
                 for (var i = 0; i < (long) debugSetCount; i++) {
@@ -1952,7 +1952,7 @@ namespace migration.fcslib {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_LIST, 33, Schema.m_FcsDebugSetArray_meta);
             }
             var debugMessageCount = (uint) m_m_FcsDebugMessageList.Count;
-            if (base_ || !(debugMessageCount == 0)) {
+            if (writeAllFields || !(debugMessageCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 34, Schema.m_FcsDebugMessageList_meta);
                 writer.WriteContainerBegin(debugMessageCount, Bond.BondDataType.BT_UINT8);
                 for (var i = 0; i < (long) debugMessageCount; i++) {
@@ -1964,7 +1964,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_LIST, 34, Schema.m_FcsDebugMessageList_meta);
             }
-            if (base_ || !Schema.m_FcsMaxResultsPerHost_meta.default_value.Equals(m_m_FcsMaxResultsPerHost)) {
+            if (writeAllFields || !Schema.m_FcsMaxResultsPerHost_meta.default_value.Equals(m_m_FcsMaxResultsPerHost)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 35, Schema.m_FcsMaxResultsPerHost_meta);
                 writer.WriteUInt32(m_m_FcsMaxResultsPerHost);
                 writer.WriteFieldEnd();
@@ -1972,7 +1972,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT32, 35, Schema.m_FcsMaxResultsPerHost_meta);
             }
-            if (base_ || !Schema.m_QueryId_meta.default_value.Equals(m_m_QueryId)) {
+            if (writeAllFields || !Schema.m_QueryId_meta.default_value.Equals(m_m_QueryId)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 36, Schema.m_QueryId_meta);
                 writer.WriteUInt64(m_m_QueryId);
                 writer.WriteFieldEnd();
@@ -1981,7 +1981,7 @@ namespace migration.fcslib {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 36, Schema.m_QueryId_meta);
             }
             var auditSetCount = (uint) m_m_QueryAuditSet.Count;
-            if (base_ || !(auditSetCount == 0)) {
+            if (writeAllFields || !(auditSetCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 40, Schema.m_QueryAuditSet_meta);
                 writer.WriteContainerBegin(auditSetCount, Bond.BondDataType.BT_INT8);
                 for (var i = 0; i < (long) auditSetCount; i++) {
@@ -1994,7 +1994,7 @@ namespace migration.fcslib {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_LIST, 40, Schema.m_QueryAuditSet_meta);
             }
             var tiersNameCount = (uint) m_m_QueryTiersNameArray.Count;
-            if (base_ || !(tiersNameCount == 0)) {
+            if (writeAllFields || !(tiersNameCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 50, Schema.m_QueryTiersNameArray_meta);
                 writer.WriteContainerBegin(tiersNameCount, Bond.BondDataType.BT_STRING);
                 for (var i = 0; i < (long) tiersNameCount; i++) {
@@ -2007,7 +2007,7 @@ namespace migration.fcslib {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_LIST, 50, Schema.m_QueryTiersNameArray_meta);
             }
             var noResponseTiersCount = (uint) m_m_QueryNoResponseTiersNameArray.Count;
-            if (base_ || !(noResponseTiersCount == 0)) {
+            if (writeAllFields || !(noResponseTiersCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 51, Schema.m_QueryNoResponseTiersNameArray_meta);
                 writer.WriteContainerBegin(noResponseTiersCount, Bond.BondDataType.BT_STRING);
                 for (var i = 0; i < (long) noResponseTiersCount; i++) {
@@ -2022,7 +2022,7 @@ namespace migration.fcslib {
             // Entries are written in the dictionary's enumeration order. Readers rebuild by key,
             // so the order on the wire does not matter.
             var classifierCount = (uint) m_m_TLAQueryClassifierArray.Count;
-            if (base_ || !(classifierCount == 0)) {
+            if (writeAllFields || !(classifierCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_MAP, 52, Schema.m_TLAQueryClassifierArray_meta);
                 writer.WriteContainerBegin(classifierCount, Bond.BondDataType.BT_UINT32, Bond.BondDataType.BT_DOUBLE);
                 foreach (var entry in m_m_TLAQueryClassifierArray) {
@@ -2035,7 +2035,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_MAP, 52, Schema.m_TLAQueryClassifierArray_meta);
             }
-            if (base_ || !Schema.m_FcsCacheFindLatency_meta.default_value.Equals(m_m_FcsCacheFindLatency)) {
+            if (writeAllFields || !Schema.m_FcsCacheFindLatency_meta.default_value.Equals(m_m_FcsCacheFindLatency)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_FLOAT, 60, Schema.m_FcsCacheFindLatency_meta);
                 writer.WriteFloat(m_m_FcsCacheFindLatency);
                 writer.WriteFieldEnd();
@@ -2043,7 +2043,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_FLOAT, 60, Schema.m_FcsCacheFindLatency_meta);
             }
-            if (base_ || !Schema.m_FcsISNLatency_meta.default_value.Equals(m_m_FcsISNLatency)) {
+            if (writeAllFields || !Schema.m_FcsISNLatency_meta.default_value.Equals(m_m_FcsISNLatency)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_FLOAT, 61, Schema.m_FcsISNLatency_meta);
                 writer.WriteFloat(m_m_FcsISNLatency);
                 writer.WriteFieldEnd();
@@ -2051,7 +2051,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_FLOAT, 61, Schema.m_FcsISNLatency_meta);
             }
-            if (base_ || !Schema.m_FcsCDGLatency_meta.default_value.Equals(m_m_FcsCDGLatency)) {
+            if (writeAllFields || !Schema.m_FcsCDGLatency_meta.default_value.Equals(m_m_FcsCDGLatency)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_FLOAT, 62, Schema.m_FcsCDGLatency_meta);
                 writer.WriteFloat(m_m_FcsCDGLatency);
                 writer.WriteFieldEnd();
@@ -2059,7 +2059,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_FLOAT, 62, Schema.m_FcsCDGLatency_meta);
             }
-            if (base_ || !Schema.m_FcsTotalLatency_meta.default_value.Equals(m_m_FcsTotalLatency)) {
+            if (writeAllFields || !Schema.m_FcsTotalLatency_meta.default_value.Equals(m_m_FcsTotalLatency)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_FLOAT, 63, Schema.m_FcsTotalLatency_meta);
                 writer.WriteFloat(m_m_FcsTotalLatency);
                 writer.WriteFieldEnd();
@@ -2067,7 +2067,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_FLOAT, 63, Schema.m_FcsTotalLatency_meta);
             }
-            if (base_ || !Schema.m_QueryIndexVersion_meta.default_value.Equals(m_m_QueryIndexVersion)) {
+            if (writeAllFields || !Schema.m_QueryIndexVersion_meta.default_value.Equals(m_m_QueryIndexVersion)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 64, Schema.m_QueryIndexVersion_meta);
                 writer.WriteUInt64(m_m_QueryIndexVersion);
                 writer.WriteFieldEnd();
@@ -2075,7 +2075,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 64, Schema.m_QueryIndexVersion_meta);
             }
-            if (base_ || !Schema.m_FcsPostProcessLatency_meta.default_value.Equals(m_m_FcsPostProcessLatency)) {
+            if (writeAllFields || !Schema.m_FcsPostProcessLatency_meta.default_value.Equals(m_m_FcsPostProcessLatency)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_FLOAT, 65, Schema.m_FcsPostProcessLatency_meta);
                 writer.WriteFloat(m_m_FcsPostProcessLatency);
                 writer.WriteFieldEnd();
@@ -2083,7 +2083,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_FLOAT, 65, Schema.m_FcsPostProcessLatency_meta);
             }
-            if (base_ || !Schema.m_FcsRerankLatency_meta.default_value.Equals(m_m_FcsRerankLatency)) {
+            if (writeAllFields || !Schema.m_FcsRerankLatency_meta.default_value.Equals(m_m_FcsRerankLatency)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_FLOAT, 66, Schema.m_FcsRerankLatency_meta);
                 writer.WriteFloat(m_m_FcsRerankLatency);
                 writer.WriteFieldEnd();
@@ -2091,7 +2091,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_FLOAT, 66, Schema.m_FcsRerankLatency_meta);
             }
-            if (base_ || !Schema.m_QueryTotalEstimatedMatches_meta.default_value.Equals(m_m_QueryTotalEstimatedMatches)) {
+            if (writeAllFields || !Schema.m_QueryTotalEstimatedMatches_meta.default_value.Equals(m_m_QueryTotalEstimatedMatches)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 71, Schema.m_QueryTotalEstimatedMatches_meta);
                 writer.WriteUInt64(m_m_QueryTotalEstimatedMatches);
                 writer.WriteFieldEnd();
@@ -2099,7 +2099,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 71, Schema.m_QueryTotalEstimatedMatches_meta);
             }
-            if (base_ || !Schema.m_QueryFcsEstimatedMatches_meta.default_value.Equals(m_m_QueryFcsEstimatedMatches)) {
+            if (writeAllFields || !Schema.m_QueryFcsEstimatedMatches_meta.default_value.Equals(m_m_QueryFcsEstimatedMatches)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 72, Schema.m_QueryFcsEstimatedMatches_meta);
                 writer.WriteUInt64(m_m_QueryFcsEstimatedMatches);
                 writer.WriteFieldEnd();
@@ -2107,7 +2107,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 72, Schema.m_QueryFcsEstimatedMatches_meta);
             }
-            if (base_ || !Schema.m_QueryFcsNumberOfResults_meta.default_value.Equals(m_m_QueryFcsNumberOfResults)) {
+            if (writeAllFields || !Schema.m_QueryFcsNumberOfResults_meta.default_value.Equals(m_m_QueryFcsNumberOfResults)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 73, Schema.m_QueryFcsNumberOfResults_meta);
                 writer.WriteUInt64(m_m_QueryFcsNumberOfResults);
                 writer.WriteFieldEnd();
@@ -2115,7 +2115,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 73, Schema.m_QueryFcsNumberOfResults_meta);
             }
-            if (base_ || !Schema.m_FcsResponseBase_meta.default_value.Equals(m_m_FcsResponseBase)) {
+            if (writeAllFields || !Schema.m_FcsResponseBase_meta.default_value.Equals(m_m_FcsResponseBase)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 74, Schema.m_FcsResponseBase_meta);
                 writer.WriteUInt32(m_m_FcsResponseBase);
                 writer.WriteFieldEnd();
@@ -2127,7 +2127,7 @@ namespace migration.fcslib {
             if (m_m_WebGroupSplitType == null) {
                 m_m_WebGroupSplitType_Listsize = 0;
             }
-            if (base_ || !(m_m_WebGroupSplitType_Listsize == 0)) {
+            if (writeAllFields || !(m_m_WebGroupSplitType_Listsize == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 75, Schema.m_WebGroupSplitType_meta);
                 writer.WriteContainerBegin(m_m_WebGroupSplitType_Listsize, Bond.BondDataType.BT_UINT8);
                 if (m_m_WebGroupSplitType_Listsize != 0) {
@@ -2139,7 +2139,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_LIST, 75, Schema.m_WebGroupSplitType_meta);
             }
-            if (base_ || !Schema.m_QueryEstimatedDCG_meta.default_value.Equals(m_m_QueryEstimatedDCG)) {
+            if (writeAllFields || !Schema.m_QueryEstimatedDCG_meta.default_value.Equals(m_m_QueryEstimatedDCG)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_DOUBLE, 76, Schema.m_QueryEstimatedDCG_meta);
                 writer.WriteDouble(m_m_QueryEstimatedDCG);
                 writer.WriteFieldEnd();
@@ -2147,7 +2147,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_DOUBLE, 76, Schema.m_QueryEstimatedDCG_meta);
             }
-            if (base_ || !Schema.m_ofeLoadRequestQueryId_meta.default_value.Equals(m_m_ofeLoadRequestQueryId)) {
+            if (writeAllFields || !Schema.m_ofeLoadRequestQueryId_meta.default_value.Equals(m_m_ofeLoadRequestQueryId)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 77, Schema.m_ofeLoadRequestQueryId_meta);
                 writer.WriteUInt64(m_m_ofeLoadRequestQueryId);
                 writer.WriteFieldEnd();
@@ -2155,7 +2155,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 77, Schema.m_ofeLoadRequestQueryId_meta);
             }
-            if (base_ || !Schema.m_NextOffsetAddCount_meta.default_value.Equals(m_m_NextOffsetAddCount)) {
+            if (writeAllFields || !Schema.m_NextOffsetAddCount_meta.default_value.Equals(m_m_NextOffsetAddCount)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 80, Schema.m_NextOffsetAddCount_meta);
                 writer.WriteUInt32(m_m_NextOffsetAddCount);
                 writer.WriteFieldEnd();
@@ -2163,7 +2163,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT32, 80, Schema.m_NextOffsetAddCount_meta);
             }
-            if (base_ || !Schema.m_ResultsAdultScore_meta.default_value.Equals(m_m_ResultsAdultScore)) {
+            if (writeAllFields || !Schema.m_ResultsAdultScore_meta.default_value.Equals(m_m_ResultsAdultScore)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_FLOAT, 90, Schema.m_ResultsAdultScore_meta);
                 writer.WriteFloat(m_m_ResultsAdultScore);
                 writer.WriteFieldEnd();
@@ -2171,7 +2171,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_FLOAT, 90, Schema.m_ResultsAdultScore_meta);
             }
-            if (base_ || !Schema.m_QueryAdultScore_meta.default_value.Equals(m_m_QueryAdultScore)) {
+            if (writeAllFields || !Schema.m_QueryAdultScore_meta.default_value.Equals(m_m_QueryAdultScore)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_FLOAT, 91, Schema.m_QueryAdultScore_meta);
                 writer.WriteFloat(m_m_QueryAdultScore);
                 writer.WriteFieldEnd();
@@ -2179,7 +2179,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_FLOAT, 91, Schema.m_QueryAdultScore_meta);
             }
-            if (base_ || !Schema.m_QueryIsAdult_meta.default_value.Equals(m_m_QueryIsAdult)) {
+            if (writeAllFields || !Schema.m_QueryIsAdult_meta.default_value.Equals(m_m_QueryIsAdult)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_BOOL, 92, Schema.m_QueryIsAdult_meta);
                 writer.WriteBool(m_m_QueryIsAdult);
                 writer.WriteFieldEnd();
@@ -2188,7 +2188,7 @@ namespace migration.fcslib {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_BOOL, 92, Schema.m_QueryIsAdult_meta);
             }
             var segmentCount = (uint) m_m_SegmentData.Count;
-            if (base_ || !(segmentCount == 0)) {
+            if (writeAllFields || !(segmentCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 93, Schema.m_SegmentData_meta);
                 writer.WriteContainerBegin(segmentCount, Bond.BondDataType.BT_STRUCT);
                 for (var i = 0; i < (long) segmentCount; i++) {
@@ -2206,7 +2206,7 @@ namespace migration.fcslib {
             if (m_m_SFIndexBasedQCDecision == null) {
                 m_m_SFIndexBasedQCDecision_Listsize = 0;
             }
-            if (base_ || !(m_m_SFIndexBasedQCDecision_Listsize == 0)) {
+            if (writeAllFields || !(m_m_SFIndexBasedQCDecision_Listsize == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 120, Schema.m_SFIndexBasedQCDecision_meta);
                 writer.WriteContainerBegin(m_m_SFIndexBasedQCDecision_Listsize, Bond.BondDataType.BT_STRING);
                 if (m_m_SFIndexBasedQCDecision_Listsize != 0) {
@@ -2222,7 +2222,7 @@ namespace migration.fcslib {
             if (m_m_SFIndexBasedQCConfScore == null) {
                 m_m_SFIndexBasedQCConfScore_Listsize = 0;
             }
-            if (base_ || !(m_m_SFIndexBasedQCConfScore_Listsize == 0)) {
+            if (writeAllFields || !(m_m_SFIndexBasedQCConfScore_Listsize == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 121, Schema.m_SFIndexBasedQCConfScore_meta);
                 writer.WriteContainerBegin(m_m_SFIndexBasedQCConfScore_Listsize, Bond.BondDataType.BT_UINT32);
                 if (m_m_SFIndexBasedQCConfScore_Listsize != 0) {
@@ -2235,7 +2235,7 @@ namespace migration.fcslib {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_LIST, 121, Schema.m_SFIndexBasedQCConfScore_meta);
             }
             var perfInfoCount = (uint) m_m_PerfInfoBlob.Count;
-            if (base_ || !(perfInfoCount == 0)) {
+            if (writeAllFields || !(perfInfoCount == 0)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_LIST, 200, Schema.m_PerfInfoBlob_meta);
                 writer.WriteContainerBegin(perfInfoCount, Bond.BondDataType.BT_INT8);
                 for (var i = 0; i < (long) perfInfoCount; i++) {
@@ -2247,7 +2247,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_LIST, 200, Schema.m_PerfInfoBlob_meta);
             }
-            if (base_ || !Schema.m_FCSResponseLatency_meta.default_value.Equals(m_m_FCSResponseLatency)) {
+            if (writeAllFields || !Schema.m_FCSResponseLatency_meta.default_value.Equals(m_m_FCSResponseLatency)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_FLOAT, 201, Schema.m_FCSResponseLatency_meta);
                 writer.WriteFloat(m_m_FCSResponseLatency);
                 writer.WriteFieldEnd();
@@ -2258,7 +2258,7 @@ namespace migration.fcslib {
             writer.WriteFieldBegin(Bond.BondDataType.BT_STRUCT, 202, Schema.m_TLAQueryCacheTraceId_meta);
             m_m_TLAQueryCacheTraceId.Write(writer, true);
             writer.WriteFieldEnd();
-            if (base_ || !Schema.m_TLAQueryCacheQueryId_meta.default_value.Equals(m_m_TLAQueryCacheQueryId)) {
+            if (writeAllFields || !Schema.m_TLAQueryCacheQueryId_meta.default_value.Equals(m_m_TLAQueryCacheQueryId)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT64, 203, Schema.m_TLAQueryCacheQueryId_meta);
                 writer.WriteUInt64(m_m_TLAQueryCacheQueryId);
                 writer.WriteFieldEnd();
@@ -2266,7 +2266,7 @@ namespace migration.fcslib {
             else {
                 writer.WriteFieldOmitted(Bond.BondDataType.BT_UINT64, 203, Schema.m_TLAQueryCacheQueryId_meta);
             }
-            if (base_ || !Schema.m_L3Status_meta.default_value.Equals(m_m_L3Status)) {
+            if (writeAllFields || !Schema.m_L3Status_meta.default_value.Equals(m_m_L3Status)) {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT32, 204, Schema.m_L3Status_meta);
                 writer.WriteUInt32(m_m_L3Status);
                 writer.WriteFieldEnd();

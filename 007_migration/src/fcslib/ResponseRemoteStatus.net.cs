@@ -214,11 +214,11 @@ namespace migration.fcslib
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             {
                 uint size = (uint)(m_m_BackendLoadStatus == null ? 0 : 1);
-                if (omitFields || size != 0)
+                if (writeAllFields || size != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_BackendLoadStatus, Schema.m_BackendLoadStatus_meta);
                     writer.WriteContainerBegin(size, BondDataType.BT_STRUCT);
@@ -236,7 +236,7 @@ namespace migration.fcslib
             }
             {
                 uint size = (uint)(m_m_FcsRemoteCacheInfo == null ? 0 : 1);
-                if (omitFields || size != 0)
+                if (writeAllFields || size != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_FcsRemoteCacheInfo, Schema.m_FcsRemoteCacheInfo_meta);
                     writer.WriteContainerBegin(size, BondDataType.BT_STRUCT);

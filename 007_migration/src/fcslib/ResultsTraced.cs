@@ -290,9 +290,9 @@ using System.Collections.Generic;
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitting = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitting || !Schema.m_traceType_meta.default_value.Equals(Convert.ToInt32(m_m_traceType)))
+            if (writeAllFields || !Schema.m_traceType_meta.default_value.Equals(Convert.ToInt32(m_m_traceType)))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_INT32, 10, Schema.m_traceType_meta);
                 writer.WriteInt32((Int32) m_m_traceType);
@@ -303,7 +303,7 @@ using System.Collections.Generic;
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_INT32, 10, Schema.m_traceType_meta);
             }
             var count1 = (uint) m_m_resultsTraced.Count;
-            if (omitting || count1 != 0u)
+            if (writeAllFields || count1 != 0u)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 20, Schema.m_resultsTraced_meta);
                 writer.WriteContainerBegin(count1, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -320,7 +320,7 @@ using System.Collections.Generic;
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_MAP, 20, Schema.m_resultsTraced_meta);
             }
             var count3 = (uint) m_m_tracedUrls.Count;
-            if (omitting || count3 != 0u)
+            if (writeAllFields || count3 != 0u)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_MAP, 30, Schema.m_tracedUrls_meta);
                 writer.WriteContainerBegin(count3, Microsoft.Bond.BondDataType.BT_STRING, Microsoft.Bond.BondDataType.BT_STRING);

@@ -235,10 +235,10 @@ namespace migration.fcslib
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-                if (omitFields || !Schema.m_SegmentName_meta.default_value.Equals(m_SegmentName))
+                if (writeAllFields || !Schema.m_SegmentName_meta.default_value.Equals(m_SegmentName))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_SegmentName, Schema.m_SegmentName_meta);
                     writer.WriteString(this.m_SegmentName);
@@ -248,7 +248,7 @@ namespace migration.fcslib
                 {
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_SegmentName, Schema.m_SegmentName_meta);
                 }
-                if (omitFields || !Schema.m_SegmentMatched_meta.default_value.Equals(m_SegmentMatched))
+                if (writeAllFields || !Schema.m_SegmentMatched_meta.default_value.Equals(m_SegmentMatched))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_SegmentMatched, Schema.m_SegmentMatched_meta);
                     writer.WriteBool(this.m_SegmentMatched);
@@ -258,7 +258,7 @@ namespace migration.fcslib
                 {
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_SegmentMatched, Schema.m_SegmentMatched_meta);
                 }
-                if (omitFields || !Schema.m_SegmentQueryScore_meta.default_value.Equals(m_SegmentQueryScore))
+                if (writeAllFields || !Schema.m_SegmentQueryScore_meta.default_value.Equals(m_SegmentQueryScore))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_SegmentQueryScore, Schema.m_SegmentQueryScore_meta);
                     writer.WriteFloat(this.m_SegmentQueryScore);
@@ -268,7 +268,7 @@ namespace migration.fcslib
                 {
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_SegmentQueryScore, Schema.m_SegmentQueryScore_meta);
                 }
-                if (omitFields || !Schema.m_SegmentResultsScore_meta.default_value.Equals(m_SegmentResultsScore))
+                if (writeAllFields || !Schema.m_SegmentResultsScore_meta.default_value.Equals(m_SegmentResultsScore))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_SegmentResultsScore, Schema.m_SegmentResultsScore_meta);
                     writer.WriteFloat(this.m_SegmentResultsScore);
@@ -278,7 +278,7 @@ namespace migration.fcslib
                 {
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_FLOAT, __ordinals.m_SegmentResultsScore, Schema.m_SegmentResultsScore_meta);
                 }
-                if (omitFields || !Schema.m_SegmentListScore_meta.default_value.Equals(m_SegmentListScore))
+                if (writeAllFields || !Schema.m_SegmentListScore_meta.default_value.Equals(m_SegmentListScore))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_SegmentListScore, Schema.m_SegmentListScore_meta);
                     writer.WriteBool(this.m_SegmentListScore);
@@ -288,7 +288,7 @@ namespace migration.fcslib
                 {
                     writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_SegmentListScore, Schema.m_SegmentListScore_meta);
                 }
-                if (omitFields || !Schema.m_SegmentReRanked_meta.default_value.Equals(m_SegmentReRanked))
+                if (writeAllFields || !Schema.m_SegmentReRanked_meta.default_value.Equals(m_SegmentReRanked))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_SegmentReRanked, Schema.m_SegmentReRanked_meta);
                     writer.WriteBool(this.m_SegmentReRanked);

@@ -268,10 +268,10 @@ namespace migration.fcslib
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var __omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(SegmentFilter.Schema.meta, !isTopLevel, true);
 
-if (__omitFields || !SegmentFilter.Schema.m_Scenario_meta.default_value.Equals(this.m_m_Scenario))
+if (writeAllFields || !SegmentFilter.Schema.m_Scenario_meta.default_value.Equals(this.m_m_Scenario))
 {
     writer.WriteFieldBegin(BondDataType.BT_STRING, 10, SegmentFilter.Schema.m_Scenario_meta);
     writer.WriteString(this.m_m_Scenario);
@@ -283,7 +283,7 @@ else
 }
 var field_m_ScenarioBlob = this.m_m_ScenarioBlob;
 var count = (uint)field_m_ScenarioBlob.Count;
-if (__omitFields || count != 0)
+if (writeAllFields || count != 0)
 {
     writer.WriteFieldBegin(BondDataType.BT_LIST, 20, SegmentFilter.Schema.m_ScenarioBlob_meta);
     writer.WriteContainerBegin(count, BondDataType.BT_UINT8);

@@ -373,9 +373,9 @@ namespace migration.fcslib
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
             #pragma warning disable 162 // unreachable code
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(migration.fcslib.SnippetCacheResponse.Schema.meta, !isTopLevel, true);
-            if (omitFields || !Schema.m_FcsResultBase_meta.default_value.Equals(this.m_m_FcsResultBase))
+            if (writeAllFields || !Schema.m_FcsResultBase_meta.default_value.Equals(this.m_m_FcsResultBase))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 1, migration.fcslib.SnippetCacheResponse.Schema.m_FcsResultBase_meta);
                     writer.WriteUInt32(this.m_m_FcsResultBase);
@@ -385,7 +385,7 @@ namespace migration.fcslib
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 1, migration.fcslib.SnippetCacheResponse.Schema.m_FcsResultBase_meta);
             }
-            if (omitFields || !Schema.m_FcsResultCount_meta.default_value.Equals(this.m_m_FcsResultCount))
+            if (writeAllFields || !Schema.m_FcsResultCount_meta.default_value.Equals(this.m_m_FcsResultCount))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 2, migration.fcslib.SnippetCacheResponse.Schema.m_FcsResultCount_meta);
                     writer.WriteUInt32(this.m_m_FcsResultCount);
@@ -398,7 +398,7 @@ namespace migration.fcslib
             {
                 var cntnr0 = (uint)(this.m_m_QueryTiersNameArray.Count);
                 uint count = cntnr0;
-                if (omitFields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 3, migration.fcslib.SnippetCacheResponse.Schema.m_QueryTiersNameArray_meta);
             writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_STRING);
@@ -417,7 +417,7 @@ namespace migration.fcslib
             {
                 var cntnr0 = (uint)(this.m_m_FcsDocumentArray.Count);
                 uint count = cntnr0;
-                if (omitFields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 4, migration.fcslib.SnippetCacheResponse.Schema.m_FcsDocumentArray_meta);
             writer.WriteContainerBegin(count, Microsoft.Bond.BondDataType.BT_STRUCT);

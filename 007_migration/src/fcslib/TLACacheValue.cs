@@ -573,10 +573,10 @@ namespace migration.fcslib
         protected  void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
             
-            var omittedFieldsCanBeSkipped = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             var writeCount_impl_m_QueryResponse = (m_m_QueryResponse == null ? 0 : 1);
-            if ( omittedFieldsCanBeSkipped || writeCount_impl_m_QueryResponse != 0 )
+            if ( writeAllFields || writeCount_impl_m_QueryResponse != 0 )
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 1, Schema.m_QueryResponse_meta);
                 writer.WriteContainerBegin((uint)writeCount_impl_m_QueryResponse, BondDataType.BT_STRUCT);
@@ -592,7 +592,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 1, Schema.m_QueryResponse_meta);
             }
             var writeCount_impl_m_CDResponse = (m_m_CDResponse == null ? 0 : 1);
-            if ( omittedFieldsCanBeSkipped || writeCount_impl_m_CDResponse != 0 )
+            if ( writeAllFields || writeCount_impl_m_CDResponse != 0 )
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_CDResponse_meta);
                 writer.WriteContainerBegin((uint)writeCount_impl_m_CDResponse, BondDataType.BT_STRUCT);
@@ -608,7 +608,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 2, Schema.m_CDResponse_meta);
             }
             var writeCount_impl_m_FcsQueryResponse = (m_m_FcsQueryResponse == null ? 0 : 1);
-            if ( omittedFieldsCanBeSkipped || writeCount_impl_m_FcsQueryResponse != 0 )
+            if ( writeAllFields || writeCount_impl_m_FcsQueryResponse != 0 )
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_FcsQueryResponse_meta);
                 writer.WriteContainerBegin((uint)writeCount_impl_m_FcsQueryResponse, BondDataType.BT_STRUCT);
@@ -624,7 +624,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 3, Schema.m_FcsQueryResponse_meta);
             }
             var writeCount_impl_m_FcsImageSimResponse = (m_m_FcsImageSimResponse == null ? 0 : 1);
-            if ( omittedFieldsCanBeSkipped || writeCount_impl_m_FcsImageSimResponse != 0 )
+            if ( writeAllFields || writeCount_impl_m_FcsImageSimResponse != 0 )
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 4, Schema.m_FcsImageSimResponse_meta);
                 writer.WriteContainerBegin((uint)writeCount_impl_m_FcsImageSimResponse, BondDataType.BT_STRUCT);
@@ -640,7 +640,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 4, Schema.m_FcsImageSimResponse_meta);
             }
             var writeCount_impl_m_FcsPostProcessResponse = (m_m_FcsPostProcessResponse == null ? 0 : 1);
-            if ( omittedFieldsCanBeSkipped || writeCount_impl_m_FcsPostProcessResponse != 0 )
+            if ( writeAllFields || writeCount_impl_m_FcsPostProcessResponse != 0 )
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 5, Schema.m_FcsPostProcessResponse_meta);
                 writer.WriteContainerBegin((uint)writeCount_impl_m_FcsPostProcessResponse, BondDataType.BT_STRUCT);
@@ -656,7 +656,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 5, Schema.m_FcsPostProcessResponse_meta);
             }
             var writeCount_impl_m_CDGParsedQuery = (m_m_CDGParsedQuery == null ? 0 : 1);
-            if ( omittedFieldsCanBeSkipped || writeCount_impl_m_CDGParsedQuery != 0 )
+            if ( writeAllFields || writeCount_impl_m_CDGParsedQuery != 0 )
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 6, Schema.m_CDGParsedQuery_meta);
                 writer.WriteContainerBegin((uint)writeCount_impl_m_CDGParsedQuery, BondDataType.BT_STRUCT);
@@ -672,7 +672,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 6, Schema.m_CDGParsedQuery_meta);
             }
             var writeCount_impl_m_secondStageXiniResponse = (m_m_secondStageXiniResponse == null ? 0 : 1);
-            if ( omittedFieldsCanBeSkipped || writeCount_impl_m_secondStageXiniResponse != 0 )
+            if ( writeAllFields || writeCount_impl_m_secondStageXiniResponse != 0 )
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 7, Schema.m_secondStageXiniResponse_meta);
                 writer.WriteContainerBegin((uint)writeCount_impl_m_secondStageXiniResponse, BondDataType.BT_STRUCT);
@@ -688,7 +688,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 7, Schema.m_secondStageXiniResponse_meta);
             }
             var writeCount_impl_m_precisionRankingResponse = (m_m_precisionRankingResponse == null ? 0 : 1);
-            if ( omittedFieldsCanBeSkipped || writeCount_impl_m_precisionRankingResponse != 0 )
+            if ( writeAllFields || writeCount_impl_m_precisionRankingResponse != 0 )
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 8, Schema.m_precisionRankingResponse_meta);
                 writer.WriteContainerBegin((uint)writeCount_impl_m_precisionRankingResponse, BondDataType.BT_STRUCT);

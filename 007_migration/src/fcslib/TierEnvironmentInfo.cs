@@ -247,9 +247,9 @@ namespace migration.fcslib
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omit_fields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omit_fields || !Schema.m_TierName_meta.default_value.Equals(m_m_TierName))
+            if (writeAllFields || !Schema.m_TierName_meta.default_value.Equals(m_m_TierName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, (ushort)1, Schema.m_TierName_meta);
                 writer.WriteString(m_m_TierName);
@@ -260,7 +260,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, (ushort)1, Schema.m_TierName_meta);
             }
             uint nullableSize_m_captionEnvironment = m_m_captionEnvironment == null ? (uint)0 : 1;
-            if (omit_fields || nullableSize_m_captionEnvironment != (uint)0)
+            if (writeAllFields || nullableSize_m_captionEnvironment != (uint)0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, (ushort)2, Schema.m_captionEnvironment_meta);
                 writer.WriteContainerBegin(nullableSize_m_captionEnvironment, BondDataType.BT_STRUCT);
@@ -276,7 +276,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, (ushort)2, Schema.m_captionEnvironment_meta);
             }
             uint nullableSize_m_rankingEnvironment = m_m_rankingEnvironment == null ? (uint)0 : 1;
-            if (omit_fields || nullableSize_m_rankingEnvironment != (uint)0)
+            if (writeAllFields || nullableSize_m_rankingEnvironment != (uint)0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, (ushort)3, Schema.m_rankingEnvironment_meta);
                 writer.WriteContainerBegin(nullableSize_m_rankingEnvironment, BondDataType.BT_STRUCT);

@@ -481,10 +481,10 @@ namespace migration.fcslib
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFieldsHelper = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFieldsHelper || !Schema.m_FcsNumFailures_meta.default_value.Equals(m_m_FcsNumFailures))
+            if (writeAllFields || !Schema.m_FcsNumFailures_meta.default_value.Equals(m_m_FcsNumFailures))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT8, 1, Schema.m_FcsNumFailures_meta);
                 writer.WriteUInt8(m_m_FcsNumFailures);
@@ -493,7 +493,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_UINT8, 1, Schema.m_FcsNumFailures_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsFailureLatency_meta.default_value.Equals(m_m_FcsFailureLatency))
+            if (writeAllFields || !Schema.m_FcsFailureLatency_meta.default_value.Equals(m_m_FcsFailureLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 2, Schema.m_FcsFailureLatency_meta);
                 writer.WriteFloat(m_m_FcsFailureLatency);
@@ -502,7 +502,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 2, Schema.m_FcsFailureLatency_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsRequestRemotedOut_meta.default_value.Equals(m_m_FcsRequestRemotedOut))
+            if (writeAllFields || !Schema.m_FcsRequestRemotedOut_meta.default_value.Equals(m_m_FcsRequestRemotedOut))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 3, Schema.m_FcsRequestRemotedOut_meta);
                 writer.WriteBool(m_m_FcsRequestRemotedOut);
@@ -511,7 +511,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 3, Schema.m_FcsRequestRemotedOut_meta);
 
-            if (omitFieldsHelper || !Schema.m_EnvironmentName_meta.default_value.Equals(m_m_EnvironmentName))
+            if (writeAllFields || !Schema.m_EnvironmentName_meta.default_value.Equals(m_m_EnvironmentName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_EnvironmentName_meta);
                 writer.WriteString(m_m_EnvironmentName);
@@ -520,7 +520,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 4, Schema.m_EnvironmentName_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsRemoteLatency_meta.default_value.Equals(m_m_FcsRemoteLatency))
+            if (writeAllFields || !Schema.m_FcsRemoteLatency_meta.default_value.Equals(m_m_FcsRemoteLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 5, Schema.m_FcsRemoteLatency_meta);
                 writer.WriteFloat(m_m_FcsRemoteLatency);
@@ -529,7 +529,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 5, Schema.m_FcsRemoteLatency_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsRemoteNetworkLatency_meta.default_value.Equals(m_m_FcsRemoteNetworkLatency))
+            if (writeAllFields || !Schema.m_FcsRemoteNetworkLatency_meta.default_value.Equals(m_m_FcsRemoteNetworkLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 6, Schema.m_FcsRemoteNetworkLatency_meta);
                 writer.WriteFloat(m_m_FcsRemoteNetworkLatency);
@@ -538,7 +538,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 6, Schema.m_FcsRemoteNetworkLatency_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsQueryServedFromCache_meta.default_value.Equals(m_m_FcsQueryServedFromCache))
+            if (writeAllFields || !Schema.m_FcsQueryServedFromCache_meta.default_value.Equals(m_m_FcsQueryServedFromCache))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 7, Schema.m_FcsQueryServedFromCache_meta);
                 writer.WriteBool(m_m_FcsQueryServedFromCache);
@@ -547,7 +547,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 7, Schema.m_FcsQueryServedFromCache_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsISNServedFromCache_meta.default_value.Equals(m_m_FcsISNServedFromCache))
+            if (writeAllFields || !Schema.m_FcsISNServedFromCache_meta.default_value.Equals(m_m_FcsISNServedFromCache))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 8, Schema.m_FcsISNServedFromCache_meta);
                 writer.WriteBool(m_m_FcsISNServedFromCache);
@@ -556,7 +556,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 8, Schema.m_FcsISNServedFromCache_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsCDGServedFromCache_meta.default_value.Equals(m_m_FcsCDGServedFromCache))
+            if (writeAllFields || !Schema.m_FcsCDGServedFromCache_meta.default_value.Equals(m_m_FcsCDGServedFromCache))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 9, Schema.m_FcsCDGServedFromCache_meta);
                 writer.WriteBool(m_m_FcsCDGServedFromCache);
@@ -565,7 +565,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 9, Schema.m_FcsCDGServedFromCache_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsRequestRemotedIn_meta.default_value.Equals(m_m_FcsRequestRemotedIn))
+            if (writeAllFields || !Schema.m_FcsRequestRemotedIn_meta.default_value.Equals(m_m_FcsRequestRemotedIn))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 10, Schema.m_FcsRequestRemotedIn_meta);
                 writer.WriteBool(m_m_FcsRequestRemotedIn);
@@ -574,7 +574,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 10, Schema.m_FcsRequestRemotedIn_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsCacheFindLatency_meta.default_value.Equals(m_m_FcsCacheFindLatency))
+            if (writeAllFields || !Schema.m_FcsCacheFindLatency_meta.default_value.Equals(m_m_FcsCacheFindLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 11, Schema.m_FcsCacheFindLatency_meta);
                 writer.WriteFloat(m_m_FcsCacheFindLatency);
@@ -583,7 +583,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 11, Schema.m_FcsCacheFindLatency_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsISNLatency_meta.default_value.Equals(m_m_FcsISNLatency))
+            if (writeAllFields || !Schema.m_FcsISNLatency_meta.default_value.Equals(m_m_FcsISNLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 12, Schema.m_FcsISNLatency_meta);
                 writer.WriteFloat(m_m_FcsISNLatency);
@@ -592,7 +592,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 12, Schema.m_FcsISNLatency_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsCDGLatency_meta.default_value.Equals(m_m_FcsCDGLatency))
+            if (writeAllFields || !Schema.m_FcsCDGLatency_meta.default_value.Equals(m_m_FcsCDGLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 13, Schema.m_FcsCDGLatency_meta);
                 writer.WriteFloat(m_m_FcsCDGLatency);
@@ -601,7 +601,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 13, Schema.m_FcsCDGLatency_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsTotalLatency_meta.default_value.Equals(m_m_FcsTotalLatency))
+            if (writeAllFields || !Schema.m_FcsTotalLatency_meta.default_value.Equals(m_m_FcsTotalLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 14, Schema.m_FcsTotalLatency_meta);
                 writer.WriteFloat(m_m_FcsTotalLatency);
@@ -610,7 +610,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 14, Schema.m_FcsTotalLatency_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsDedupLatency_meta.default_value.Equals(m_m_FcsDedupLatency))
+            if (writeAllFields || !Schema.m_FcsDedupLatency_meta.default_value.Equals(m_m_FcsDedupLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 15, Schema.m_FcsDedupLatency_meta);
                 writer.WriteFloat(m_m_FcsDedupLatency);
@@ -619,7 +619,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 15, Schema.m_FcsDedupLatency_meta);
 
-            if (omitFieldsHelper || !Schema.m_MachineName_meta.default_value.Equals(m_m_MachineName))
+            if (writeAllFields || !Schema.m_MachineName_meta.default_value.Equals(m_m_MachineName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 16, Schema.m_MachineName_meta);
                 writer.WriteString(m_m_MachineName);
@@ -629,7 +629,7 @@ namespace migration.fcslib
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 16, Schema.m_MachineName_meta);
 
             uint m_TierRequestPerfSet_size = (uint)((m_m_TierRequestPerfSet == null) ? 0 : 1);
-            if (omitFieldsHelper || m_TierRequestPerfSet_size != 0)
+            if (writeAllFields || m_TierRequestPerfSet_size != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 17, Schema.m_TierRequestPerfSet_meta);
                 writer.WriteContainerBegin(m_TierRequestPerfSet_size, BondDataType.BT_STRUCT);
@@ -641,7 +641,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_LIST, 17, Schema.m_TierRequestPerfSet_meta);
 
-            if (omitFieldsHelper || !Schema.m_RaaSLatency_meta.default_value.Equals(m_m_RaaSLatency))
+            if (writeAllFields || !Schema.m_RaaSLatency_meta.default_value.Equals(m_m_RaaSLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 20, Schema.m_RaaSLatency_meta);
                 writer.WriteFloat(m_m_RaaSLatency);
@@ -650,7 +650,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 20, Schema.m_RaaSLatency_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsSelectionServedFromCache_meta.default_value.Equals(m_m_FcsSelectionServedFromCache))
+            if (writeAllFields || !Schema.m_FcsSelectionServedFromCache_meta.default_value.Equals(m_m_FcsSelectionServedFromCache))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 21, Schema.m_FcsSelectionServedFromCache_meta);
                 writer.WriteBool(m_m_FcsSelectionServedFromCache);
@@ -659,7 +659,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 21, Schema.m_FcsSelectionServedFromCache_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsServedFromTLAQueryCache_meta.default_value.Equals(m_m_FcsServedFromTLAQueryCache))
+            if (writeAllFields || !Schema.m_FcsServedFromTLAQueryCache_meta.default_value.Equals(m_m_FcsServedFromTLAQueryCache))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 22, Schema.m_FcsServedFromTLAQueryCache_meta);
                 writer.WriteBool(m_m_FcsServedFromTLAQueryCache);
@@ -668,7 +668,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_BOOL, 22, Schema.m_FcsServedFromTLAQueryCache_meta);
 
-            if (omitFieldsHelper || !Schema.m_FCSResponseLatency_meta.default_value.Equals(m_m_FCSResponseLatency))
+            if (writeAllFields || !Schema.m_FCSResponseLatency_meta.default_value.Equals(m_m_FCSResponseLatency))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 23, Schema.m_FCSResponseLatency_meta);
                 writer.WriteFloat(m_m_FCSResponseLatency);
@@ -677,7 +677,7 @@ namespace migration.fcslib
             else
                 writer.WriteFieldOmitted(BondDataType.BT_FLOAT, 23, Schema.m_FCSResponseLatency_meta);
 
-            if (omitFieldsHelper || !Schema.m_FcsOMFServedFromCache_meta.default_value.Equals(m_m_FcsOMFServedFromCache))
+            if (writeAllFields || !Schema.m_FcsOMFServedFromCache_meta.default_value.Equals(m_m_FcsOMFServedFromCache))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 24, Schema.m_FcsOMFServedFromCache_meta);
                 writer.WriteBool(m_m_FcsOMFServedFromCache);

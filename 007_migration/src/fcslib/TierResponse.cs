@@ -366,7 +366,7 @@ namespace migration.fcslib
 
         protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool requiresSortOrder = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(global::migration.fcslib.TierResponse.Schema.meta, !isTopLevel, true);
             {
@@ -385,7 +385,7 @@ namespace migration.fcslib
             }
             uint count0
                     = (this.m_m_FcsTierCDGResponse != null ? 1u : 0u);
-            if (requiresSortOrder || count0 != 0)
+            if (writeAllFields || count0 != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 21, global::migration.fcslib.TierResponse.Schema.m_FcsTierCDGResponse_meta);
                 {
@@ -404,7 +404,7 @@ namespace migration.fcslib
             }
             uint count1
                     = (this.m_m_BackendLoadStatus != null ? 1u : 0u);
-            if (requiresSortOrder || count1 != 0)
+            if (writeAllFields || count1 != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 30, global::migration.fcslib.TierResponse.Schema.m_BackendLoadStatus_meta);
                 {
@@ -423,7 +423,7 @@ namespace migration.fcslib
             }
             uint count2
                     = (this.m_m_secondStageXiniResponse != null ? 1u : 0u);
-            if (requiresSortOrder || count2 != 0)
+            if (writeAllFields || count2 != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 31, global::migration.fcslib.TierResponse.Schema.m_secondStageXiniResponse_meta);
                 {

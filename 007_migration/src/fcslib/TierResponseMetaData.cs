@@ -437,9 +437,9 @@ public string ToString(bool valuesOnly, char separator)
 
 protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
 {
-    bool omit_fields = !writer.MayOmitFields;
+    bool writeAllFields = !writer.MayOmitFields;
     writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-    if (omit_fields || !Schema.m_pageMatched_meta.default_value.Equals(m_m_pageMatched)) 
+    if (writeAllFields || !Schema.m_pageMatched_meta.default_value.Equals(m_m_pageMatched)) 
     {
         writer.WriteFieldBegin(BondDataType.BT_UINT64, 1, Schema.m_pageMatched_meta);
         writer.WriteUInt64(m_m_pageMatched);
@@ -450,7 +450,7 @@ protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         writer.WriteFieldOmitted(BondDataType.BT_UINT64, 1, Schema.m_pageMatched_meta);
     }
 
-    if (omit_fields || !Schema.m_pageReturned_meta.default_value.Equals(m_m_pageReturned)) 
+    if (writeAllFields || !Schema.m_pageReturned_meta.default_value.Equals(m_m_pageReturned)) 
     {
         writer.WriteFieldBegin(BondDataType.BT_UINT64, 2, Schema.m_pageReturned_meta);
         writer.WriteUInt64(m_m_pageReturned);
@@ -461,7 +461,7 @@ protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         writer.WriteFieldOmitted(BondDataType.BT_UINT64, 2, Schema.m_pageReturned_meta);
     }
 
-    if (omit_fields || !Schema.m_estimatedMatches_meta.default_value.Equals(m_m_estimatedMatches)) 
+    if (writeAllFields || !Schema.m_estimatedMatches_meta.default_value.Equals(m_m_estimatedMatches)) 
     {
         writer.WriteFieldBegin(BondDataType.BT_UINT64, 3, Schema.m_estimatedMatches_meta);
         writer.WriteUInt64(m_m_estimatedMatches);

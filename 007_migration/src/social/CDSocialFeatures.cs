@@ -519,7 +519,7 @@ namespace migration.social
             // The local name is the inverse of the writer flag. When the writer may not omit
             // fields, every field is written, and null ones go out as empty lists. When it may
             // omit fields, null fields are written with WriteFieldOmitted instead.
-            bool fieldOmittable = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             // The struct is marked as a base (second argument) only when it is not top level.
             // WriteStructEnd must receive the same value so begin and end stay paired.
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
@@ -527,7 +527,7 @@ namespace migration.social
             // The count doubles as the list length on the wire: 0 for null, 1 for present. It
             // matches the size rule enforced when reading.
             uint count = (m_m_StoredUpdate == null ? 0U : 1U);
-            if (fieldOmittable || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 1, Schema.m_StoredUpdate_meta);
                 writer.WriteContainerBegin(count, BondDataType.BT_STRUCT); 
@@ -546,7 +546,7 @@ namespace migration.social
             }
 
             count = (m_m_StoredQuora == null ? 0U : 1U);
-            if (fieldOmittable || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 2, Schema.m_StoredQuora_meta);
                 writer.WriteContainerBegin(count, BondDataType.BT_STRUCT); 
@@ -563,7 +563,7 @@ namespace migration.social
             }
 
             count = (m_m_StoredLike == null ? 0U : 1U);
-            if (fieldOmittable || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 3, Schema.m_StoredLike_meta);
                 writer.WriteContainerBegin(count, BondDataType.BT_STRUCT); 
@@ -580,7 +580,7 @@ namespace migration.social
             }
 
             count = (m_m_StoredPhoto == null ? 0U : 1U);
-            if (fieldOmittable || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 4, Schema.m_StoredPhoto_meta);
                 writer.WriteContainerBegin(count, BondDataType.BT_STRUCT); 
@@ -597,7 +597,7 @@ namespace migration.social
             }
 
             count = (m_m_StoredFBNPD == null ? 0U : 1U);
-            if (fieldOmittable || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 5, Schema.m_StoredFBNPD_meta);
                 writer.WriteContainerBegin(count, BondDataType.BT_STRUCT); 
@@ -614,7 +614,7 @@ namespace migration.social
             }
 
             count = (m_m_StoredSkyDrive == null ? 0U : 1U);
-            if (fieldOmittable || count != 0)
+            if (writeAllFields || count != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 6, Schema.m_StoredSkyDrive_meta);
                 writer.WriteContainerBegin(count, BondDataType.BT_STRUCT); 

@@ -394,7 +394,7 @@ namespace migration.social
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
@@ -406,7 +406,7 @@ namespace migration.social
 
 
             // Declared field: m_NoFilter
-            if (omitFields || !Schema.m_NoFilter_meta.default_value.Equals(m_m_NoFilter))
+            if (writeAllFields || !Schema.m_NoFilter_meta.default_value.Equals(m_m_NoFilter))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_NoFilter, Schema.m_NoFilter_meta);
                 writer.WriteBool(m_m_NoFilter);
@@ -421,7 +421,7 @@ namespace migration.social
             // Declared field: m_CutOffRank
             {
                 uint count_impl_m_CutOffRank = (m_m_CutOffRank != null ? (uint)1 : (uint)0);
-                if (omitFields || (count_impl_m_CutOffRank != 0))
+                if (writeAllFields || (count_impl_m_CutOffRank != 0))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_CutOffRank, Schema.m_CutOffRank_meta);
 
@@ -442,7 +442,7 @@ namespace migration.social
 
 
             // Declared field: m_IsBestMatch
-            if (omitFields || !Schema.m_IsBestMatch_meta.default_value.Equals(m_m_IsBestMatch))
+            if (writeAllFields || !Schema.m_IsBestMatch_meta.default_value.Equals(m_m_IsBestMatch))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_IsBestMatch, Schema.m_IsBestMatch_meta);
                 writer.WriteBool(m_m_IsBestMatch);
@@ -457,7 +457,7 @@ namespace migration.social
             // Declared field: m_ExtendedDebugInfo
             {
                 uint count_impl_m_ExtendedDebugInfo = (uint)(m_m_ExtendedDebugInfo == null ? 0 : 1);
-                if (omitFields || (count_impl_m_ExtendedDebugInfo != 0))
+                if (writeAllFields || (count_impl_m_ExtendedDebugInfo != 0))
                 {
                     writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_ExtendedDebugInfo, Schema.m_ExtendedDebugInfo_meta);
 
@@ -478,7 +478,7 @@ namespace migration.social
 
 
             // Declared field: m_ServiceName
-            if (omitFields || !Schema.m_ServiceName_meta.default_value.Equals(m_m_ServiceName))
+            if (writeAllFields || !Schema.m_ServiceName_meta.default_value.Equals(m_m_ServiceName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_ServiceName, Schema.m_ServiceName_meta);
                 writer.WriteString(m_m_ServiceName);
@@ -491,7 +491,7 @@ namespace migration.social
 
 
             // Declared field: m_AddFriendsAffinity
-            if (omitFields || !Schema.m_AddFriendsAffinity_meta.default_value.Equals(m_m_AddFriendsAffinity))
+            if (writeAllFields || !Schema.m_AddFriendsAffinity_meta.default_value.Equals(m_m_AddFriendsAffinity))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, __ordinals.m_AddFriendsAffinity, Schema.m_AddFriendsAffinity_meta);
                 writer.WriteBool(m_m_AddFriendsAffinity);

@@ -201,10 +201,10 @@ namespace migration.social
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_Latitude_meta.default_value.Equals(m_m_Latitude))
+            if (writeAllFields || !Schema.m_Latitude_meta.default_value.Equals(m_m_Latitude))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_DOUBLE, 1, Schema.m_Latitude_meta);
                 writer.WriteDouble(m_m_Latitude);
@@ -215,7 +215,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_DOUBLE, 1, Schema.m_Latitude_meta);
             }
 
-            if (omitFields || !Schema.m_Longitude_meta.default_value.Equals(m_m_Longitude))
+            if (writeAllFields || !Schema.m_Longitude_meta.default_value.Equals(m_m_Longitude))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_DOUBLE, 2, Schema.m_Longitude_meta);
                 writer.WriteDouble(m_m_Longitude);

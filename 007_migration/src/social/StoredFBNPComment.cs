@@ -424,10 +424,10 @@ namespace migration.social
         
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             
-            if (omitFields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
+            if (writeAllFields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_Id, Schema.m_Id_meta);
                 writer.WriteString(m_m_Id);
@@ -438,7 +438,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_Id, Schema.m_Id_meta);
             }
                         
-            if (omitFields || !Schema.m_FromId_meta.default_value.Equals(m_m_FromId))
+            if (writeAllFields || !Schema.m_FromId_meta.default_value.Equals(m_m_FromId))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_FromId, Schema.m_FromId_meta);
                 writer.WriteString(m_m_FromId);
@@ -449,7 +449,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_FromId, Schema.m_FromId_meta);
             }
                         
-            if (omitFields || !Schema.m_FromName_meta.default_value.Equals(m_m_FromName))
+            if (writeAllFields || !Schema.m_FromName_meta.default_value.Equals(m_m_FromName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_FromName, Schema.m_FromName_meta);
                 writer.WriteString(m_m_FromName);
@@ -460,7 +460,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_FromName, Schema.m_FromName_meta);
             }
                         
-            if (omitFields || !Schema.m_DateTime_meta.default_value.Equals(m_m_DateTime))
+            if (writeAllFields || !Schema.m_DateTime_meta.default_value.Equals(m_m_DateTime))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, __ordinals.m_DateTime, Schema.m_DateTime_meta);
                 writer.WriteUInt64(m_m_DateTime);
@@ -471,7 +471,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, __ordinals.m_DateTime, Schema.m_DateTime_meta);
             }
                         
-            if (omitFields || !Schema.m_Message_meta.default_value.Equals(m_m_Message))
+            if (writeAllFields || !Schema.m_Message_meta.default_value.Equals(m_m_Message))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_Message, Schema.m_Message_meta);
                 writer.WriteString(m_m_Message);
@@ -482,7 +482,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_Message, Schema.m_Message_meta);
             }
                         
-            if (omitFields || !Schema.m_LikeCount_meta.default_value.Equals(m_m_LikeCount))
+            if (writeAllFields || !Schema.m_LikeCount_meta.default_value.Equals(m_m_LikeCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, __ordinals.m_LikeCount, Schema.m_LikeCount_meta);
                 writer.WriteUInt32(m_m_LikeCount);
@@ -493,7 +493,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, __ordinals.m_LikeCount, Schema.m_LikeCount_meta);
             }
                         
-            if (omitFields || !Schema.m_VisibleTo_meta.default_value.Equals(m_m_VisibleTo))
+            if (writeAllFields || !Schema.m_VisibleTo_meta.default_value.Equals(m_m_VisibleTo))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_VisibleTo, Schema.m_VisibleTo_meta);
                 writer.WriteString(m_m_VisibleTo);
@@ -504,7 +504,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, __ordinals.m_VisibleTo, Schema.m_VisibleTo_meta);
             }
                         
-            if (omitFields || !Schema.m_Type_meta.default_value.Equals(m_m_Type))
+            if (writeAllFields || !Schema.m_Type_meta.default_value.Equals(m_m_Type))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, __ordinals.m_Type, Schema.m_Type_meta);
                 writer.WriteString(m_m_Type);

@@ -362,11 +362,11 @@ namespace migration.social
         }
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(StoredFBNPD.Schema.meta, !isTopLevel, true);
             {
                 var size = (m_m_Post == null) ? 0u : 1u;
-                if (omitFields || size != 0)
+                if (writeAllFields || size != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_Post, StoredFBNPD.Schema.m_Post_meta);
                     writer.WriteContainerBegin(size, BondDataType.BT_STRUCT);
@@ -384,7 +384,7 @@ namespace migration.social
             }
             {
                 var size = (m_m_Link == null) ? 0u : 1u;
-                if (omitFields || size != 0)
+                if (writeAllFields || size != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_Link, StoredFBNPD.Schema.m_Link_meta);
                     writer.WriteContainerBegin(size, BondDataType.BT_STRUCT);
@@ -402,7 +402,7 @@ namespace migration.social
             }
             {
                 var size = (uint)m_m_Comments.Count;
-                if (omitFields || size != 0)
+                if (writeAllFields || size != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, __ordinals.m_Comments, StoredFBNPD.Schema.m_Comments_meta);
                     writer.WriteContainerBegin(size, BondDataType.BT_STRUCT);

@@ -559,10 +559,10 @@ this.m_CommentsCount;
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omittedFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omittedFields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
+            if (writeAllFields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_Id_meta);
                 writer.WriteString(m_m_Id);
@@ -573,7 +573,7 @@ this.m_CommentsCount;
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_Id_meta);
             }
 
-            if (omittedFields || !Schema.m_OwnerId_meta.default_value.Equals(m_m_OwnerId))
+            if (writeAllFields || !Schema.m_OwnerId_meta.default_value.Equals(m_m_OwnerId))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_OwnerId_meta);
                 writer.WriteString(m_m_OwnerId);
@@ -584,7 +584,7 @@ this.m_CommentsCount;
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 2, Schema.m_OwnerId_meta);
             }
 
-            if (omittedFields || !Schema.m_OwnerName_meta.default_value.Equals(m_m_OwnerName))
+            if (writeAllFields || !Schema.m_OwnerName_meta.default_value.Equals(m_m_OwnerName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 3, Schema.m_OwnerName_meta);
                 writer.WriteString(m_m_OwnerName);
@@ -595,7 +595,7 @@ this.m_CommentsCount;
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 3, Schema.m_OwnerName_meta);
             }
 
-            if (omittedFields || !Schema.m_AuthorId_meta.default_value.Equals(m_m_AuthorId))
+            if (writeAllFields || !Schema.m_AuthorId_meta.default_value.Equals(m_m_AuthorId))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_AuthorId_meta);
                 writer.WriteString(
@@ -607,7 +607,7 @@ m_m_AuthorId);
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 4, Schema.m_AuthorId_meta);
             }
 
-            if (omittedFields || !Schema.m_AuthorName_meta.default_value.Equals(m_m_AuthorName))
+            if (writeAllFields || !Schema.m_AuthorName_meta.default_value.Equals(m_m_AuthorName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 5, Schema.m_AuthorName_meta);
                 writer.WriteString(m_m_AuthorName);
@@ -618,7 +618,7 @@ m_m_AuthorId);
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 5, Schema.m_AuthorName_meta);
             }
 
-            if (omittedFields || !Schema.m_Message_meta.default_value.Equals(m_m_Message))
+            if (writeAllFields || !Schema.m_Message_meta.default_value.Equals(m_m_Message))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 6, Schema.m_Message_meta);
                 writer.WriteString(m_m_Message);
@@ -629,7 +629,7 @@ m_m_AuthorId);
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 6, Schema.m_Message_meta);
             }
 
-            if (omittedFields || !Schema.m_Type_meta.default_value.Equals(m_m_Type))
+            if (writeAllFields || !Schema.m_Type_meta.default_value.Equals(m_m_Type))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 7, Schema.m_Type_meta);
                 writer.WriteString(m_m_Type);
@@ -640,7 +640,7 @@ m_m_AuthorId);
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 7, Schema.m_Type_meta);
             }
 
-            if (omittedFields || !Schema.m_VisibleTo_meta.default_value.Equals(m_m_VisibleTo))
+            if (writeAllFields || !Schema.m_VisibleTo_meta.default_value.Equals(m_m_VisibleTo))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 8, Schema.m_VisibleTo_meta);
                 writer.WriteString(m_m_VisibleTo);
@@ -651,7 +651,7 @@ m_m_AuthorId);
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 8, Schema.m_VisibleTo_meta);
             }
 
-            if (omittedFields || !Schema.m_CommentsCount_meta.default_value.Equals(m_m_CommentsCount))
+            if (writeAllFields || !Schema.m_CommentsCount_meta.default_value.Equals(m_m_CommentsCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 9, Schema.m_CommentsCount_meta);
                 writer.WriteUInt32(m_m_CommentsCount);
@@ -662,7 +662,7 @@ m_m_AuthorId);
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 9, Schema.m_CommentsCount_meta);
             }
 
-            if (omittedFields || !Schema.m_PermaLink_meta.default_value.Equals(m_m_PermaLink))
+            if (writeAllFields || !Schema.m_PermaLink_meta.default_value.Equals(m_m_PermaLink))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 10, Schema.m_PermaLink_meta);
                 writer.WriteString(m_m_PermaLink);
@@ -674,7 +674,7 @@ m_m_AuthorId);
 Schema.m_PermaLink_meta);
             }
 
-            if (omittedFields || !Schema.m_LikeCounts_meta.default_value.Equals(m_m_LikeCounts))
+            if (writeAllFields || !Schema.m_LikeCounts_meta.default_value.Equals(m_m_LikeCounts))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 11, Schema.m_LikeCounts_meta);
                 writer.WriteUInt32(m_m_LikeCounts);
@@ -685,7 +685,7 @@ Schema.m_PermaLink_meta);
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 11, Schema.m_LikeCounts_meta);
             }
 
-            if (omittedFields || !Schema.m_CreatedTime_meta.default_value.Equals(m_m_CreatedTime))
+            if (writeAllFields || !Schema.m_CreatedTime_meta.default_value.Equals(m_m_CreatedTime))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 12, Schema.m_CreatedTime_meta);
                 writer.WriteUInt64(m_m_CreatedTime);
@@ -696,7 +696,7 @@ Schema.m_PermaLink_meta);
                 writer.WriteFieldOmitted(BondDataType.BT_UINT64, 12, Schema.m_CreatedTime_meta);
             }
 
-            if (omittedFields || !Schema.m_Taggee_meta.default_value.Equals(m_m_Taggee))
+            if (writeAllFields || !Schema.m_Taggee_meta.default_value.Equals(m_m_Taggee))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 13, Schema.m_Taggee_meta);
                 writer.WriteString(m_m_Taggee);
@@ -708,7 +708,7 @@ Schema.m_PermaLink_meta);
             }
 
             uint containerSizeTaggees = (uint)m_m_Taggees.Count;
-            if (omittedFields || containerSizeTaggees != 0)
+            if (writeAllFields || containerSizeTaggees != 0)
             {
                 writer.WriteFieldBegin(BondDataType.BT_LIST, 14, Schema.m_Taggees_meta);
                 writer.WriteContainerBegin(containerSizeTaggees, BondDataType.BT_STRING);

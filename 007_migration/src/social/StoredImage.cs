@@ -205,10 +205,10 @@ namespace migration.social
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_Url_meta.default_value.Equals(m_m_Url))
+            if (writeAllFields || !Schema.m_Url_meta.default_value.Equals(m_m_Url))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_Url_meta);
                 writer.WriteString(m_m_Url);
@@ -218,7 +218,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_Url_meta);
             }
-            if (omitFields || !Schema.m_Width_meta.default_value.Equals(m_m_Width))
+            if (writeAllFields || !Schema.m_Width_meta.default_value.Equals(m_m_Width))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 2, Schema.m_Width_meta);
                 writer.WriteUInt32(m_m_Width);
@@ -228,7 +228,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_UINT32, 2, Schema.m_Width_meta);
             }
-            if (omitFields || !Schema.m_Height_meta.default_value.Equals(m_m_Height))
+            if (writeAllFields || !Schema.m_Height_meta.default_value.Equals(m_m_Height))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 3, Schema.m_Height_meta);
                 writer.WriteUInt32(m_m_Height);

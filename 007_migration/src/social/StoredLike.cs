@@ -576,9 +576,9 @@ namespace migration.social
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(StoredLike.Schema.meta, !isTopLevel, true);
-            if (omitFields || !StoredLike.Schema.m_CreatedAt_metadata.default_value.Equals(m_m_CreatedAt))
+            if (writeAllFields || !StoredLike.Schema.m_CreatedAt_metadata.default_value.Equals(m_m_CreatedAt))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 1, StoredLike.Schema.m_CreatedAt_metadata);
                 writer.WriteUInt64(m_m_CreatedAt);
@@ -587,7 +587,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 1, StoredLike.Schema.m_CreatedAt_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_Id_metadata.default_value.Equals(m_m_Id))
+            if (writeAllFields || !StoredLike.Schema.m_Id_metadata.default_value.Equals(m_m_Id))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 2, StoredLike.Schema.m_Id_metadata);
                 writer.WriteUInt64(m_m_Id);
@@ -596,7 +596,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 2, StoredLike.Schema.m_Id_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_TargetUrl_metadata.default_value.Equals(m_m_TargetUrl))
+            if (writeAllFields || !StoredLike.Schema.m_TargetUrl_metadata.default_value.Equals(m_m_TargetUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 3, StoredLike.Schema.m_TargetUrl_metadata);
                 writer.WriteString(m_m_TargetUrl);
@@ -605,7 +605,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 3, StoredLike.Schema.m_TargetUrl_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_Title_metadata.default_value.Equals(m_m_Title))
+            if (writeAllFields || !StoredLike.Schema.m_Title_metadata.default_value.Equals(m_m_Title))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 4, StoredLike.Schema.m_Title_metadata);
                 writer.WriteString(m_m_Title);
@@ -614,7 +614,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 4, StoredLike.Schema.m_Title_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_Caption_metadata.default_value.Equals(m_m_Caption))
+            if (writeAllFields || !StoredLike.Schema.m_Caption_metadata.default_value.Equals(m_m_Caption))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 5, StoredLike.Schema.m_Caption_metadata);
                 writer.WriteString(m_m_Caption);
@@ -623,7 +623,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 5, StoredLike.Schema.m_Caption_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_Domain_metadata.default_value.Equals(m_m_Domain))
+            if (writeAllFields || !StoredLike.Schema.m_Domain_metadata.default_value.Equals(m_m_Domain))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 6, StoredLike.Schema.m_Domain_metadata);
                 writer.WriteString(m_m_Domain);
@@ -632,7 +632,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 6, StoredLike.Schema.m_Domain_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_UserId_metadata.default_value.Equals(m_m_UserId))
+            if (writeAllFields || !StoredLike.Schema.m_UserId_metadata.default_value.Equals(m_m_UserId))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 7, StoredLike.Schema.m_UserId_metadata);
                 writer.WriteUInt64(m_m_UserId);
@@ -641,7 +641,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 7, StoredLike.Schema.m_UserId_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_UserName_metadata.default_value.Equals(m_m_UserName))
+            if (writeAllFields || !StoredLike.Schema.m_UserName_metadata.default_value.Equals(m_m_UserName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 8, StoredLike.Schema.m_UserName_metadata);
                 writer.WriteString(m_m_UserName);
@@ -650,7 +650,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 8, StoredLike.Schema.m_UserName_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_UserScreenName_metadata.default_value.Equals(m_m_UserScreenName))
+            if (writeAllFields || !StoredLike.Schema.m_UserScreenName_metadata.default_value.Equals(m_m_UserScreenName))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 9, StoredLike.Schema.m_UserScreenName_metadata);
                 writer.WriteString(m_m_UserScreenName);
@@ -659,7 +659,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 9, StoredLike.Schema.m_UserScreenName_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_UserProfileImageUrl_metadata.default_value.Equals(m_m_UserProfileImageUrl))
+            if (writeAllFields || !StoredLike.Schema.m_UserProfileImageUrl_metadata.default_value.Equals(m_m_UserProfileImageUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 10, StoredLike.Schema.m_UserProfileImageUrl_metadata);
                 writer.WriteString(m_m_UserProfileImageUrl);
@@ -668,7 +668,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 10, StoredLike.Schema.m_UserProfileImageUrl_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_ThumbnailUrl_metadata.default_value.Equals(m_m_ThumbnailUrl))
+            if (writeAllFields || !StoredLike.Schema.m_ThumbnailUrl_metadata.default_value.Equals(m_m_ThumbnailUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 11, StoredLike.Schema.m_ThumbnailUrl_metadata);
                 writer.WriteString(m_m_ThumbnailUrl);
@@ -677,7 +677,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 11, StoredLike.Schema.m_ThumbnailUrl_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_UserProfileUrl_metadata.default_value.Equals(m_m_UserProfileUrl))
+            if (writeAllFields || !StoredLike.Schema.m_UserProfileUrl_metadata.default_value.Equals(m_m_UserProfileUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 12, StoredLike.Schema.m_UserProfileUrl_metadata);
                 writer.WriteString(m_m_UserProfileUrl);
@@ -686,7 +686,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 12, StoredLike.Schema.m_UserProfileUrl_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_IsSharedLink_metadata.default_value.Equals(m_m_IsSharedLink))
+            if (writeAllFields || !StoredLike.Schema.m_IsSharedLink_metadata.default_value.Equals(m_m_IsSharedLink))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 13, StoredLike.Schema.m_IsSharedLink_metadata);
                 writer.WriteBool(m_m_IsSharedLink);
@@ -695,7 +695,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_BOOL, 13, StoredLike.Schema.m_IsSharedLink_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_LinkHash_metadata.default_value.Equals(m_m_LinkHash))
+            if (writeAllFields || !StoredLike.Schema.m_LinkHash_metadata.default_value.Equals(m_m_LinkHash))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 14, StoredLike.Schema.m_LinkHash_metadata);
                 writer.WriteString(m_m_LinkHash);
@@ -705,7 +705,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 14, StoredLike.Schema.m_LinkHash_metadata);
 
             var _PackedSketch_size = (uint)m_m_PackedSketch.Count;
-            if (omitFields || _PackedSketch_size != 0)
+            if (writeAllFields || _PackedSketch_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 15, StoredLike.Schema.m_PackedSketch_metadata);
                 writer.WriteContainerBegin(_PackedSketch_size, Microsoft.Bond.BondDataType.BT_UINT64);
@@ -722,7 +722,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 15, StoredLike.Schema.m_PackedSketch_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_TitleHash_metadata.default_value.Equals(m_m_TitleHash))
+            if (writeAllFields || !StoredLike.Schema.m_TitleHash_metadata.default_value.Equals(m_m_TitleHash))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 16, StoredLike.Schema.m_TitleHash_metadata);
                 writer.WriteString(m_m_TitleHash);
@@ -731,7 +731,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 16, StoredLike.Schema.m_TitleHash_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_FirstLikedAt_metadata.default_value.Equals(m_m_FirstLikedAt))
+            if (writeAllFields || !StoredLike.Schema.m_FirstLikedAt_metadata.default_value.Equals(m_m_FirstLikedAt))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 17, StoredLike.Schema.m_FirstLikedAt_metadata);
                 writer.WriteUInt64(m_m_FirstLikedAt);
@@ -740,7 +740,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 17, StoredLike.Schema.m_FirstLikedAt_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_ExtCategory_metadata.default_value.Equals(m_m_ExtCategory))
+            if (writeAllFields || !StoredLike.Schema.m_ExtCategory_metadata.default_value.Equals(m_m_ExtCategory))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 18, StoredLike.Schema.m_ExtCategory_metadata);
                 writer.WriteString(m_m_ExtCategory);
@@ -749,7 +749,7 @@ namespace migration.social
             else
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 18, StoredLike.Schema.m_ExtCategory_metadata);
 
-            if (omitFields || !StoredLike.Schema.m_ExtLocation_metadata.default_value.Equals(m_m_ExtLocation))
+            if (writeAllFields || !StoredLike.Schema.m_ExtLocation_metadata.default_value.Equals(m_m_ExtLocation))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 19, StoredLike.Schema.m_ExtLocation_metadata);
                 writer.WriteString(m_m_ExtLocation);
@@ -759,7 +759,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 19, StoredLike.Schema.m_ExtLocation_metadata);
 
             var _ExtCoordinates_size = (uint)m_m_ExtCoordinates.Count;
-            if (omitFields || _ExtCoordinates_size != 0)
+            if (writeAllFields || _ExtCoordinates_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 20, StoredLike.Schema.m_ExtCoordinates_metadata);
                 writer.WriteContainerBegin(_ExtCoordinates_size, Microsoft.Bond.BondDataType.BT_STRUCT);
@@ -777,7 +777,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, 20, StoredLike.Schema.m_ExtCoordinates_metadata);
 
             var _LinkAnnotations_size = (uint)m_m_LinkAnnotations.Count;
-            if (omitFields || _LinkAnnotations_size != 0)
+            if (writeAllFields || _LinkAnnotations_size != 0)
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, 21, StoredLike.Schema.m_LinkAnnotations_metadata);
                 writer.WriteContainerBegin(_LinkAnnotations_size, Microsoft.Bond.BondDataType.BT_STRUCT);

@@ -456,9 +456,9 @@ namespace migration.social
         /// </summary>
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var omit_fields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omit_fields ||
+            if (writeAllFields ||
                 !Schema.m_Title_meta.default_value.Equals(this.m_m_Title))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_Title_meta);
@@ -469,7 +469,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_Title_meta);
             }
-            if (omit_fields ||
+            if (writeAllFields ||
                 !Schema.m_Description_meta.default_value.Equals(this.m_m_Description))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_Description_meta);
@@ -480,7 +480,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 2, Schema.m_Description_meta);
             }
-            if (omit_fields ||
+            if (writeAllFields ||
                 !Schema.m_MediaUrl_meta.default_value.Equals(this.m_m_MediaUrl))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 3, Schema.m_MediaUrl_meta);
@@ -491,7 +491,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 3, Schema.m_MediaUrl_meta);
             }
-            if (omit_fields ||
+            if (writeAllFields ||
                 !Schema.m_Link_meta.default_value.Equals(this.m_m_Link))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_Link_meta);
@@ -502,7 +502,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 4, Schema.m_Link_meta);
             }
-            if (omit_fields ||
+            if (writeAllFields ||
                 !Schema.m_ImageUrl_meta.default_value.Equals(this.m_m_ImageUrl))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 5, Schema.m_ImageUrl_meta);
@@ -513,7 +513,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 5, Schema.m_ImageUrl_meta);
             }
-            if (omit_fields ||
+            if (writeAllFields ||
                 !Schema.m_ObjectType_meta.default_value.Equals(this.m_m_ObjectType))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 6, Schema.m_ObjectType_meta);

@@ -722,11 +722,11 @@ namespace migration.social {
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool canOmitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (canOmitFields || !Schema.m_CreatedAt_meta.default_value.Equals(m_m_CreatedAt))
+            if (writeAllFields || !Schema.m_CreatedAt_meta.default_value.Equals(m_m_CreatedAt))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_CreatedAt, Schema.m_CreatedAt_meta);
 
@@ -739,7 +739,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_CreatedAt, Schema.m_CreatedAt_meta); 
             }
 
-            if (canOmitFields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
+            if (writeAllFields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Id, Schema.m_Id_meta);
 
@@ -752,7 +752,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_Id, Schema.m_Id_meta); 
             }
 
-            if (canOmitFields || !Schema.m_TargetUrl_meta.default_value.Equals(m_m_TargetUrl))
+            if (writeAllFields || !Schema.m_TargetUrl_meta.default_value.Equals(m_m_TargetUrl))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_TargetUrl, Schema.m_TargetUrl_meta);
 
@@ -765,7 +765,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_TargetUrl, Schema.m_TargetUrl_meta); 
             }
 
-            if (canOmitFields || !Schema.m_AlbumTitle_meta.default_value.Equals(m_m_AlbumTitle))
+            if (writeAllFields || !Schema.m_AlbumTitle_meta.default_value.Equals(m_m_AlbumTitle))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_AlbumTitle, Schema.m_AlbumTitle_meta);
 
@@ -778,7 +778,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_AlbumTitle, Schema.m_AlbumTitle_meta); 
             }
 
-            if (canOmitFields || !Schema.m_AlbumDescription_meta.default_value.Equals(m_m_AlbumDescription))
+            if (writeAllFields || !Schema.m_AlbumDescription_meta.default_value.Equals(m_m_AlbumDescription))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_AlbumDescription, Schema.m_AlbumDescription_meta);
 
@@ -791,7 +791,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_AlbumDescription, Schema.m_AlbumDescription_meta); 
             }
 
-            if (canOmitFields || !Schema.m_PhotoCaption_meta.default_value.Equals(m_m_PhotoCaption))
+            if (writeAllFields || !Schema.m_PhotoCaption_meta.default_value.Equals(m_m_PhotoCaption))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_PhotoCaption, Schema.m_PhotoCaption_meta);
 
@@ -805,7 +805,7 @@ namespace migration.social {
             }
 
             uint m_m_ThumbnailsCount = (uint)m_m_Thumbnails.Count;
-            if (canOmitFields || (m_m_ThumbnailsCount != 0))
+            if (writeAllFields || (m_m_ThumbnailsCount != 0))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_Thumbnails, Schema.m_Thumbnails_meta);
 
@@ -825,7 +825,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_Thumbnails, Schema.m_Thumbnails_meta); 
             }
 
-            if (canOmitFields || !Schema.m_OwnerId_meta.default_value.Equals(m_m_OwnerId))
+            if (writeAllFields || !Schema.m_OwnerId_meta.default_value.Equals(m_m_OwnerId))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_OwnerId, Schema.m_OwnerId_meta);
 
@@ -838,7 +838,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_OwnerId, Schema.m_OwnerId_meta); 
             }
 
-            if (canOmitFields || !Schema.m_OwnerName_meta.default_value.Equals(m_m_OwnerName))
+            if (writeAllFields || !Schema.m_OwnerName_meta.default_value.Equals(m_m_OwnerName))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_OwnerName, Schema.m_OwnerName_meta);
 
@@ -852,7 +852,7 @@ namespace migration.social {
             }
 
             uint m_m_TagsCount = (uint)m_m_Tags.Count;
-            if (canOmitFields || (m_m_TagsCount != 0))
+            if (writeAllFields || (m_m_TagsCount != 0))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_Tags, Schema.m_Tags_meta);
 
@@ -872,7 +872,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_LIST, __ordinals.m_Tags, Schema.m_Tags_meta); 
             }
 
-            if (canOmitFields || !Schema.m_PermissionsLevel_meta.default_value.Equals(m_m_PermissionsLevel))
+            if (writeAllFields || !Schema.m_PermissionsLevel_meta.default_value.Equals(m_m_PermissionsLevel))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_PermissionsLevel, Schema.m_PermissionsLevel_meta);
 
@@ -885,7 +885,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_PermissionsLevel, Schema.m_PermissionsLevel_meta); 
             }
 
-            if (canOmitFields || !Schema.m_AlbumUrl_meta.default_value.Equals(m_m_AlbumUrl))
+            if (writeAllFields || !Schema.m_AlbumUrl_meta.default_value.Equals(m_m_AlbumUrl))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_AlbumUrl, Schema.m_AlbumUrl_meta);
 
@@ -898,7 +898,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_AlbumUrl, Schema.m_AlbumUrl_meta); 
             }
 
-            if (canOmitFields || !Schema.m_ModifiedAt_meta.default_value.Equals(m_m_ModifiedAt))
+            if (writeAllFields || !Schema.m_ModifiedAt_meta.default_value.Equals(m_m_ModifiedAt))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_ModifiedAt, Schema.m_ModifiedAt_meta);
 
@@ -911,7 +911,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, __ordinals.m_ModifiedAt, Schema.m_ModifiedAt_meta); 
             }
 
-            if (canOmitFields || !Schema.m_ObjectId_meta.default_value.Equals(m_m_ObjectId))
+            if (writeAllFields || !Schema.m_ObjectId_meta.default_value.Equals(m_m_ObjectId))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_ObjectId, Schema.m_ObjectId_meta);
 
@@ -924,7 +924,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_ObjectId, Schema.m_ObjectId_meta); 
             }
 
-            if (canOmitFields || !Schema.m_VisibleTo_meta.default_value.Equals(m_m_VisibleTo))
+            if (writeAllFields || !Schema.m_VisibleTo_meta.default_value.Equals(m_m_VisibleTo))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_VisibleTo, Schema.m_VisibleTo_meta);
 
@@ -937,7 +937,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_VisibleTo, Schema.m_VisibleTo_meta); 
             }
 
-            if (canOmitFields || !Schema.m_PhotoId_meta.default_value.Equals(m_m_PhotoId))
+            if (writeAllFields || !Schema.m_PhotoId_meta.default_value.Equals(m_m_PhotoId))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_PhotoId, Schema.m_PhotoId_meta);
 
@@ -950,7 +950,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_PhotoId, Schema.m_PhotoId_meta); 
             }
 
-            if (canOmitFields || !Schema.m_AlbumId_meta.default_value.Equals(m_m_AlbumId))
+            if (writeAllFields || !Schema.m_AlbumId_meta.default_value.Equals(m_m_AlbumId))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_AlbumId, Schema.m_AlbumId_meta);
 
@@ -963,7 +963,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_AlbumId, Schema.m_AlbumId_meta); 
             }
 
-            if (canOmitFields || !Schema.m_DocKey_meta.default_value.Equals(m_m_DocKey))
+            if (writeAllFields || !Schema.m_DocKey_meta.default_value.Equals(m_m_DocKey))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_DocKey, Schema.m_DocKey_meta);
 
@@ -976,7 +976,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, __ordinals.m_DocKey, Schema.m_DocKey_meta); 
             }
 
-            if (canOmitFields || !Schema.m_LikeCount_meta.default_value.Equals(m_m_LikeCount))
+            if (writeAllFields || !Schema.m_LikeCount_meta.default_value.Equals(m_m_LikeCount))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_LikeCount, Schema.m_LikeCount_meta);
 
@@ -989,7 +989,7 @@ namespace migration.social {
               writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_LikeCount, Schema.m_LikeCount_meta); 
             }
 
-            if (canOmitFields || !Schema.m_CommentCount_meta.default_value.Equals(m_m_CommentCount))
+            if (writeAllFields || !Schema.m_CommentCount_meta.default_value.Equals(m_m_CommentCount))
             {
               writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, __ordinals.m_CommentCount, Schema.m_CommentCount_meta);
 

@@ -403,11 +403,11 @@ namespace migration.social {
 		protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
 		{
 			var __s = this;
-			bool omitDefavultFields = !writer.MayOmitFields;
+			bool writeAllFields = !writer.MayOmitFields;
 
 			writer.WriteStructBegin(Schema.meta, !isTopLevel, true /*hasFields*/);
 			
-			if (omitDefavultFields || !Schema.m_ItemType_meta.default_value.Equals(__s.m_m_ItemType))
+			if (writeAllFields || !Schema.m_ItemType_meta.default_value.Equals(__s.m_m_ItemType))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_ItemType_meta);
 				writer.WriteString(__s.m_m_ItemType);
@@ -418,7 +418,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_ItemType_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_ResourceId_meta.default_value.Equals(__s.m_m_ResourceId))
+			if (writeAllFields || !Schema.m_ResourceId_meta.default_value.Equals(__s.m_m_ResourceId))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_ResourceId_meta);
 				writer.WriteString(__s.m_m_ResourceId);
@@ -429,7 +429,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_ResourceId_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_OwnerCId_meta.default_value.Equals(__s.m_m_OwnerCId))
+			if (writeAllFields || !Schema.m_OwnerCId_meta.default_value.Equals(__s.m_m_OwnerCId))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_OwnerCId_meta);
 				writer.WriteString(__s.m_m_OwnerCId);
@@ -440,7 +440,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_OwnerCId_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_Size_meta.default_value.Equals(__s.m_m_Size))
+			if (writeAllFields || !Schema.m_Size_meta.default_value.Equals(__s.m_m_Size))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_Size_meta);
 				writer.WriteUInt32(__s.m_m_Size);
@@ -451,7 +451,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT32, 4, Schema.m_Size_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_Version_meta.default_value.Equals(__s.m_m_Version))
+			if (writeAllFields || !Schema.m_Version_meta.default_value.Equals(__s.m_m_Version))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_Version_meta);
 				writer.WriteString(__s.m_m_Version);
@@ -462,7 +462,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_Version_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_CreatedAt_meta.default_value.Equals(__s.m_m_CreatedAt))
+			if (writeAllFields || !Schema.m_CreatedAt_meta.default_value.Equals(__s.m_m_CreatedAt))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_CreatedAt_meta);
 				writer.WriteUInt64(__s.m_m_CreatedAt);
@@ -473,7 +473,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 6, Schema.m_CreatedAt_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_ModifiedAt_meta.default_value.Equals(__s.m_m_ModifiedAt))
+			if (writeAllFields || !Schema.m_ModifiedAt_meta.default_value.Equals(__s.m_m_ModifiedAt))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_UINT64, 7, Schema.m_ModifiedAt_meta);
 				writer.WriteUInt64(__s.m_m_ModifiedAt);
@@ -484,7 +484,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_UINT64, 7, Schema.m_ModifiedAt_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_Name_meta.default_value.Equals(__s.m_m_Name))
+			if (writeAllFields || !Schema.m_Name_meta.default_value.Equals(__s.m_m_Name))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 8, Schema.m_Name_meta);
 				writer.WriteString(__s.m_m_Name);
@@ -495,7 +495,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 8, Schema.m_Name_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_Path_meta.default_value.Equals(__s.m_m_Path))
+			if (writeAllFields || !Schema.m_Path_meta.default_value.Equals(__s.m_m_Path))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 9, Schema.m_Path_meta);
 				writer.WriteString(__s.m_m_Path);
@@ -506,7 +506,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 9, Schema.m_Path_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_ParentPath_meta.default_value.Equals(__s.m_m_ParentPath))
+			if (writeAllFields || !Schema.m_ParentPath_meta.default_value.Equals(__s.m_m_ParentPath))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 10, Schema.m_ParentPath_meta);
 				writer.WriteString(__s.m_m_ParentPath);
@@ -517,7 +517,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 10, Schema.m_ParentPath_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_Caption_meta.default_value.Equals(__s.m_m_Caption))
+			if (writeAllFields || !Schema.m_Caption_meta.default_value.Equals(__s.m_m_Caption))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 11, Schema.m_Caption_meta);
 				writer.WriteString(__s.m_m_Caption);
@@ -528,7 +528,7 @@ namespace migration.social {
 				writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 11, Schema.m_Caption_meta);
 			}
 			
-			if (omitDefavultFields || !Schema.m_ExplicitlyShared_meta.default_value.Equals(__s.m_m_ExplicitlyShared))
+			if (writeAllFields || !Schema.m_ExplicitlyShared_meta.default_value.Equals(__s.m_m_ExplicitlyShared))
 			{
 				writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_BOOL, 12, Schema.m_ExplicitlyShared_meta);
 				writer.WriteBool(__s.m_m_ExplicitlyShared);

@@ -227,10 +227,10 @@ namespace migration.social
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            var omitFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_Text_meta.default_value.Equals(m_m_Text))
+            if (writeAllFields || !Schema.m_Text_meta.default_value.Equals(m_m_Text))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 1, Schema.m_Text_meta);
                 writer.WriteString(m_m_Text);
@@ -240,7 +240,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 1, Schema.m_Text_meta);
             }
-            if (omitFields || !Schema.m_Link_meta.default_value.Equals(m_m_Link))
+            if (writeAllFields || !Schema.m_Link_meta.default_value.Equals(m_m_Link))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 2, Schema.m_Link_meta);
                 writer.WriteString(m_m_Link);
@@ -250,7 +250,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 2, Schema.m_Link_meta);
             }
-            if (omitFields || !Schema.m_Domain_meta.default_value.Equals(m_m_Domain))
+            if (writeAllFields || !Schema.m_Domain_meta.default_value.Equals(m_m_Domain))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 3, Schema.m_Domain_meta);
                 writer.WriteString(m_m_Domain);
@@ -260,7 +260,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 3, Schema.m_Domain_meta);
             }
-            if (omitFields || !Schema.m_MouseOver_meta.default_value.Equals(m_m_MouseOver))
+            if (writeAllFields || !Schema.m_MouseOver_meta.default_value.Equals(m_m_MouseOver))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_MouseOver_meta);
                 writer.WriteString(m_m_MouseOver);
@@ -270,7 +270,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 4, Schema.m_MouseOver_meta);
             }
-            if (omitFields || !Schema.m_TargetUrl_meta.default_value.Equals(m_m_TargetUrl))
+            if (writeAllFields || !Schema.m_TargetUrl_meta.default_value.Equals(m_m_TargetUrl))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 5, Schema.m_TargetUrl_meta);
                 writer.WriteString(m_m_TargetUrl);

@@ -195,9 +195,9 @@ namespace migration.social
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
-            if (omitFields || !Schema.m_Title_meta.default_value.Equals(m_m_Title))
+            if (writeAllFields || !Schema.m_Title_meta.default_value.Equals(m_m_Title))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_Title_meta);
                 writer.WriteString(m_m_Title);
@@ -207,7 +207,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_Title_meta);
             }
-            if (omitFields || !Schema.m_Description_meta.default_value.Equals(m_m_Description))
+            if (writeAllFields || !Schema.m_Description_meta.default_value.Equals(m_m_Description))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_Description_meta);
                 writer.WriteString(m_m_Description);
@@ -217,7 +217,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_Description_meta);
             }
-            if (omitFields || !Schema.m_ImageUrl_meta.default_value.Equals(m_m_ImageUrl))
+            if (writeAllFields || !Schema.m_ImageUrl_meta.default_value.Equals(m_m_ImageUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_ImageUrl_meta);
                 writer.WriteString(m_m_ImageUrl);
@@ -227,7 +227,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 3, Schema.m_ImageUrl_meta);
             }
-            if (omitFields || !Schema.m_Link_meta.default_value.Equals(m_m_Link))
+            if (writeAllFields || !Schema.m_Link_meta.default_value.Equals(m_m_Link))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_Link_meta);
                 writer.WriteString(m_m_Link);
@@ -237,7 +237,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_Link_meta);
             }
-            if (omitFields || !Schema.m_SourceUrl_meta.default_value.Equals(m_m_SourceUrl))
+            if (writeAllFields || !Schema.m_SourceUrl_meta.default_value.Equals(m_m_SourceUrl))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 5, Schema.m_SourceUrl_meta);
                 writer.WriteString(m_m_SourceUrl);

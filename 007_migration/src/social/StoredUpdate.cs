@@ -1140,13 +1140,13 @@ namespace migration.social
         // WriteInternal 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            bool omit_fields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
 
 
 
-            if (omit_fields || !Schema.m_CreatedAt_meta.default_value.Equals(m_m_CreatedAt))
+            if (writeAllFields || !Schema.m_CreatedAt_meta.default_value.Equals(m_m_CreatedAt))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 1, Schema.m_CreatedAt_meta);
                 writer.WriteUInt64(m_m_CreatedAt);
@@ -1161,7 +1161,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
+            if (writeAllFields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 2, Schema.m_Id_meta);
                 writer.WriteUInt64(m_m_Id);
@@ -1176,7 +1176,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_Source_meta.default_value.Equals(m_m_Source))
+            if (writeAllFields || !Schema.m_Source_meta.default_value.Equals(m_m_Source))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 3, Schema.m_Source_meta);
                 writer.WriteString(m_m_Source);
@@ -1191,7 +1191,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_Language_meta.default_value.Equals(m_m_Language))
+            if (writeAllFields || !Schema.m_Language_meta.default_value.Equals(m_m_Language))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 4, Schema.m_Language_meta);
                 writer.WriteString(m_m_Language);
@@ -1206,7 +1206,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_TotalUserAuthScore_meta.default_value.Equals(m_m_TotalUserAuthScore))
+            if (writeAllFields || !Schema.m_TotalUserAuthScore_meta.default_value.Equals(m_m_TotalUserAuthScore))
             {
                 writer.WriteFieldBegin(BondDataType.BT_DOUBLE, 5, Schema.m_TotalUserAuthScore_meta);
                 writer.WriteDouble(m_m_TotalUserAuthScore);
@@ -1221,7 +1221,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_TotalUserSpamScore_meta.default_value.Equals(m_m_TotalUserSpamScore))
+            if (writeAllFields || !Schema.m_TotalUserSpamScore_meta.default_value.Equals(m_m_TotalUserSpamScore))
             {
                 writer.WriteFieldBegin(BondDataType.BT_DOUBLE, 6, Schema.m_TotalUserSpamScore_meta);
                 writer.WriteDouble(m_m_TotalUserSpamScore);
@@ -1236,7 +1236,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_AdultScore_meta.default_value.Equals(m_m_AdultScore))
+            if (writeAllFields || !Schema.m_AdultScore_meta.default_value.Equals(m_m_AdultScore))
             {
                 writer.WriteFieldBegin(BondDataType.BT_DOUBLE, 7, Schema.m_AdultScore_meta);
                 writer.WriteDouble(m_m_AdultScore);
@@ -1251,7 +1251,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_SpamScore_meta.default_value.Equals(m_m_SpamScore))
+            if (writeAllFields || !Schema.m_SpamScore_meta.default_value.Equals(m_m_SpamScore))
             {
                 writer.WriteFieldBegin(BondDataType.BT_DOUBLE, 8, Schema.m_SpamScore_meta);
                 writer.WriteDouble(m_m_SpamScore);
@@ -1266,7 +1266,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserId_meta.default_value.Equals(m_m_UserId))
+            if (writeAllFields || !Schema.m_UserId_meta.default_value.Equals(m_m_UserId))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 9, Schema.m_UserId_meta);
                 writer.WriteUInt64(m_m_UserId);
@@ -1281,7 +1281,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserName_meta.default_value.Equals(m_m_UserName))
+            if (writeAllFields || !Schema.m_UserName_meta.default_value.Equals(m_m_UserName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 10, Schema.m_UserName_meta);
                 writer.WriteString(m_m_UserName);
@@ -1296,7 +1296,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserScreenName_meta.default_value.Equals(m_m_UserScreenName))
+            if (writeAllFields || !Schema.m_UserScreenName_meta.default_value.Equals(m_m_UserScreenName))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 11, Schema.m_UserScreenName_meta);
                 writer.WriteString(m_m_UserScreenName);
@@ -1311,7 +1311,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserProfileImageUrl_meta.default_value.Equals(m_m_UserProfileImageUrl))
+            if (writeAllFields || !Schema.m_UserProfileImageUrl_meta.default_value.Equals(m_m_UserProfileImageUrl))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 12, Schema.m_UserProfileImageUrl_meta);
                 writer.WriteString(m_m_UserProfileImageUrl);
@@ -1326,7 +1326,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserAuthScore_meta.default_value.Equals(m_m_UserAuthScore))
+            if (writeAllFields || !Schema.m_UserAuthScore_meta.default_value.Equals(m_m_UserAuthScore))
             {
                 writer.WriteFieldBegin(BondDataType.BT_DOUBLE, 13, Schema.m_UserAuthScore_meta);
                 writer.WriteDouble(m_m_UserAuthScore);
@@ -1341,7 +1341,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserSpamScore_meta.default_value.Equals(m_m_UserSpamScore))
+            if (writeAllFields || !Schema.m_UserSpamScore_meta.default_value.Equals(m_m_UserSpamScore))
             {
                 writer.WriteFieldBegin(BondDataType.BT_DOUBLE, 14, Schema.m_UserSpamScore_meta);
                 writer.WriteDouble(m_m_UserSpamScore);
@@ -1356,7 +1356,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserAdultScore_meta.default_value.Equals(m_m_UserAdultScore))
+            if (writeAllFields || !Schema.m_UserAdultScore_meta.default_value.Equals(m_m_UserAdultScore))
             {
                 writer.WriteFieldBegin(BondDataType.BT_DOUBLE, 15, Schema.m_UserAdultScore_meta);
                 writer.WriteDouble(m_m_UserAdultScore);
@@ -1374,7 +1374,7 @@ namespace migration.social
             {
                 uint count = (uint)m_m_TextAndLinks.Count;
 
-                if (omit_fields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, 16, Schema.m_TextAndLinks_meta);
 
@@ -1397,7 +1397,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_StatusUrl_meta.default_value.Equals(m_m_StatusUrl))
+            if (writeAllFields || !Schema.m_StatusUrl_meta.default_value.Equals(m_m_StatusUrl))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 17, Schema.m_StatusUrl_meta);
                 writer.WriteString(m_m_StatusUrl);
@@ -1412,7 +1412,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_ThumbnailUrl_meta.default_value.Equals(m_m_ThumbnailUrl))
+            if (writeAllFields || !Schema.m_ThumbnailUrl_meta.default_value.Equals(m_m_ThumbnailUrl))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 18, Schema.m_ThumbnailUrl_meta);
                 writer.WriteString(m_m_ThumbnailUrl);
@@ -1427,7 +1427,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserProfileUrl_meta.default_value.Equals(m_m_UserProfileUrl))
+            if (writeAllFields || !Schema.m_UserProfileUrl_meta.default_value.Equals(m_m_UserProfileUrl))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 19, Schema.m_UserProfileUrl_meta);
                 writer.WriteString(m_m_UserProfileUrl);
@@ -1442,7 +1442,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UpdateType_meta.default_value.Equals(m_m_UpdateType))
+            if (writeAllFields || !Schema.m_UpdateType_meta.default_value.Equals(m_m_UpdateType))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 20, Schema.m_UpdateType_meta);
                 writer.WriteString(m_m_UpdateType);
@@ -1457,7 +1457,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UpdateId_meta.default_value.Equals(m_m_UpdateId))
+            if (writeAllFields || !Schema.m_UpdateId_meta.default_value.Equals(m_m_UpdateId))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT64, 21, Schema.m_UpdateId_meta);
                 writer.WriteUInt64(m_m_UpdateId);
@@ -1472,7 +1472,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_PostComment_meta.default_value.Equals(m_m_PostComment))
+            if (writeAllFields || !Schema.m_PostComment_meta.default_value.Equals(m_m_PostComment))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 22, Schema.m_PostComment_meta);
                 writer.WriteString(m_m_PostComment);
@@ -1487,7 +1487,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_SharedUrlTitle_meta.default_value.Equals(m_m_SharedUrlTitle))
+            if (writeAllFields || !Schema.m_SharedUrlTitle_meta.default_value.Equals(m_m_SharedUrlTitle))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 23, Schema.m_SharedUrlTitle_meta);
                 writer.WriteString(m_m_SharedUrlTitle);
@@ -1502,7 +1502,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_SharedUrlDomain_meta.default_value.Equals(m_m_SharedUrlDomain))
+            if (writeAllFields || !Schema.m_SharedUrlDomain_meta.default_value.Equals(m_m_SharedUrlDomain))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 24, Schema.m_SharedUrlDomain_meta);
                 writer.WriteString(m_m_SharedUrlDomain);
@@ -1517,7 +1517,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_SharedUrlCaption_meta.default_value.Equals(m_m_SharedUrlCaption))
+            if (writeAllFields || !Schema.m_SharedUrlCaption_meta.default_value.Equals(m_m_SharedUrlCaption))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 25, Schema.m_SharedUrlCaption_meta);
                 writer.WriteString(m_m_SharedUrlCaption);
@@ -1532,7 +1532,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_SharedUrl_meta.default_value.Equals(m_m_SharedUrl))
+            if (writeAllFields || !Schema.m_SharedUrl_meta.default_value.Equals(m_m_SharedUrl))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 26, Schema.m_SharedUrl_meta);
                 writer.WriteString(m_m_SharedUrl);
@@ -1547,7 +1547,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_IsRT_meta.default_value.Equals(m_m_IsRT))
+            if (writeAllFields || !Schema.m_IsRT_meta.default_value.Equals(m_m_IsRT))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 28, Schema.m_IsRT_meta);
                 writer.WriteBool(m_m_IsRT);
@@ -1562,7 +1562,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_IsReply_meta.default_value.Equals(m_m_IsReply))
+            if (writeAllFields || !Schema.m_IsReply_meta.default_value.Equals(m_m_IsReply))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 29, Schema.m_IsReply_meta);
                 writer.WriteBool(m_m_IsReply);
@@ -1577,7 +1577,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_IsVerified_meta.default_value.Equals(m_m_IsVerified))
+            if (writeAllFields || !Schema.m_IsVerified_meta.default_value.Equals(m_m_IsVerified))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 30, Schema.m_IsVerified_meta);
                 writer.WriteBool(m_m_IsVerified);
@@ -1592,7 +1592,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_HasLink_meta.default_value.Equals(m_m_HasLink))
+            if (writeAllFields || !Schema.m_HasLink_meta.default_value.Equals(m_m_HasLink))
             {
                 writer.WriteFieldBegin(BondDataType.BT_BOOL, 31, Schema.m_HasLink_meta);
                 writer.WriteBool(m_m_HasLink);
@@ -1607,7 +1607,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_AccountCreatedInDays_meta.default_value.Equals(m_m_AccountCreatedInDays))
+            if (writeAllFields || !Schema.m_AccountCreatedInDays_meta.default_value.Equals(m_m_AccountCreatedInDays))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT16, 32, Schema.m_AccountCreatedInDays_meta);
                 writer.WriteUInt16(m_m_AccountCreatedInDays);
@@ -1622,7 +1622,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_ExpertTopics_meta.default_value.Equals(m_m_ExpertTopics))
+            if (writeAllFields || !Schema.m_ExpertTopics_meta.default_value.Equals(m_m_ExpertTopics))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 33, Schema.m_ExpertTopics_meta);
                 writer.WriteString(m_m_ExpertTopics);
@@ -1637,7 +1637,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_QualityScore_meta.default_value.Equals(m_m_QualityScore))
+            if (writeAllFields || !Schema.m_QualityScore_meta.default_value.Equals(m_m_QualityScore))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 34, Schema.m_QualityScore_meta);
                 writer.WriteFloat(m_m_QualityScore);
@@ -1652,7 +1652,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_QualityScore2_meta.default_value.Equals(m_m_QualityScore2))
+            if (writeAllFields || !Schema.m_QualityScore2_meta.default_value.Equals(m_m_QualityScore2))
             {
                 writer.WriteFieldBegin(BondDataType.BT_FLOAT, 35, Schema.m_QualityScore2_meta);
                 writer.WriteFloat(m_m_QualityScore2);
@@ -1667,7 +1667,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_AdultLabel_meta.default_value.Equals(m_m_AdultLabel))
+            if (writeAllFields || !Schema.m_AdultLabel_meta.default_value.Equals(m_m_AdultLabel))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 36, Schema.m_AdultLabel_meta);
                 writer.WriteUInt32(m_m_AdultLabel);
@@ -1685,7 +1685,7 @@ namespace migration.social
             {
                 uint count = (uint)m_m_YoutubeAnnos.Count;
 
-                if (omit_fields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, 37, Schema.m_YoutubeAnnos_meta);
 
@@ -1711,7 +1711,7 @@ namespace migration.social
             {
                 uint count = (uint)m_m_TwittercardAnnos.Count;
 
-                if (omit_fields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, 38, Schema.m_TwittercardAnnos_meta);
 
@@ -1737,7 +1737,7 @@ namespace migration.social
             {
                 uint count = (uint)m_m_TwittermediaAnnos.Count;
 
-                if (omit_fields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, 39, Schema.m_TwittermediaAnnos_meta);
 
@@ -1763,7 +1763,7 @@ namespace migration.social
             {
                 uint count = (uint)m_m_InstagramAnnos.Count;
 
-                if (omit_fields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, 40, Schema.m_InstagramAnnos_meta);
 
@@ -1789,7 +1789,7 @@ namespace migration.social
             {
                 uint count = (uint)m_m_OgTagAnnos.Count;
 
-                if (omit_fields || count != 0)
+                if (writeAllFields || count != 0)
                 {
                     writer.WriteFieldBegin(BondDataType.BT_LIST, 41, Schema.m_OgTagAnnos_meta);
 
@@ -1812,7 +1812,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_AnnoDebugInfo_meta.default_value.Equals(m_m_AnnoDebugInfo))
+            if (writeAllFields || !Schema.m_AnnoDebugInfo_meta.default_value.Equals(m_m_AnnoDebugInfo))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 42, Schema.m_AnnoDebugInfo_meta);
                 writer.WriteString(m_m_AnnoDebugInfo);
@@ -1827,7 +1827,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_RtCount_meta.default_value.Equals(m_m_RtCount))
+            if (writeAllFields || !Schema.m_RtCount_meta.default_value.Equals(m_m_RtCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 43, Schema.m_RtCount_meta);
                 writer.WriteUInt32(m_m_RtCount);
@@ -1842,7 +1842,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserFollowersCount_meta.default_value.Equals(m_m_UserFollowersCount))
+            if (writeAllFields || !Schema.m_UserFollowersCount_meta.default_value.Equals(m_m_UserFollowersCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 44, Schema.m_UserFollowersCount_meta);
                 writer.WriteUInt32(m_m_UserFollowersCount);
@@ -1857,7 +1857,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserDescription_meta.default_value.Equals(m_m_UserDescription))
+            if (writeAllFields || !Schema.m_UserDescription_meta.default_value.Equals(m_m_UserDescription))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 45, Schema.m_UserDescription_meta);
                 writer.WriteString(m_m_UserDescription);
@@ -1872,7 +1872,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_UserFriendsCount_meta.default_value.Equals(m_m_UserFriendsCount))
+            if (writeAllFields || !Schema.m_UserFriendsCount_meta.default_value.Equals(m_m_UserFriendsCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 46, Schema.m_UserFriendsCount_meta);
                 writer.WriteUInt32(m_m_UserFriendsCount);
@@ -1887,7 +1887,7 @@ namespace migration.social
 
 
 
-            if (omit_fields || !Schema.m_FavoriteCount_meta.default_value.Equals(m_m_FavoriteCount))
+            if (writeAllFields || !Schema.m_FavoriteCount_meta.default_value.Equals(m_m_FavoriteCount))
             {
                 writer.WriteFieldBegin(BondDataType.BT_UINT32, 47, Schema.m_FavoriteCount_meta);
                 writer.WriteUInt32(m_m_FavoriteCount);

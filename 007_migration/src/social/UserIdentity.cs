@@ -226,11 +226,11 @@ namespace migration.social
         
         protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitOptionals = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             uint m_TokenCount = global::Microsoft.Bond.BlobExtension.GetCount(this.m_m_Token);
-            if (omitOptionals || m_TokenCount != 0)
+            if (writeAllFields || m_TokenCount != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 1, Schema.m_Token_metadata);
                 writer.WriteContainerBegin(m_TokenCount, global::Microsoft.Bond.BondDataType.BT_INT8);
@@ -244,7 +244,7 @@ namespace migration.social
             }
 
             uint m_MetawordPrefixCount = global::Microsoft.Bond.BlobExtension.GetCount(this.m_m_MetawordPrefix);
-            if (omitOptionals || m_MetawordPrefixCount != 0)
+            if (writeAllFields || m_MetawordPrefixCount != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 2, Schema.m_MetawordPrefix_metadata);
                 writer.WriteContainerBegin(m_MetawordPrefixCount, global::Microsoft.Bond.BondDataType.BT_INT8);
@@ -258,7 +258,7 @@ namespace migration.social
             }
 
             uint m_UrlQueryParamsCount = global::Microsoft.Bond.BlobExtension.GetCount(this.m_m_UrlQueryParams);
-            if (omitOptionals || m_UrlQueryParamsCount != 0)
+            if (writeAllFields || m_UrlQueryParamsCount != 0)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 3, Schema.m_UrlQueryParams_metadata);
                 writer.WriteContainerBegin(m_UrlQueryParamsCount, global::Microsoft.Bond.BondDataType.BT_INT8);

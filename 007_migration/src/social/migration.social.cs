@@ -201,10 +201,10 @@ namespace migration.social
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omitFields || !Schema.m_Text_meta.default_value.Equals(m_m_Text))
+            if (writeAllFields || !Schema.m_Text_meta.default_value.Equals(m_m_Text))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_Text_meta);
                 writer.WriteString(m_m_Text);
@@ -215,7 +215,7 @@ namespace migration.social
                 writer.WriteFieldOmitted(Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_Text_meta);
             }
 
-            if (omitFields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
+            if (writeAllFields || !Schema.m_Id_meta.default_value.Equals(m_m_Id))
             {
                 writer.WriteFieldBegin(Microsoft.Bond.BondDataType.BT_STRING, 2, Schema.m_Id_meta);
                 writer.WriteString(m_m_Id);

@@ -284,12 +284,12 @@ namespace migration.social
             bool isBase = !isTopLevel;
             // The name reads backwards: true means the writer may not omit fields, so every field
             // is written in full.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, isBase, true);
             // A value equal to the schema default is sent as an omitted-field marker, not as data.
             // A reader then gets the default back.
-            if (omitFields || Schema.m_MediaUrl_meta.default_value.Equals(m_m_MediaUrl) == false)
+            if (writeAllFields || Schema.m_MediaUrl_meta.default_value.Equals(m_m_MediaUrl) == false)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_MediaUrl_meta);
                 writer.WriteString(m_m_MediaUrl);
@@ -299,7 +299,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_MediaUrl_meta);
             }
-            if (omitFields || Schema.m_Height_meta.default_value.Equals(m_m_Height) == false)
+            if (writeAllFields || Schema.m_Height_meta.default_value.Equals(m_m_Height) == false)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_Height_meta);
                 writer.WriteUInt32(m_m_Height);
@@ -309,7 +309,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_Height_meta);
             }
-            if (omitFields || Schema.m_Width_meta.default_value.Equals(m_m_Width) == false)
+            if (writeAllFields || Schema.m_Width_meta.default_value.Equals(m_m_Width) == false)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_Width_meta);
                 writer.WriteUInt32(m_m_Width);
@@ -319,7 +319,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_Width_meta);
             }
-            if (omitFields || Schema.m_Link_meta.default_value.Equals(m_m_Link) == false)
+            if (writeAllFields || Schema.m_Link_meta.default_value.Equals(m_m_Link) == false)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_Link_meta);
                 writer.WriteString(m_m_Link);
@@ -835,11 +835,11 @@ namespace migration.social
         {
             bool isBase = !isTopLevel;
             // True here means every field is written; none is omitted.
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, isBase, true);
             // A value equal to its default is written as an omitted marker.
-            if (omitFields || Schema.m_ImageUrl_meta.default_value.Equals(m_m_ImageUrl) == false)
+            if (writeAllFields || Schema.m_ImageUrl_meta.default_value.Equals(m_m_ImageUrl) == false)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_ImageUrl_meta);
                 writer.WriteString(m_m_ImageUrl);
@@ -849,7 +849,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_STRING, 1, Schema.m_ImageUrl_meta);
             }
-            if (omitFields || Schema.m_Height_meta.default_value.Equals(m_m_Height) == false)
+            if (writeAllFields || Schema.m_Height_meta.default_value.Equals(m_m_Height) == false)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_Height_meta);
                 writer.WriteUInt32(m_m_Height);
@@ -859,7 +859,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT32, 2, Schema.m_Height_meta);
             }
-            if (omitFields || Schema.m_Width_meta.default_value.Equals(m_m_Width) == false)
+            if (writeAllFields || Schema.m_Width_meta.default_value.Equals(m_m_Width) == false)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_Width_meta);
                 writer.WriteUInt32(m_m_Width);
@@ -869,7 +869,7 @@ namespace migration.social
             {
                 writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_UINT32, 3, Schema.m_Width_meta);
             }
-            if (omitFields || Schema.m_Link_meta.default_value.Equals(m_m_Link) == false)
+            if (writeAllFields || Schema.m_Link_meta.default_value.Equals(m_m_Link) == false)
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 4, Schema.m_Link_meta);
                 writer.WriteString(m_m_Link);
