@@ -20,10 +20,10 @@ namespace PersonalDataPlatform.Common
             {
                 {
                     new Guid(0xf2f2a262, 0x201b, 0x4d79, 0x98, 0xd0, 0x7a, 0xc5, 0x7b, 0x5c, 0x9c, 0x4f), 
-                    (descriptorDomain, facet) =>
+                    (facetDomain, facet) =>
                     {
                         // PVA app. - PVA app has read/write access to all facets. Clients can use it to modify a facet to a favorite restaurant.
-                        switch (descriptorDomain)
+                        switch (facetDomain)
                         {
                             case FacetDomain.RestaurantPublicProfile:
                                 {
@@ -259,8 +259,8 @@ namespace PersonalDataPlatform.Common
                 return permissions.Item1;
             }
 
-            // Zero means no operation bits are granted.
-            return (Permission)0;
+            // None means no operation bits are granted.
+            return Permission.None;
         }
 
     }
