@@ -24,12 +24,12 @@ namespace PersonalDataPlatform.Common
                 throw new ArgumentNullException("facet");
             }
 
-            // Unboxing through object recovers the Facets value. The runtime permits unboxing a
+            // Unboxing recovers the Facets value. The runtime permits unboxing a
             // boxed enum into another enum with the same underlying type, so a value of some other
             // enum type with a matching underlying type is matched here by its numeric value. A
             // different underlying type throws InvalidCastException instead of reaching the
             // default branch.
-            switch ((Facets)(object)facet)
+            switch ((Facets)facet)
             {
                 // Each case builds a new array on every call, so a caller that changes the
                 // returned array does not affect later results. The returned strings are type
