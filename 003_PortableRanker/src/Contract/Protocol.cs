@@ -305,31 +305,31 @@ namespace PortableRanker.Contract
 
 		protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
 		{
-			bool tagsOmitted = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+			bool canOmitFields = reader.HasCapability(global::Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
-			if (!tagsOmitted || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 				m_m_serviceStatus = (global::PortableRanker.Contract.ServiceStatus)reader.ReadInt32();
 			else
 				throw new global::Microsoft.Bond.BondException("Missing required field \"m_serviceStatus\", id=5");
-			if (!tagsOmitted || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 				ReadField_impl_m_rankResults(reader, global::Microsoft.Bond.BondDataType.BT_LIST);
 			else
 				throw new global::Microsoft.Bond.BondException("Missing required field \"m_rankResults\", id=10");
-			if (!tagsOmitted || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 				m_m_debugInformation = reader.ReadString();
-			if (!tagsOmitted || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 				m_m_traceId = reader.ReadString();
-			if (!tagsOmitted || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 				ReadField_impl_m_registeredSchemaMetadata(reader, global::Microsoft.Bond.BondDataType.BT_LIST);
-			if (!tagsOmitted || !reader.ReadFieldOmitted())
+			if (!canOmitFields || !reader.ReadFieldOmitted())
 				m_m_registeredMetastreamDefinitionList.Read(reader);
 			reader.ReadStructEnd();
 		}
 
 		protected void WriteInternal(global::Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
 		{
-			bool tagsOmitted = !writer.MayOmitFields;
+			bool writeAllFields = !writer.MayOmitFields;
 
 			writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 			writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_INT32, 5, Schema.m_serviceStatus_meta);
@@ -344,7 +344,7 @@ namespace PortableRanker.Contract
 			}
 			writer.WriteContainerEnd();
 			writer.WriteFieldEnd();
-			if (tagsOmitted || !Schema.m_debugInformation_meta.default_value.Equals(m_m_debugInformation))
+			if (writeAllFields || !Schema.m_debugInformation_meta.default_value.Equals(m_m_debugInformation))
 			{
 				writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 20, Schema.m_debugInformation_meta);
 				writer.WriteString(m_m_debugInformation);
@@ -354,7 +354,7 @@ namespace PortableRanker.Contract
 			{
 				writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_STRING, 20, Schema.m_debugInformation_meta);
 			}
-			if (tagsOmitted || !Schema.m_traceId_meta.default_value.Equals(m_m_traceId))
+			if (writeAllFields || !Schema.m_traceId_meta.default_value.Equals(m_m_traceId))
 			{
 				writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 30, Schema.m_traceId_meta);
 				writer.WriteString(m_m_traceId);
@@ -365,7 +365,7 @@ namespace PortableRanker.Contract
 				writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_STRING, 30, Schema.m_traceId_meta);
 			}
 			var count_m_registeredSchemaMetadata = (uint)m_m_registeredSchemaMetadata.Count;
-			if (tagsOmitted || count_m_registeredSchemaMetadata != 0)
+			if (writeAllFields || count_m_registeredSchemaMetadata != 0)
 			{
 				writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_LIST, 40, Schema.m_registeredSchemaMetadata_meta);
 				writer.WriteContainerBegin(count_m_registeredSchemaMetadata, global::Microsoft.Bond.BondDataType.BT_STRUCT);

@@ -169,12 +169,12 @@ namespace PortableRanker.ScorableDocumentFormat
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            var isOptimized = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();
 
-            if (!isOptimized || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_terms(reader, Bond.BondDataType.BT_LIST);
             }
@@ -182,7 +182,7 @@ namespace PortableRanker.ScorableDocumentFormat
             {
                 throw new Bond.BondException("Missing required field \"m_terms\", id=10");
             }
-            if (!isOptimized || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_m_metawords(reader, Bond.BondDataType.BT_LIST);
             }

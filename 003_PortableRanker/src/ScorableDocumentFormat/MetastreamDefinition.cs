@@ -153,12 +153,12 @@ namespace PortableRanker.ScorableDocumentFormat
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            var isOptimized = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             this.Reset();
 
             reader.ReadStructBegin();
 
-            if (!isOptimized || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_name = reader.ReadString();
             }
@@ -166,7 +166,7 @@ namespace PortableRanker.ScorableDocumentFormat
             {
                 throw new Bond.BondException("Missing required field \"m_name\", id=10");
             }
-            if (!isOptimized || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_type = (MetastreamType)reader.ReadInt32();
             }
@@ -174,7 +174,7 @@ namespace PortableRanker.ScorableDocumentFormat
             {
                 throw new Bond.BondException("Missing required field \"m_type\", id=20");
             }
-            if (!isOptimized || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 this.m_suffix = reader.ReadString();
             }

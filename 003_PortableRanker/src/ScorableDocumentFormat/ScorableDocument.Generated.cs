@@ -509,9 +509,9 @@ namespace PortableRanker.ScorableDocumentFormat
 
         protected void WriteInternal(IProtocolWriter writer, bool isTopLevel)
         {
-            // Despite the name, this is true when the writer cannot omit fields, which forces
-            // m_language to be written even when it equals its default.
-            var hasOmittableFields = !writer.MayOmitFields;
+            // This is true when the writer cannot omit fields, which forces m_language to be
+            // written even when it equals its default.
+            var writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(PlainDocument.Schema.meta, !isTopLevel, true);
 
             writer.WriteFieldBegin(BondDataType.BT_LIST, 10, PlainDocument.Schema.m_metawords_meta);
@@ -537,7 +537,7 @@ namespace PortableRanker.ScorableDocumentFormat
             writer.WriteFieldEnd();
             // m_language is written only when it differs from the schema default or the writer
             // cannot omit; otherwise the omission is recorded for protocols that track it.
-            if (hasOmittableFields || !PlainDocument.Schema.m_language_meta.default_value.Equals(this.m_m_language))
+            if (writeAllFields || !PlainDocument.Schema.m_language_meta.default_value.Equals(this.m_m_language))
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 30, PlainDocument.Schema.m_language_meta);
                 writer.WriteString(this.m_m_language);

@@ -161,11 +161,11 @@ namespace PortableRanker.Shared.Query
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool __isCompact = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool __canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 
-            if (!__isCompact || !reader.ReadFieldOmitted())
+            if (!__canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_Schemas(reader, BondDataType.BT_MAP);
             }
@@ -174,7 +174,7 @@ namespace PortableRanker.Shared.Query
                 throw new BondException("Missing required field \"Schemas\", id=10");
             }
 
-            if (!__isCompact || !reader.ReadFieldOmitted())
+            if (!__canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_Archives(reader, BondDataType.BT_LIST);
             }
@@ -268,10 +268,10 @@ namespace PortableRanker.Shared.Query
         {
             string missingFieldName = null;
             ushort missingFieldId = 0xFFFF;
-            bool missingFieldFound = true;
-            if (missingFieldFound && !seenFields.Get(10)) { missingFieldFound = false; missingFieldName = "Schemas"; missingFieldId = 10; }
-            if (missingFieldFound && !seenFields.Get(20)) { missingFieldFound = false; missingFieldName = "Archives"; missingFieldId = 20; }
-            if (!missingFieldFound)
+            bool allRequiredFieldsSeen = true;
+            if (allRequiredFieldsSeen && !seenFields.Get(10)) { allRequiredFieldsSeen = false; missingFieldName = "Schemas"; missingFieldId = 10; }
+            if (allRequiredFieldsSeen && !seenFields.Get(20)) { allRequiredFieldsSeen = false; missingFieldName = "Archives"; missingFieldId = 20; }
+            if (!allRequiredFieldsSeen)
             {
                 throw new BondException("Missing required field \"" + missingFieldName + "\", id=" + missingFieldId);
             }
