@@ -290,7 +290,7 @@ namespace PortableRanker.ScorableDocumentFormat
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            var omitOptionalFields = !writer.MayOmitFields;
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 10, Schema.m_metaword_meta);
@@ -301,7 +301,7 @@ namespace PortableRanker.ScorableDocumentFormat
             writer.WriteFieldEnd();
             // m_importance is written when it is non-zero or when the writer cannot omit fields;
             // otherwise it is marked omitted, which reads back as 0.
-            if (omitOptionalFields || !Schema.m_importance_meta.default_value.Equals(m_m_importance))
+            if (writeAllFields || !Schema.m_importance_meta.default_value.Equals(m_m_importance))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT8, 30, Schema.m_importance_meta);
                 writer.WriteUInt8(m_m_importance);
@@ -470,9 +470,9 @@ namespace PortableRanker.ScorableDocumentFormat
                 m_metaword_meta = new Bond.Metadata();
                 m_metadata_meta = new Bond.Metadata();
                 m_importance_meta = new Bond.Metadata();
-                var qualifiedNameBuilder = new System.Text.StringBuilder();
-                qualifiedNameBuilder.Append("Metaword");
-                meta.name = qualifiedNameBuilder.ToString();
+                var nameBuilder = new System.Text.StringBuilder();
+                nameBuilder.Append("Metaword");
+                meta.name = nameBuilder.ToString();
                 meta.qualified_name = "PortableRanker.ScorableDocumentFormat." + meta.name;
                 m_metaword_meta.name = "m_metaword";
                 m_metaword_meta.modifier = Bond.Modifier.Required;

@@ -367,9 +367,9 @@ namespace PortableRanker.ScorableDocumentFormat
 
         protected void WriteInternal(Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            // The name is inverted. When the writer may not omit fields, this is true and the
-            // optional field is always written.
-            var omitOptionalFields = !writer.MayOmitFields;
+            // When the writer may not omit fields, this is true and the optional field is always
+            // written.
+            var writeAllFields = !writer.MayOmitFields;
 
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
             writer.WriteFieldBegin(Bond.BondDataType.BT_STRING, 10, Schema.m_suffix_meta);
@@ -386,7 +386,7 @@ namespace PortableRanker.ScorableDocumentFormat
             writer.WriteFieldEnd();
             // m_importance is written only if it differs from the default of 0, or if the writer
             // cannot omit fields. Otherwise it is recorded as omitted, which reads back as 0.
-            if (omitOptionalFields || !Schema.m_importance_meta.default_value.Equals(m_m_importance))
+            if (writeAllFields || !Schema.m_importance_meta.default_value.Equals(m_m_importance))
             {
                 writer.WriteFieldBegin(Bond.BondDataType.BT_UINT8, 50, Schema.m_importance_meta);
                 writer.WriteUInt8(m_m_importance);
@@ -599,9 +599,9 @@ namespace PortableRanker.ScorableDocumentFormat
                 m_term_meta = new Bond.Metadata();
                 m_metadata_meta = new Bond.Metadata();
                 m_importance_meta = new Bond.Metadata();
-                var qualifiedNameBuilder = new System.Text.StringBuilder();
-                qualifiedNameBuilder.Append("Term");
-                meta.name = qualifiedNameBuilder.ToString();
+                var nameBuilder = new System.Text.StringBuilder();
+                nameBuilder.Append("Term");
+                meta.name = nameBuilder.ToString();
                 meta.qualified_name = "PortableRanker.ScorableDocumentFormat." + meta.name;
                 m_suffix_meta.name = "m_suffix";
                 m_suffix_meta.modifier = Bond.Modifier.Required;
