@@ -79,7 +79,7 @@ namespace PortableRanker.ScorableDocumentFormat
         virtual public void Unmarshal(Stream input, IBondSerializable schema)
         {
             // If schema is not a SchemaDef, it is passed on as null.
-            Marshaler.Unmarshal(input, schema as SchemaDef, (IBondSerializable)this);
+            Marshaler.Unmarshal(input, schema as SchemaDef, this);
         }
 
         virtual public void Read(IProtocolReader reader)
@@ -113,14 +113,14 @@ namespace PortableRanker.ScorableDocumentFormat
 
         protected void ReadUntagged(IProtocolReader reader)
         {
-            bool requireOptimizedSet = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
             // In untagged form fields come in schema order with no ids, so the read order here
             // must match the write order in WriteInternal exactly. When the protocol marks omitted
             // fields, a missing required field is an error, while a missing m_metadata keeps the
             // Reset default of 1.
-            if (!requireOptimizedSet || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_stream = reader.ReadString();
             }
@@ -128,7 +128,7 @@ namespace PortableRanker.ScorableDocumentFormat
             {
                 throw new BondException("Missing required field \"m_stream\", id=10");
             }
-            if (!requireOptimizedSet || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_definition.Read(reader);
             }
@@ -136,7 +136,7 @@ namespace PortableRanker.ScorableDocumentFormat
             {
                 throw new BondException("Missing required field \"m_definition\", id=20");
             }
-            if (!requireOptimizedSet || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_metadata = reader.ReadUInt64();
             }

@@ -207,24 +207,24 @@ public class RankerRequestArchive
 
     protected void ReadUntagged(global::Microsoft.Bond.IProtocolReader reader)
     {
-        bool compactCoded = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
+        bool canOmitFields = reader.HasCapability(Microsoft.Bond.Protocol.CAN_OMIT_FIELDS);
         // Reset first so that omitted optional fields end up at their schema defaults instead of
         // keeping values from an earlier read.
         this.Reset();
         reader.ReadStructBegin();
         // On compact untagged protocols each field is preceded by an omitted flag; other untagged
         // protocols always carry every field, so no flag is read.
-        if (!compactCoded || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.L1Query = reader.ReadString();
         }
 
-        if (!compactCoded || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.L2Query = reader.ReadString();
         }
 
-        if (!compactCoded || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.ReadField_impl_Objects(reader, Microsoft.Bond.BondDataType.BT_LIST);
         }
@@ -235,7 +235,7 @@ public class RankerRequestArchive
             throw new global::Microsoft.Bond.BondException("Missing required field \"Objects\", id=30");
         }
 
-        if (!compactCoded || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             this.SchemaName = reader.ReadString();
         }
@@ -244,7 +244,7 @@ public class RankerRequestArchive
             throw new global::Microsoft.Bond.BondException("Missing required field \"SchemaName\", id=40");
         }
 
-        if (!compactCoded || !reader.ReadFieldOmitted())
+        if (!canOmitFields || !reader.ReadFieldOmitted())
         {
             // The value is cast without range checking, so an integer with no named DocumentType
             // member is kept as is.
@@ -441,7 +441,7 @@ public class RankerRequestArchive
             var element_size1 = this.m_Objects[i].GetCount();
             // Each blob goes out as a nested int8 list: its byte count first, then the bytes,
             // which are skipped when the count is zero.
-            writer.WriteContainerBegin((uint)element_size1, Microsoft.Bond.BondDataType.BT_INT8);
+            writer.WriteContainerBegin(element_size1, Microsoft.Bond.BondDataType.BT_INT8);
             if (element_size1 > 0)
             {
                 writer.WriteBlob(this.m_Objects[i].GetData());
