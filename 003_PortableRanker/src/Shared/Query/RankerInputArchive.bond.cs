@@ -32,15 +32,15 @@ namespace PortableRanker.Shared.Query
                 Schema.meta.name = structNameBuilder.ToString();
                 Schema.meta.qualified_name = "PortableRanker.Shared.Query." + Schema.meta.name;
                 Schema.L1Query_meta.name = "L1Query";
-                Schema.L1Query_meta.modifier = (global::Microsoft.Bond.Modifier)0;
+                Schema.L1Query_meta.modifier = global::Microsoft.Bond.Modifier.Optional;
                 
                 Schema.L2Query_meta.name = "L2Query";
-                Schema.L2Query_meta.modifier = (global::Microsoft.Bond.Modifier)0;
+                Schema.L2Query_meta.modifier = global::Microsoft.Bond.Modifier.Optional;
                 
                 Schema.Objects_meta.name = "Objects";
-                // Modifier 1 marks Objects as required, matching the checks in both read paths;
-                // the two query fields use 0.
-                Schema.Objects_meta.modifier = (global::Microsoft.Bond.Modifier)1;
+                // Objects is required, matching the checks in both read paths; the two query
+                // fields are optional.
+                Schema.Objects_meta.modifier = global::Microsoft.Bond.Modifier.Required;
             }
         }
     
@@ -301,19 +301,19 @@ namespace PortableRanker.Shared.Query
         {
             string name_of_missing_field = null;
             ushort ordinal_of_missing_field = ushort.MaxValue;
-            bool hasMissingRequiredFields = true;
+            bool allRequiredFieldsSeen = true;
 
             // The flag starts true and is cleared when a missing field is found, so the throw
             // below fires only when bit 30 was never set, that is, when the payload had no Objects
             // field.
-            if (hasMissingRequiredFields && !seenFields.Get(30))
+            if (allRequiredFieldsSeen && !seenFields.Get(30))
             {
-                hasMissingRequiredFields = false;
+                allRequiredFieldsSeen = false;
                 name_of_missing_field = "Objects";
                 ordinal_of_missing_field = 30;
             }
 
-            if (!hasMissingRequiredFields)
+            if (!allRequiredFieldsSeen)
             {
                 throw new global::Microsoft.Bond.BondException("Missing required field \"" + name_of_missing_field + "\", id=" + ordinal_of_missing_field);
             }
@@ -358,10 +358,10 @@ namespace PortableRanker.Shared.Query
         {
             // When the writer may not omit fields, every field is written even if it equals its
             // default; otherwise default-valued strings are written as omitted markers.
-            bool omit_fields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
-            if (omit_fields || ! Schema.L1Query_meta.default_value.Equals(m_L1Query))
+            if (writeAllFields || ! Schema.L1Query_meta.default_value.Equals(m_L1Query))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 10, Schema.L1Query_meta);
                 writer.WriteString(m_L1Query);
@@ -372,7 +372,7 @@ namespace PortableRanker.Shared.Query
                  writer.WriteFieldOmitted(global::Microsoft.Bond.BondDataType.BT_STRING, 10, Schema.L1Query_meta);
             }
 
-            if (omit_fields || ! Schema.L2Query_meta.default_value.Equals(m_L2Query))
+            if (writeAllFields || ! Schema.L2Query_meta.default_value.Equals(m_L2Query))
             {
                 writer.WriteFieldBegin(global::Microsoft.Bond.BondDataType.BT_STRING, 20, Schema.L2Query_meta);
                 writer.WriteString(m_L2Query);
@@ -455,7 +455,7 @@ namespace PortableRanker.Shared.Query
 
             fieldDef.id = 10;
             fieldDef.metadata.name = "L1Query";
-            fieldDef.metadata.modifier = (global::Microsoft.Bond.Modifier)0;
+            fieldDef.metadata.modifier = global::Microsoft.Bond.Modifier.Optional;
             fieldDef.metadata.default_value.nothing = false;
             fieldDef.type.id = global::Microsoft.Bond.BondDataType.BT_STRING;
 
@@ -465,7 +465,7 @@ namespace PortableRanker.Shared.Query
 
             fieldDef.id = 20;
             fieldDef.metadata.name = "L2Query";
-            fieldDef.metadata.modifier = (global::Microsoft.Bond.Modifier)0;
+            fieldDef.metadata.modifier = global::Microsoft.Bond.Modifier.Optional;
             fieldDef.metadata.default_value.nothing = false;
             fieldDef.type.id = global::Microsoft.Bond.BondDataType.BT_STRING;
 
@@ -475,7 +475,7 @@ namespace PortableRanker.Shared.Query
 
             fieldDef.id = 30;
             fieldDef.metadata.name = "Objects";
-            fieldDef.metadata.modifier = (global::Microsoft.Bond.Modifier)1;
+            fieldDef.metadata.modifier = global::Microsoft.Bond.Modifier.Required;
             fieldDef.metadata.default_value.nothing = false;
             fieldDef.type.id = global::Microsoft.Bond.BondDataType.BT_LIST;
 fieldDef.type.element = new global::Microsoft.Bond.TypeDef();
