@@ -254,11 +254,11 @@ namespace PortableRanker.ScorableDocumentFormat
                 {
                     case __ordinals.m_MD5Key:
                         this.m_m_MD5Key = ReadHelper.ReadString(reader, field_type);
-                        seenFields.Set((int)__ordinals.m_MD5Key, true);
+                        seenFields.Set(__ordinals.m_MD5Key, true);
                         break;
                     case __ordinals.m_definitionList:
                         ReadField_impl_m_definitionList(reader, field_type);
-                        seenFields.Set((int)__ordinals.m_definitionList, true);
+                        seenFields.Set(__ordinals.m_definitionList, true);
                         break;
                     default:
                         reader.Skip(field_type);
@@ -298,14 +298,14 @@ namespace PortableRanker.ScorableDocumentFormat
             
             bool allOK = true;
             // m_MD5Key is required
-            if (allOK && !seenFields.Get((int)__ordinals.m_MD5Key))
+            if (allOK && !seenFields.Get(__ordinals.m_MD5Key))
             {
                 allOK = false;
                 fieldName = "m_MD5Key";
                 ordinal = 10;
             }
             // m_definitionList is required
-            if (allOK && !seenFields.Get((int)__ordinals.m_definitionList))
+            if (allOK && !seenFields.Get(__ordinals.m_definitionList))
             {
                 allOK = false;
                 fieldName = "m_definitionList";
@@ -808,14 +808,14 @@ reader.ReadStructEnd();
                 {
                     case __ordinals.m_bondBlob:
                         this.m_m_bondBlob = ReadHelper.ReadBlob(reader, field_type);
-                        seenFields.Set((int)__ordinals.m_bondBlob, true);
+                        seenFields.Set(__ordinals.m_bondBlob, true);
                         break;
                     case __ordinals.m_docId:
                         ReadField_impl_m_docId(reader, field_type);
                         break;
                     case __ordinals.m_schemaName:
                         this.m_m_schemaName = ReadHelper.ReadString(reader, field_type);
-                        seenFields.Set((int)__ordinals.m_schemaName, true);
+                        seenFields.Set(__ordinals.m_schemaName, true);
                         break;
                     default:
                         reader.Skip(field_type);
@@ -853,14 +853,14 @@ reader.ReadStructEnd();
             
             bool allOK = true;
             // m_bondBlob is required
-            if (allOK && !seenFields.Get((int)__ordinals.m_bondBlob))
+            if (allOK && !seenFields.Get(__ordinals.m_bondBlob))
             {
                 allOK = false;
                 fieldName = "m_bondBlob";
                 ordinal = 10;
             }
             // m_schemaName is required
-            if (allOK && !seenFields.Get((int)__ordinals.m_schemaName))
+            if (allOK && !seenFields.Get(__ordinals.m_schemaName))
             {
                 allOK = false;
                 fieldName = "m_schemaName";
