@@ -18,14 +18,14 @@ namespace GalveVan.Tests
         }
 
         [Fact]
-        public void G1_GetMrtlInstance_DeliversBatches_BacklogsWhileRefused_AndResendsAfterRecovery()
+        public void GetMrtlInstance_DeliversBatches_BacklogsWhileRefused_AndResendsAfterRecovery()
         {
-            string cacheFolder = Path.Combine(Shared.Root, "g1");
+            string cacheFolder = Path.Combine(Shared.Root, "delivery");
             using (var service = new AuditTrailServiceHost(Shared.FreePort()))
             {
                 service.Start();
                 var client = AuditTrailClientHelper.GetMrtlInstance<AuditTrailBatch>(
-                    new Config("g1", service.Address.ToString()) { FlushIntervalSeconds = 1 });
+                    new Config("delivery", service.Address.ToString()) { FlushIntervalSeconds = 1 });
 
                 var sent = Enumerable.Range(0, 3).Select(i => Shared.Batch("sent" + i)).ToList();
                 sent.ForEach(client.SendBondObject);
@@ -59,7 +59,7 @@ namespace GalveVan.Tests
         }
 
         [Fact]
-        public void G3_SendData_MapsPerItemCodes_AndRejectsEmptyOrMixedBatches()
+        public void SendData_MapsPerItemCodes_AndRejectsEmptyOrMixedBatches()
         {
             using (var service = new AuditTrailServiceHost(Shared.FreePort()))
             {

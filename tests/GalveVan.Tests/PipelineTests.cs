@@ -40,11 +40,11 @@ namespace GalveVan.Tests
         }
 
         [Fact]
-        public void G2_InitInstance_SamplesAndChecksType_ThroughCallersEndpoint()
+        public void InitInstance_SamplesAndChecksType_ThroughCallersEndpoint()
         {
             var endpoint = new RecordingEndpoint();
-            BondDataTransferClient.InitInstance<AuditTrailRecord>("g2", new Config("g2", "") { FlushIntervalSeconds = 1 }, endpoint);
-            var client = BondDataTransferClient.GetInstance("G2");
+            BondDataTransferClient.InitInstance<AuditTrailRecord>("pipeline", new Config("pipeline", "") { FlushIntervalSeconds = 1 }, endpoint);
+            var client = BondDataTransferClient.GetInstance("Pipeline");
 
             Assert.Throws<ArgumentException>(() => client.SendBondObject(Shared.Batch("b")));
             client.SendBondObject(Record("never"), 0);
@@ -64,7 +64,7 @@ namespace GalveVan.Tests
         }
 
         [Fact]
-        public void G4_EntitiesDeriveFieldsFromLogFileNames_AndRoundTripThroughMarshalledBondEntry()
+        public void EntitiesDeriveFieldsFromLogFileNames_AndRoundTripThroughMarshalledBondEntry()
         {
             string at1230 = Convert.ToString(new DateTime(2024, 1, 1, 12, 30, 0, DateTimeKind.Utc));
 
@@ -87,7 +87,7 @@ namespace GalveVan.Tests
         }
 
         [Fact]
-        public void G4_EntitiesBuiltWithOptionalArgumentsOmitted_ComeBackUnchangedFromMarshalling()
+        public void EntitiesBuiltWithOptionalArgumentsOmitted_ComeBackUnchangedFromMarshalling()
         {
             var sent = new IBondSerializable[]
             {

@@ -11,7 +11,7 @@ namespace GalveVan.Tests
     public class QueueTests
     {
         [Fact]
-        public void G5_BoundedQueue_EvictsOldest_AndTakesUpToSize()
+        public void BoundedQueue_EvictsOldest_AndTakesUpToSize()
         {
             var queue = new BoundedQueue<string>(new Config("q", "") { MaxQueueEntries = 2 });
             foreach (var item in new[] { "a", "b", "c" })
@@ -24,11 +24,11 @@ namespace GalveVan.Tests
         }
 
         [Fact]
-        public void G5_FileBasedCache_ReloadsWhatAnEarlierInstanceWrote()
+        public void FileBasedCache_ReloadsWhatAnEarlierInstanceWrote()
         {
-            string folder = Path.Combine(Shared.Root, "g5-cache");
+            string folder = Path.Combine(Shared.Root, "reload");
             var serializer = new BinaryFormatterSerializer<MarshalledBondEntry[]>();
-            var config = new Config("g5", "");
+            var config = new Config("cache", "");
             var first = new FileBasedCache<MarshalledBondEntry[]>(folder, serializer, config);
             foreach (var name in new[] { "one", "two", "three" })
             {
@@ -42,11 +42,11 @@ namespace GalveVan.Tests
         }
 
         [Fact]
-        public void G5_TakeUpToSize_KeepsTheBudgetForReloadedEntries_AndTakesAnOversizedHeadAlone()
+        public void TakeUpToSize_KeepsTheBudgetForReloadedEntries_AndTakesAnOversizedHeadAlone()
         {
-            string folder = Path.Combine(Shared.Root, "g5-size");
+            string folder = Path.Combine(Shared.Root, "size-budget");
             var serializer = new BinaryFormatterSerializer<MarshalledBondEntry[]>();
-            var config = new Config("g5", "");
+            var config = new Config("cache", "");
             var first = new FileBasedCache<MarshalledBondEntry[]>(folder, serializer, config);
             foreach (var name in new[] { "one", "two" })
             {
@@ -60,7 +60,7 @@ namespace GalveVan.Tests
         }
 
         [Fact]
-        public void G5_BinaryFormatterSerializer_RefusesTypesOutsideItsAllowList()
+        public void BinaryFormatterSerializer_RefusesTypesOutsideItsAllowList()
         {
             byte[] bytes = new BinaryFormatterSerializer<object>().Serialize(new Version(1, 2));
             Assert.Throws<SerializationException>(() => new BinaryFormatterSerializer<MarshalledBondEntry[]>().Deserialize(bytes));
