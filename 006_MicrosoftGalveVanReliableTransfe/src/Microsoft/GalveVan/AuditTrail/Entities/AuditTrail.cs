@@ -611,10 +611,10 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
 
         protected void ReadUntagged(Bond.IProtocolReader reader)
         {
-            var omit_needed = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
+            var canOmitFields = reader.HasCapability(Bond.Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_ActionName = reader.ReadString();
             }
@@ -622,7 +622,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             {
                 throw new Bond.BondException("Missing required field \"ActionName\", id=10");
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_ActionTimeStamp = reader.ReadString();
             }
@@ -630,7 +630,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             {
                 throw new Bond.BondException("Missing required field \"ActionTimeStamp\", id=20");
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_ByteCount = reader.ReadInt64();
             }
@@ -639,7 +639,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_ByteCount = 0L;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CRC32 = reader.ReadInt32();
             }
@@ -648,7 +648,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_CRC32 = 0;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_ID = reader.ReadInt64();
             }
@@ -657,7 +657,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_ID = 0L;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LineCount = reader.ReadInt64();
             }
@@ -666,7 +666,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_LineCount = 0L;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LogFileName = reader.ReadString();
             }
@@ -674,7 +674,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             {
                 throw new Bond.BondException("Missing required field \"LogFileName\", id=70");
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LogRotationIntervalInMinutes = reader.ReadInt32();
             }
@@ -683,7 +683,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_LogRotationIntervalInMinutes = 0;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LogType = reader.ReadString();
             }
@@ -692,7 +692,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_LogType = string.Empty;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_Machine = reader.ReadString();
             }
@@ -700,7 +700,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             {
                 throw new Bond.BondException("Missing required field \"Machine\", id=100");
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_Version = reader.ReadString();
             }
@@ -709,7 +709,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_Version = string.Empty;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_LogFileTimeStamp = reader.ReadString();
             }
@@ -718,7 +718,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_LogFileTimeStamp = string.Empty;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_DBInsertTimeStamp = reader.ReadString();
             }
@@ -727,7 +727,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_DBInsertTimeStamp = string.Empty;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_EnvironmentName = reader.ReadString();
             }
@@ -736,7 +736,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_EnvironmentName = string.Empty;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_MachineFunction = reader.ReadString();
             }
@@ -745,7 +745,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_MachineFunction = string.Empty;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_AuditingMachine = reader.ReadString();
             }
@@ -754,7 +754,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_AuditingMachine = string.Empty;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_FilePath = reader.ReadString();
             }
@@ -763,7 +763,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_FilePath = string.Empty;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 m_CdlLogType = reader.ReadString();
             }
@@ -772,7 +772,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 // initialize from default
                 m_CdlLogType = string.Empty;
             }
-            if (!omit_needed || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ReadField_impl_RecordIds(reader, Bond.BondDataType.BT_LIST);
             }

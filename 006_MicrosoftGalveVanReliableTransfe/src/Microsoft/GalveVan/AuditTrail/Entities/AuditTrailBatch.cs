@@ -698,11 +698,11 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
 
         protected void ReadUntagged(Microsoft.Bond.IProtocolReader reader)
         {
-            bool readFieldOmitted = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+            bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
             Reset();
             reader.ReadStructBegin();
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ActionName = reader.ReadString();
             }
@@ -711,27 +711,27 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 throw new BondException("Missing required field \"ActionName\", id=10");
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ActionTimeStamp = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 AgentName = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 EnvironmentName = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 MachineName = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 LogType = reader.ReadString();
             }
@@ -740,7 +740,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 throw new BondException("Missing required field \"LogType\", id=60");
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 FileName = reader.ReadString();
             }
@@ -749,67 +749,67 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 throw new BondException("Missing required field \"FileName\", id=70");
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 FileCreateTimeStamp = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 FileModifyTimeStamp = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 BatchID = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 StartTime = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 EndTime = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 NumBytes = reader.ReadInt64();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 NumRecords = reader.ReadInt64();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 FilePath = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ClientSendTime = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 ClientMachineName = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 AWSReceiveTime = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 AWSSendTime = reader.ReadString();
             }
 
-            if (!readFieldOmitted || !reader.ReadFieldOmitted())
+            if (!canOmitFields || !reader.ReadFieldOmitted())
             {
                 AWSMachineName = reader.ReadString();
             }
@@ -977,14 +977,14 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
 
         protected void WriteInternal(Microsoft.Bond.IProtocolWriter writer, bool isTopLevel)
         {
-            bool omitFields = !writer.MayOmitFields;
+            bool writeAllFields = !writer.MayOmitFields;
             writer.WriteStructBegin(Schema.meta, !isTopLevel, true);
 
             writer.WriteFieldBegin(BondDataType.BT_STRING, 10, Schema.ActionName_meta);
             writer.WriteString(m_ActionName);
             writer.WriteFieldEnd();
 
-            if (omitFields || Schema.ActionTimeStamp_meta.default_value.Equals(m_ActionTimeStamp) == false)
+            if (writeAllFields || Schema.ActionTimeStamp_meta.default_value.Equals(m_ActionTimeStamp) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 20, Schema.ActionTimeStamp_meta);
                 writer.WriteString(m_ActionTimeStamp);
@@ -995,7 +995,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 20, Schema.ActionTimeStamp_meta);
             }
 
-            if (omitFields || Schema.AgentName_meta.default_value.Equals(m_AgentName) == false)
+            if (writeAllFields || Schema.AgentName_meta.default_value.Equals(m_AgentName) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 30, Schema.AgentName_meta);
                 writer.WriteString(m_AgentName);
@@ -1006,7 +1006,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 30, Schema.AgentName_meta);
             }
 
-            if (omitFields || Schema.EnvironmentName_meta.default_value.Equals(m_EnvironmentName) == false)
+            if (writeAllFields || Schema.EnvironmentName_meta.default_value.Equals(m_EnvironmentName) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 40, Schema.EnvironmentName_meta);
                 writer.WriteString(m_EnvironmentName);
@@ -1017,7 +1017,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 40, Schema.EnvironmentName_meta);
             }
 
-            if (omitFields || Schema.MachineName_meta.default_value.Equals(m_MachineName) == false)
+            if (writeAllFields || Schema.MachineName_meta.default_value.Equals(m_MachineName) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 50, Schema.MachineName_meta);
                 writer.WriteString(m_MachineName);
@@ -1036,7 +1036,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
             writer.WriteString(m_FileName);
             writer.WriteFieldEnd();
 
-            if (omitFields || Schema.FileCreateTimeStamp_meta.default_value.Equals(m_FileCreateTimeStamp) == false)
+            if (writeAllFields || Schema.FileCreateTimeStamp_meta.default_value.Equals(m_FileCreateTimeStamp) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 80, Schema.FileCreateTimeStamp_meta);
                 writer.WriteString(m_FileCreateTimeStamp);
@@ -1047,7 +1047,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 80, Schema.FileCreateTimeStamp_meta);
             }
 
-            if (omitFields || Schema.FileModifyTimeStamp_meta.default_value.Equals(m_FileModifyTimeStamp) == false)
+            if (writeAllFields || Schema.FileModifyTimeStamp_meta.default_value.Equals(m_FileModifyTimeStamp) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 90, Schema.FileModifyTimeStamp_meta);
                 writer.WriteString(m_FileModifyTimeStamp);
@@ -1058,7 +1058,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 90, Schema.FileModifyTimeStamp_meta);
             }
 
-            if (omitFields || Schema.BatchID_meta.default_value.Equals(m_BatchID) == false)
+            if (writeAllFields || Schema.BatchID_meta.default_value.Equals(m_BatchID) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 100, Schema.BatchID_meta);
                 writer.WriteString(m_BatchID);
@@ -1069,7 +1069,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 100, Schema.BatchID_meta);
             }
 
-            if (omitFields || Schema.StartTime_meta.default_value.Equals(m_StartTime) == false)
+            if (writeAllFields || Schema.StartTime_meta.default_value.Equals(m_StartTime) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 110, Schema.StartTime_meta);
                 writer.WriteString(m_StartTime);
@@ -1080,7 +1080,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 110, Schema.StartTime_meta);
             }
 
-            if (omitFields || Schema.EndTime_meta.default_value.Equals(m_EndTime) == false)
+            if (writeAllFields || Schema.EndTime_meta.default_value.Equals(m_EndTime) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 120, Schema.EndTime_meta);
                 writer.WriteString(m_EndTime);
@@ -1091,7 +1091,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 120, Schema.EndTime_meta);
             }
 
-            if (omitFields || Schema.NumBytes_meta.default_value.Equals(m_NumBytes) == false)
+            if (writeAllFields || Schema.NumBytes_meta.default_value.Equals(m_NumBytes) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_INT64, 130, Schema.NumBytes_meta);
                 writer.WriteInt64(m_NumBytes);
@@ -1102,7 +1102,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_INT64, 130, Schema.NumBytes_meta);
             }
 
-            if (omitFields || Schema.NumRecords_meta.default_value.Equals(m_NumRecords) == false)
+            if (writeAllFields || Schema.NumRecords_meta.default_value.Equals(m_NumRecords) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_INT64, 140, Schema.NumRecords_meta);
                 writer.WriteInt64(m_NumRecords);
@@ -1113,7 +1113,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_INT64, 140, Schema.NumRecords_meta);
             }
 
-            if (omitFields || Schema.FilePath_meta.default_value.Equals(m_FilePath) == false)
+            if (writeAllFields || Schema.FilePath_meta.default_value.Equals(m_FilePath) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 150, Schema.FilePath_meta);
                 writer.WriteString(m_FilePath);
@@ -1124,7 +1124,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 150, Schema.FilePath_meta);
             }
 
-            if (omitFields || Schema.ClientSendTime_meta.default_value.Equals(m_ClientSendTime) == false)
+            if (writeAllFields || Schema.ClientSendTime_meta.default_value.Equals(m_ClientSendTime) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 160, Schema.ClientSendTime_meta);
                 writer.WriteString(m_ClientSendTime);
@@ -1135,7 +1135,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 160, Schema.ClientSendTime_meta);
             }
 
-            if (omitFields || Schema.ClientMachineName_meta.default_value.Equals(m_ClientMachineName) == false)
+            if (writeAllFields || Schema.ClientMachineName_meta.default_value.Equals(m_ClientMachineName) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 170, Schema.ClientMachineName_meta);
                 writer.WriteString(m_ClientMachineName);
@@ -1146,7 +1146,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 170, Schema.ClientMachineName_meta);
             }
 
-            if (omitFields || Schema.AWSReceiveTime_meta.default_value.Equals(m_AWSReceiveTime) == false)
+            if (writeAllFields || Schema.AWSReceiveTime_meta.default_value.Equals(m_AWSReceiveTime) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 180, Schema.AWSReceiveTime_meta);
                 writer.WriteString(m_AWSReceiveTime);
@@ -1157,7 +1157,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 180, Schema.AWSReceiveTime_meta);
             }
 
-            if (omitFields || Schema.AWSSendTime_meta.default_value.Equals(m_AWSSendTime) == false)
+            if (writeAllFields || Schema.AWSSendTime_meta.default_value.Equals(m_AWSSendTime) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 190, Schema.AWSSendTime_meta);
                 writer.WriteString(m_AWSSendTime);
@@ -1168,7 +1168,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities
                 writer.WriteFieldOmitted(BondDataType.BT_STRING, 190, Schema.AWSSendTime_meta);
             }
 
-            if (omitFields || Schema.AWSMachineName_meta.default_value.Equals(m_AWSMachineName) == false)
+            if (writeAllFields || Schema.AWSMachineName_meta.default_value.Equals(m_AWSMachineName) == false)
             {
                 writer.WriteFieldBegin(BondDataType.BT_STRING, 200, Schema.AWSMachineName_meta);
                 writer.WriteString(m_AWSMachineName);

@@ -373,7 +373,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
     public virtual void Unmarshal(Stream input)
     {
-      global::Microsoft.Bond.Marshaler.Unmarshal(input, (IBondSerializable)this);
+      global::Microsoft.Bond.Marshaler.Unmarshal(input, this);
     }
 
     public virtual void Unmarshal(Stream input, IBondSerializable schema)
@@ -406,14 +406,14 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
     protected void ReadUntagged(IProtocolReader reader)
     {
-      bool validateBonded = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
+      bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 
       Reset();
       reader.ReadStructBegin();
 
       // Required field: Id
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         Id = reader.ReadString();
       }
@@ -424,7 +424,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // Required field: LogType
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         LogType = reader.ReadString();
       }
@@ -435,7 +435,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // Required field: ActionName
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         ActionName = reader.ReadString();
       }
@@ -446,7 +446,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // Required field: ActionTimeStamp
         
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
             ActionTimeStamp = reader.ReadString();
         }
@@ -457,70 +457,70 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // Optional field: RecordTimeStamp
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         RecordTimeStamp = reader.ReadString();
       }
 
       // Optional field: EnvironmentName
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         EnvironmentName = reader.ReadString();
       }
 
       // Optional field: MachineName
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         MachineName = reader.ReadString();
       }
 
       // Optional field: Farm
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         Farm = reader.ReadString();
       }
 
       // Optional field: DataCenter
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         DataCenter = reader.ReadString();
       }
 
       // Optional field: ClientSendTime
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         ClientSendTime = reader.ReadString();
       }
 
       // Optional field: ClientMachineName
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         ClientMachineName = reader.ReadString();
       }
 
       // Optional field: AWSReceiveTime
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         AWSReceiveTime = reader.ReadString();
       }
 
       // Optional field: AWSSendTime
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         AWSSendTime = reader.ReadString();
       }
 
       // Optional field: AWSMachineName
 
-      if (!validateBonded || !reader.ReadFieldOmitted())
+      if (!canOmitFields || !reader.ReadFieldOmitted())
       {
         AWSMachineName = reader.ReadString();
       }
@@ -633,7 +633,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
     public virtual void Marshal(IProtocolWriter writer)
     {
-      global::Microsoft.Bond.Marshaler.Marshal((IBondSerializable)this, writer);
+      global::Microsoft.Bond.Marshaler.Marshal(this, writer);
     }
 
     public virtual void Write(IProtocolWriter writer)
@@ -643,10 +643,10 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
     public void Write(IProtocolWriter writer, bool isTopLevel)
     {
-      IProtocolWriter _writer;
-      if (isTopLevel && (_writer = writer.GetPass0Writer()) != null)
+      IProtocolWriter pass0Writer;
+      if (isTopLevel && (pass0Writer = writer.GetPass0Writer()) != null)
       {
-        WriteInternal(_writer, isTopLevel);
+        WriteInternal(pass0Writer, isTopLevel);
         WriteInternal(writer, isTopLevel);
 
         writer.EndDoublePass();
@@ -667,7 +667,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
     {
       var isBaseStruct = !isTopLevel;
       var beginBase = true;
-      var validateOptional = !writer.MayOmitFields;
+      var writeAllFields = !writer.MayOmitFields;
 
       writer.WriteStructBegin(Schema.meta, isBaseStruct, beginBase);
 
@@ -697,7 +697,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
         
         // RecordTimeStamp
 
-      if (validateOptional || !Schema.RecordTimeStamp_meta.default_value.Equals(m_RecordTimeStamp))
+      if (writeAllFields || !Schema.RecordTimeStamp_meta.default_value.Equals(m_RecordTimeStamp))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 50, Schema.RecordTimeStamp_meta);
         writer.WriteString(m_RecordTimeStamp);
@@ -711,7 +711,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // EnvironmentName
 
-      if (validateOptional || !Schema.EnvironmentName_meta.default_value.Equals(m_EnvironmentName))
+      if (writeAllFields || !Schema.EnvironmentName_meta.default_value.Equals(m_EnvironmentName))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 60, Schema.EnvironmentName_meta);
         writer.WriteString(m_EnvironmentName);
@@ -725,7 +725,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // MachineName
 
-      if (validateOptional || !Schema.MachineName_meta.default_value.Equals(m_MachineName))
+      if (writeAllFields || !Schema.MachineName_meta.default_value.Equals(m_MachineName))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 70, Schema.MachineName_meta);
         writer.WriteString(m_MachineName);
@@ -738,7 +738,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // Farm
 
-      if (validateOptional || !Schema.Farm_meta.default_value.Equals(m_Farm))
+      if (writeAllFields || !Schema.Farm_meta.default_value.Equals(m_Farm))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 80, Schema.Farm_meta);
         writer.WriteString(m_Farm);
@@ -751,7 +751,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // DataCenter
 
-      if (validateOptional || !Schema.DataCenter_meta.default_value.Equals(m_DataCenter))
+      if (writeAllFields || !Schema.DataCenter_meta.default_value.Equals(m_DataCenter))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 90, Schema.DataCenter_meta);
         writer.WriteString(m_DataCenter);
@@ -764,7 +764,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // ClientSendTime
 
-      if (validateOptional || !Schema.ClientSendTime_meta.default_value.Equals(m_ClientSendTime))
+      if (writeAllFields || !Schema.ClientSendTime_meta.default_value.Equals(m_ClientSendTime))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 100, Schema.ClientSendTime_meta);
         writer.WriteString(m_ClientSendTime);
@@ -777,7 +777,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // ClientMachineName
 
-      if (validateOptional || !Schema.ClientMachineName_meta.default_value.Equals(m_ClientMachineName))
+      if (writeAllFields || !Schema.ClientMachineName_meta.default_value.Equals(m_ClientMachineName))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 101, Schema.ClientMachineName_meta);
         writer.WriteString(m_ClientMachineName);
@@ -790,7 +790,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // AWSReceiveTime
 
-      if (validateOptional || !Schema.AWSReceiveTime_meta.default_value.Equals(m_AWSReceiveTime))
+      if (writeAllFields || !Schema.AWSReceiveTime_meta.default_value.Equals(m_AWSReceiveTime))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 102, Schema.AWSReceiveTime_meta);
         writer.WriteString(m_AWSReceiveTime);
@@ -803,7 +803,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // AWSSendTime
 
-      if (validateOptional || !Schema.AWSSendTime_meta.default_value.Equals(m_AWSSendTime))
+      if (writeAllFields || !Schema.AWSSendTime_meta.default_value.Equals(m_AWSSendTime))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 103, Schema.AWSSendTime_meta);
         writer.WriteString(m_AWSSendTime);
@@ -816,7 +816,7 @@ namespace Microsoft.GalveVan.AuditTrail.Entities {
 
       // AWSMachineName
 
-      if (validateOptional || !Schema.AWSMachineName_meta.default_value.Equals(m_AWSMachineName))
+      if (writeAllFields || !Schema.AWSMachineName_meta.default_value.Equals(m_AWSMachineName))
       {
         writer.WriteFieldBegin(BondDataType.BT_STRING, 104, Schema.AWSMachineName_meta);
         writer.WriteString(m_AWSMachineName);
