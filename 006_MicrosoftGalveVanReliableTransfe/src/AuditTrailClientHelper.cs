@@ -32,7 +32,7 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
             }
 
             // With no certificate the endpoint uses a plain-HTTP binding.
-            AuditTrailServiceEndpoint httpClient = certificate2 == null
+            AuditTrailServiceEndpoint endpoint = certificate2 == null
                 ? new AuditTrailServiceEndpoint(new Uri(serviceUri))
                 : new AuditTrailServiceEndpoint(new Uri(serviceUri), certificate2);
 
@@ -41,7 +41,7 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
             Config.LogFileFolder = rootPathForCaching;
             var config = new Config(instanceName, serviceUri, certificate2);
 
-            BondDataTransferClient.InitInstance<T>(instanceName, config, httpClient);
+            BondDataTransferClient.InitInstance<T>(instanceName, config, endpoint);
             return BondDataTransferClient.GetInstance(instanceName);
         }
 

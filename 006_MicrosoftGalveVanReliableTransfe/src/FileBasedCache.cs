@@ -124,7 +124,7 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
         private static string GetFileName(DateTime time)
         {
             // Format: RTL20100318102801201422.bin)
-            return string.Format("RTL{0}.bin", string.Format(time.ToString(TimeFormat)));
+            return string.Format("RTL{0}.bin", time.ToString(TimeFormat));
         }
 
         private DateTime? ParseTime(string fileName)

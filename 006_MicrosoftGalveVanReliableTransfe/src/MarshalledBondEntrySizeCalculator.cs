@@ -9,7 +9,7 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
             // A null entry or payload counts as zero bytes.
             return data == null || data.Payload == null
                 ? 0
-                : (long) data.Payload.Length;
+                : data.Payload.Length;
         }
     }
 }
