@@ -50,14 +50,14 @@ namespace SELVARIX.Paxos
             public int Compare(Round<Node> lhs, Round<Node> rhs) {
                 var count_stopped = lhs.count_stopped.CompareTo(rhs.count_stopped);
                 if (count_stopped == 0) {
-                    var count = lhs.number.CompareTo(rhs.number);
-                    if (count == 0) {
+                    var number = lhs.number.CompareTo(rhs.number);
+                    if (number == 0) {
                         var node = _comparer_node.Compare(lhs.replica, rhs.replica);
                         // Refresh only breaks ties when asked for, so by default two refreshes of
                         // the same round compare equal.
                         return (_include_refresh && node == 0) ? lhs.refresh.CompareTo(rhs.refresh) : node;
                     } else {
-                        return count;
+                        return number;
                     }
                 } else {
                     return count_stopped;
