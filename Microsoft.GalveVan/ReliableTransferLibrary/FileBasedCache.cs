@@ -111,7 +111,7 @@ namespace Microsoft.GalveVan.ReliableTransferLibrary
             while (File.Exists(filePath))
             {
                 // Names carry microseconds, so step one microsecond until the name is free.
-                time = time.AddTicks(10);
+                time = time.AddTicks(TimeSpan.TicksPerMicrosecond);
                 fileName = GetFileName(time);
                 filePath = Path.Combine(_cacheFolder.FullName, fileName);
             }
