@@ -178,8 +178,8 @@ namespace migration.fcslib
 				bool isPartialStruct;
 				if (reader.HasCapability(Protocol.CLONEABLE))
 				{
-					// A reader that can omit fields is cloned before the tagged read; the clone,
-					// not the caller's reader, is then used to skip the rest of a partial struct.
+					// A cloneable reader is cloned before the tagged read; the clone reads the
+					// caller's stream and also skips the rest of a partial struct.
 					reader = reader.Clone();
 				}
 				Read(reader, out isPartialStruct);
@@ -319,11 +319,11 @@ namespace migration.fcslib
 				var type1 = default(BondDataType);
 				var count1 = 0U;
 				reader.ReadContainerBegin(out count1, out type1);
-				// Capacity is raised once to the announced count so the loop below does not regrow
-				// the list; the count is taken from the payload as is.
+				// Capacity is raised once to the announced count, but to no more than 1024 elements:
+				// the count comes from the payload, and a longer list grows as its elements are read.
 				if ((ulong)value0.Capacity < count1)
 				{
-					 value0.Capacity = (int)count1;
+					 value0.Capacity = (int)Math.Min(count1, 1024U);
 				}
 				for (var i1 = 0U; i1 < count1; i1++)
 				{
