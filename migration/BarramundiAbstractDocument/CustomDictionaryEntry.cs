@@ -204,8 +204,8 @@ namespace migration.BarramundiAbstractDocument
             }
             else
             {
-                // Reading works on a clone where the protocol allows it, so the caller's reader
-                // position is left where it was.
+                // Reading works on a clone where the protocol allows it; the clone reads the same
+                // stream, so the caller's reader moves past this struct too.
                 if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();

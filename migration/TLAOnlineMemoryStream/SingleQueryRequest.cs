@@ -101,7 +101,7 @@ namespace migration.TLAOnlineMemoryStream
                 return;
             }
 
-            // Reading through a clone keeps the caller's non-resettable reader at its position.
+            // The clone reads the caller's stream, so the caller's reader moves past this struct too.
             if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();

@@ -125,8 +125,8 @@ namespace migration.aggregator
             }
             else
             {
-                // With this capability the reader is cloned, so the caller's reader position is
-                // not advanced by reading into a local copy.
+                // With this capability the reader is cloned; the clone reads the caller's stream,
+                // so the caller's reader position advances with it.
                 if (reader.HasCapability(Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();

@@ -1176,8 +1176,8 @@ namespace migration.fcslib
             }
             else
             {
-                // A lazy-struct reader is cloned before reading, so the caller's reader position
-                // is left as it was.
+                // A cloneable reader is cloned before reading; the clone reads the same stream, so
+                // the caller's reader moves past this struct too.
                 if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE))
                 {
                     reader = reader.Clone();

@@ -98,7 +98,7 @@ namespace migration.fcslib
                 return;
             }
 
-            // Reading from a clone keeps the caller's reader where it was.
+            // The clone reads the caller's stream, so the caller's reader moves past this struct too.
             if (reader.HasCapability(global::Microsoft.Bond.Protocol.CLONEABLE))
             {
                 reader = reader.Clone();

@@ -498,8 +498,8 @@ namespace migration.fcslib {
         ReadUntagged(reader);
         return;
       }
-      // When the reader supports it, reading goes through a clone. The tagged read, and any skip
-      // of leftover fields, then advance the clone's position rather than the caller's reader.
+      // When the reader supports it, reading goes through a clone. The clone reads the caller's
+      // stream, so the tagged read and any skip of leftover fields advance the caller's reader too.
       if (reader.HasCapability(Microsoft.Bond.Protocol.CLONEABLE)) {
         reader = reader.Clone();
       }
