@@ -238,8 +238,8 @@ namespace migration.aggregator
 				ReadUntagged(reader);
 				return;
 			}
-			// With this capability the reader is cloned before the struct is read, so the tagged
-			// read below runs on its own reader instance rather than the one passed in.
+			// With this capability the reader is cloned before the struct is read; the clone reads
+			// the caller's stream, so the caller's reader moves past the struct too.
 			if (reader.HasCapability(Protocol.CLONEABLE))
 				reader = reader.Clone();
 			bool isPartialStruct;

@@ -199,8 +199,8 @@ namespace migration.fcslib
 			bool canOmitFields = reader.HasCapability(Protocol.CAN_OMIT_FIELDS);
 			Reset();
 			reader.ReadStructBegin();
-			// With reflection support, each field is preceded by an omitted flag and is read only
-			// when not omitted; without it, all four fields are read positionally in ordinal
+			// When the reader can omit fields, each field is preceded by an omitted flag and is read
+			// only when not omitted; otherwise all four fields are read positionally in ordinal
 			// order, so this order must match the write order.
 			if (!canOmitFields || !reader.ReadFieldOmitted())
 			{
